@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace View.Factor
+{
+    public partial class FrmFactorDeleted : Form
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace jalneTix.Model
+{
+    public class ImageTimeType : BaseType
+    {
+        public ImageTimeType(int baseTypeID, string baseTypeName) : base(baseTypeID, baseTypeName)
+        {
+        }
+    }
+}
