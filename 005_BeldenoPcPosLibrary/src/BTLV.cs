@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Text;
 
 
 
@@ -64,6 +66,32 @@ namespace Beldeno.PcPosLibrary
         public override string ToString()
         {
             return Data;
+        }
+
+        /// <summary>
+        /// Reads a terminal's answer as it is framed on the wire: a four-digit character count, then
+        /// the BTLV text, whose one entry (RS) holds the answer's entries. Returns the response code
+        /// (RC); an answer that cannot be read sets Error and returns the exception's text.
+        /// </summary>
+        public string ParsPosResp(byte[] bytes, int length, ref bool Error)
+        {
+            try
+            {
+                string d = Encoding.GetEncoding(1256).GetString(bytes, 0, length);
+                int l = int.Parse(d.Substring(0, 4));
+                Open(d.Substring(4, l));
+                foreach (BTLV b in children)
+                    if (b.Tag == "RS")
+                        foreach (BTLV r in new BTLV().Open(b.Value).children)
+                            if (r.Tag == "RC") return r.Value;
+                Error = true;
+                return "";
+            }
+            catch (Exception ex)
+            {
+                Error = true;
+                return "Exception : " + ex.Message;
+            }
         }
 
 
