@@ -102,7 +102,7 @@ namespace SolriVel
                         sndChar[7] = 0;
                         for (a = 8; a <= 26; a++)
                         {
-                            if (a % 5 != 0)
+                            if ((a + 1) % 5 != 0)
                             {
 
                                 // 44 is the same blank code that ConvertShopDir2Index uses for

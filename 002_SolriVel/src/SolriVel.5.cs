@@ -8,7 +8,7 @@ namespace SolriVel
     /// Holds the lookup that turns one character of text, with its neighbours, into the code the
     /// scale expects for it.
     /// </summary>
-    public class SolriVel
+    public partial class SolriVel
     {
         /// <summary>
         /// ch2 is the character being encoded, ch1 the one before it and ch3 the one after it. p1,
