@@ -5,8 +5,10 @@ cd "$(dirname "$0")"
 dotnet build Program.slnx -nologo -v:q -clp:ErrorsOnly || exit 1
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 export MONO_IOMAP=all
-xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/Tests.dll | tee /tmp/xunit.out
-summary=$(grep -E 'Total: [0-9]+' /tmp/xunit.out | tail -1)
+out=$(mktemp)
+xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/Tests.dll | tee "$out"
+summary=$(grep -aE 'Total: [0-9]+' "$out" | tail -1)
+rm -f "$out"
 [ -n "$summary" ] || { echo "0 passed, 1 failed"; exit 1; }
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")
