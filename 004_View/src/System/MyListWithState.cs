@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace System
 {
-    using Controller.Enums;
+    using static Controller.Enums;
 
     /// <summary>
     /// ListOf_T and States are parallel: States[i] is the state of ListOf_T[i]. RemoveItem never

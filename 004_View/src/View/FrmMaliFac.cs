@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Properties = jalneTix.Properties;
 
 namespace View

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace View.Anbar
 {

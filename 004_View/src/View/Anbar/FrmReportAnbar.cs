@@ -8,7 +8,7 @@ using jalneTix.App_Data;
 using jalneTix.Properties;
 using Arvin.Model.Db;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller.ShowForms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;

@@ -18,7 +18,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using CPosAPI;
 using System.Management;
 using Beldeno.PcPosLibrary;
-using Controller.Enums;
+using static Controller.Enums;
 using View.Customer;
 using View.PhoneBook;
 

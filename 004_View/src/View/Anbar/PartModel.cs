@@ -1,4 +1,4 @@
-using Controller.Enums;
+using static Controller.Enums;
 using System.Data;
 using System;
 using View.Classes;

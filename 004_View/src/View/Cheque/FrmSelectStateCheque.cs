@@ -1,7 +1,7 @@
 namespace View.Cheque {
     using global::System;
     using System.Windows.Forms;
-    using global::Controller.Enums;
+    using static global::Controller.Enums;
 
     public partial class FrmSelectStateCheque : Form {
         /// <summary>

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix;
 using jalneTix.App_Data;
 using jalneTix.Properties;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using View.Factor;
 

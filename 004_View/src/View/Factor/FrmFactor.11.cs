@@ -10,7 +10,7 @@ using Stimulsoft.Report;
 using System.Globalization;
 using View.Share;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using System.Data.SqlClient;
 using jalneTix.Properties;

@@ -12,7 +12,7 @@ using Arvin.Model.Lic;
 using Arvin.Net.Checker;
 using Controller;
 using Controller.Easy;
-using Controller.Enums;
+using static Controller.Enums;
 using GHCLib;
 using GHNet.App_Data;
 using jalneTix.App_Data;

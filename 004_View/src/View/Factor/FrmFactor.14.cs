@@ -9,7 +9,7 @@ using jalneTix.Properties;
 using View.Accounting;
 using InteractiveForm;
 using LicenceCrm;
-using Controller.Enums;
+using static Controller.Enums;
 
 using Controller;
 using View.Global;

@@ -13,7 +13,7 @@ using View.Part;
 using View.Global;
 using System.Drawing;
 using jalneTix.Properties;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.View.Part;
 using Beldeno.TDetection.Library;
 using Kiccc.Ing.PcPos;

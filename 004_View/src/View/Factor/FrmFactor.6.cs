@@ -6,7 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Controller.PcPosFunctions;

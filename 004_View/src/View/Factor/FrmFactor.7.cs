@@ -6,7 +6,7 @@ using System.Globalization;
 using System.Linq;
 using jalneTix.App_Data;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using System.Data;
 using jalneTix.Properties;
 using CastleValidators;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data.BarCodecChecker;
 using jalneTix.Properties;
 using View.MyShopping;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Buffalo.WinErrorReport;
 using jalneTix.App_Data;
 using jalneTix;

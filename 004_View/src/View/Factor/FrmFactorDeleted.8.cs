@@ -9,7 +9,7 @@ using System.Security.AccessControl;
 using System.Text;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix;
 using jalneTix.Properties;
 using Stimulsoft.Report;

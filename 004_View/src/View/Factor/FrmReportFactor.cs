@@ -10,7 +10,7 @@ namespace View.Factor
     using System.Windows.Forms;
 
     using Controller;
-    using Controller.Enums;
+    using static Controller.Enums;
     using jalneTix;
     using jalneTix.App_Data;
     using jalneTix.Properties;

@@ -9,7 +9,7 @@ using Controller;
 using Arvin.CMP;
 using Stimulsoft.Report;
 using System.DBLogic.DBLogic;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller.Factor.PriceCalculator;
 using View;
 using CsQuery.ExtensionMethods;

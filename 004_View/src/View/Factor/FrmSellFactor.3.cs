@@ -1,5 +1,5 @@
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
 using jalneTix.Properties;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Threading;
 using View.MyOwnControls;
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace View.Factor
 {

@@ -1,5 +1,5 @@
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.App_Data.BordCls;
 using jalneTix.App_Data.Serialization;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller.DataAccess;
 using jalneTix.App_Data;
 using System.Drawing;

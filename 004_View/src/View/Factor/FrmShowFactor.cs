@@ -1,5 +1,5 @@
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using hesabdari.ServerClass.clsClasses;
 using jalneTix.App_Data;
 using jalneTix.Factor;

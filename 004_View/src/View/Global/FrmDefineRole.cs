@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using referencApp = jalneTix.App_Data;
 using System.Security.Cryptography;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.Properties;
 
 namespace View.Global

@@ -1,5 +1,5 @@
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using View;
 using System;
 using System.Collections.Generic;

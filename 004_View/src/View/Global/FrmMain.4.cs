@@ -1,6 +1,6 @@
 using Arvin.CMP;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,6 @@
 using Animator;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller.Global;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Datasets.Factor;

@@ -10,7 +10,7 @@ using System.IO;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace View.Mali
 {

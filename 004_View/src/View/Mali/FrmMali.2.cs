@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller.mCashSeller;
 using jalneTix.App_Data;
 using jalneTix.Model;

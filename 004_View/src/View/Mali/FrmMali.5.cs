@@ -7,7 +7,7 @@ using Controller;
 using jalneTix.App_Data;
 using MyMessageBox;
 using View.Global;
-using Controller.Enums;
+using static Controller.Enums;
 using View.Report;
 using View.Report.Tanzimi;
 using hesabdariSoft.BaseInformations.Person;

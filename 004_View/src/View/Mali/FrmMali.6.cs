@@ -7,7 +7,7 @@ using View.Mali;
 using jalneTix.App_Data;
 using System.Drawing;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace View.Mali
 {

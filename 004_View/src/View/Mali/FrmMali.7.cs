@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace View.Mali
 {

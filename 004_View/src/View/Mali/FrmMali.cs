@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Controller;
 using Controller.Accounts;
-using Controller.Enums;
+using static Controller.Enums;
 using Model.Tables;
 using TextBox = System.Windows.Forms.TextBox;
 using ComboBox = System.Windows.Forms.ComboBox;

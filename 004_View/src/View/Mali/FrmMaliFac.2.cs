@@ -9,7 +9,7 @@ using System.Management;
 using System.Windows.Forms;
 using Controller.ShowForms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Model;

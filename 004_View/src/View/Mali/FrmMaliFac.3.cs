@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using View.Cheque;
 
 namespace View.Mali

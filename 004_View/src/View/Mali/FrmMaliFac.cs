@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using static View.Mali.FrmMaliFac;
 using jalneTix.Controller;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Newtonsoft.Json;
 using System.Globalization;
 using DrabeRix;

@@ -9,7 +9,7 @@ using StartFinder;
 using jalneTix.App_Data;
 using Metro.Classes;
 using jalneTix.Properties;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller;
 using Controller.ShowForms;
 using Controller.Entities;

@@ -9,7 +9,7 @@ using View.Part.ChangePrice;
 using View.Global;
 using Controller.ShowForms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using System.Windows.Threading;
 
 namespace View.Part

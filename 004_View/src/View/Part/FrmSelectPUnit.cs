@@ -1,6 +1,6 @@
 using Controller;
 using Controller.DataType;
-using Controller.Enums;
+using static Controller.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

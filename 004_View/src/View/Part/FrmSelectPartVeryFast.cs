@@ -7,7 +7,7 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Threading;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller.Structs;
 using jalneTix;
 using jalneTix.App_Data;

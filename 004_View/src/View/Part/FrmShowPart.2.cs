@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using System.Linq;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;

@@ -1,5 +1,5 @@
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PosInterface;

@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.Properties;
 using jalneTix.View.MoveIcon;
 

@@ -1,5 +1,5 @@
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 using CTP_POSDotNet.EU;
 using jalneTix.Properties;
 using iranKishPOSPCLib;

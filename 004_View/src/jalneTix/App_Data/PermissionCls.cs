@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace jalneTix.App_Data
 {

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
 using Controller;
-using Controller.Enums;
+using static Controller.Enums;
 
 namespace jalneTix.App_Data
 {

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using System.Globalization;
-using Controller.Enums;
+using static Controller.Enums;
 using Controller;
 
 namespace View.Anbar.ResidHavaleh

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using Controller.Enums;
+using static Controller.Enums;
 using jalneTix.App_Data;
 using View;
 using View.Personnel;
