@@ -24,7 +24,7 @@ namespace ConnectionManagement
                     string str2 = list[index + 1];
                     index = list.IndexOf("[UserID]");
                     string str3 = list[index + 1];
-                    _ConName = string.Format(_ConName, str, str2, str3);
+                    _ConName = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password=<db-password>", str, str2, str3);
                 }
             }
         }

@@ -5,7 +5,7 @@ namespace VeltaLio
     using System.ServiceModel;
     using System.ServiceModel.Web;
 
-    [ServiceContract(Namespace="Jalneren")]
+    [ServiceContract(Namespace="Sib")]
     public interface IService
     {
         [OperationContract(Action="DeleteFactor"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
@@ -66,6 +66,22 @@ namespace VeltaLio
         int UpdatePart(string part);
         [OperationContract(Action="UpdatePartPrice"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
         int UpdatePartPrice(string part);
+        [OperationContract(Action="InsertFormulBranch"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int InsertFormulBranch(string Request);
+        [OperationContract(Action="InsertResidBranch"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int InsertResidBranch(string Request);
+        [OperationContract(Action="InsertResidListBranch"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int InsertResidListBranch(string Request);
+        [OperationContract(Action="UpdateFormulBranch"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int UpdateFormulBranch(string Request);
+        [OperationContract(Action="UpdateGPart"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int UpdateGPart(string part);
+        [OperationContract(Action="UpdateGSPart"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int UpdateGSPart(string part);
+        [OperationContract(Action="UpdateCountOff"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int UpdateCountOff(string part);
+        [OperationContract(Action="UpdatePUnit"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
+        int UpdatePUnit(string part);
         int[] InsertPartGroup(string part);
     }
 }

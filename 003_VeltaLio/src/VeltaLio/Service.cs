@@ -88,7 +88,7 @@ namespace VeltaLio
                 CheckDataTable(dt2);
                 if (CheckUserActivation(ServicePass) == false)
                     dt2.Rows[0]["ResultCode"] = 2;
-                return "{\"Groups\":" + JsonConvert.SerializeObject(dt) + "\"Items\":" + JsonConvert.SerializeObject(dt2) + "}";
+                return "{\"Groups\":" + JsonConvert.SerializeObject(dt) + ",\"Items\":" + JsonConvert.SerializeObject(dt2) + "}";
             }
             else
                 return ("NOT VALID USER OR PASS");
@@ -403,7 +403,7 @@ namespace VeltaLio
                 var dtBank = SanadCls.GetAllGardeshBank();
                 CheckDataTable(dtBank);
 
-                return "{\"Hesabs\":" + JsonConvert.SerializeObject(dtHesab) + "\"Cashes\":" + JsonConvert.SerializeObject(dtCash) + "\"Banks\":" + JsonConvert.SerializeObject(dtBank) + "}";
+                return "{\"Hesabs\":" + JsonConvert.SerializeObject(dtHesab) + ",\"Cashes\":" + JsonConvert.SerializeObject(dtCash) + ",\"Banks\":" + JsonConvert.SerializeObject(dtBank) + "}";
             }
             else
                 return ("NOT VALID USER OR PASS");
@@ -530,6 +530,38 @@ namespace VeltaLio
         {
             var p = JsonConvert.DeserializeObject<Part>(part);
             return PartCls.Update100(p);
+        }
+        public int InsertFormulBranch(string Request)
+        {
+            return BranchCls.InsertFormul(JsonConvert.DeserializeObject<Formul>(Request));
+        }
+        public int UpdateFormulBranch(string Request)
+        {
+            return BranchCls.UpdateFormul(JsonConvert.DeserializeObject<Formul>(Request));
+        }
+        public int InsertResidBranch(string Request)
+        {
+            return BranchCls.InsertResid(JsonConvert.DeserializeObject<Havale>(Request));
+        }
+        public int InsertResidListBranch(string Request)
+        {
+            return BranchCls.InsertResidList(JsonConvert.DeserializeObject<HavaleList>(Request));
+        }
+        public int UpdateGPart(string part)
+        {
+            return BranchCls.UpdateGPart(JsonConvert.DeserializeObject<GPart>(part));
+        }
+        public int UpdateGSPart(string part)
+        {
+            return BranchCls.UpdateGSPart(JsonConvert.DeserializeObject<GSPart>(part));
+        }
+        public int UpdateCountOff(string part)
+        {
+            return BranchCls.UpdateCountOff(JsonConvert.DeserializeObject<CountOff>(part));
+        }
+        public int UpdatePUnit(string part)
+        {
+            return BranchCls.UpdatePUnit(JsonConvert.DeserializeObject<PUnit>(part));
         }
 
         #endregion

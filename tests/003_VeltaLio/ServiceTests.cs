@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using ConnectionManagement;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using VeltaLio;
+using Xunit;
+
+namespace Tests.VeltaLio
+{
+    /// <summary>
+    /// Serves the service on 127.0.0.1 and a free port, as the host program does. No SQL Server
+    /// answers on this machine, so the service's database calls take their error path. Tests.csproj
+    /// has no reference to System.ServiceModel: its types are reached through the desktop's client.
+    /// </summary>
+    public class ServiceHostFixture : IDisposable
+    {
+        static readonly Assembly ServiceModel = typeof(jalneTix.ServiceCenter.ServiceClient).BaseType.Assembly;
+        public readonly object Binding = New("BasicHttpBinding");
+        public readonly object Address;
+        readonly object host;
+
+        public ServiceHostFixture()
+        {
+            Connection.ConName = "Data Source=127.0.0.1;Initial Catalog=SalesData;User ID=sa;Connect Timeout=1";
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var uri = new Uri("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/Service.svc");
+            listener.Stop();
+            Address = New("EndpointAddress", uri.ToString());
+            host = New("ServiceHost", typeof(Service), new[] { uri });
+            host.GetType().GetMethod("AddServiceEndpoint", new[] { typeof(Type), Binding.GetType().BaseType, typeof(string) })
+                .Invoke(host, new object[] { typeof(IService), Binding, "" });
+            host.GetType().GetMethod("Open", Type.EmptyTypes).Invoke(host, null);
+        }
+
+        static object New(string type, params object[] args)
+        {
+            return Activator.CreateInstance(ServiceModel.GetType("System.ServiceModel." + type), args);
+        }
+
+        public T Client<T>(Type client)
+        {
+            return (T)Activator.CreateInstance(client, Binding, Address);
+        }
+
+        public void Dispose()
+        {
+            ((IDisposable)host).Dispose();
+        }
+    }
+
+    public class ServiceTests : IClassFixture<ServiceHostFixture>
+    {
+        readonly ServiceHostFixture fixture;
+
+        public ServiceTests(ServiceHostFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        [Fact]
+        public void Login_WithWrongServiceUser_IsRefusedThroughHost()
+        {
+            var client = fixture.Client<jalneTix.ServiceCenter.IService>(typeof(jalneTix.ServiceCenter.ServiceClient));
+            Assert.Equal("NOT VALID USER OR PASS", client.Login("wrong", "1", "admin", "admin"));
+        }
+
+        [Fact]
+        public void DesktopBranchClient_SendsFormulWithBands_AndGetsServiceAnswer()
+        {
+            var bands = new DataTable();
+            bands.Columns.Add("CountFrom", typeof(int));
+            bands.Columns.Add("CountTo", typeof(int));
+            bands.Columns.Add("IsPercent", typeof(bool));
+            bands.Columns.Add("MainValue", typeof(float));
+            bands.Rows.Add(1, 10, true, 2.5f);
+            // Fields of jalneTix.Controller.FormulBranch (its file is not in 004's build yet), with the
+            // bands as PartBranch1.SendFormul reads them.
+            string formul = JsonConvert.SerializeObject(new { FormulCode = 7L, FormulName = "عمده", BranchCode = -1, ToDate = (DateTime?)new DateTime(2024, 6, 20), CountOff = bands });
+            var client = fixture.Client<jalneTix.ServiceReference3.IService>(typeof(jalneTix.ServiceReference3.ServiceClient));
+            // The service reads the formula; no database answers, so it returns 0 and the center keeps it.
+            Assert.Equal(0, client.InsertFormulBranch(formul));
+        }
+
+        [Fact]
+        public void GetPartFast_MarksEmptyTablesAndInactiveUser_InOneJsonObject()
+        {
+            JObject answer = JObject.Parse(new Service().GetPartFast("SERVICE_USER_PLACEHOLDER", "1"));
+            Assert.Equal("2", (string)answer["Groups"][0]["ResultCode"]);
+            Assert.Equal("2", (string)answer["Items"][0]["ResultCode"]);
+        }
+    }
+}
