@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
+using System.ServiceModel;
 using ConnectionManagement;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -13,15 +13,13 @@ namespace Tests.VeltaLio
 {
     /// <summary>
     /// Serves the service on 127.0.0.1 and a free port, as the host program does. No SQL Server
-    /// answers on this machine, so the service's database calls take their error path. Tests.csproj
-    /// has no reference to System.ServiceModel: its types are reached through the desktop's client.
+    /// answers on this machine, so the service's database calls take their error path.
     /// </summary>
     public class ServiceHostFixture : IDisposable
     {
-        static readonly Assembly ServiceModel = typeof(jalneTix.ServiceCenter.ServiceClient).BaseType.Assembly;
-        public readonly object Binding = New("BasicHttpBinding");
-        public readonly object Address;
-        readonly object host;
+        public readonly BasicHttpBinding Binding = new BasicHttpBinding();
+        public readonly EndpointAddress Address;
+        readonly ServiceHost host;
 
         public ServiceHostFixture()
         {
@@ -30,21 +28,10 @@ namespace Tests.VeltaLio
             listener.Start();
             var uri = new Uri("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/Service.svc");
             listener.Stop();
-            Address = New("EndpointAddress", uri.ToString());
-            host = New("ServiceHost", typeof(Service), new[] { uri });
-            host.GetType().GetMethod("AddServiceEndpoint", new[] { typeof(Type), Binding.GetType().BaseType, typeof(string) })
-                .Invoke(host, new object[] { typeof(IService), Binding, "" });
-            host.GetType().GetMethod("Open", Type.EmptyTypes).Invoke(host, null);
-        }
-
-        static object New(string type, params object[] args)
-        {
-            return Activator.CreateInstance(ServiceModel.GetType("System.ServiceModel." + type), args);
-        }
-
-        public T Client<T>(Type client)
-        {
-            return (T)Activator.CreateInstance(client, Binding, Address);
+            Address = new EndpointAddress(uri);
+            host = new ServiceHost(typeof(Service), uri);
+            host.AddServiceEndpoint(typeof(IService), Binding, "");
+            host.Open();
         }
 
         public void Dispose()
@@ -65,7 +52,7 @@ namespace Tests.VeltaLio
         [Fact]
         public void Login_WithWrongServiceUser_IsRefusedThroughHost()
         {
-            var client = fixture.Client<jalneTix.ServiceCenter.IService>(typeof(jalneTix.ServiceCenter.ServiceClient));
+            var client = new jalneTix.ServiceCenter.ServiceClient(fixture.Binding, fixture.Address);
             Assert.Equal("NOT VALID USER OR PASS", client.Login("wrong", "1", "admin", "admin"));
         }
 
@@ -81,7 +68,7 @@ namespace Tests.VeltaLio
             // Fields of jalneTix.Controller.FormulBranch (its file is not in 004's build yet), with the
             // bands as PartBranch1.SendFormul reads them.
             string formul = JsonConvert.SerializeObject(new { FormulCode = 7L, FormulName = "عمده", BranchCode = -1, ToDate = (DateTime?)new DateTime(2024, 6, 20), CountOff = bands });
-            var client = fixture.Client<jalneTix.ServiceReference3.IService>(typeof(jalneTix.ServiceReference3.ServiceClient));
+            var client = new jalneTix.ServiceReference3.ServiceClient(fixture.Binding, fixture.Address);
             // The service reads the formula; no database answers, so it returns 0 and the center keeps it.
             Assert.Equal(0, client.InsertFormulBranch(formul));
         }
