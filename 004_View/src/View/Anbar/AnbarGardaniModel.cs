@@ -26,5 +26,6 @@ namespace View.Anbar
         public string Anbar_Name { get; set; }
         public bool IsActive { get; set; }
         public bool IsChange { get; set; }
+        public bool IsFromDb { get; set; }
     }
 }

@@ -5,6 +5,7 @@ using System.Data;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Data access for warehouses (Anbar) and their stock rows (AnbarDari). Every method shares the
     /// single Connection.con and opens and closes it around one command. Errors are logged, not

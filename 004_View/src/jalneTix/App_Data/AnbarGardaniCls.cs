@@ -335,7 +335,7 @@ namespace jalneTix.App_Data
             Connection.ExecuteMyQuery(query, null,true, nameof(UpdateAnbarGardaniList));
         }
 
-        public static DataTable InsertOrUpdateAnbarGardaniList(List<View.Anbar.AnbarGardaniList> _AnbarGardaniList)
+        public static DataTable InsertOrUpdateAnbarGardaniList(List<global::View.Anbar.AnbarGardaniModel> _AnbarGardaniList)
         {
             string SQLQuery = "declare @PcodeTemp table(PCode bigint) \ndeclare @Check bit = 0 \n";
             foreach (var agl in _AnbarGardaniList)

@@ -5,6 +5,7 @@ using jalneTix.Properties;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Backup, restore and reset of the application database. BackUp reports errors to the user;
     /// the other methods report only through their return value or the log.

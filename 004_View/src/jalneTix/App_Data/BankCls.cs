@@ -5,6 +5,7 @@ using Controller;
 
 namespace jalneTix.App_Data
 {
+    using View = global::View;
     /// <summary>
     /// Static data-access helpers for banks and bank accounts. Every method shares the single
     /// connection Connection.con, opening it before the command and closing it in finally. Calls

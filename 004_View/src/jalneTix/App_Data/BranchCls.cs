@@ -4,7 +4,7 @@ namespace jalneTix.App_Data
     using System;
     using System.Data;
     using System.Data.SqlClient;
-    using Controller;
+    using global::Controller;
 
     #endregion
     /// <summary>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Every method here shares the single connection Connection.con, opening it before the command
     /// runs and closing it in finally. A call made while that connection is already open fails on

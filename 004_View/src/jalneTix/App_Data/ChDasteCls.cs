@@ -5,6 +5,8 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
+    using View = global::View;
     public static class ChDasteCls
     {
         /// <summary>

@@ -1,6 +1,7 @@
 using Controller;
 using jalneTix.Properties;
 using View.Part;
+using ChangePrice = View.Part.ChangePrice;
 using System;
 using System.Collections.Generic;
 using System.Data;

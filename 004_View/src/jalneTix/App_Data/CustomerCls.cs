@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
+    using View = global::View;
     public static class CustomerCls
     {
 

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Holds a cached server time that is advanced locally, so the date can be shown without
     /// querying the server each time.

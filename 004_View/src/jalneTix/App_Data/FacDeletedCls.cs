@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     public static class FacDeletedCls
     {
         /// <summary>

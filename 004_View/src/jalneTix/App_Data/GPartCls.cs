@@ -6,6 +6,7 @@ using Controller;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
    public static class GPartCls
     {
         /// <summary>

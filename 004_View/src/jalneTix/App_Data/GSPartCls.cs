@@ -5,6 +5,7 @@ using Controller;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
    public static class GSPartCls
     {
         /// <summary>

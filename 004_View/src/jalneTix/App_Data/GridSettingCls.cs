@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Persists per-user grid column layouts as one GridSetting row per form, grid and user, plus
     /// one GridCol row per column.

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Keeps the record of printed invoices (FacMali): which invoice, which file, which user and
     /// when. Errors are logged and swallowed.

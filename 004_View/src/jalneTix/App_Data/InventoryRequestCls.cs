@@ -5,6 +5,7 @@ using Controller;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Reads staff inventory requests through sp_Inventory_Requests on the shared connection.
     /// Errors are logged with the method and class names instead of the message.

@@ -1,8 +1,6 @@
 using Controller;
 using static Controller.Enums;
-using CTP_POSDotNet.EU;
 using jalneTix.Properties;
-using iranKishPOSPCLib;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +8,6 @@ using System.Linq;
 using System.Threading;
 using View;
 using View.Global;
-using WindowsPos;
 
 namespace jalneTix.App_Data
 {

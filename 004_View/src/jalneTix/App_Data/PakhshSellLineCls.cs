@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Controller;
 using System.Data;
 using jalneTix.View.Pakhsh;
-using hesabdariSoft.DataSet;
 
 namespace jalneTix.App_Data
 {

@@ -3,6 +3,7 @@ using System;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Adapter that drives a card terminal through PcPosClassLibrary.PCPOS over the port in
     /// ComPort; Sale returns the raw terminal data and GetResult turns it into a status, a user

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Adapter that builds a BTLV request, sends it to the terminal over TCP and turns the
     /// two-character response code into a user message.

@@ -6,6 +6,7 @@ using System.Linq;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
    public static class PersonnelCls
     {
         /// <summary>

@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
    public static class PrintChequeCls
     {
         public static DataTable ShowInGrid()

@@ -5,6 +5,7 @@ using System.Data;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Static data access for production, usage and formulas over the shared Connection.con. Every
     /// method opens and closes that one connection itself, so calls must not overlap or nest.

@@ -9,6 +9,7 @@ using View.Anbar;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Data access for warehouse receipts and issue slips (ResidHavale), their item lines
     /// (ResidHavaleList), transfers (AnbarTransfer) and the stock table AnbarDari. Most statements

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using View.Global;
-using Controller.CacheAlias;
 
 namespace jalneTix.App_Data
 {

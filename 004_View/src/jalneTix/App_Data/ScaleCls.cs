@@ -14,6 +14,7 @@ using System.Linq;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     public static class ScaleCls
     {
         private static string SqlText(string value)
@@ -42,7 +43,7 @@ namespace jalneTix.App_Data
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -67,7 +68,7 @@ namespace jalneTix.App_Data
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -102,7 +103,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -127,7 +128,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -153,7 +154,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -178,7 +179,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -239,7 +240,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
                 return -1;
             }
             finally
@@ -263,7 +264,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
                 return -1;
             }
             finally
@@ -286,7 +287,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -308,7 +309,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -332,7 +333,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -357,7 +358,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -382,7 +383,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -407,7 +408,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -432,7 +433,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -457,7 +458,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
                 return -1;
             }
             finally
@@ -488,7 +489,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -506,7 +507,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -539,7 +540,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -562,7 +563,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -586,7 +587,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -611,7 +612,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {

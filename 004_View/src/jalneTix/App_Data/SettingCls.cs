@@ -1,9 +1,3 @@
-using Arvin.CMP.BLL.Controller;
-using Arvin.CMP.BLL.Model;
-using Arvin.CMP.BLL.Controller.BusinessLogic;
-using Arvin.CMP.BLL.Controller.BusinessLogic.SupportingFunctions;
-using Arvin.CMP.BLL.Controller.BusinessLogic.ViewModel.ServiceResults;
-using Arvin.CMP.BLL.Controller.BusinessLogic.ViewModel.ServiceResults.NewFileFormat;
 using System;
 using System.Data.SqlClient;
 using System.Data;
@@ -11,6 +5,7 @@ using System.Data;
 
 namespace jalneTix.App_Data
 {
+    using Controller = global::Controller;
     /// <summary>
     /// Static data-access helpers for the company-wide AppSettings table and the per-user
     /// UserSettings table. They all share Connection.con, which each method opens and closes

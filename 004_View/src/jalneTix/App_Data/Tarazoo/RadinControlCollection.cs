@@ -3,7 +3,7 @@ using Arvin.Net;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-namespace jalneTix.App_Data.Tarazoo
+namespace jalneTix.App_Data.Tarazoo.PCPOS.RadinAP
 {
     public class RadinControlCollection
     {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-namespace jalneTix.App_Data.Tarazoo
+namespace jalneTix.App_Data.Tarazoo.PCPOS.RadinAP
 {
     public class RadinScalesControl
     {

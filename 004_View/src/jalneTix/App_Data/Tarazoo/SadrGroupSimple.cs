@@ -6,6 +6,8 @@ using System.Threading;
 using System.Windows;
 namespace jalneTix.App_Data.Tarazoo
 {
+    using Controller = global::Controller;
+    using View = global::View;
     public class SadrGroupSimple : Tarazoo
     {
         SerialPort _serialPort = null;
@@ -94,7 +96,7 @@ namespace jalneTix.App_Data.Tarazoo
 
             catch (Exception er)
             {
-                Controller.Log.LogFile(er, param1: "", param2: "", param3: "", param4: "", Description: er.Message);
+                Controller.Log.LogFile(er, "", "", "", "", er.Message);
             }
             #endregion
         }
