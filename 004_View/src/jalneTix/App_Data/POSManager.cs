@@ -74,7 +74,7 @@ namespace jalneTix.App_Data
         /// </summary>
         public static bool CheckPort(PosSystem POS)
         {
-            var Port1 = new System.IO.Ports.SerialPort(POS.ComPort, POS.BaudRate, POS.Parity, POS.DataBits, POS.StopBit);
+            var Port1 = new System.IO.Ports.SerialPort(POS.ComPort, POS.BaudRate, (System.IO.Ports.Parity)POS.Parity, POS.DataBits, (System.IO.Ports.StopBits)POS.StopBit);
             try
             {
                 Port1.Open();

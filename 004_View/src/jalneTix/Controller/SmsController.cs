@@ -1,5 +1,4 @@
 using jalneTix.App_Data;
-using jalneTix.App_Data.Classes;
 using System.Data;
 
 namespace jalneTix.Controller
@@ -18,7 +17,7 @@ namespace jalneTix.Controller
         {
             DataTable DtBardTypeList = SmsCls.ShowSmsTypeInGrid();
             string Message = "از خرید شما متشکریم." + "\n" + "فروشگاه";
-            SmsCls.Insert(CCode, LName, Phone, Message, (int)SmsCls.SmsTypeList.Factor);
+            SmsCls.Insert(CCode, LName, Phone, Message, (int)global::Controller.Enums.SmsType.ShopFactor);
         }
 
         
