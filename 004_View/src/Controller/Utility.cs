@@ -1,11 +1,6 @@
-using Arvin.CMP.DataProvider;
-using Arvin.Model.DTO;
 using jalneTix.App_Data;
-using jalneTix.Core.Helper.Exception;
-using jalneTix.Core.Helper.Extensions;
 using jalneTix.Properties;
-using jalneTix.View;
-using jalneTix.View.Dialogs;
+using View;
 using Microsoft.Win32;
 using System;
 using System.Collections;
@@ -34,7 +29,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using jalneTix.WPF;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 

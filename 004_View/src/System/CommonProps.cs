@@ -1,5 +1,4 @@
 using jalneTix.App_Data;
-using hesabdariSoft.ModelForController;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Data;
 using jalneTix.View.Pakhsh;
 using jalneTix.View.Pakhsh.Location;
-using Script.Garvoria.Location;
-using Script.Garvoria.Visitor;
 
 namespace System
 {
@@ -42,7 +40,6 @@ namespace jalneTix.App_Data
 
 namespace jalneTix.App_Data.Tarazoo
 {
-    using global::Script.Radin;
     using System.Collections.Generic;
 
 

@@ -96,12 +96,12 @@ namespace System
                 // several times.
                 GWBTala.DocumentCompleted -= GWBTala_DocumentCompleted_1;
                 CsQuery.CQ cq = GWBTala.Document.Body.InnerHtml;
-                List<w<string, string>> items =
+                List<KeyValuePair<string, string>> items =
                     cq["span[data-value]"].Elements
                         .ToList()
                         .SelectMany(p => p.Attributes)
                         .Where(p => p.Key == "data-value")
-                        .Select(p => new w<string, string>(p.Key, p.Value))
+                        .Select(p => new KeyValuePair<string, string>(p.Key, p.Value))
                         .ToList();
                 TalaDetails _talaDetails = new TalaDetails();
                 if (items.Count > 0)

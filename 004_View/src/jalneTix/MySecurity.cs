@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using jalneTix.View;
+using View;
 using AxTINYLib;
 using jalneTix.Properties;
 using jalneTix.App_Data;

@@ -1,4 +1,3 @@
-using jalneTix.App_Data.Classes;
 using View;
 using jalneTix.App_Data;
 using Controller;

@@ -1,5 +1,4 @@
 using System;
-using jalneTix.App_Data.Classes;
 using View;
 using jalneTix.App_Data;
 using Controller;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using jalneTix;
-using jalneTix.App_Data.Classes;
 using Controller;
 using jalneTix.App_Data;
 using Newtonsoft.Json;

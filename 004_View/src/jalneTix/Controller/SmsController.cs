@@ -1,5 +1,4 @@
 using jalneTix.App_Data;
-using jalneTix.App_Data.Classes;
 using System.Data;
 
 namespace jalneTix.Controller

@@ -111,7 +111,7 @@ namespace jalneTix.Controller.MultiPrinterControl
                 }
                 catch (Exception ex)
                 {
-                    View.MyMessageBox.Show("خطا در هنگام ارسال پرینت بر روی " + DtMultiPrinter.Rows[i]["PrinterName"].ToString() + "\n" + ex.Message + "\n" + " PrintFactor" + "\n" + "FrmFactor", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                    MyMessageBox.Show("خطا در هنگام ارسال پرینت بر روی " + DtMultiPrinter.Rows[i]["PrinterName"].ToString() + "\n" + ex.Message + "\n" + " PrintFactor" + "\n" + "FrmFactor", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
                     return false;
                 }
             }
