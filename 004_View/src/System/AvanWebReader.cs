@@ -8,9 +8,9 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.Text;
-using jalneTix.Controller;
+using Controller;
 using Newtonsoft.Json.Linq;
-using static jalneTix.Controller.Utility;
+using static Controller.Utility;
 using System.Linq;
 using Properties = jalneTix.Properties;
 

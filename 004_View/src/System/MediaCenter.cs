@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
-using jalneTix.Controller;
+using Controller;
 using WMPLib;
 
 namespace System

@@ -1,6 +1,6 @@
 using Arvin.Net;
 using jalneTix.App_Data;
-using jalneTix.Controller;
+using Controller;
 using jalneTix.ServiceCenter;
 using jalneTix.ServiceReference3;
 using Newtonsoft.Json;
@@ -25,7 +25,7 @@ namespace System
         /// Serializes the product to JSON and sends it to the central service on a callback from
         /// CreateDealyCallBack; the returned id is not used.
         /// </summary>
-        public static void Start(jalneTix.Controller.PartBranch pb)
+        public static void Start(Controller.PartBranch pb)
         {
             Controller.Utility.CreateDealyCallBack((obj) =>
             {
@@ -34,7 +34,7 @@ namespace System
                 var _ID = s.InsertPart(JsonConvert.SerializeObject(pb));
             });
         }
-        public static void StartUpdate(jalneTix.Controller.PartBranch pb)
+        public static void StartUpdate(Controller.PartBranch pb)
         {
             Controller.Utility.CreateDealyCallBack((obj) =>
             {
@@ -49,7 +49,7 @@ namespace System
         /// After a price update, the id the branch returns is saved in Part_Branch and the
         /// pending-send flag is cleared. A result of zero or less leaves both tables unchanged.
         /// </summary>
-        public static void StartUpdate100(jalneTix.Controller.PartBranch pb, int _BranchCode)
+        public static void StartUpdate100(Controller.PartBranch pb, int _BranchCode)
         {
             Controller.Utility.CreateDealyCallBack((obj) =>
             {
@@ -86,7 +86,7 @@ namespace System
         public static SqlConnection _Con = null;
 
         bool _IsStop = false;
-        public static void Start(jalneTix.Controller.PartBranch pb)
+        public static void Start(Controller.PartBranch pb)
         {
             Controller.Utility.CreateDealyCallBack((obj) =>
            {
@@ -95,7 +95,7 @@ namespace System
                var _ID = s.InsertPart(JsonConvert.SerializeObject(pb));
            });
         }
-        public static void StartUpdate(jalneTix.Controller.PartBranch pb)
+        public static void StartUpdate(Controller.PartBranch pb)
         {
             Controller.Utility.CreateDealyCallBack((obj) =>
             {
@@ -110,7 +110,7 @@ namespace System
         /// Runs on the caller's thread and returns the id from the service. A failed call returns 0
         /// and leaves Isupdate unchanged.
         /// </summary>
-        public static int StartUpdate100(jalneTix.Controller.PartBranch pb, int _BranchCode)
+        public static int StartUpdate100(Controller.PartBranch pb, int _BranchCode)
         {
             int PriceBranch = 0;
             var s = new jalneTix.ServiceReference3.ServiceClient();
@@ -204,7 +204,7 @@ namespace System
         /// <summary>
         /// ارسال رسید به شعبه
         /// </summary>
-        public static bool InsertHavale(jalneTix.Controller.HavaleBranch pb)
+        public static bool InsertHavale(Controller.HavaleBranch pb)
         {
             bool _issend = false;
             Controller.Utility.CreateDealyCallBackShobeh((obj) =>
@@ -248,7 +248,7 @@ namespace System
         /// <summary>
         /// The service result is only shown in a message box and nothing is stored locally.
         /// </summary>
-        public static void InsertHavaleList(jalneTix.Controller.HavaleListBranch pb, int _BranchCode)
+        public static void InsertHavaleList(Controller.HavaleListBranch pb, int _BranchCode)
         {
             Controller.Utility.CreateDealyCallBack((obj) =>
             {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
-using jalneTix.Controller;
+using Controller;
 using DrabeRix;
 using WindowScrape.Types;
 

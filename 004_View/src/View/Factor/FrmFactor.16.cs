@@ -8,9 +8,9 @@ using jalneTix.App_Data;
 using System.Data;
 using System.Data.Sql;
 using System.Data.OleDb;
-using jalneTix.Controller;
+using Controller;
 using String = System.String;
-using jalneTix.Controller.MultiPrinterControl;
+using Controller.MultiPrinterControl;
 using Message = System.Windows.Forms.Message;
 using Control = System.Windows.Forms.Control;
 using jalneTix.Properties;
@@ -634,7 +634,7 @@ namespace View.Factor
 
                  if (Properties.Settings.Default.IsUseMultiPrint &&
                      (FType == Controller.Enums.FacType.Forosh || FType == Controller.Enums.FacType.UnSaveForosh))
-                     res = jalneTix.Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report1);
+                     res = Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report1);
 
 
                  // Preview or print happens even after a multi-printer send.

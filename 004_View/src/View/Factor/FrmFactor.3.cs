@@ -6,7 +6,6 @@ using System.Data;
 using FarsiLibrary.Win;
 using pelbeVio.DaryaftFromSite.Model;
 using jalneTix.App_Data;
-using jalneTix.Controller;
 using Controller;
 using View.Factor;
 using View.Part;

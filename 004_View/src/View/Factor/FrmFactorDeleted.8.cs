@@ -410,7 +410,7 @@ namespace View.Factor
                     else if (!Settings.Default.PrintPreviewFactor && FType == FacType.Forosh)
                     {
                         if (Settings.Default.IsUseMultiPrint)
-                            jalneTix.Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report);
+                            Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report);
                         else
                             report.Print(true);
                     }

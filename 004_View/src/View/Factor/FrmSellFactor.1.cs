@@ -11,7 +11,6 @@ using jalneTix.App_Data;
 using jalneTix.View.CheckBook;
 using View.Mali;
 using Stimulsoft.Report.Gauge;
-using jalneTix.Controller;
 using jalneTix.View.Product;
 using System.Management;
 using WindowScrape.Types;
@@ -614,7 +613,7 @@ namespace View.Factor
                 // for the print history.
                 if (Properties.Settings.Default.IsUseMultiPrint)
                     resultPrint =
-                        jalneTix.Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report);
+                        Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report);
                 else
                 {
                     if (Properties.Settings.Default.PrintPreviewFactor)

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Controller;
 using DGVPrinterHelper;
 using jalneTix.App_Data;
-using jalneTix.Controller;
 using jalneTix.Properties;
 using View.Alert;
 using View.Part;

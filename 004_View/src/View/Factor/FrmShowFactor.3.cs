@@ -12,7 +12,6 @@ using jalneTix.View;
 using Arvin.Model.Dao;
 using Arvin.Model.Util;
 using Arvin.Model.Parameter;
-using jalneTix.Controller;
 
 namespace View.Factor
 {
@@ -72,7 +71,7 @@ namespace View.Factor
                     Report.Load(Utility.GetExecutingAssemblyPath() + "\\Report\\Factor\\FrmFactor\\ReportMaliatA4.mrt");
                
                
-                else if (PrintFactor == "8Cm" && _FMType == jalneTix.Controller.Enums.FacType.Forosh)
+                else if (PrintFactor == "8Cm" && _FMType == Controller.Enums.FacType.Forosh)
                     Report.Load(Utility.GetExecutingAssemblyPath() + "\\Report\\Factor\\FrmFactor\\Report8Cm.mrt");
 
                 else if (PrintFactor == "غیررسمی")
@@ -87,7 +86,7 @@ namespace View.Factor
 
                 MyComponent = (Stimulsoft.Report.Components.StiPage)Report.Pages[0];
                 // Report state is reset right after loading, before any variable is set.
-                jalneTix.Controller.ExtentionFunctions.ResetReportMrt(Report);
+                Controller.ExtentionFunctions.ResetReportMrt(Report);
 
 
                 dtFac = jalneTix.App_Data.FacCls.ShowFacListForPrint(FacMaliCode);
@@ -110,9 +109,9 @@ namespace View.Factor
 
                 }
 
-                if (_FMType == jalneTix.Controller.Enums.FacType.Kharid)
+                if (_FMType == Controller.Enums.FacType.Kharid)
                     dt = jalneTix.App_Data.ChequeCls.ShowChByFacMaliCode(FacMaliCode, 2);
-                if (_FMType == jalneTix.Controller.Enums.FacType.Forosh)
+                if (_FMType == Controller.Enums.FacType.Forosh)
                     dt = jalneTix.App_Data.ChequeCls.ShowChByFacMaliCode(FacMaliCode, 1);
                 dtFac.Columns.Add("Row");
 
@@ -134,7 +133,7 @@ namespace View.Factor
                 Dic = Report.Dictionary;
 
 
-                if (_FMType == jalneTix.Controller.Enums.FacType.Forosh)
+                if (_FMType == Controller.Enums.FacType.Forosh)
                 {
                     if (Dic.Variables.Contains("Casher"))
                         ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Casher"]).Value = dtFac.Rows[0]["Casher"].ToString();
@@ -301,7 +300,7 @@ namespace View.Factor
                     // taken back out of the current balance. For example, with a balance of 5,000,
                     // Price 1,000, tax 90, levies 10, cash 300 and discount 100, the result is
                     // 5,000 - (1,100 - 400) = 4,300.
-                    if (_FMType == jalneTix.Controller.Enums.FacType.Forosh || _FMType == jalneTix.Controller.Enums.FacType.BargashtAzKharid)
+                    if (_FMType == Controller.Enums.FacType.Forosh || _FMType == Controller.Enums.FacType.BargashtAzKharid)
                         BedBes = Utility.ConvertToBedBesPrice(Convert.ToInt64((dt2.Rows[0]["BedBes"])) - ((Convert.ToInt64(dtFac.Rows[0]["Price"]) + Convert.ToInt64(dtFac.Rows[0]["SumMaliat"]) + Convert.ToInt64(dtFac.Rows[0]["SumAvarez"])) - (Convert.ToInt64(dtFac.Rows[0]["Naghd"]) + Convert.ToInt64(dtFac.Rows[0]["Cart"])
                                       + Convert.ToInt64(dtFac.Rows[0]["Cheque"]) + Convert.ToInt64(dtFac.Rows[0]["Takhfif"]))));
                     else
@@ -363,18 +362,18 @@ namespace View.Factor
                 // above.
                 long NPrice = Convert.ToInt64(dtFac.Rows[0]["Naghd"]) + Convert.ToInt64(dtFac.Rows[0]["Cart"]) + Convert.ToInt64(dtFac.Rows[0]["Cheque"]) + ChPrice;
                 ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Naghd"]).Value = Utility.ConvertToPrice(NPrice);
-                if (jalneTix.Controller.Enums.FacType.Forosh == _FMType)
+                if (Controller.Enums.FacType.Forosh == _FMType)
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = "فاکتور فروش";
-                else if (jalneTix.Controller.Enums.FacType.Kharid == _FMType)
+                else if (Controller.Enums.FacType.Kharid == _FMType)
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = "فاکتور خرید";
-                else if (jalneTix.Controller.Enums.FacType.BargashtAzForosh == _FMType)
+                else if (Controller.Enums.FacType.BargashtAzForosh == _FMType)
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = "فاکتور برگشت از فروش";
 
-                else if (jalneTix.Controller.Enums.FacType.BargashtAzKharid == _FMType)
+                else if (Controller.Enums.FacType.BargashtAzKharid == _FMType)
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = "فاکتور برگشت از خرید";
-                else if (jalneTix.Controller.Enums.FacType.ForoshKhadamati == _FMType)
+                else if (Controller.Enums.FacType.ForoshKhadamati == _FMType)
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = " فاکتور فروش خدماتی";
-                else if (jalneTix.Controller.Enums.FacType.KharidKhadamati == _FMType)
+                else if (Controller.Enums.FacType.KharidKhadamati == _FMType)
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = "فاکتور خرید خدماتی";
                 else
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Type"]).Value = "فاکتور ضایعات";
@@ -421,7 +420,7 @@ namespace View.Factor
                             
                     }
                 });
-                if (_FMType == jalneTix.Controller.Enums.FacType.Forosh && PrintFactor == "8Cm")
+                if (_FMType == Controller.Enums.FacType.Forosh && PrintFactor == "8Cm")
                 {
                     // Rows are de-duplicated by PCode, so a product that appears on several lines
                     // counts once, at that line's customer price times its count. CustomerPrice is
@@ -467,7 +466,7 @@ namespace View.Factor
                 Report.RegBusinessObject("Chequelist", dt);
                 // The external cheque table is added only for purchases on A4 or A5, with a text
                 // Date taken from the due date.
-                if ((jalneTix.Properties.Settings.Default.PrintOnFactor == "A4" || jalneTix.Properties.Settings.Default.PrintOnFactor == "A5") && _FMType == jalneTix.Controller.Enums.FacType.Kharid)
+                if ((jalneTix.Properties.Settings.Default.PrintOnFactor == "A4" || jalneTix.Properties.Settings.Default.PrintOnFactor == "A5") && _FMType == Controller.Enums.FacType.Kharid)
                 {
                     dtch1.Columns.Add("Date", typeof(string));
                     rows = dtch1.AsEnumerable().ToList();
@@ -490,7 +489,7 @@ namespace View.Factor
                     // applies only to sales.
                     Stimulsoft.Report.Print.StiPrinterSettings printerSetting = new Stimulsoft.Report.Print.StiPrinterSettings();
                     printerSetting.PrinterName = Utility.GetDefaultPrinter();
-                    if (_FMType == jalneTix.Controller.Enums.FacType.Forosh)
+                    if (_FMType == Controller.Enums.FacType.Forosh)
                         printerSetting.Copies = CountPrint;
                     Report.PrinterSettings = printerSetting;
                 }
@@ -511,12 +510,12 @@ namespace View.Factor
                 var IsPrint = !jalneTix.Properties.Settings.Default.IsUseMultiPrint;
                 // Sales either preview or print directly, depending on settings. Every other
                 // invoice type always previews.
-                if (_FMType == jalneTix.Controller.Enums.FacType.Forosh && jalneTix.Properties.Settings.Default.PrintPreviewFactor)
+                if (_FMType == Controller.Enums.FacType.Forosh && jalneTix.Properties.Settings.Default.PrintPreviewFactor)
                     Report.Show(true);
-                else if (_FMType == jalneTix.Controller.Enums.FacType.Forosh && !jalneTix.Properties.Settings.Default.PrintPreviewFactor)
+                else if (_FMType == Controller.Enums.FacType.Forosh && !jalneTix.Properties.Settings.Default.PrintPreviewFactor)
                 {
                     if (jalneTix.Properties.Settings.Default.IsUseMultiPrint)
-                        IsPrint=jalneTix.Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(Report);
+                        IsPrint=Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(Report);
                     else
                         Report.Print(true);
 

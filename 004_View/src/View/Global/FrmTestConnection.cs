@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using jalneTix.Controller;
+using Controller;
 using jalneTix.Properties;
 
 namespace View.Global

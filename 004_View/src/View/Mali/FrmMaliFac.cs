@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using static View.Mali.FrmMaliFac;
-using jalneTix.Controller;
 using Controller;
 using static Controller.Enums;
 using Newtonsoft.Json;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Controller;
-using jalneTix.Controller;
 using jalneTix.Properties;
 
 namespace jalneTix.App_Data

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using Controller;
 using View;
-using jalneTix.Controller;
 
 namespace jalneTix.App_Data
 {

@@ -2,7 +2,7 @@ using View;
 using jalneTix.App_Data;
 using Controller;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// One quantity band of a price formula, tied to its formula by FormulCode; it is serialized as

@@ -3,7 +3,7 @@ using View;
 using jalneTix.App_Data;
 using Controller;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// A product group record. StartUpdateGPart serializes it to JSON for a branch and keys its

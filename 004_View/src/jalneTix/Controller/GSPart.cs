@@ -3,7 +3,7 @@ using View;
 using jalneTix.App_Data;
 using Controller;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// A product subgroup that belongs to the group in GPartCode. Its GPart_Branch counterpart is

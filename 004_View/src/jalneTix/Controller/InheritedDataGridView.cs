@@ -2,7 +2,7 @@ using System.Windows.Forms.Design;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// The ControlDesigner attribute lets the grid be placed and sized in the form designer like a

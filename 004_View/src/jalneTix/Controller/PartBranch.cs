@@ -6,7 +6,8 @@ using jalneTix;
 using Controller;
 using jalneTix.App_Data;
 using Newtonsoft.Json;
-namespace jalneTix.Controller
+using ServiceReference3 = jalneTix.ServiceReference3;
+namespace Controller
 {
     /// <summary>
     /// A full product record as sent to a branch. Nullable fields mean the value was not set, which

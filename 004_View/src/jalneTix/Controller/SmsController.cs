@@ -1,7 +1,7 @@
 using jalneTix.App_Data;
 using System.Data;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// Queues the message texts sent to customers.

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// Settings read and written with XmlSerializer. Each public property becomes an element named

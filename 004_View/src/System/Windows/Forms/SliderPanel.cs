@@ -9,6 +9,10 @@ using Controller;
 
 namespace System.Windows.Forms
 {
+    // WindowsBase's System.Windows.Point and Size sit nearer than the usings above.
+    using Point = System.Drawing.Point;
+    using Size = System.Drawing.Size;
+
     /// <summary>
     /// Sliding side panel: a groups column, then a parts column that opens when a group is chosen;
     /// widths animate with a 15 ms timer.

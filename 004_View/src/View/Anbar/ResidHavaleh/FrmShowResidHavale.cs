@@ -467,8 +467,8 @@ namespace View.Anbar.ResidHavaleh
                 {
                     if (_BranchCode != 0)
                     {
-                        jalneTix.Controller.GPart _GPart = new jalneTix.Controller.GPart(Convert.ToInt16(dt.Rows[i]["gPartCode"]), dt.Rows[i]["name"].ToString(), (float)float.Parse(dt.Rows[i]["darsadTakhfif"].ToString()), Convert.ToDateTime(dt.Rows[i]["creationDate"]), dt.Rows[i]["sarfaslCode"].ToString(), Convert.ToInt16(dt.Rows[i]["userCodeIns"]), Convert.ToInt16(dt.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt.Rows[i]["isDel"]), Convert.ToBoolean(dt.Rows[i]["isSys"]), Convert.ToBoolean(dt.Rows[i]["isActive"]));
-                        jalneTix.Controller.PpartBranch.StartUpdateGPart(_GPart, _BranchCode);
+                        Controller.GPart _GPart = new Controller.GPart(Convert.ToInt16(dt.Rows[i]["gPartCode"]), dt.Rows[i]["name"].ToString(), (float)float.Parse(dt.Rows[i]["darsadTakhfif"].ToString()), Convert.ToDateTime(dt.Rows[i]["creationDate"]), dt.Rows[i]["sarfaslCode"].ToString(), Convert.ToInt16(dt.Rows[i]["userCodeIns"]), Convert.ToInt16(dt.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt.Rows[i]["isDel"]), Convert.ToBoolean(dt.Rows[i]["isSys"]), Convert.ToBoolean(dt.Rows[i]["isActive"]));
+                        Controller.PpartBranch.StartUpdateGPart(_GPart, _BranchCode);
                     }
                 }
             }
@@ -486,8 +486,8 @@ namespace View.Anbar.ResidHavaleh
                 {
                     if (_BranchCode != 0)
                     {
-                        jalneTix.Controller.GSPart _GSPart = new jalneTix.Controller.GSPart(dt1.Rows[i]["gSPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gSPartCode"]) : 0, dt1.Rows[i]["gPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gPartCode"]) : 0, dt1.Rows[i]["name"].ToString(), dt1.Rows[i]["darsadTakhfif"] != DBNull.Value ? (float)float.Parse(dt1.Rows[i]["darsadTakhfif"].ToString()) : 0, Convert.ToDateTime(dt1.Rows[i]["creationDate"]), Convert.ToInt16(dt1.Rows[i]["userCodeIns"]), Convert.ToInt16(dt1.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt1.Rows[i]["isDel"]), Convert.ToBoolean(dt1.Rows[i]["isSys"]), Convert.ToBoolean(dt1.Rows[i]["isActive"]));
-                        jalneTix.Controller.PpartBranch.StartUpdateGSPart(_GSPart, _BranchCode);
+                        Controller.GSPart _GSPart = new Controller.GSPart(dt1.Rows[i]["gSPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gSPartCode"]) : 0, dt1.Rows[i]["gPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gPartCode"]) : 0, dt1.Rows[i]["name"].ToString(), dt1.Rows[i]["darsadTakhfif"] != DBNull.Value ? (float)float.Parse(dt1.Rows[i]["darsadTakhfif"].ToString()) : 0, Convert.ToDateTime(dt1.Rows[i]["creationDate"]), Convert.ToInt16(dt1.Rows[i]["userCodeIns"]), Convert.ToInt16(dt1.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt1.Rows[i]["isDel"]), Convert.ToBoolean(dt1.Rows[i]["isSys"]), Convert.ToBoolean(dt1.Rows[i]["isActive"]));
+                        Controller.PpartBranch.StartUpdateGSPart(_GSPart, _BranchCode);
                     }
                 }
             }
@@ -503,8 +503,8 @@ namespace View.Anbar.ResidHavaleh
                 {
                     if (_BranchCode != 0)
                     {
-                        jalneTix.Controller.PunitBranch _PunitBranch = new jalneTix.Controller.PunitBranch(dt2.Rows[i]["PUnitCode"] != DBNull.Value ? Convert.ToInt16(dt2.Rows[i]["PUnitCode"]) : Convert.ToInt16(0), dt2.Rows[i]["Name"].ToString(), dt2.Rows[i]["IsDel"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsDel"]) : false, dt2.Rows[i]["IsSys"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsSys"]) : false, dt2.Rows[i]["IsDirty"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsDirty"]) : false, dt2.Rows[i]["IsDecimal"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsDecimal"]) : false);
-                        jalneTix.Controller.PpartBranch.StartPunit(_PunitBranch, _BranchCode);
+                        Controller.PunitBranch _PunitBranch = new Controller.PunitBranch(dt2.Rows[i]["PUnitCode"] != DBNull.Value ? Convert.ToInt16(dt2.Rows[i]["PUnitCode"]) : Convert.ToInt16(0), dt2.Rows[i]["Name"].ToString(), dt2.Rows[i]["IsDel"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsDel"]) : false, dt2.Rows[i]["IsSys"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsSys"]) : false, dt2.Rows[i]["IsDirty"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsDirty"]) : false, dt2.Rows[i]["IsDecimal"] != DBNull.Value ? Convert.ToBoolean(dt2.Rows[i]["IsDecimal"]) : false);
+                        Controller.PpartBranch.StartPunit(_PunitBranch, _BranchCode);
                     }
                 }
             }
@@ -528,7 +528,7 @@ namespace View.Anbar.ResidHavaleh
                 // Each product goes with its barcode table. Missing flags become false and missing
                 // numbers become 0. Text fields pass through CheckTxtString, and the current user
                 // is recorded as the sender.
-                PartBranch1.StartUpdate100(new jalneTix.Controller.PartBranch(Convert.ToInt64(Part2_Branch.Rows[j]["PCode"]), Convert.ToInt64(Part2_Branch.Rows[j]["SellPrice"].ToString())
+                PartBranch1.StartUpdate100(new Controller.PartBranch(Convert.ToInt64(Part2_Branch.Rows[j]["PCode"]), Convert.ToInt64(Part2_Branch.Rows[j]["SellPrice"].ToString())
                    , Utility.CheckTxtString(Part2_Branch.Rows[j]["PCodeManual"].ToString()), Utility.CheckTxtString(Part2_Branch.Rows[j]["Name"].ToString()), Utility.CheckTxtString(Part2_Branch.Rows[j]["NameLatin"].ToString())
                    , Convert.ToInt32(Part2_Branch.Rows[j]["GSPartCode"].ToString()), Convert.ToDateTime(Part2_Branch.Rows[j]["CreationDate"].ToString()), Utility.CheckTxtString(Part2_Branch.Rows[j]["Model"].ToString())
                    , Utility.CheckTxtString(Part2_Branch.Rows[j]["Brand"].ToString()), Utility.CheckTxtString(Part2_Branch.Rows[j]["MadeIn"].ToString()), Utility.CheckTxtString(Part2_Branch.Rows[j]["PicAddress"].ToString()), Utility.CheckTxtString(Part2_Branch.Rows[j]["Comment"].ToString())
@@ -637,7 +637,7 @@ namespace View.Anbar.ResidHavaleh
                         // Missing codes are sent as 0. An empty DocNumber, Description or
                         // BarnameNumber is sent as "-". A missing branch code is sent as -1. The
                         // slip's lines are sent with it.
-                        bool _IsInsert = PartBranch1.InsertHavale(new jalneTix.Controller.HavaleBranch(_DocCode, (int?)(residhavale.Rows[0]["FacMaliCode"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["FacMaliCode"].ToString()) : 0)
+                        bool _IsInsert = PartBranch1.InsertHavale(new Controller.HavaleBranch(_DocCode, (int?)(residhavale.Rows[0]["FacMaliCode"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["FacMaliCode"].ToString()) : 0)
                            , (int?)(residhavale.Rows[0]["AnbarCode"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["AnbarCode"].ToString()) : 0)
                            , (int?)(residhavale.Rows[0]["CustomerCode"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["CustomerCode"].ToString()) : 0)
                            , (DateTime?)Convert.ToDateTime(residhavale.Rows[0]["RegisterDate"].ToString())

@@ -1,4 +1,4 @@
-namespace jalneTix.Controller.MultiPrinterControl
+namespace Controller.MultiPrinterControl
 {
     /// <summary>
     /// PrinterName is the text shown in the list and may carry a default marker. RealPrinterName is

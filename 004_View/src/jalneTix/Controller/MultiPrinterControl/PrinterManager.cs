@@ -12,8 +12,9 @@ using Stimulsoft.Report.Components;
 using View;
 using View.Global.MultiPrinter;
 using Controller;
+using Properties = jalneTix.Properties;
 
-namespace jalneTix.Controller.MultiPrinterControl
+namespace Controller.MultiPrinterControl
 {
     /// <summary>
     /// Caches the installed printer list and prints a report on every configured printer.

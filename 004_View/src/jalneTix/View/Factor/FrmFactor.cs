@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
-using jalneTix.Controller;
+using Controller;
 namespace jalneTix.View.Factor
 {
 	public partial class FrmFactor : Form
