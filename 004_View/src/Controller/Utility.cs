@@ -255,10 +255,10 @@ namespace Controller
 		}
 		public static string GetNextIpAddress(string ipAddress, uint increment)
 		{
-			var ipArray = IPAddress.Parse(ipAddress).GetAddressBytes().Reverse().ToArray();
+			var ipArray = Enumerable.Reverse(IPAddress.Parse(ipAddress).GetAddressBytes()).ToArray();
 			var ipInt = BitConverter.ToUInt32(ipArray, 0);
 			var nextIpArray = BitConverter.GetBytes(ipInt + increment);
-			return String.Join(".", nextIpArray.Reverse());
+			return String.Join(".", Enumerable.Reverse(nextIpArray));
 		}
 		public static bool IsWindows10()
 		{
@@ -1168,7 +1168,7 @@ namespace Controller
 		}
 		public static void FilterTabQueryTypeByUser(TabControl tab)
 		{
-			var row = AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == (int)Enums.PermissionType.ShowTabInforamtion).FirstOrDefault();
+			var row = AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == (int)Enums.PermissionType.TabsInShowFactor).FirstOrDefault();
 			if (row != null)
 			{
 				if (row["Show"] != DBNull.Value && !Convert.ToBoolean(row["Show"]))

@@ -1,5 +1,6 @@
 using Controller;
 using jalneTix.App_Data;
+using jalneTix.Model;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

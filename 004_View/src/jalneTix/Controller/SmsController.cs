@@ -17,7 +17,7 @@ namespace Controller
         {
             DataTable DtBardTypeList = SmsCls.ShowSmsTypeInGrid();
             string Message = "از خرید شما متشکریم." + "\n" + "فروشگاه";
-            SmsCls.Insert(CCode, LName, Phone, Message, (int)SmsCls.SmsTypeList.Factor);
+            SmsCls.Insert(CCode, LName, Phone, Message, (int)Enums.SmsType.ShopFactor);
         }
 
         
