@@ -9,7 +9,7 @@ using jalneTix.Properties;
 using Arvin.Model.Db;
 using Controller;
 using static Controller.Enums;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using View.BankAcc;
 using Controller;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using jalneTix.App_Data;
 namespace View.Cheque
 {

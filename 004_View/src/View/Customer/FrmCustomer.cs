@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.View.Pakhsh.Location;
 using Controller;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using jalneTix;
 using jalneTix.App_Data;
 using jalneTix.View.Customer;

@@ -24,7 +24,7 @@ using PosInterface.Interfaces;
 using Arvin.CMP.PcPos;
 using Arvin.CMP;
 using Arvin.Model.StartNewPcPosModel;
-using jalneTix.App_Data.BankCls;
+using static jalneTix.App_Data.BankCls;
 using PcPosClassLibrary;
 using System.Globalization;
 using jalneTix.View.Factor.ActionToFactorSale;

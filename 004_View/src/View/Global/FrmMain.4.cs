@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Interfaces;
+using static System.Interfaces;
 using System.Linq;
 using System.ServiceProcess;
 using System.Windows.Forms;

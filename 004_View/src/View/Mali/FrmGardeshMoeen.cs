@@ -12,7 +12,7 @@ using jalneTix.App_Data;
 using jalneTix.Properties;
 using Stimulsoft.Report;
 using Controller;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 
 namespace View.Mali
 {

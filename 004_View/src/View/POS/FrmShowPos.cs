@@ -11,7 +11,7 @@ using Metro.Classes;
 using jalneTix.Properties;
 using static Controller.Enums;
 using Controller;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using Controller.Entities;
 #endregion
 

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using View.Part.ChangePrice;
 using View.Global;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using Controller;
 using static Controller.Enums;
 using System.Windows.Threading;
