@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
     using View = global::View;
     public static class ChDasteCls
     {

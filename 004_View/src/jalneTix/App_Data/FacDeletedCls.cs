@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
     public static class FacDeletedCls
     {
         /// <summary>

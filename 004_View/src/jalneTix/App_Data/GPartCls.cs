@@ -6,7 +6,6 @@ using Controller;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
    public static class GPartCls
     {
         /// <summary>

@@ -1,7 +1,7 @@
 using jalneTix.App_Data;
 using System.Data;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// Queues the message texts sent to customers.
@@ -17,7 +17,7 @@ namespace jalneTix.Controller
         {
             DataTable DtBardTypeList = SmsCls.ShowSmsTypeInGrid();
             string Message = "از خرید شما متشکریم." + "\n" + "فروشگاه";
-            SmsCls.Insert(CCode, LName, Phone, Message, (int)global::Controller.Enums.SmsType.ShopFactor);
+            SmsCls.Insert(CCode, LName, Phone, Message, (int)Enums.SmsType.ShopFactor);
         }
 
         
