@@ -592,7 +592,7 @@ namespace Controller
 			}
 			return MainValue.ToString();
 		}
-		public static long ConvertCommaToPrice(object Price)
+		public static long ConvertCommaToPrice(this object Price)
 		{
 			string PriceStr = Price.ToString();
 			return ConvertCommaToPrice(PriceStr);
