@@ -1,8 +1,6 @@
 using Controller;
 using static Controller.Enums;
-using CTP_POSDotNet.EU;
 using jalneTix.Properties;
-using iranKishPOSPCLib;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +8,6 @@ using System.Linq;
 using System.Threading;
 using View;
 using View.Global;
-using WindowsPos;
 
 namespace jalneTix.App_Data
 {
@@ -77,7 +74,7 @@ namespace jalneTix.App_Data
         /// </summary>
         public static bool CheckPort(PosSystem POS)
         {
-            var Port1 = new System.IO.Ports.SerialPort(POS.ComPort, POS.BaudRate, POS.Parity, POS.DataBits, POS.StopBit);
+            var Port1 = new System.IO.Ports.SerialPort(POS.ComPort, POS.BaudRate, (System.IO.Ports.Parity)POS.Parity, POS.DataBits, (System.IO.Ports.StopBits)POS.StopBit);
             try
             {
                 Port1.Open();
