@@ -709,57 +709,6 @@ namespace Controller
             nazdbazaryab = 15,
         }
         #endregion
-        #region MaliFunctions
-        /// <summary>
-        /// The @Type that MaliCls hands sp_Mali to choose the operation, numbered in the order
-        /// MaliCls calls them.
-        /// </summary>
-        public enum MaliFunctions
-        {
-            InsertPardakht = 1,
-            InsertDaryaft = 2,
-            InsertDaramad = 3,
-            InsertHazine = 4,
-            InsertCashToCash = 5,
-            InsertBankToCash = 6,
-            InsertCashToBank = 7,
-            InsertBankToBank = 8,
-            InsertHavaleVarede = 9,
-            InsertHavaleSadere = 10,
-            GetMaxCodeMali = 11,
-            ShowByFacMaliCode = 12,
-            ShowTypeMali = 13,
-            ShowGardesh = 14,
-            ShowGardeshCheque = 15,
-            ShowInGrid = 16,
-            ShowInPrint = 17,
-            ShowInPrintByFacMaliCode = 18,
-            DeletePardakht = 19,
-            DeleteDaryaft = 20,
-            DeleteDaramad = 21,
-            DeleteHazine = 22,
-            DeleteBankToBank = 23,
-            DeleteCashToBank = 24,
-            DeleteCashToCash = 25,
-            DeleteBankToCash = 26,
-            DeleteHavV = 27,
-            DeleteHavS = 28,
-            UpdateDaramad = 29,
-            updateDaryaft = 30,
-            UpdateHazine = 31,
-            UpdatePardakht = 32,
-            UpdateBankToBank = 33,
-            UpdateBankToCash = 34,
-            UpdateCashToCash = 35,
-            UpdateCashToBank = 36,
-            UpdateHavaleSadere = 37,
-            UpdateHavaleVarede = 38,
-            ShowSelectedDayInfo = 39,
-            ShowSelectedDayInfoBank = 40,
-            ShowSumBankAccForUser = 41,
-            ShowSelectedDayInfoCash = 42
-        }
-        #endregion
         #region ForoshType
         public enum ForoshType
         {
