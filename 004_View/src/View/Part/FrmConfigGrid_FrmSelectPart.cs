@@ -95,7 +95,7 @@ namespace View.Part {
         }
 
         private void UISetting() {
-            UIns.Interfaces.GlobalInterface(this);
+            Interfaces.GlobalInterface(this);
             // Columns are declared in the designer and filled by hand, so automatic column
             // generation is switched off.
             gridCustomer.AutoGenerateColumns = false;
