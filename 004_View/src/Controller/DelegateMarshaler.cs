@@ -231,7 +231,8 @@ namespace Controller
             Takforosh = 13,
             Shoraka = 14,
             Zob = 15,
-            Amanat = 16
+            Amanat = 16,
+            Personel = 17
             
         }
         #endregion

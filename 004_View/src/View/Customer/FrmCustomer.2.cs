@@ -2,13 +2,6 @@
 
 using Controller;
 using jalneTix.App_Data;
-using jalneTix.Convertor;
-using Kavenegar;
-using Models;
-using Pishkhan;
-using PoolingSmsIR.Classes;
-using PoolingSmsIR.Objects;
-using Sms_Class;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;

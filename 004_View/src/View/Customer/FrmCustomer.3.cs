@@ -1,7 +1,6 @@
 using Controller;
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using Model.Customer;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -11,86 +10,11 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using Controller.AppCode;
-using View.Property_With_Utils;
 
 namespace View.Customer
 {
     public partial class FrmCustomer : Form
     {
-        private TextBox txtEconamicCode;
-        private TextBox txtNationalCode;
-        private TextBox txtMostarName;
-        private TextBox txtJob;
-        private RadioButton rbPTypeHoghoghiD;
-        private RadioButton rbPTypeHaghighi;
-        private RadioButton rbPTypeHoghoghi;
-        private RadioButton rbNotTejari;
-        private RadioButton rbIstejari;
-        private TextBox txtCartNumber1;
-        private TextBox txtAccNumber1;
-        private TextBox txtBranchNumber1;
-        private ComboBox cmbBank1;
-        private ComboBox cmbGroup;
-        private TextBox txtAddress;
-        private TextBox txtTarafTamasTel;
-        private TextBox txtMobile;
-        private TextBox txtTarafTamasName;
-        private TextBox txtTel;
-        private TextBox txtBranchName1;
-        private TextBox txtFirstBes;
-        private TextBox txtFirstBed;
-        private TextBox txtCCodeManual;
-        private TextBox txtLName;
-        private TextBox txtFName;
-        private TextBox txtDarsadTakhfif;
-        private TextBox txtSumChequeD;
-        private TextBox txtEtebar;
-        private TextBox txtEtebarCheque;
-        private TextBox txtSumChequeP;
-        private RadioButton rbIsVasete;
-        private RadioButton rbIsForosh;
-        private RadioButton rbIsKharid;
-        private ComboBox cmbDirection;
-        private ComboBox cmbTahvildar;
-        private ComboBox cmbVisitor;
-        private MyMaskedTextBox dpBirthDate;
-        private MyMaskedTextBox dpCreationDate;
-        private ComboBox cmbTypePrice;
-        private TextBox txtPostalCode;
-        private ComboBox cmbSenf;
-        private ComboBox cmbArea;
-        private ComboBox cmbCity;
-        private ComboBox cmbState;
-        private ComboBox cmbCountry;
-        private RadioButton rbIsAmanat;
-        private TextBox txtNameMobile3;
-        private TextBox txtNameMobile2;
-        private TextBox txtNameMobile;
-        private TextBox txtMobile3;
-        private TextBox txtMobile2;
-        private TextBox txtTimeOFBargasht;
-        private CheckBox chIsAndroid;
-        private TextBox txtPassWord;
-        private TextBox txtUserId;
-        private PictureBox PicCustomer;
-        private TextBox txtDate;
-
-        private DataGridView gridBankacc;
-        private DataGridViewTextBoxColumn CartNumber;
-        private DataGridViewTextBoxColumn BranchName;
-        private Panel pnlMaliCode;
-        private Label lblMaliCode;
-        private RadioButton rbtnBestankar;
-        private RadioButton rbtnBedehkar;
-        private int _CCodeUpdate;
-        private DataTable dtBankAcc;
-        private bool IsKharid;
-        private bool IsForosh;
-        private bool IsVasete;
-        private bool _IsDelete;
-
-        private IContainer components = null;
         #region *** Events ***
 
         private void btnSubmit_Click(object sender, EventArgs e)

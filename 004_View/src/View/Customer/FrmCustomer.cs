@@ -5,10 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.View.Pakhsh.Location;
 using Controller;
-using Controller.ShowForms;
 using jalneTix;
 using jalneTix.App_Data;
-using jalneTix.View.Customer;
 using System.IO;
 
 namespace View.Customer
@@ -381,7 +379,7 @@ namespace View.Customer
                 refreshCode();
                 if (_CCodeUpdate != -1)
                 {
-                    var dtLocation = PakhshCls.LocationPointCls.GetLoactionPointForCustomer(_CCodeUpdate);
+                    var dtLocation = jalneTix.App_Data.PakhshCls.LocationPointCls.GetLoactionPointForCustomer(_CCodeUpdate);
                     // Each saved location point gets a multi-line label with the party's last
                     // name, first name, alias and address, taken from the text boxes that ShowInfo
                     // has already filled.
