@@ -772,7 +772,7 @@ namespace View.Contract
                 return;
 
             if (MyMessageBox.Show("آیا سطر شماره " + Utility.GetPriceText(Row + 1) + " حذف شود ؟",
-                    MyMessageBox.Icon.Question,
+                    "سوال", MyMessageBox.Icon.Question,
                     MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
                 try

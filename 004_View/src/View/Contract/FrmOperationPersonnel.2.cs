@@ -5,9 +5,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using jalneTix;
+using Properties = jalneTix.Properties;
 using jalneTix.App_Data;
 using System.Linq;
-using MessageBox = MyMessageBox;
 using System.Globalization;
 using Controller;
 
@@ -310,6 +310,180 @@ namespace View.Contract
             }
             return dt;
         }
+
+        #region Load and totals
+
+        /// <summary>
+        /// The person combo is bound with its handlers off so binding does not open the picker;
+        /// an edit (operation code given) then selects the saved person, contract, year and month.
+        /// </summary>
+        private void FrmOperationPersonnel_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            txtPCManual.TxtNumeric();
+            txtOperationHour.TxtNumeric();
+            txtOverTime.TxtNumeric();
+            txtAbsentHour.TxtNumeric();
+            txtmissionHour.TxtNumeric();
+            txtKarkard.TxtNumeric();
+            txtCountDayBime.TxtNumeric();
+            txtezafe2.TxtNumeric();
+            txttravel1.TxtNumeric();
+            txttravel2.TxtNumeric();
+            txtEncouragement.TxtPrice();
+            txtPenalti.TxtPrice();
+            txtTransfor.TxtPrice();
+            txtValuePar.TxtPrice();
+            txtCountDayBime.Text = CountBime;
+            txtDate.Text = Utility.ConvertToPersianDate(DateTime.Now);
+            cmbYearOP.Value = new PersianCalendar().GetYear(DateTime.Now);
+            // dtOp carries the parameter rows to the save call in the columns GetInfoOpParamter reads.
+            foreach (var col in new[] { "IdOpTemp", "OperationPersonnelCode", "ParametrName", "ParametrCode", "ParametrValue", "Description", "isAdditions", "isPercent" })
+            {
+                dtOp.Columns.Add(col);
+                dtMotafareghOp.Columns.Add(col);
+            }
+
+            cmbPersonel.SelectedIndexChanged -= cmbPersonel_SelectedIndexChanged;
+            cmbPersonel.TextChanged -= cmbPersonel_TextChanged_1;
+            dtPersonel = PersonnelCls.ShowPersoenlContract();
+            cmbPersonel.ValueMember = "PersonnelCode";
+            cmbPersonel.DisplayMember = "LNameFName";
+            cmbPersonel.DataSource = dtPersonel;
+            cmbPersonel.SelectedIndex = -1;
+            cmbPersonel.SelectedIndexChanged += cmbPersonel_SelectedIndexChanged;
+            cmbPersonel.TextChanged += cmbPersonel_TextChanged_1;
+
+            cmbmonth.SelectedIndexChanged += cmbmonth_SelectedIndexChanged;
+            if (_Operationcode != -1)
+            {
+                var dtOpRow = PayTypeCls.ShowOperationPersonelBycode(_Operationcode);
+                if (dtOpRow.Rows.Count != 0)
+                {
+                    cmbPersonel.Tag = 1;
+                    cmbPersonel.SelectedValue = Convert.ToInt32(dtOpRow.Rows[0]["PersonnelCode"]);
+                    cmbContracts.SelectedValue = Convert.ToInt32(dtOpRow.Rows[0]["ContractCode"]);
+                    GetInfoContract(Convert.ToInt32(dtOpRow.Rows[0]["ContractCode"]));
+                    cmbYearOP.Value = Convert.ToInt32(dtOpRow.Rows[0]["YearOperation"]);
+                    cmbmonth.SelectedIndex = Convert.ToInt32(dtOpRow.Rows[0]["Month"]);
+                    SearchOperation();
+                    Calculation();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Loads the contracts of the person whose manual code is shown. The month handler is
+        /// taken off so that loading a contract does not look up its operations half-way.
+        /// </summary>
+        private void SearchContracts()
+        {
+            cmbmonth.SelectedIndexChanged -= cmbmonth_SelectedIndexChanged;
+            int codeManual;
+            int.TryParse(txtPCManual.Text, out codeManual);
+            dtContractCode = PayTypeCls.ShowContractsByPerCodeManual(codeManual);
+            dtContract = dtContractCode.Copy();
+        }
+
+        private void SetCmbContract()
+        {
+            cmbContracts.ValueMember = "ContractCode";
+            cmbContracts.DisplayMember = "ContractCode";
+            cmbContracts.DataSource = dtContractCode;
+            cmbmonth.SelectedIndexChanged += cmbmonth_SelectedIndexChanged;
+        }
+
+        private void cmbmonth_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SearchOperation();
+            Calculation();
+        }
+
+        /// <summary>
+        /// Empties what was entered for the month; the contract's own rates stay.
+        /// </summary>
+        private void ClearText()
+        {
+            foreach (var txt in new TextBox[] { txtOperationHour, txtOverTime, txtAbsentHour, txtmissionHour, txtEncouragement, txtPenalti, txtKarkard, txtezafe2, txttravel1, txttravel2, txtTransfor, txtValuePar })
+                txt.Text = "";
+            LblEzafe.Text = LblAbsent.Text = LblMission.Text = lblSumEzafe2.Text = lblSumTravel1.Text = lblSumTravel2.Text = "";
+            FlagOperation = false;
+        }
+
+        /// <summary>
+        /// A value edited in the grid is kept in dtOp and the parameter sums are taken again.
+        /// </summary>
+        private void GridParametr_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= dtOp.Rows.Count || gridParametr.Columns[e.ColumnIndex].Name != "ParametrValue")
+                return;
+            dtOp.Rows[e.RowIndex]["ParametrValue"] = Utility.ConvertCommaToPrice(gridParametr.Rows[e.RowIndex].Cells["ParametrValue"].Value ?? "");
+            SumAdditionst = SumDeductions = 0;
+            SumPercentAdditionst = SumPercentDeductions = SumPercentDeductionsBime = 0;
+            foreach (DataRow r in dtOp.Rows)
+            {
+                int value = Convert.ToInt32(Utility.ConvertCommaToPrice(r["ParametrValue"]));
+                bool add = Convert.ToBoolean(r["isAdditions"]), percent = Convert.ToBoolean(r["isPercent"]);
+                if (add && percent) SumPercentAdditionst += value;
+                else if (add) SumAdditionst += value;
+                else if (percent && Convert.ToInt32(r["ParametrCode"]) == 2) SumPercentDeductionsBime += value;
+                else if (percent) SumPercentDeductions += value;
+                else SumDeductions += value;
+            }
+            Calculation();
+        }
+
+        /// <summary>
+        /// The month's pay: the base for the days worked (base / days of the month × days, or
+        /// hours × hourly rate for an hourly contract), plus overtime, travel, mission, reward,
+        /// transfer, the contract's fixed payments and its additions, less absence, penalty,
+        /// insurance and its deductions. Percent parameters are taken of that month's base; the
+        /// insurance percent (parameter 2) only when insured, for the insured days of 30.
+        /// </summary>
+        private void Calculation()
+        {
+            if (dtContract == null || dtContract.Rows.Count != 1)
+                return;
+            LblHourBase.Text = _HourBase.ToString();
+            lblDayInMonth.Text = dtContract.Rows[0]["DayInMonth"].ToString();
+            long salaryBase = Utility.ConvertCommaToPrice(txtSalaryBase.Text);
+            long days = Utility.ConvertCommaToPrice(lblDayInMonth.Text);
+            if (days <= 0) days = 30;
+            long karkard = Utility.ConvertCommaToPrice(txtKarkard.Text);
+            long salary;
+            if (FlagHourly)
+                salary = karkard * Utility.ConvertCommaToPrice(LblSalaryhourly.Text);
+            else if (txtKarkard.Text == "")
+                salary = salaryBase;
+            else
+                salary = salaryBase * karkard / days;
+
+            long children = Utility.ConvertCommaToPrice(LblCountChildren.Text);
+            long fixedPays = Utility.ConvertCommaToPrice(lblBon.Text) + Utility.ConvertCommaToPrice(lblHome.Text)
+                             + Utility.ConvertCommaToPrice(lblChild.Text) * children
+                             + (Married ? Utility.ConvertCommaToPrice(lblAelePayed.Text) : 0);
+            long additions = SumAdditionst + salary * SumPercentAdditionst / 100 + fixedPays
+                             + Utility.ConvertCommaToPrice(LblEzafe.Text) + Utility.ConvertCommaToPrice(lblSumEzafe2.Text)
+                             + Utility.ConvertCommaToPrice(lblSumTravel1.Text) + Utility.ConvertCommaToPrice(lblSumTravel2.Text)
+                             + Utility.ConvertCommaToPrice(LblMission.Text) + Utility.ConvertCommaToPrice(txtEncouragement.Text)
+                             + Utility.ConvertCommaToPrice(txtTransfor.Text);
+
+            long bime = 0;
+            if (chekBime.Checked)
+            {
+                long countDay = txtCountDayBime.Text == "" ? Convert.ToInt64(CountBime) : Utility.ConvertCommaToPrice(txtCountDayBime.Text);
+                bime = salary * SumPercentDeductionsBime / 100 * countDay / Convert.ToInt64(CountBime);
+            }
+            long deductions = SumDeductions + salary * SumPercentDeductions / 100 + bime
+                              + Utility.ConvertCommaToPrice(lblBime.Text)
+                              + Utility.ConvertCommaToPrice(LblAbsent.Text) + Utility.ConvertCommaToPrice(txtPenalti.Text);
+
+            txtSumAdd.Text = Utility.ConvertToPrice(additions);
+            txtSumMinus.Text = Utility.ConvertToPrice(deductions);
+            LblSalaryTotal.Text = Utility.ConvertToPrice(salary + additions - deductions);
+        }
+
+        #endregion
 
         //Override process for key 'F3'=accept and 'F12'=update contract
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
