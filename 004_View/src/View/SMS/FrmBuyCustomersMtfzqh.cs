@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Controller;
 using jalneTix;
 using Stimulsoft.Report;
-using MyMessageBox = System.Windows.Forms.MyMessageBox;
+using App_Data = jalneTix.App_Data;
 
 namespace View.SMS
 {

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Company.Controller;
 
 namespace View.SMS
 {

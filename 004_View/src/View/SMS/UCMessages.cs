@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Controller;
-using Company.Controller;
 
 namespace View.SMS
 {
