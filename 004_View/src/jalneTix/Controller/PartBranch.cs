@@ -390,6 +390,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdateGPart(json);
                 }
                 catch { }
                 // The GPart_Branch row for this branch is deleted only when ID is positive. While
@@ -418,6 +419,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdateCountOff(json);
                 }
                 catch { }
               
@@ -436,6 +438,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdateGSPart(json);
                 }
                 catch { }
                 // Exceptions from the delete are swallowed, so a failed delete gives no sign to
@@ -467,6 +470,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdatePUnit(json);
                 }
                 catch { }
                 if (ID > 0)

@@ -455,7 +455,7 @@ namespace View.Anbar.ResidHavaleh
         /// in that order. The later records refer to the earlier ones. Rows are skipped when the
         /// branch code is 0.
         /// </summary>
-        private void SendPart(int _BranchCode)
+        internal static void SendPart(int _BranchCode)
         {
             #region GPart
             string _Query = "select * from v_GPart_Branch" +

@@ -1,0 +1,151 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Controller;
+using static Controller.Enums;
+using jalneTix.App_Data;
+using Newtonsoft.Json;
+
+namespace View.Global
+{
+    /// <summary>
+    /// Lists the branches to add, edit or delete them. Opened with the parts to send (PCode and
+    /// SellPrice rows), it sends their prices to the ticked branches through the service, each
+    /// branch at the address of the configured endpoint with the branch's IP as host.
+    /// </summary>
+    public partial class FrmShowBranch : Form
+    {
+        readonly DataTable _dtInfoSend = null;
+
+        public FrmShowBranch()
+        {
+            InitializeComponent();
+            Utility.CheckPermission(PermissionType.ShowBranch, btnAdd, btnUp, btnDel, this);
+        }
+
+        public FrmShowBranch(DataTable dtInfosend) : this()
+        {
+            _dtInfoSend = dtInfosend;
+        }
+
+        private void FrmShowBranch_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            dgvBranch.AutoGenerateColumns = false;
+            Selected.Visible = btnSend.Visible = _dtInfoSend != null;
+            if (_dtInfoSend != null) lblTitle.Text = "ارسال قیمت " + _dtInfoSend.Rows.Count + " کالا به شعب";
+            RefreshGrid();
+        }
+
+        private void dgvBranch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex != -1 && _dtInfoSend == null) btnUp.PerformClick();
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            ShowForms.GlobalFolder.FrmBranchDialog(0, this);
+            RefreshGrid();
+        }
+
+        private void btnUp_Click(object sender, EventArgs e)
+        {
+            if (dgvBranch.CurrentRow == null) return;
+            ShowForms.GlobalFolder.FrmBranchDialog(Convert.ToInt16(dgvBranch.CurrentRow.Cells["BranchCode"].Value), this);
+            RefreshGrid();
+        }
+
+        private void btnDel_Click(object sender, EventArgs e)
+        {
+            if (dgvBranch.CurrentRow == null) return;
+            if (MyMessageBox.Show("آیا این شعبه حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
+            {
+                BranchCls.Delete(Convert.ToInt16(dgvBranch.CurrentRow.Cells["BranchCode"].Value), AutenticationCls.usercode);
+                RefreshGrid();
+            }
+        }
+
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            dgvBranch.EndEdit();
+            var ips = dgvBranch.Rows.OfType<DataGridViewRow>().Where(p => Convert.ToBoolean(p.Cells["Selected"].Value ?? false))
+                .Select(p => Convert.ToString(p.Cells["Ip"].Value)).ToList();
+            if (ips.Count == 0)
+            {
+                MyMessageBox.Show("شعبه ای برای ارسال انتخاب کنید");
+                return;
+            }
+            int sent = 0;
+            foreach (DataRow row in _dtInfoSend.Rows)
+            {
+                string request = JsonConvert.SerializeObject(BuildRequest(row));
+                // The part stays marked for sending until every chosen branch has taken it.
+                if (ips.All(ip => SendPrice(ip, request) > 0))
+                {
+                    ClearUpdateFlag(row["pcode"]);
+                    sent++;
+                }
+            }
+            MyMessageBox.Show("قیمت " + sent + " کالا از " + _dtInfoSend.Rows.Count + " کالا به شعب ارسال شد");
+        }
+
+        /// <summary>
+        /// The price request of one part row (PCode and, when the row has it, SellPrice).
+        /// </summary>
+        public static Controller.PartBranch100 BuildRequest(DataRow row)
+        {
+            long? sellPrice = row.Table.Columns.Contains("sellprice") && row["sellprice"] != DBNull.Value ? Convert.ToInt64(row["sellprice"]) : (long?)null;
+            return new Controller.PartBranch100(Convert.ToInt64(row["pcode"]), null, null, null, sellPrice, null, null);
+        }
+
+        /// <summary>
+        /// Sends one price request to the branch's service; 0 when it cannot be reached.
+        /// </summary>
+        public static int SendPrice(string ip, string request)
+        {
+            var s = new jalneTix.ServiceReference3.ServiceClient();
+            try
+            {
+                if (ip != "")
+                    s.Endpoint.Address = new EndpointAddress(new UriBuilder(s.Endpoint.Address.Uri) { Host = ip }.Uri);
+                return s.UpdatePartPrice(request);
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "SendPrice", "", "FrmShowBranch", "View.Global", ex.Message);
+                return 0;
+            }
+        }
+
+        static void ClearUpdateFlag(object pcode)
+        {
+            var cmd = new System.Data.SqlClient.SqlCommand("update part set isupdate=0 where pcode=@PCode", Connection.con);
+            cmd.Parameters.AddWithValue("@PCode", pcode);
+            try
+            {
+                Connection.con.Open();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "ClearUpdateFlag", "", "FrmShowBranch", "View.Global", ex.Message);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        void RefreshGrid()
+        {
+            dgvBranch.DataSource = BranchCls.ShowAllBranch();
+        }
+    }
+}
