@@ -5,14 +5,11 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Collections.Generic;
-using StartFinder;
 using jalneTix.App_Data;
-using Metro.Classes;
 using jalneTix.Properties;
 using static Controller.Enums;
 using Controller;
-using Controller.ShowForms;
-using Controller.Entities;
+using static Controller.ShowForms;
 #endregion
 
 namespace View.POS
@@ -207,16 +204,16 @@ namespace View.POS
             // Types not listed here have no editor form, so they only show a warning.
             switch(PosType)
             {
-                case (int)Controller.Enums.PosSoftwareType.Ownership:
-                case (int)Controller.Enums.PosSoftwareType.NoSoftware:
-                case (int)Controller.Enums.PosSoftwareType.KarinWirless:
-                case (int)Controller.Enums.PosSoftwareType.Serialized:
+                case (int)Controller.Enums.PosSoftwareType.Kish:
+                case (int)Controller.Enums.PosSoftwareType.AssanPardakht:
+                case (int)Controller.Enums.PosSoftwareType.Mellat:
+                case (int)Controller.Enums.PosSoftwareType.Pasargad:
                     {
                         var frmPOSAdd = new FrmPOS(PosCode , PosType);
                         frmPOSAdd.ShowDialog();
                         RefreshGrid();
                     }break;
-                case (int)Controller.Enums.PosSoftwareType.PecWebService:
+                case (int)Controller.Enums.PosSoftwareType.Pec:
                     {
                         var frmPOSAdd = new FrmPOSPec(PosCode, PosType);
                         frmPOSAdd.ShowDialog();

@@ -70,6 +70,26 @@ namespace View.POS
         /// </summary>
         private async void SendPriceToAcc()
         {
+            txtResult.Text = "";
+            string amount = txtPrice.Text;
+            txtResult.Text = await System.Threading.Tasks.Task.Run(() => TestPOSs(amount), tokenSource.Token);
+        }
+        /// <summary>
+        /// Sends the amount to each card terminal of this system (AutenticationCls.POSDeviceIntancies)
+        /// and gives one line of result a terminal.
+        /// </summary>
+        public static string TestPOSs(string amount)
+        {
+            var devices = jalneTix.App_Data.AutenticationCls.POSDeviceIntancies;
+            if (devices == null || devices.Count == 0)
+                return "کارتخوان برای این سیستم تعریف نشده است.";
+            var result = "";
+            foreach (var device in devices)
+            {
+                var r = device.POS.GetResult(device.POS.Sale(Utility.ConvertCommaToPrice(amount).ToString()));
+                result += device.POS.PosSoftType.GetEnumDescription() + " : " + r.Item2 + Environment.NewLine;
+            }
+            return result;
         }
         private void LoadData()
         {
