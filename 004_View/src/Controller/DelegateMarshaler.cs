@@ -643,6 +643,56 @@ namespace Controller
             ShakhsBeShakhs=31
         }
         #endregion
+        #region MaliFunctions
+        /// <summary>
+        /// The action sp_Mali takes, sent as its @Type.
+        /// </summary>
+        public enum MaliFunctions
+        {
+            InsertPardakht,
+            InsertDaryaft,
+            InsertDaramad,
+            InsertHazine,
+            InsertCashToCash,
+            InsertBankToCash,
+            InsertCashToBank,
+            InsertBankToBank,
+            InsertHavaleVarede,
+            InsertHavaleSadere,
+            GetMaxCodeMali,
+            ShowByFacMaliCode,
+            ShowTypeMali,
+            ShowGardesh,
+            ShowGardeshCheque,
+            ShowInGrid,
+            ShowInPrint,
+            ShowInPrintByFacMaliCode,
+            DeletePardakht,
+            DeleteDaryaft,
+            DeleteDaramad,
+            DeleteHazine,
+            DeleteBankToBank,
+            DeleteCashToBank,
+            DeleteCashToCash,
+            DeleteBankToCash,
+            DeleteHavV,
+            DeleteHavS,
+            UpdateDaramad,
+            updateDaryaft,
+            UpdateHazine,
+            UpdatePardakht,
+            UpdateBankToBank,
+            UpdateBankToCash,
+            UpdateCashToCash,
+            UpdateCashToBank,
+            UpdateHavaleSadere,
+            UpdateHavaleVarede,
+            ShowSelectedDayInfo,
+            ShowSelectedDayInfoBank,
+            ShowSumBankAccForUser,
+            ShowSelectedDayInfoCash
+        }
+        #endregion
         #region ChequeType
         public enum ChequeType
         {
