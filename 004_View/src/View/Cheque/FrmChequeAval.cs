@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using View.BankAcc;
 using Controller;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using jalneTix.App_Data;
 namespace View.Cheque
 {
@@ -105,7 +105,7 @@ namespace View.Cheque
             BindCustomer();
             // Any type other than received is treated as paid here, so this mode decides which
             // list and which checks Load uses.
-            this._Pardakhti = _ChType == (byte)Enums.ChequeType.ChequeDaryafti ? false : true;
+            this._Pardakhti = _ChType == (byte)Enums.ChequeType.Daryafti ? false : true;
             this._CCode = CCode;
         }
 
@@ -204,12 +204,12 @@ namespace View.Cheque
                     label3.Text = "دسته چک";
                     cmbCash.Enabled = false;
                     ShowChDastes();
-                    _ChType = (byte)Enums.ChequeType.ChequePardakhti;
+                    _ChType = (byte)Enums.ChequeType.Pardakhti;
                 }
 
                 else
                 {
-                    _ChType = (byte)Enums.ChequeType.ChequeDaryafti;
+                    _ChType = (byte)Enums.ChequeType.Daryafti;
                     _ChTypeName = "چک اول دوره دریافتی ";
                     lblType.Text = "چک اول دوره دریافتی ";
                     lblDP.Text = "پرداخت کننده";
@@ -293,7 +293,7 @@ namespace View.Cheque
 
             try
             {
-                if (_ChType == (byte)Enums.ChequeType.ChequePardakhti && cmbChBank.SelectedIndex != -1)
+                if (_ChType == (byte)Enums.ChequeType.Pardakhti && cmbChBank.SelectedIndex != -1)
                 {
                     // Start and end serials come from dtchdaste for the selected cheque book; if
                     // no row matches, FirstOrDefault returns null and the indexer throws, which
@@ -740,7 +740,7 @@ namespace View.Cheque
                     }
                 }
 
-                if (_ChType == (byte)Enums.ChequeType.ChequeDaryafti || _ChType == (byte)Enums.ChequeType.ChequePardakhti)
+                if (_ChType == (byte)Enums.ChequeType.Daryafti || _ChType == (byte)Enums.ChequeType.Pardakhti)
                 {
                     // Cheque books and all stored cheques are loaded once; an empty table is
                     // treated as not yet loaded and is queried again.
@@ -799,9 +799,9 @@ namespace View.Cheque
                         // The cheque type is set again from _Pardakhti just before insert so the
                         // stored type always matches the mode chosen when the form was built.
                         if (_Pardakhti)
-                            _ChType = (byte)Enums.ChequeType.ChequePardakhti;
+                            _ChType = (byte)Enums.ChequeType.Pardakhti;
                         else
-                            _ChType = (byte)Enums.ChequeType.ChequeDaryafti;
+                            _ChType = (byte)Enums.ChequeType.Daryafti;
 
                         ChequeCls.InsertChAval(AutenticationCls.usercode,
                             ((Utility.ConvertCommaToPrice(txtValue.Text.Trim()))),
@@ -987,7 +987,7 @@ namespace View.Cheque
                 // The customer text handler is detached so that filling the form does not open the
                 // search dialog; it is attached again at the end of Load.
                 this.cmbCustomer.TextChanged -= cmbCustomer_TextChanged;
-                if (_ChType == (byte)Enums.ChequeType.ChequeDaryafti)
+                if (_ChType == (byte)Enums.ChequeType.Daryafti)
                     this.ShowBanks();
 
                 else
@@ -1030,7 +1030,7 @@ namespace View.Cheque
                     txtBankAccOther.Text = _dt.Rows[0]["BankAccOther"].ToString();
                     txtIndexCh.Text= _dt.Rows[0]["indexCh"].ToString();
                     txtIndexCh.ReadOnly = true;
-                    if(_ChType==(byte)Enums.ChequeType.ChequePardakhti)
+                    if(_ChType==(byte)Enums.ChequeType.Pardakhti)
                         txtIndexCh.Visible=lblIndexCh.Visible = false;
                 }
             }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using jalneTix.Properties;
 using Controller;
-using Model;
 
 namespace View.Cheque
 {

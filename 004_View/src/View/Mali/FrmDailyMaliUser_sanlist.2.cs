@@ -113,7 +113,6 @@ namespace View.Mali
 
         private System.Windows.Forms.Label txtMojudiNaghd;
 
-        private int sarfaslcode;
 
 
 

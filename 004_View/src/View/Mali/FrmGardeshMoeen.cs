@@ -7,12 +7,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
 using System.Collections;
-using jalneTix.BackUi;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Stimulsoft.Report;
 using Controller;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 
 namespace View.Mali
 {

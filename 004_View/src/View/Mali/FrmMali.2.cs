@@ -5,14 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Controller;
 using static Controller.Enums;
-using Controller.mCashSeller;
 using jalneTix.App_Data;
 using jalneTix.Model;
 using jalneTix.Properties;
-using hesabdariSoft.Tools;
-using mCoreLib;
 using Stimulsoft.Base;
-using Arvin.CMP.Helpers;
 
 namespace View.Mali
 {

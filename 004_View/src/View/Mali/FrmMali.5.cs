@@ -5,12 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
-using MyMessageBox;
 using View.Global;
 using static Controller.Enums;
-using View.Report;
-using View.Report.Tanzimi;
-using hesabdariSoft.BaseInformations.Person;
 using jalneTix.Properties;
 
 namespace View.Mali
@@ -58,7 +54,7 @@ namespace View.Mali
                         }
                         else if (jalneTix.Properties.Settings.Default.chAlarmSubmitDarPar)
                         {
-                            MyMessageBox.MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.MyMessageBox.Icon.Info, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                            MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                             Dispose();
                         }
                         else
@@ -117,7 +113,7 @@ namespace View.Mali
                     }
                     else if (jalneTix.Properties.Settings.Default.chAlarmSubmitDarPar)
                     {
-                        MyMessageBox.MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.MyMessageBox.Icon.Info, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                        MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                         Dispose();
                     }
                     else
@@ -156,7 +152,7 @@ namespace View.Mali
                         }
                         else if (jalneTix.Properties.Settings.Default.chAlarmSubmitDarPar)
                         {
-                            MyMessageBox.MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.MyMessageBox.Icon.Info, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                            MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                             Dispose();
                         }
                         else
@@ -200,7 +196,7 @@ namespace View.Mali
                     }
                     else if (jalneTix.Properties.Settings.Default.chAlarmSubmitDarPar)
                     {
-                        MyMessageBox.MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.MyMessageBox.Icon.Info, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                        MyMessageBox.Show("ثبت انجام شد  ", "پیغام", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                         Dispose();
                     }
                     else
@@ -275,12 +271,12 @@ namespace View.Mali
                         }
                         else
                         {
-                            MyMessageBox.MyMessageBox.Show("نام طرف حساب انتخاب نشده است", "خطا", MyMessageBox.MyMessageBox.Icon.Warning, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                            MyMessageBox.Show("نام طرف حساب انتخاب نشده است", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
                             txtCCode.Focus();
                         }
                     }
                     else
-                        MyMessageBox.MyMessageBox.Show("چکهای پرداختی موجود را حذف نمایید", "خطا", MyMessageBox.MyMessageBox.Icon.Warning, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                        MyMessageBox.Show("چکهای پرداختی موجود را حذف نمایید", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
 
                 }
                 else if (MType == Controller.Enums.MaliType.Pardakht || MType == Controller.Enums.MaliType.Hazine)
@@ -298,13 +294,13 @@ namespace View.Mali
                         }
                         else
                         {
-                            MyMessageBox.MyMessageBox.Show("نام طرف حساب انتخاب نشده است", "خطا", MyMessageBox.MyMessageBox.Icon.Warning, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                            MyMessageBox.Show("نام طرف حساب انتخاب نشده است", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
                             txtCCode.Focus();
                         }
                         
                     }
                     else
-                        MyMessageBox.MyMessageBox.Show("چکهای دریافتی موجود را حذف نمایید", "خطا", MyMessageBox.MyMessageBox.Icon.Warning, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                        MyMessageBox.Show("چکهای دریافتی موجود را حذف نمایید", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
 
                 }
                 else if (MType == Controller.Enums.MaliType.BankToBank)
@@ -320,7 +316,7 @@ namespace View.Mali
                         dt = frmCh.dtch;
                     }
                     else
-                        MyMessageBox.MyMessageBox.Show("چکهای دریافتی موجود را حذف نمایید", "خطا", MyMessageBox.MyMessageBox.Icon.Warning, MyMessageBox.MyMessageBox.MessageType.OK, false, false, "");
+                        MyMessageBox.Show("چکهای دریافتی موجود را حذف نمایید", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
                 }
                 // Totals are recomputed from dt after every branch, including a cancelled dialog
                 // or a warning, so txtCheque always matches the table.
@@ -396,74 +392,6 @@ namespace View.Mali
         #endregion
         #region save and update
         //============================save===================================
-        private async void InsertMali()
-        {
-            // Each voucher type goes to its own insert. Only the cash-to-bank insert is awaited,
-            // and types without a case do nothing. Because the method is async void, the caller
-            // continues before InsertCTBAsync finishes.
-            switch (MType)
-            {
-                case Controller.Enums.MaliType.Daramad:
-                    InsertDaramad();
-                    break;
-                case Controller.Enums.MaliType.Daryaft:
-                    InsertDaryaft();
-                    break;
-                case Controller.Enums.MaliType.Pardakht:
-                    InsertPardakht();
-                    break;
-                case Controller.Enums.MaliType.Hazine:
-                    InsertHazine();
-                    break;
-                case Controller.Enums.MaliType.CashToBank:
-                    await InsertCTBAsync();
-                    break;
-                case Controller.Enums.MaliType.CashToCash:
-                    InsertCTC();
-                    break;
-                case Controller.Enums.MaliType.BankToBank:
-                    InsertBTB();
-                    break;
-            }
-        }
-        private async void UpdateMali()
-        {
-            // Updates cover more types than inserts: HaV, HaS and BankToCash have update paths
-            // only.
-            switch (MType)
-            {
-                case Controller.Enums.MaliType.Daramad:
-                    UpDaramad();
-                    break;
-                case Controller.Enums.MaliType.Daryaft:
-                    UpDaryaft();
-                    break;
-                case Controller.Enums.MaliType.Pardakht:
-                    UpPardakht();
-                    break;
-                case Controller.Enums.MaliType.Hazine:
-                    UpHazine();
-                    break;
-                case Controller.Enums.MaliType.HaV:
-                    UpHaV();
-                    break;
-                case Controller.Enums.MaliType.HaS:
-                    UpHaS();
-                    break;
-                case Controller.Enums.MaliType.BankToBank:
-                    UpBTB();
-                    break;
-                case Controller.Enums.MaliType.BankToCash:
-                    UpBTC();
-                    break;
-                case Controller.Enums.MaliType.CashToCash:
-                    UpCTC();
-                    break;
-                case Controller.Enums.MaliType.CashToBank:
-                    UpCTB();
-                    break;
-            }
-        }
         //=============================================================
         //****************update**********************
         void UpDaramad()
@@ -555,7 +483,7 @@ namespace View.Mali
                 // first. Keep this order if you change either signature.
                 check = MaliCls.UpdateHaV(FacMaliCode, Utility.ConvertCommaToPrice(lblSumAdad.Text), Utility.ConvertCommaToPrice(txtNaghd.Text),
                                           Convert.ToInt32(cmbTo.SelectedValue), Convert.ToInt32(cmbFrom.SelectedValue), Convert.ToInt64(txtMaliCode.Text),
-                                          (int)Controller.Enums.MaliType.HaV, AutenticationCls.usercode, txtDes.Text, Utility.ConvertPersianToDateTime(txtDate.Text),
+                                          (int)Controller.Enums.MaliType.HavaleVarede, AutenticationCls.usercode, txtDes.Text, Utility.ConvertPersianToDateTime(txtDate.Text),
                                           dt, chandDt, dtkharji);
                 if (check)
                     Dispose();
@@ -571,7 +499,7 @@ namespace View.Mali
             {
                 check = MaliCls.UpdateHaS(FacMaliCode, Utility.ConvertCommaToPrice(lblSumAdad.Text), Utility.ConvertCommaToPrice(txtNaghd.Text),
                                           Convert.ToInt32(cmbTo.SelectedValue), Convert.ToInt32(cmbFrom.SelectedValue), Convert.ToInt64(txtMaliCode.Text),
-                                          (int)Controller.Enums.MaliType.HaS, AutenticationCls.usercode, txtDes.Text, Utility.ConvertPersianToDateTime(txtDate.Text),
+                                          (int)Controller.Enums.MaliType.HavaleSadere, AutenticationCls.usercode, txtDes.Text, Utility.ConvertPersianToDateTime(txtDate.Text),
                                           dt, chandDt, dtkharji);
                 if (check)
                     Dispose();

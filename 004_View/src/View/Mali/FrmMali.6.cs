@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using View.Cheque;
 using View.Mali;
 using jalneTix.App_Data;

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Controller;
 using jalneTix.Properties;
-using View.Stimul;
 using jalneTix.App_Data;
 using System.Windows.Forms.DataVisualization.Charting;
-using hesabdariSoft.Classes_Program.VIEW.Forms.Payment;
 
 namespace View.Mali
 {

@@ -4,15 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Controller;
-using Controller.Accounts;
 using static Controller.Enums;
-using Model.Tables;
 using TextBox = System.Windows.Forms.TextBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using jalneTix;
 using jalneTix.App_Data;
-using Controller.Security;
-using Controller.Properties;
 
 namespace View.Mali
 {

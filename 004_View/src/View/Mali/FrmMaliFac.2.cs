@@ -7,12 +7,11 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Management;
 using System.Windows.Forms;
-using Controller.ShowForms;
+using static Controller.ShowForms;
 using Controller;
 using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using Model;
 using Microsoft.CSharp.RuntimeBinder;
 using System.Runtime.CompilerServices;
 namespace View.Mali

@@ -1,7 +1,5 @@
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using DrabeRix.Models;
-using Stimulsoft.Base.Design;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,8 +13,6 @@ using static Controller.Enums;
 using Newtonsoft.Json;
 using System.Globalization;
 using DrabeRix;
-using jalneTix.App_Data.FaceRecognition.FaceRecApp;
-using View.Forosh_DarebeleyTax;
 namespace View.Mali
 {
     public partial class FrmMaliFac : Form
