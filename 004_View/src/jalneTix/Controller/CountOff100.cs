@@ -1,9 +1,8 @@
-using jalneTix.App_Data.Classes;
 using View;
 using jalneTix.App_Data;
 using Controller;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// One quantity band of a price formula, tied to its formula by FormulCode; it is serialized as

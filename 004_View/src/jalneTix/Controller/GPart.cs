@@ -1,10 +1,9 @@
 using System;
-using jalneTix.App_Data.Classes;
 using View;
 using jalneTix.App_Data;
 using Controller;
 
-namespace jalneTix.Controller
+namespace Controller
 {
     /// <summary>
     /// A product group record. StartUpdateGPart serializes it to JSON for a branch and keys its

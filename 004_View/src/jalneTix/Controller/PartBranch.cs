@@ -3,11 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using jalneTix;
-using jalneTix.App_Data.Classes;
 using Controller;
 using jalneTix.App_Data;
 using Newtonsoft.Json;
-namespace jalneTix.Controller
+using ServiceReference3 = jalneTix.ServiceReference3;
+namespace Controller
 {
     /// <summary>
     /// A full product record as sent to a branch. Nullable fields mean the value was not set, which
@@ -390,6 +390,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdateGPart(json);
                 }
                 catch { }
                 // The GPart_Branch row for this branch is deleted only when ID is positive. While
@@ -418,6 +419,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdateCountOff(json);
                 }
                 catch { }
               
@@ -436,6 +438,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdateGSPart(json);
                 }
                 catch { }
                 // Exceptions from the delete are swallowed, so a failed delete gives no sign to
@@ -467,6 +470,7 @@ namespace jalneTix.Controller
                 int ID = 0;
                 try
                 {
+                    ID = sc.UpdatePUnit(json);
                 }
                 catch { }
                 if (ID > 0)
