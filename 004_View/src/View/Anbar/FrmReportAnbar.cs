@@ -6,10 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using Arvin.Model.Db;
 using Controller;
 using static Controller.Enums;
-using Controller.ShowForms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
@@ -299,12 +297,12 @@ namespace View.Anbar
             if (update && gridPart.CurrentRow != null)
             {
                 codep = gridPart.Rows[gridPart.CurrentRow.Index].Cells["PCode"].Value.ToString();
-                Part.FrmPartDialog(codep);
+                ShowForms.Part.FrmPartDialog(codep);
                 ShowParts();
             }
             else if (!update)
             {
-                Part.FrmPartDialog(0, 0, -1, "-1");
+                ShowForms.Part.FrmPartDialog(0, 0, -1, "-1");
                 ShowParts();
             }
         }

@@ -1,4 +1,3 @@
-using ProductVersion1;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,9 +12,7 @@ using Stimulsoft.Report.Print;
 using jalneTix.App_Data;
 using View.Part;
 using System.Resources;
-using Controller.Interfaces;
 using System.Windows.Forms.DataVisualization.Charting;
-using CPosAPI;
 using System.Management;
 using Beldeno.PcPosLibrary;
 using static Controller.Enums;

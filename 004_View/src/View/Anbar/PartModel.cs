@@ -1,7 +1,6 @@
 using static Controller.Enums;
 using System.Data;
 using System;
-using View.Classes;
 
 namespace View.Anbar
 {

@@ -9,7 +9,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using MyMessageBox = System.Windows.Forms.MyMessageBox;
 using Stimulsoft.Report;
 using General = Controller.Utility;
 using App_Data = jalneTix.App_Data;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ExtentionFunctions = Controller.ExtentionFunctions;
-using MyMessageBox = System.MyMessageBox;
 using Utility = Controller.Utility;
 
 namespace View.Bons

@@ -415,7 +415,7 @@ namespace View.OffCard
                 ofc.IsUse = true;
             }
 
-            dtData = OffCardCls.ShowOffCardGridSearch(ofc, versionSearch);
+            dtData = OffCardCls.ShowOffCardListGrid(ofc, versionSearch);
 
             // The flag is set only while the grid is rebound for the search result.
             NoChangeCellFormating = true;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using View.Part.ChangePrice;
 using View.Global;
-using Controller.ShowForms;
 using Controller;
 using static Controller.Enums;
 using System.Windows.Threading;
@@ -1181,7 +1180,7 @@ namespace View.Part
 left join pprice on pprice.pcode=part.pcode where part.isupdate=1", null, true);
             if (dt != null && dt.Rows.Count > 0)
             {
-                GlobalFolder.FrmShowBranchDialog(dt);
+                ShowForms.GlobalFolder.FrmShowBranchDialog(dt);
             }
         }
 

@@ -66,7 +66,7 @@ namespace View.Part
 
         private void FrmListPart_Load(object sender, EventArgs e)
         {
-            this.GlobalInterface();
+            Interfaces.GlobalInterface(this);
             ShowPart();
             // Wired here, after the first load, rather than in the designer.
             chZeroSellPrice.CheckedChanged += chZeroSellPrice_CheckedChanged;
@@ -148,7 +148,7 @@ namespace View.Part
                 return true;
             }
 
-            return this.DefaultShortCuts(keyData) ? base.ProcessCmdKey(ref msg, keyData) : base.ProcessCmdKey(ref msg, keyData);
+            return Interfaces.DefaultShortCuts(keyData) ? base.ProcessCmdKey(ref msg, keyData) : base.ProcessCmdKey(ref msg, keyData);
 
         }
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Controller.ShowForms;
 using jalneTix.App_Data;
 using System.IO;
 using Properties = jalneTix.Properties;

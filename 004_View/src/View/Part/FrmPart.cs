@@ -1,5 +1,4 @@
 using Controller;
-using Controller.EntityModel;
 using System;
 using System.Data;
 using System.Drawing;
@@ -9,13 +8,195 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using View.Application;
 using App_Data = jalneTix.App_Data;
 
 namespace View.Part
 {
     public partial class FrmPart : Form
     {
+        #region Fields and constructors
+        /// <summary>
+        /// The part being edited; "-1" for a new part.
+        /// </summary>
+        private string _PCodeUpdate = "-1";
+        /// <summary>
+        /// The part a new one is copied from; "-1" when nothing is copied.
+        /// </summary>
+        private string _PCodeInsert = "-1";
+        private int _GPartCode = 0;
+        private int _GSPartCode = 0;
+        private int _AnbarCode = -1;
+        private long _PurePrice = 0;
+        private DataTable dtPCode = new DataTable();
+        private DataTable dtAnbar = new DataTable();
+        private DataTable _dtPart = null;
+        private int check = 0;
+        private int _isSave = 0;
+        private bool IsProduct = false;
+        private bool IsUsage = false;
+        private long _Price1Before, _Price2Before, _Price3Before, _Price4Before, _Price5Before, _SellPriceBefore;
+
+        /// <summary>
+        /// 1 once the part was saved, so the caller can refresh what it shows.
+        /// </summary>
+        public int IsSave
+        {
+            get { return _isSave; }
+        }
+
+        public FrmPart() : this(0, 0, "", "-1", -1)
+        {
+        }
+
+        /// <summary>
+        /// A new part in the group and subgroup given (0: none), in warehouse AnbarCode (-1: the
+        /// user's). With PCode other than "-1" the new part starts as a copy of that part. The
+        /// callers pass an empty Value.
+        /// </summary>
+        public FrmPart(int GPartCode, int GSPartCode, string Value, string PCode, int AnbarCode)
+        {
+            InitializeComponent();
+            _GPartCode = GPartCode;
+            _GSPartCode = GSPartCode;
+            _PCodeInsert = PCode ?? "-1";
+            _AnbarCode = AnbarCode;
+        }
+
+        /// <summary>
+        /// Opens the part PCode for editing ("-1": a new part). A positive PurePrice is shown as its
+        /// base price. The part lists pass IsShowPart true, the sell invoice false.
+        /// </summary>
+        public FrmPart(string PCode, long PurePrice, bool IsShowPart)
+        {
+            InitializeComponent();
+            _PCodeUpdate = PCode ?? "-1";
+            _PurePrice = PurePrice;
+        }
+
+        private void FrmPart_Load(object sender, EventArgs e)
+        {
+            UISetting();
+            ShowLabelPrice();
+            ShowGPart();
+            ShowPrimery();
+            ShowPUints();
+            ShowPMakeIn();
+            ShowAnbars();
+            bool IsNew = _PCodeUpdate == "-1";
+            btnSave.Visible = IsNew;
+            btnUp_Save.Visible = !IsNew;
+            if (!IsNew)
+                ShowSelectedPart(_PCodeUpdate);
+            else if (_PCodeInsert != "-1")
+                ShowSelectedPart(_PCodeInsert);
+            else
+            {
+                dtPCode = App_Data.PartCls.ShowPCodes(_PCodeUpdate);
+                MakeDt();
+                ShowMax();
+                selectedVal();
+            }
+            txtName.Focus();
+        }
+
+        /// <summary>
+        /// The five price boxes carry the names the shop gave its price levels (FrmLabelPrice).
+        /// </summary>
+        private void ShowLabelPrice()
+        {
+            DataTable dt = App_Data.PartCls.ShowLabelPrice();
+            Label[] labels = { lblLa, lblL, lblLabel3, lblLabel4, lblLabel5 };
+            for (int i = 0; i < labels.Length && i < dt.Rows.Count; i++)
+                labels[i].Text = dt.Rows[i]["LabelName"].ToString();
+        }
+        #endregion
+
+        #region Events
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            InsertPart();
+            if (_isSave == 1)
+                CheckClosing();
+        }
+
+        private void btnUp_Save_Click(object sender, EventArgs e)
+        {
+            UpdatePart();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnRefreshPartCode_Click(object sender, EventArgs e)
+        {
+            ShowMax();
+        }
+
+        private void cmbGPart_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowGSPart();
+        }
+
+        private void btnGPart_Click(object sender, EventArgs e)
+        {
+            new FrmGPart().ShowDialog();
+            ShowGPart();
+        }
+
+        private void btnGSPart_Click(object sender, EventArgs e)
+        {
+            new FrmGSPart(Convert.ToInt32(cmbGPart.SelectedValue ?? 0)).ShowDialog();
+            ShowGSPart();
+        }
+
+        private void btnUnit_Click(object sender, EventArgs e)
+        {
+            new FrmShowPUnit().ShowDialog();
+            ShowPUints();
+        }
+
+        private void btnAnbar_Click(object sender, EventArgs e)
+        {
+            Controller.ShowForms.Anbar.FrmShowAnbarDialog();
+            ShowAnbars();
+        }
+
+        private void btnChandAnbar_Click(object sender, EventArgs e)
+        {
+            OpenAnbardari();
+        }
+
+        private void AddPartCode_Click(object sender, EventArgs e)
+        {
+            ShowAddCode();
+        }
+
+        private void btnSelectPic_Click(object sender, EventArgs e)
+        {
+            SelectPic();
+        }
+
+        /// <summary>
+        /// The sub units take a factor only once they are chosen; the main unit comes first.
+        /// </summary>
+        private void cmbPUnit_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cmbPUnit1.Enabled = cmbPUnit2.Enabled = cmbPUnit.SelectedIndex != -1;
+        }
+
+        private void cmbPUnit1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtZarib1.Enabled = cmbPUnit1.SelectedIndex != -1;
+        }
+
+        private void cmbPUnit2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtZarib2.Enabled = cmbPUnit2.SelectedIndex != -1;
+        }
+        #endregion
+
         private void UISetting()
         {
             // Save rights are checked against the Part permission. Each later call ties one button
@@ -201,7 +382,7 @@ left join GPart on GSPart.GPartCode = GPart.GPartCode
 left join AnbarDari on AnbarDari.PCode = Part.PCode 
 join pprice on part.PCode = pprice.PCode 
 where Part.PCode = '" + (PartCode ?? "").Replace("'", "''") + "'";
-            DataTable dt = App_Data.Connection.ExecuteMyQuery(query, null, true, ClassName: "ShowSelectedPart");
+            DataTable dt = App_Data.Connection.ExecuteMyQuery(query, null, true, callerName: "ShowSelectedPart");
             if (dt != null && dt.Rows.Count > 0)
             {
                 _dtPart = dt;

@@ -1,5 +1,4 @@
 using Controller;
-using Controller.DataType;
 using static Controller.Enums;
 using System;
 using System.Collections.Generic;

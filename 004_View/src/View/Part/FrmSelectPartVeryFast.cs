@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Windows.Threading;
 using Controller;
 using static Controller.Enums;
-using Controller.Structs;
 using jalneTix;
 using jalneTix.App_Data;
 using jalneTix.Properties;
@@ -294,7 +293,7 @@ namespace View.Part
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            Controller.ShowForms.Part.FrmPartDialog();
+            Controller.ShowForms.Part.FrmPartDialog(0, 0);
             GridDataSource();
             txtSearch.Focus();
         }
@@ -436,7 +435,7 @@ namespace View.Part
 
         private void ShowNewPart()
         {
-            Controller.ShowForms.Part.FrmPartDialog();
+            Controller.ShowForms.Part.FrmPartDialog(0, 0);
             GridDataSource();
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
-using jalneTix.Class;
 namespace View.Part
 {
     /// <summary>

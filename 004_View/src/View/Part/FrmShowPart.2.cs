@@ -11,6 +11,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
 using System.Threading.Tasks;
 using jalneTix.App_Data;
+using Properties = jalneTix.Properties;
 
 namespace View.Part
 {
@@ -83,11 +84,6 @@ namespace View.Part
         private void rbtnAll_CheckedChanged(object sender, EventArgs e)
         {
             SearchName();
-        }
-
-        private async void chSelectAll_CheckedChanged(object sender, EventArgs e)
-        {
-            await SelectAll(chSelectAll.Checked);
         }
 
         #region :: Method ::
@@ -231,15 +227,15 @@ namespace View.Part
                         dt = PartCls.SearchPartCtrlK(txtSearch.Text.Trim(),
                         txtSearchSecond.Text.Trim(),
                         txtSearchThird.Text.Trim(),
-                        isSelectByTop, GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                        , Anbarcode: Convert.ToInt32(cmbAnbar.SelectedValue), def: 0, PMaker: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
+                        isSelectByTop, GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                        , AnbarCode: Convert.ToInt32(cmbAnbar.SelectedValue), IsKhadamat: 0, MadeIn: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
                     }
                     else
                         dt = PartCls.SearchPartCtrlKByName(txtSearch.Text.Trim(),
                         txtSearchSecond.Text.Trim(),
                         txtSearchThird.Text.Trim(),
-                        isSelectByTop, GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                        , Anbarcode: Convert.ToInt32(cmbAnbar.SelectedValue), def: 0, PMaker: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
+                        isSelectByTop, GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                        , AnbarCode: Convert.ToInt32(cmbAnbar.SelectedValue), IsKhadamat: 0, MadeIn: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
 
 
 
@@ -251,14 +247,14 @@ namespace View.Part
                                                        txtSearchSecond.Text.Trim(),
                                                        txtSearchThird.Text.Trim(),
                                                        isSelectByTop,
-                                                       GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                                                       , Anbarcode: Convert.ToInt32(cmbAnbar.SelectedValue), def: 0, PMaker: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
+                                                       GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                                                       , AnbarCode: Convert.ToInt32(cmbAnbar.SelectedValue), IsKhadamat: 0, MadeIn: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
                     }
                 }
                 else
                     dt = PartCls.ShowPartInGridFrmShowPart(false
-                        , GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                        , Anbarcode: Convert.ToInt32(cmbAnbar.SelectedValue), def: 0, PMaker: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
+                        , GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                        , AnbarCode: Convert.ToInt32(cmbAnbar.SelectedValue), IsKhadamat: 0, MadeIn: cmbPMaker.SelectedIndex > 0 ? cmbPMaker.SelectedValue.ToString() : "");
 
 
                 // A first row whose first column is DBNull is dropped before display.
@@ -315,15 +311,15 @@ namespace View.Part
                         dt = PartCls.SearchPartCtrlK(txtSearch.Text.Trim(),
                         txtSearchSecond.Text.Trim(),
                         txtSearchThird.Text.Trim(),
-                        isSelectByTop, GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                        , Anbarcode: 1, def: 1, PMaker: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
+                        isSelectByTop, GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                        , AnbarCode: 1, IsKhadamat: 1, MadeIn: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
                     }
                     else
                         dt = PartCls.SearchPartCtrlKByName(txtSearch.Text.Trim(),
                         txtSearchSecond.Text.Trim(),
                         txtSearchThird.Text.Trim(),
-                        isSelectByTop, GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                        , Anbarcode: 1, def: 1, PMaker: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
+                        isSelectByTop, GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                        , AnbarCode: 1, IsKhadamat: 1, MadeIn: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
 
 
 
@@ -333,14 +329,14 @@ namespace View.Part
                                                        txtSearchSecond.Text.Trim(),
                                                        txtSearchThird.Text.Trim(),
                                                        isSelectByTop,
-                                                       GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                                                       , Anbarcode: 1, def: 1, PMaker: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
+                                                       GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                                                       , AnbarCode: 1, IsKhadamat: 1, MadeIn: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
                     }
                 }
                 else
                     dt = PartCls.ShowPartInGridFrmShowPart(false
-                        , GPartCode: GPartCo, GsPartCode: GSpartCo, TopSelect: _TopSelect
-                        , Anbarcode: 1, def: 1, PMaker: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
+                        , GPartCode: GPartCo, GSPartCode: GSpartCo, TopSelect: _TopSelect
+                        , AnbarCode: 1, IsKhadamat: 1, MadeIn: cmbPMaker.SelectedIndex != -1 ? cmbPMaker.SelectedValue.ToString() : "");
 
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] == DBNull.Value)
                     dt.Rows.RemoveAt(0);
@@ -720,19 +716,6 @@ namespace View.Part
             return dt;
         }
 
-        /// <summary>
-        /// Sets every grid row's Select cell to the given value. The loop has no await, so it runs
-        /// to the end on the calling thread.
-        /// </summary>
-        private async Task SelectAll(bool check)
-        {
-            for (int i = 0; i < dgvPart.Rows.Count; i++)
-            {
-                dgvPart.Rows[i].Cells[Select.Index].Value = (check);
-            }
-
-          
-        } 
         #endregion
 
         #region :: PrintReport ::
@@ -765,7 +748,7 @@ namespace View.Part
             }
             StiDictionary dic = report.Dictionary;
 
-            report.GlobalReport();
+            Interfaces.GlobalReport(report);
             report.RegBusinessObject("dtList", dt);
 
             StiPrinterSettings printerSetting = new StiPrinterSettings();

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using jalneTix.App_Data;
 using jalneTix;
+using jalneTix.View.Part;
 
 namespace View.Part
 {

@@ -1,29 +1,9 @@
-using GHNet;
-using Beldeno.PcPosLibrary;
-using mCoreLib.Class;
-using Model.Model;
-using Repository.Factor;
-using Repository.Part;
-using SafeControlSpace;
-using SkinSoft.VisualStyler.Components;
-using SkinSoft.VisualStyler.Enums;
-using Stimulsoft.Report;
 using System;
 using System.Data;
-using System.Drawing;
 using System.Linq;
-using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Tools.APIWindows;
-using Tools.Model;
-using MessageBox = MyMessageBox;
-using Label = System.Windows.Forms.Label;
-using System.Net.Sockets;
-using Repository.Forms.Temp;
-using Mahak.WinSocketClient;
-using SolriVel.Communication;
-using Newtonsoft.Json;
+using MessageBox = View.MyMessageBox;
 
 namespace View.Part
 {

@@ -8,13 +8,13 @@ using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
 using Properties = jalneTix.Properties;
+using GridSettingControl = Controller.GridSettingControl;
 
 namespace View.Part
 {
     public partial class FrmShowPart : Form
     {
         PicToolTip ttip = new PicToolTip();
-        DataTable dt;
         private List<SelectPart> ListSelectPartBarCodes = null;
         private bool _isReload = true;
         private bool check;

@@ -5,7 +5,6 @@ using jalneTix.App_Data;
 using Controller;
 using static Controller.Enums;
 using System.Drawing;
-using View.Asnad;
 
 namespace View.Part
 {

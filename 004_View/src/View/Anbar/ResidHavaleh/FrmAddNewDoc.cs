@@ -355,7 +355,7 @@ namespace View.Anbar.ResidHavaleh
                                                                         ResidHavalehCls.GetLastDocNumber(_DocType),
                                                                         txtDescription.Text,
                                                                         txtBarNameh.Text, _isTransfer, _DocType,
-                                                                       ChIsCertain.Visible && _DocCodeSource != -1 ? ChIsCertain.Checked ? StatusType.Certain : StatusType.NotCertain : StatusType.Certain,
+                                                                       ChIsCertain.Visible && _DocCodeSource != -1 ? ChIsCertain.Checked ? StatusType.Certain : StatusType.UnCertain : StatusType.Certain,
                                                                         _ListPartModel, SelectedIndexBranch,chIsbranch.Checked);
 
             //در تابع زیر هم برای آنبار مبدا هم برای آنبار مقصد باید تراکنش ذخیره شود
@@ -374,7 +374,7 @@ namespace View.Anbar.ResidHavaleh
                                                                         ResidHavalehCls.GetLastDocNumber(DocType.EnterPart),
                                                                         txtDescription.Text,
                                                                         txtBarNameh.Text, _isTransfer, DocType.EnterPart,
-                                                                       ChIsCertain.Visible && _DocCodeSource != -1 ? ChIsCertain.Checked ? StatusType.Certain : StatusType.NotCertain : StatusType.Certain,
+                                                                       ChIsCertain.Visible && _DocCodeSource != -1 ? ChIsCertain.Checked ? StatusType.Certain : StatusType.UnCertain : StatusType.Certain,
                                                                         _ListPartModel, 0,false);
 
                 // This links the source document and the destination document as one transfer.
