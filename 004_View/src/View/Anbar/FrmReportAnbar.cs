@@ -8,6 +8,7 @@ using jalneTix.App_Data;
 using jalneTix.Properties;
 using Controller;
 using static Controller.Enums;
+using static Controller.ShowForms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
