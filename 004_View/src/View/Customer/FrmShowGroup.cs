@@ -228,7 +228,7 @@ namespace View.Customer
             this.btnReturn = new MyButton();
             this.btnDel = new MyButton();
             this.btnUp = new MyButton();
-            this.gridGroup.BeginInit();
+            ((ISupportInitialize)this.gridGroup).BeginInit();
             this.panel1.SuspendLayout();
             base.SuspendLayout();
             this.gridGroup.AllowUserToAddRows = false;
@@ -399,7 +399,7 @@ namespace View.Customer
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.CenterScreen;
             base.Load += new EventHandler(this.FrmSelectGroup_Load);
-            this.gridGroup.EndInit();
+            ((ISupportInitialize)this.gridGroup).EndInit();
             this.panel1.ResumeLayout(false);
             base.ResumeLayout(false);
         }

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using jalneTix;
+using App_Data = jalneTix.App_Data;
 using Controller;
 
 namespace View.Customer

@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+
+namespace View.Customer
+{
+    /// <summary>
+    /// تعریف و ویرایش گروه طرف حساب؛ کد -1 یعنی گروه تازه
+    /// </summary>
+    public partial class FrmGroup : Form
+    {
+        #region Constructor
+        protected int _Code;
+
+        public FrmGroup(int code = -1, string name = "")
+        {
+            InitializeComponent();
+            _Code = code;
+            txtName.Text = name;
+        }
+        #endregion
+
+        #region Load
+        private void FrmGroup_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            if (_Code != -1 && txtName.Text == "")
+            {
+                var dt = CGroupCls.ShowGroupInGrid();
+                var row = dt == null ? null : dt.Rows.OfType<DataRow>().FirstOrDefault(p => p["CGroupCode"].ToString() == _Code.ToString());
+                if (row != null) txtName.Text = row["Name"].ToString();
+            }
+            txtName.Focus();
+        }
+        #endregion
+
+        #region events
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (!Interfaces.DefaultShortCuts(keyData, ActiveControl == null ? "" : ActiveControl.Name, true))
+            {
+                if (keyData == Keys.F3)
+                {
+                    btnSave.PerformClick();
+                    return true;
+                }
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+            return true;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Interfaces.Checkrequirements(Controls)) return;
+            Save(Utility.CheckTxtString(txtName.Text.Trim()));
+            Close();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// گروه تازه با sp_CGroup درج می شود؛ ویرایش فقط نام و کاربر ویرایش کننده را عوض می کند
+        /// </summary>
+        protected virtual void Save(string name)
+        {
+            if (_Code == -1)
+                CGroupCls.InsertGroup(name, AutenticationCls.usercode);
+            else
+                ExecuteWithName("update CGroup set Name=@Name, UserCodeUp=@User where CGroupCode=@Code", name);
+        }
+
+        protected void ExecuteWithName(string query, string name)
+        {
+            SqlCommand cmd = new SqlCommand(query, Connection.con);
+            cmd.Parameters.AddWithValue("@Name", name);
+            cmd.Parameters.AddWithValue("@User", AutenticationCls.usercode);
+            cmd.Parameters.AddWithValue("@Code", _Code);
+            try
+            {
+                Connection.con.Open();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "", "", "", "", ex.Message);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// تعریف و ویرایش گروه فرعی طرف حساب (جدول CGroupFari)
+    /// </summary>
+    public class FrmGroupFari : FrmGroup
+    {
+        public FrmGroupFari(int code = -1, string name = "") : base(code, name)
+        {
+            Text = LblHeader.Text = "گروه فرعی طرف حساب";
+        }
+
+        protected override void Save(string name)
+        {
+            if (_Code == -1)
+                ExecuteWithName("insert into CGroupFari(Name, UserCodeIns) values(@Name, @User)", name);
+            else
+                ExecuteWithName("update CGroupFari set Name=@Name, UserCodeUp=@User where CGroupFariCode=@Code", name);
+        }
+    }
+}
