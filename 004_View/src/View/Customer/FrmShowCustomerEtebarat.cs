@@ -1,7 +1,5 @@
 using Controller;
 using jalneTix.App_Data;
-using Model.Entity;
-using Stimulsoft.Base.Json.Linq;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;

@@ -873,7 +873,6 @@ namespace jalneTix.App_Data
             {
                 Connection.con.Close();
             }
-            x = Convert.ToInt64(RetVal.Value);
             return x;
         }
         public static DataTable ShowSabegheCustomer(int CCode)

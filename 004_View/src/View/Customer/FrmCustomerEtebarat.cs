@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+
+namespace View.Customer
+{
+    /// <summary>
+    /// تعریف و ویرایش یک اعتبار طرف حساب (جدول CustomerEtebar)؛ کد 0 یعنی اعتبار تازه
+    /// </summary>
+    public partial class FrmCustomerEtebarat : Form
+    {
+        #region Constructor
+        long _EtebarCode;
+
+        public FrmCustomerEtebarat(long code)
+        {
+            InitializeComponent();
+            _EtebarCode = code;
+        }
+        #endregion
+
+        #region Load
+        private void FrmCustomerEtebarat_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            txtTasviyeDay.TxtNumeric();
+            if (_EtebarCode != 0)
+            {
+                var dt = Execute("select * from CustomerEtebar where EtebarCode=@Code");
+                if (dt.Rows.Count > 0)
+                {
+                    txtEtebarName.Text = dt.Rows[0]["EtebarName"].ToString();
+                    txtTasviyeDay.Text = dt.Rows[0]["TasviyeDay"].ToString();
+                    chIsActive.Checked = Convert.ToBoolean(dt.Rows[0]["IsActive"]);
+                }
+            }
+        }
+        #endregion
+
+        #region events
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (!Interfaces.DefaultShortCuts(keyData, ActiveControl == null ? "" : ActiveControl.Name, true))
+            {
+                if (keyData == Keys.F3)
+                {
+                    btnSave.PerformClick();
+                    return true;
+                }
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+            return true;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Interfaces.Checkrequirements(Controls)) return;
+            if (_EtebarCode == 0)
+                Execute("insert into CustomerEtebar(EtebarName, TasviyeDay, IsActive) values(@Name, @Day, @IsActive)");
+            else
+                Execute("update CustomerEtebar set EtebarName=@Name, TasviyeDay=@Day, IsActive=@IsActive where EtebarCode=@Code");
+            Close();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        #endregion
+
+        #region Methods
+        DataTable Execute(string query)
+        {
+            var dt = new DataTable();
+            SqlCommand cmd = new SqlCommand(query, Connection.con);
+            cmd.Parameters.AddWithValue("@Code", _EtebarCode);
+            cmd.Parameters.AddWithValue("@Name", txtEtebarName.Text.Trim());
+            cmd.Parameters.AddWithValue("@Day", (int)Utility.ConvertCommaToPrice(txtTasviyeDay.Text));
+            cmd.Parameters.AddWithValue("@IsActive", chIsActive.Checked);
+            try
+            {
+                Connection.con.Open();
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "", "", "", "", ex.Message);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+            return dt;
+        }
+        #endregion
+    }
+}
