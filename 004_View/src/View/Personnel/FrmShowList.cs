@@ -15,6 +15,8 @@ namespace View.Personnel
     {
         #region Fields
         public int SelectedCode = -1;
+        /// <summary>دوبار کلیک سطر را انتخاب می کند و فرم را می بندد</summary>
+        protected bool IsSelect = true;
 
         protected Func<DataTable> ShowInGrid;
         protected Func<DataTable> ShowParents;
@@ -119,7 +121,7 @@ namespace View.Personnel
         void SelectRow()
         {
             var r = CurrentRow();
-            if (r == null) return;
+            if (r == null || !IsSelect) return;
             SelectedCode = Convert.ToInt32(r[_KeyColumn]);
             Close();
         }

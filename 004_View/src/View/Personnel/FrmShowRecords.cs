@@ -31,6 +31,7 @@ namespace View.Personnel
         {
             InitializeComponent();
             Text = LblHeader.Text = title;
+            dgvList.AutoGenerateColumns = false;
         }
 
         protected void AddColumn(string prop, string header, float fill = 60, bool visible = true)
@@ -52,7 +53,6 @@ namespace View.Personnel
 
         protected void RefreshGrid()
         {
-            dgvList.AutoGenerateColumns = false;
             dt = ShowInGrid() ?? new DataTable();
             txtSearch_TextChanged(null, null);
         }
