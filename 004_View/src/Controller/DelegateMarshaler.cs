@@ -299,7 +299,10 @@ namespace Controller
 
             ,
             Tolid = 20,
-            Masraf = 24
+            Masraf = 24,
+
+            // An invoice type not chosen yet, as a FacType field starts out.
+            None = 0
         }
         #endregion
         #region PakhshType
@@ -638,6 +641,56 @@ namespace Controller
             HavaleVaredeTala=29,
             HavaleSadereTala=30,
             ShakhsBeShakhs=31
+        }
+        #endregion
+        #region MaliFunctions
+        /// <summary>
+        /// The action sp_Mali takes, sent as its @Type.
+        /// </summary>
+        public enum MaliFunctions
+        {
+            InsertPardakht,
+            InsertDaryaft,
+            InsertDaramad,
+            InsertHazine,
+            InsertCashToCash,
+            InsertBankToCash,
+            InsertCashToBank,
+            InsertBankToBank,
+            InsertHavaleVarede,
+            InsertHavaleSadere,
+            GetMaxCodeMali,
+            ShowByFacMaliCode,
+            ShowTypeMali,
+            ShowGardesh,
+            ShowGardeshCheque,
+            ShowInGrid,
+            ShowInPrint,
+            ShowInPrintByFacMaliCode,
+            DeletePardakht,
+            DeleteDaryaft,
+            DeleteDaramad,
+            DeleteHazine,
+            DeleteBankToBank,
+            DeleteCashToBank,
+            DeleteCashToCash,
+            DeleteBankToCash,
+            DeleteHavV,
+            DeleteHavS,
+            UpdateDaramad,
+            updateDaryaft,
+            UpdateHazine,
+            UpdatePardakht,
+            UpdateBankToBank,
+            UpdateBankToCash,
+            UpdateCashToCash,
+            UpdateCashToBank,
+            UpdateHavaleSadere,
+            UpdateHavaleVarede,
+            ShowSelectedDayInfo,
+            ShowSelectedDayInfoBank,
+            ShowSumBankAccForUser,
+            ShowSelectedDayInfoCash
         }
         #endregion
         #region ChequeType

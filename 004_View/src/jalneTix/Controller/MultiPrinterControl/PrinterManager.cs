@@ -12,8 +12,9 @@ using Stimulsoft.Report.Components;
 using View;
 using View.Global.MultiPrinter;
 using Controller;
+using Properties = jalneTix.Properties;
 
-namespace jalneTix.Controller.MultiPrinterControl
+namespace Controller.MultiPrinterControl
 {
     /// <summary>
     /// Caches the installed printer list and prints a report on every configured printer.
@@ -111,7 +112,7 @@ namespace jalneTix.Controller.MultiPrinterControl
                 }
                 catch (Exception ex)
                 {
-                    View.MyMessageBox.Show("خطا در هنگام ارسال پرینت بر روی " + DtMultiPrinter.Rows[i]["PrinterName"].ToString() + "\n" + ex.Message + "\n" + " PrintFactor" + "\n" + "FrmFactor", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                    MyMessageBox.Show("خطا در هنگام ارسال پرینت بر روی " + DtMultiPrinter.Rows[i]["PrinterName"].ToString() + "\n" + ex.Message + "\n" + " PrintFactor" + "\n" + "FrmFactor", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
                     return false;
                 }
             }
