@@ -28,23 +28,7 @@ namespace View.Branch
         private void cmbBranch_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbBranch.SelectedValue == null || cmbBranch.SelectedValue is DataRowView) return;
-            var dt = new DataTable();
-            var cmd = new SqlCommand("select * from v_Part_BranchSend where branchCode_Branch = @BranchCode", Connection.con);
-            cmd.Parameters.AddWithValue("@BranchCode", cmbBranch.SelectedValue);
-            try
-            {
-                Connection.con.Open();
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            catch (Exception ex)
-            {
-                Controller.Log.LogFile(ex, "cmbBranch_SelectedIndexChanged", "", "FrmSendBranch", "View.Branch", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
-            dgvPart.DataSource = dt;
+            dgvPart.DataSource = View.Global.ParamQuery.Execute("select * from v_Part_BranchSend where branchCode_Branch = @BranchCode", new SqlParameter("@BranchCode", cmbBranch.SelectedValue));
         }
 
         private void dgvPart_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -84,7 +84,7 @@ namespace View.Global
                 // The part stays marked for sending until every chosen branch has taken it.
                 if (ips.All(ip => SendPrice(ip, request) > 0))
                 {
-                    ClearUpdateFlag(row["pcode"]);
+                    ParamQuery.Execute("update part set isupdate=0 where pcode=@PCode", new System.Data.SqlClient.SqlParameter("@PCode", row["pcode"]));
                     sent++;
                 }
             }
@@ -116,25 +116,6 @@ namespace View.Global
             {
                 Log.LogFile(ex, "SendPrice", "", "FrmShowBranch", "View.Global", ex.Message);
                 return 0;
-            }
-        }
-
-        static void ClearUpdateFlag(object pcode)
-        {
-            var cmd = new System.Data.SqlClient.SqlCommand("update part set isupdate=0 where pcode=@PCode", Connection.con);
-            cmd.Parameters.AddWithValue("@PCode", pcode);
-            try
-            {
-                Connection.con.Open();
-                cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "ClearUpdateFlag", "", "FrmShowBranch", "View.Global", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
             }
         }
 
