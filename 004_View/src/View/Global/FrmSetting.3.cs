@@ -4,7 +4,6 @@ using Controller;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Kiccc.Ing.PcPos;
-using jalneTix.View.Global;
 using jalneTix.Model;
 
 
@@ -159,7 +158,7 @@ namespace View.Global
                 setting.Peik = chPeik.Checked;
                 setting.BonCart = chBonCart.Checked;
                 setting.TakhfifCart = chTakhfifCart.Checked;
-                setting.ResidHavale = chTakhfifCart.Checked;
+                setting.ResidHavale = chResidHavale.Checked;
                 setting.ShowDetailF7InSellFactor = chShowDetailF7InSellFactor.Checked;
                 setting.SearchByName_Barcode = ChName_Barcode.Checked;
                 setting.KerayeInPishrafte = ChKerayeInPishrafte.Checked;

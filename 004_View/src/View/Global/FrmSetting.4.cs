@@ -473,13 +473,13 @@ namespace View.Global
         }
         private void ShowLastSellPrice(jalneTix.Properties.Settings Setting)
         {
-            // The buy-price customer flag is tested only when the last-sell-price flag is false.
-            // If neither is set, the plain sell price button is chosen.
+            // The customer flag is tested only when the last-sell-price flag is false. If neither
+            // is set, the plain sell price button is chosen.
             if (Setting.UseLastSellPriceFactor)
                 rbUseLastSellPriceFactor.Checked = true;
             else if (Setting.UseLastSellPriceFactorCustomer)
             {
-                rbUseLastBuyPriceFactorCustomer.Checked = true;
+                rbUseLastSellPriceFactorCustomer.Checked = true;
             }
             else
                 rbUseSellPriceFactor.Checked = true;

@@ -1,7 +1,4 @@
-using Arvin.Helper;
 using Arvin.Model;
-using jalneTix.Logic.EProperty;
-using jalneTix.Logic.EProperty.Configuration;
 using jalneTix.Properties;
 using jalneTix.View.Pakhsh.Location;
 using SolriVel;

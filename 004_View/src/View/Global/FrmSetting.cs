@@ -1,12 +1,6 @@
-using Animator;
 using Controller;
 using static Controller.Enums;
-using Controller.Global;
 using jalneTix.App_Data;
-using jalneTix.App_Data.Datasets.Factor;
-using jalneTix.Model.Report;
-using hesabdariSoft.MyProperty;
-using lib;
 using System;
 using System.Collections.Generic;
 using System.Data;
