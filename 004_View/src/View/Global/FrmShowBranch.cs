@@ -101,7 +101,8 @@ namespace View.Global
         }
 
         /// <summary>
-        /// Sends one price request to the branch's service; 0 when it cannot be reached.
+        /// Sends one price request to the branch's service; 0 when it cannot be reached (logged
+        /// without a message of its own, the send ends with one for all).
         /// </summary>
         public static int SendPrice(string ip, string request)
         {
@@ -114,7 +115,7 @@ namespace View.Global
             }
             catch (Exception ex)
             {
-                Log.LogFile(ex, "SendPrice", "", "FrmShowBranch", "View.Global", ex.Message);
+                Log.LogFile(ex, "SendPrice", "", "FrmShowBranch", "View.Global");
                 return 0;
             }
         }
