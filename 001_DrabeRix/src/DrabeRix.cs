@@ -13,22 +13,22 @@ namespace DrabeRix
 
     static class Connections
     {
-       public static List<CalmeniaClientThread> ListcConnectionThreads = new List<CalmeniaClientThread>();
+       public static List<KarinClientThread> ListcConnectionThreads = new List<KarinClientThread>();
     }
 
-    class CalmeniaClientThread
+    class KarinClientThread
     {
-        public delegate void OnReciveDataFromCalmeniaClientDelegate(string address, string port, string data);
-        public event OnReciveDataFromCalmeniaClientDelegate OnReciveDataFromClient;
+        public delegate void OnReciveDataFromKarinClientDelegate(string address, string port, string data);
+        public event OnReciveDataFromKarinClientDelegate OnReciveDataFromClient;
 
-        public delegate void OnDisconnectCalmeniaClientDelegate(string address, string port);
-        public event OnDisconnectCalmeniaClientDelegate OnDisconnectCalmeniaClient;
+        public delegate void OnDisconnectKarinClientDelegate(string address, string port);
+        public event OnDisconnectKarinClientDelegate OnDisconnectKarinClient;
 
-        public delegate void OnConnectCalmeniaClientDelegate(string address, string port);
-        public event OnConnectCalmeniaClientDelegate OnConnectCalmeniaClient;
+        public delegate void OnConnectKarinClientDelegate(string address, string port);
+        public event OnConnectKarinClientDelegate OnConnectKarinClient;
 
-        public delegate void OnDeliveredProductToCalmeniaClientDelegate(string scaleName, string scaleIp, ProductModel product);
-        public event OnDeliveredProductToCalmeniaClientDelegate OnDeliveredProductToCalmeniaClient;
+        public delegate void OnDeliveredProductToKarinClientDelegate(string scaleName, string scaleIp, ProductModel product);
+        public event OnDeliveredProductToKarinClientDelegate OnDeliveredProductToKarinClient;
 
         public string MemoryNumber = "";
 
@@ -70,8 +70,8 @@ namespace DrabeRix
                     if (!this.IsConnected())
                     {
                         this.Flag = false;
-                        if (this.OnDisconnectCalmeniaClient != null && scaleIp != null && ThisPort != null)
-                            this.OnDisconnectCalmeniaClient(this.scaleIp, this.ThisPort);
+                        if (this.OnDisconnectKarinClient != null && scaleIp != null && ThisPort != null)
+                            this.OnDisconnectKarinClient(this.scaleIp, this.ThisPort);
                     }
             }
         }
@@ -94,8 +94,8 @@ namespace DrabeRix
             }
             catch
             {
-                if (this.OnDisconnectCalmeniaClient != null)
-                    this.OnDisconnectCalmeniaClient(this.scaleIp, this.ThisPort);
+                if (this.OnDisconnectKarinClient != null)
+                    this.OnDisconnectKarinClient(this.scaleIp, this.ThisPort);
                 return false;
             }
         }
@@ -116,8 +116,8 @@ namespace DrabeRix
 
             Connections.ListcConnectionThreads.Add(this);
 
-            if (this.OnConnectCalmeniaClient != null)
-                this.OnConnectCalmeniaClient(this.scaleIp, this.ThisPort);
+            if (this.OnConnectKarinClient != null)
+                this.OnConnectKarinClient(this.scaleIp, this.ThisPort);
 
             // The watchdog is started only after a client exists, so its first check runs against
             // a live socket.
@@ -266,8 +266,8 @@ namespace DrabeRix
                 string outStr = "@S" + product.ScaleName + ",I7,A" + product.MemoryNumber + ",D[" + product.Price + "][" + product.Name + "][" + Convert.ToInt32(product.Type) + "][" + product.Code + "][" + product.BarCode + "],$";
                 CreateLog(outStr, "To");
                 this.OnSendDataToClient(outStr);
-                if (this.WaitForResponce() && this.OnDeliveredProductToCalmeniaClient != null)
-                    this.OnDeliveredProductToCalmeniaClient(product.ScaleName, scaleIp, product);
+                if (this.WaitForResponce() && this.OnDeliveredProductToKarinClient != null)
+                    this.OnDeliveredProductToKarinClient(product.ScaleName, scaleIp, product);
 
             }
 

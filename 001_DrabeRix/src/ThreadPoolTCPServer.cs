@@ -11,7 +11,7 @@ namespace DrabeRix
     /// Listens for scale connections, dispatches each connection to the thread pool, and turns
     /// replies into typed events. Command methods route to a connection by the scale's IP.
     /// </summary>
-    internal class ThreadPoolTCPServer
+    public class Karin
     {
         TcpListener _client;
         public bool Flag = true;
@@ -89,7 +89,7 @@ namespace DrabeRix
             set { _portNumber = value; }
         }
 
-        public ThreadPoolTCPServer()
+        public Karin()
         {
             this.Flag = true;
         }
@@ -122,6 +122,12 @@ namespace DrabeRix
                 // thread, so this loop does not own the accepted socket.
                 newconnection.ThreadListener = _client;
                 ThreadPool.QueueUserWorkItem(new WaitCallback(newconnection.HandleConnection));
+                // The connection stays pending until this handler has accepted it, so the loop
+                // waits for that; else it would queue a new handler on every pass.
+                while (newconnection.Client == null && Flag)
+                {
+                    Thread.Sleep(100);
+                }
             }
         }
 
