@@ -27,13 +27,13 @@ namespace Controller
             bool status = false;
             // Matching is on lower-cased text, so only these two connection failures are told
             // apart; any other exception falls through with the caller's message unchanged.
-            if (exception.Message.ToLower().Contains("network-related or instance-specific"))
+            if (exception != null && exception.Message.ToLower().Contains("network-related or instance-specific"))
             {
                 MyMessageBox.Show("اتصال به پایگاه داده برقرار نشده\nشبکه بررسی شود.");
                 message = "";
                 status = true;
             }
-            else if (exception.Message.ToLower().Contains("login failed"))
+            else if (exception != null && exception.Message.ToLower().Contains("login failed"))
             {
                 // The caller's message is shown inside the connection notice and then cleared, so
                 // it is not shown a second time below.
