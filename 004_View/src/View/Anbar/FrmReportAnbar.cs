@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using Arvin.Model.Db;
 using Controller;
 using static Controller.Enums;
 using static Controller.ShowForms;
@@ -299,12 +298,12 @@ namespace View.Anbar
             if (update && gridPart.CurrentRow != null)
             {
                 codep = gridPart.Rows[gridPart.CurrentRow.Index].Cells["PCode"].Value.ToString();
-                Part.FrmPartDialog(codep);
+                ShowForms.Part.FrmPartDialog(codep);
                 ShowParts();
             }
             else if (!update)
             {
-                Part.FrmPartDialog(0, 0, -1, "-1");
+                ShowForms.Part.FrmPartDialog(0, 0, -1, "-1");
                 ShowParts();
             }
         }

@@ -1181,7 +1181,7 @@ namespace View.Part
 left join pprice on pprice.pcode=part.pcode where part.isupdate=1", null, true);
             if (dt != null && dt.Rows.Count > 0)
             {
-                GlobalFolder.FrmShowBranchDialog(dt);
+                ShowForms.GlobalFolder.FrmShowBranchDialog(dt);
             }
         }
 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace jalneTix.App_Data
 {
+    using View = global::View;
     public static class CustomerCls
     {
 
@@ -873,7 +874,6 @@ namespace jalneTix.App_Data
             {
                 Connection.con.Close();
             }
-            x = Convert.ToInt64(RetVal.Value);
             return x;
         }
         public static DataTable ShowSabegheCustomer(int CCode)
