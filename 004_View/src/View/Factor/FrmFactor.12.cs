@@ -8,13 +8,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using Arvin.Model.Lic;
-using Arvin.Net.Checker;
 using Controller;
-using Controller.Easy;
 using static Controller.Enums;
-using GHCLib;
-using GHNet.App_Data;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Kiccc.Ing.PcPos;
@@ -24,8 +19,6 @@ using PosInterface;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using static Controller.Utility;
-using mCoreLib;
-using Arvin.CMP;
 
 #endregion
 

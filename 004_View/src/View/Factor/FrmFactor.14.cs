@@ -6,20 +6,12 @@ using System.Windows.Forms;
 using jalneTix.App_Data;
 using System.Data.Common;
 using jalneTix.Properties;
-using View.Accounting;
-using InteractiveForm;
-using LicenceCrm;
 using static Controller.Enums;
 
 using Controller;
 using View.Global;
-using View.ControlBox;
-using View.Settings;
 using System.Management;
-using mCoreLib;
 
-using jalneTix.App_Data.Devices;
-using jalneTix.View.Global;
 
 namespace View.Factor
 {

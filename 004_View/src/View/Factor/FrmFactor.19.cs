@@ -1,4 +1,3 @@
-using GHNet.Win;
 using DrabeRix;
 using PcPosClassLibrary;
 using POS_PC;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using FarsiLibrary.Win;
-using pelbeVio.DaryaftFromSite.Model;
 using jalneTix.App_Data;
 using jalneTix.Controller;
 using Controller;
@@ -15,15 +13,8 @@ using System.Drawing;
 using jalneTix.Properties;
 using static Controller.Enums;
 using jalneTix.View.Part;
-using Beldeno.TDetection.Library;
 using Kiccc.Ing.PcPos;
 using jalneTix.App_Data.BarCodecChecker;
-using Beldeno.ClassLibrary.physical;
-using PcPos.POSInterface;
-using PcPos.InterfaceEntity;
-using Beldeno.ClassLibrary.Cmp;
-using Arvin.CMP;
-using System.Transactions;
 
 namespace View.Factor
 {

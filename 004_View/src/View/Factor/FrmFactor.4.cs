@@ -2,9 +2,7 @@ using Controller;
 using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.App_Data.BarCodecChecker;
-using hesabdariSoft.Services;
 using jalneTix.View.Factor;
-using hesabdariSoftParse;
 using jalneTix.Properties;
 using Newtonsoft.Json;
 using Stimulsoft.Report;
@@ -18,11 +16,8 @@ using System.Linq;
 using System.Windows.Forms;
 using View.Customer;
 using View.Factor;
-using View.Managment;
 using View.Part;
-using View.Report;
 using View.Setting;
-using Controller.CameraVisitor;
 
 namespace View.Factor
 {

@@ -9,9 +9,6 @@ using Controller;
 using static Controller.Enums;
 using System.Data;
 using jalneTix.Properties;
-using CastleValidators;
-using Arvin.CMP;
-using FarsiLibrary;
 
 namespace View.Factor
 {

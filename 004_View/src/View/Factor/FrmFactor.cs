@@ -6,7 +6,6 @@ using Controller;
 using static Controller.Enums;
 using jalneTix.App_Data.BarCodecChecker;
 using jalneTix.Properties;
-using View.MyShopping;
 
 namespace View.Factor
 {

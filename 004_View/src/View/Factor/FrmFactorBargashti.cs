@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using jalneTix.App_Data;
 using Controller;
-using hesabdariSoft.HelperClasses;
-using hesabdariSoft.ViewModel;
 using Stimulsoft.Report;
 
 namespace View.Factor

@@ -9,7 +9,6 @@ using jalneTix.App_Data;
 using jalneTix.App_Data.BarCodecChecker;
 using jalneTix.Properties;
 using View.Customer;
-using View.Factor.Shop;
 using View.Global;
 using View.Mali;
 using View.PhoneBook;

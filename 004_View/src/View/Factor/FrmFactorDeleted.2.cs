@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using Controller;
 using static Controller.Enums;
-using Buffalo.WinErrorReport;
 using jalneTix.App_Data;
 using jalneTix;
 

@@ -1,13 +1,10 @@
-using Selvaren.Model.Enums;
 using Controller;
 using System.Windows.Forms;
 using System.Data;
-using Controller.Rahkaran;
 using System.Linq;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Selvaren.Model.BaseClass;
 using jalneTix.App_Data;
 
 namespace View.Factor

@@ -8,11 +8,9 @@ using jalneTix.App_Data;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 using System.Linq;
-using Arvin.Model.DA;
-using Arvin.Model.CL;
 using Stimulsoft.Base;
-using hesabdariSoft.Reports.DataSets;
 using Properties = jalneTix.Properties;
+using static Controller.Enums;
 
 namespace View.Factor
 {

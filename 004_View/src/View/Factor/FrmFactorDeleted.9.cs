@@ -5,15 +5,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using Controller.ReportProvider;
 using jalneTix.App_Data;
 using View.Factor;
 using Microsoft.CSharp;
 using View.Customer;
-using View.Desk;
 using View.Anbar;
 using jalneTix;
-using GHNet.Win;
 
 namespace View.Factor
 {
@@ -480,7 +477,7 @@ namespace View.Factor
             }
         }
 
-        private void Slider_PartSelected(Part p)
+        private void Slider_PartSelected(Controller.Part p)
         {
             // The flag is set only around ShowPartWithCode and cleared afterwards.
             SelectedFromSlider = true;

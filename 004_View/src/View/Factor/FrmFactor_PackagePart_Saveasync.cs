@@ -3,11 +3,9 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using System.Globalization;
-using jalneTix.Lang;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Arvin.Model;
-using Arvin.Model.AutomationModel;
 using Controller;
 
 namespace View.Factor

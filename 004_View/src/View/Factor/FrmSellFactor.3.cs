@@ -13,7 +13,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using View.Customer;
-using View.Other;
 
 namespace View.Factor
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Timers;
 using System.Threading;
-using View.MyOwnControls;
 using static Controller.Enums;
 
 namespace View.Factor

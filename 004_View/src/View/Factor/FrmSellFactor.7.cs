@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Model;
 using jalneTix.App_Data;
 using Controller;
 using System.Xml.Linq;

@@ -1,4 +1,3 @@
-using hesabdariSoft.Class;
 using Kiccc.Ing.PcPos;
 using System;
 using System.Data;

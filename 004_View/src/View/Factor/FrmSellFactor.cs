@@ -1,21 +1,13 @@
 using Controller;
 using static Controller.Enums;
 using jalneTix.App_Data;
-using jalneTix.App_Data.BordCls;
-using jalneTix.App_Data.Serialization;
 using jalneTix.App_Data.Tarazoo;
-using jalneTix.App_Data.TempSanadCls;
 using jalneTix.View.Part;
-using jalneTix.View.Restaurant;
-using Beldeno.LocalDB;
 using Beldeno.PcPosLibrary;
 using DrabeRix;
-using MahakCommunication;
-using MahakFunction;
 using SolriVel;
 using Newtonsoft.Json;
 using Stimulsoft.Report;
-using Stimulsoft.Report.CloudServices;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Export;
 using System;
@@ -24,8 +16,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Controller.MoreCommonFunctions;
-using static jalneTix.App_Data.Tarazoo.BizerbaX15;
 using Properties = jalneTix.Properties;
 
 namespace View.Factor
@@ -52,7 +42,6 @@ namespace View.Factor
         private bool IsFillingFromRecent = false;
         private bool _IsPreFac = false;
         private bool _isCellValue = true;
-        private FrmSendByPeik _FrmSendByPeik;
         private bool _OldAlgho = true;
         private int Tablenum;
         private string SliderSelected;

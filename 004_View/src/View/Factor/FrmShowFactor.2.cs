@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Controller;
 using static Controller.Enums;
-using Controller.DataAccess;
 using jalneTix.App_Data;
 using System.Drawing;
 using System.Data;

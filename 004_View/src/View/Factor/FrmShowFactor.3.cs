@@ -7,11 +7,7 @@ using System.Windows.Forms;
 using Controller;
 using Stimulsoft.Report;
 using Arvin.Model;
-using Arvin.Model.IDao;
 using jalneTix.View;
-using Arvin.Model.Dao;
-using Arvin.Model.Util;
-using Arvin.Model.Parameter;
 using jalneTix.Controller;
 
 namespace View.Factor

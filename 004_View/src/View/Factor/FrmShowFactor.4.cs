@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
 using jalneTix;
-using CsQuery.HtmlParser;
 using System.Diagnostics;
 using System.Configuration;
 using Properties = jalneTix.Properties;

@@ -1,8 +1,6 @@
 using Controller;
 using static Controller.Enums;
-using hesabdari.ServerClass.clsClasses;
 using jalneTix.App_Data;
-using jalneTix.Factor;
 using System;
 using System.Collections.Generic;
 using System.Data;

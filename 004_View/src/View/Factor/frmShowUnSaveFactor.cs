@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using GHNet.Win;
 
 namespace View.Factor
 {

@@ -6,20 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using Controller;
-using jalneTix.View.UserControls;
-using Stimulsoft.Report.Design;
-using Nuclear.OleDrop;
-using Controller.Language_Culture.Resources;
-using jalneTix.View.Reports;
 using System.Data.OleDb;
-using Controller.Arvin;
-using jalneTix.View.Customer;
-using Arman;
-using CustomControls.MyDgv;
-using Entity = Controller.Arvin.Entity;
-using jalneTix.App_Data.MyControl;
+using Properties = jalneTix.Properties;
 
-namespace jalneTix.View.Factor
+namespace View.Factor
 {
     public partial class FrmFactor : Form
     {
@@ -466,7 +456,7 @@ namespace jalneTix.View.Factor
 
                 if (Properties.Settings.Default.ShowFinalCodeInKharid)
                 {
-                    View.Factor.FormFinalCodeKharid frm = new View.Factor.FormFinalCodeKharid(FacCls.GetFinalCodeKharid(_FacMaliCode).ToString());
+                    jalneTix.View.Factor.FormFinalCodeKharid frm = new jalneTix.View.Factor.FormFinalCodeKharid(FacCls.GetFinalCodeKharid(_FacMaliCode).ToString());
                     frm.ShowDialog();
                 }
                 CalAvgBuyPriceFactor(dtParts);

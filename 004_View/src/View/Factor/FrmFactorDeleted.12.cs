@@ -5,29 +5,14 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using jalneTix.InvoiceDataSetTableAdapters;
-using jalneTix.WsKarin;
-using mBarcode;
-using jalneTix.BarErsal;
-using jalneTix.Report;
-using jalneTix.Model.Sms;
 using jalneTix.Properties;
-using jalneTix.Download;
-using jalneTix.Services;
-using jalneTix.View.BonCards;
-using jalneTix.View.bonkartmodule;
 using PosInterface;
 using Stimulsoft.Report;
 using POS_PC_v3;
 using POS_PC;
-using POS_PC.Class;
-using Class;
-using AnalogClockControl.Class;
-using Service;
 using System.Runtime.Serialization.Json;
-using jalneTix.BazaryabForm.Model.Order;
 
-namespace jalneTix.View.Factor
+namespace View.Factor
 {
     public partial class FrmFactorDeleted : Form
     {

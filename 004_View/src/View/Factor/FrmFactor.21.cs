@@ -2,9 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Properties = jalneTix.Properties;
+using jalneTix.View.Factor;
 
 
-namespace jalneTix.View.Factor
+namespace View.Factor
 {
 	public partial class FrmFactor : Form
 	{

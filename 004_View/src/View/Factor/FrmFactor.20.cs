@@ -8,7 +8,10 @@ using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
 using jalneTix.Controller;
-namespace jalneTix.View.Factor
+using Controller;
+using Properties = jalneTix.Properties;
+using jalneTix.View.Factor;
+namespace View.Factor
 {
 	public partial class FrmFactor : Form
 	{
