@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using jalneTix.App_Data;
-using jalneTix.Controller;
 using Controller;
 using View.Factor;
 using View.Part;

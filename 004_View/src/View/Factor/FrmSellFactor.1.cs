@@ -607,7 +607,7 @@ namespace View.Factor
                 // for the print history.
                 if (Properties.Settings.Default.IsUseMultiPrint)
                     resultPrint =
-                        jalneTix.Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report);
+                        Controller.MultiPrinterControl.PrinterManager.SentMultiPrint(report);
                 else
                 {
                     if (Properties.Settings.Default.PrintPreviewFactor)

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
-using jalneTix.Controller;
 using jalneTix.Properties;
 using View.Part;
 using System.Threading;

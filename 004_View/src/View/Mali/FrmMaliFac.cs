@@ -1,7 +1,5 @@
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using DrabeRix.Models;
-using Stimulsoft.Base.Design;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,14 +7,11 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using static View.Mali.FrmMaliFac;
-using jalneTix.Controller;
 using Controller;
 using static Controller.Enums;
 using Newtonsoft.Json;
 using System.Globalization;
 using DrabeRix;
-using jalneTix.App_Data.FaceRecognition.FaceRecApp;
-using View.Forosh_DarebeleyTax;
 namespace View.Mali
 {
     public partial class FrmMaliFac : Form

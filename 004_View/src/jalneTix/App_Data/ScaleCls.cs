@@ -42,7 +42,7 @@ namespace jalneTix.App_Data
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -67,7 +67,7 @@ namespace jalneTix.App_Data
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -102,7 +102,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -127,7 +127,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -153,7 +153,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -178,7 +178,7 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -239,7 +239,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
                 return -1;
             }
             finally
@@ -263,7 +263,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
                 return -1;
             }
             finally
@@ -286,7 +286,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -308,7 +308,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -332,7 +332,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -357,7 +357,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -382,7 +382,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -407,7 +407,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -432,7 +432,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -457,7 +457,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
                 return -1;
             }
             finally
@@ -488,7 +488,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -506,7 +506,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -539,7 +539,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -562,7 +562,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -586,7 +586,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {
@@ -611,7 +611,7 @@ ScaleCode = 4) as bit)
             }
             catch (Exception ex)
             {
-                Controller.Log.LogFile(ex, exMessage: ex.Message);
+                Controller.Log.LogFile(ex, message: ex.Message);
             }
             finally
             {

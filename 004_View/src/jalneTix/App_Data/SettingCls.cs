@@ -1,9 +1,3 @@
-using Arvin.CMP.BLL.Controller;
-using Arvin.CMP.BLL.Model;
-using Arvin.CMP.BLL.Controller.BusinessLogic;
-using Arvin.CMP.BLL.Controller.BusinessLogic.SupportingFunctions;
-using Arvin.CMP.BLL.Controller.BusinessLogic.ViewModel.ServiceResults;
-using Arvin.CMP.BLL.Controller.BusinessLogic.ViewModel.ServiceResults.NewFileFormat;
 using System;
 using System.Data.SqlClient;
 using System.Data;
