@@ -640,7 +640,9 @@ namespace Controller
             VarizSood=14,
             HavaleVaredeTala=29,
             HavaleSadereTala=30,
-            ShakhsBeShakhs=31
+            ShakhsBeShakhs=31,
+            // A discount-only voucher, which FrmMali leaves out of its sums.
+            Takhfif=32
         }
         #endregion
         #region MaliFunctions

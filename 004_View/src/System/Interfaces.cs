@@ -17,7 +17,7 @@ namespace System
         /// first direct child Button whose name contains "return", unless a CancelButton is already
         /// set.
         /// </summary>
-        public static void GlobalInterface(Control ctrl)
+        public static void GlobalInterface(this Control ctrl)
         {
             if (ctrl is Form)
             {

@@ -371,7 +371,7 @@ namespace View
             /// Adds the fixed set of cheque columns. Pass a table without these columns: adding a
             /// name that already exists throws and is reported as an error.
             /// </summary>
-            private void CreateDtCheque(DataTable dtch)
+            internal static void CreateDtCheque(DataTable dtch)
                 {
                 try
                 {

@@ -37,7 +37,7 @@ namespace View.BankAcc
         {
             // Shared shortcuts are handled first and swallow the key; only unhandled keys reach
             // Insert, Delete, F12 and Escape here.
-            if (!(System.Interfaces.DefaultShortCuts(keyData, LinkCode: "")))
+            if (!(System.Interfaces.DefaultShortCuts(keyData, ControlName: "")))
             {
                 if (keyData == Keys.Insert){  btnSave.PerformClick(); }
                 else if (keyData == Keys.Delete) { btnDel.PerformClick(); }

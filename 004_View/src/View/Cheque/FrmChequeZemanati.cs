@@ -323,7 +323,7 @@ namespace View.Cheque
                             // finishes.
                             if (max > end)
                             {
-                                Controller.MyMessageBox.Show("دسته چک انتخاب شده به اتمام رسیده است", "خطا", MyMessageBox.Icon.Warning);
+                                MyMessageBox.Show("دسته چک انتخاب شده به اتمام رسیده است", "خطا", MyMessageBox.Icon.Warning);
                                 txtSerial.Text = "";
                             }
                         }
@@ -534,7 +534,7 @@ namespace View.Cheque
             // added entry shows up.
             if (_Pardakhti)
             {
-                Controller.ShowForms.ChequeFolder.FrmChDasteDialog(0);
+                Controller.ShowForms.ChequeFolder.FrmChDasteDialog(0, false);
                 dtchdaste = jalneTix.App_Data.ChDasteCls.SelectChDaste();
                 ShowChDastes();
             }

@@ -15,6 +15,7 @@ namespace View.Mali
     using System.Linq;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
+    using Title = System.Windows.Forms.DataVisualization.Charting.Title;
 
     public class FrmDailyMaliUser : Form
     {
@@ -136,7 +137,7 @@ namespace View.Mali
             // Skipped for the "all users" row (-1) and for any non-positive code.
             if (Convert.ToInt32(this.cmbUser.SelectedValue) > 0)
             {
-                View.Factor.FrmDetailFactor factor;
+                Factor.FrmDetailFactor factor;
                 if (this.chShift.Checked)
                 {
                     int num = Convert.ToInt32(this.HourFromTime.Value);
@@ -148,7 +149,7 @@ namespace View.Mali
                     this.FromTime = System.TimeSpan.Parse(num + ":" + num2);
                     this.ToTime = System.TimeSpan.Parse(num3 + ":" + num4);
                 }
-                factor = new View.Factor.FrmDetailFactor(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text), this.chShift.Checked, this.FromTime, this.ToTime);
+                factor = new Factor.FrmDetailFactor(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text), this.chShift.Checked, this.FromTime, this.ToTime);
                 factor.ShowDialog();
             }
         }
@@ -157,7 +158,7 @@ namespace View.Mali
         {
             if (Convert.ToInt32(this.cmbUser.SelectedValue) > 0)
             {
-                View.BankAcc.FrmDetailBankAcc acc = new View.BankAcc.FrmDetailBankAcc(Convert.ToInt32(this.cmbUser.SelectedValue), -1, Utility.ConvertPersianToDateTime(this.txtDate.Text.Trim()));
+                BankAcc.FrmDetailBankAcc acc = new BankAcc.FrmDetailBankAcc(Convert.ToInt32(this.cmbUser.SelectedValue), -1, Utility.ConvertPersianToDateTime(this.txtDate.Text.Trim()));
                 acc.ShowDialog();
             }
         }
@@ -167,14 +168,14 @@ namespace View.Mali
             // Code 0 is the "all accounts" row, so details open only for a specific account.
             if (Convert.ToInt32(this.cmbBankAcc.SelectedValue) > 0)
             {
-                View.BankAcc.FrmDetailBankAcc acc = new View.BankAcc.FrmDetailBankAcc(Convert.ToInt32(this.cmbUser.SelectedValue), Convert.ToInt32(this.cmbBankAcc.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text.Trim()));
+                BankAcc.FrmDetailBankAcc acc = new BankAcc.FrmDetailBankAcc(Convert.ToInt32(this.cmbUser.SelectedValue), Convert.ToInt32(this.cmbBankAcc.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text.Trim()));
                 acc.ShowDialog();
             }
         }
 
         private void btnDetailCash_Click(object sender, EventArgs e)
         {
-            View.Cash.FrmDetailCash cash = new View.Cash.FrmDetailCash(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text));
+            Cash.FrmDetailCash cash = new Cash.FrmDetailCash(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text));
             cash.ShowDialog();
         }
 
@@ -182,7 +183,7 @@ namespace View.Mali
         {
             if (Convert.ToInt32(this.cmbUser.SelectedValue) > 0)
             {
-                View.Cash.FrmDetailCash cash = new View.Cash.FrmDetailCash(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text));
+                Cash.FrmDetailCash cash = new Cash.FrmDetailCash(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text));
                 cash.ShowDialog();
             }
         }

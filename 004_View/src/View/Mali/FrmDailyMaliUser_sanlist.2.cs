@@ -156,7 +156,7 @@ namespace View.Mali
             catch (Exception ex)
             {
                 
-                ErrorHandler.ShowError("خطا", E: ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -441,7 +441,7 @@ namespace View.Mali
             
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", E: ex);
+                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", ex);
             }
         }
 
@@ -455,7 +455,7 @@ namespace View.Mali
            
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", E: ex);
+                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", ex);
             }
         }
 
@@ -563,7 +563,7 @@ namespace View.Mali
 
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", E: ex);
+                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", ex);
             }
         }
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using Title = System.Windows.Forms.DataVisualization.Charting.Title;
 using jalneTix.Properties;
 
 namespace View.Mali

@@ -426,7 +426,7 @@ namespace View.Mali
         /// </summary>
         private static void OpenMali(int type)
         {
-            View.Mali.FrmMali mali1 = new View.Mali.FrmMali(type, 1, "");
+            FrmMali mali1 = new FrmMali(type, 1, "");
             mali1.ShowDialog();
             mali1.BringToFront();
         }

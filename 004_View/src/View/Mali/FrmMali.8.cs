@@ -39,6 +39,14 @@ namespace View.Mali
             base.Hide();
             OpenMali(7);
         }
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            InsertMali();
+        }
+        private void btnUp_Save_Click(object sender, EventArgs e)
+        {
+            UpdateMali();
+        }
         /// <summary>
         /// Async void with no await: the method runs synchronously on the UI thread, and any
         /// exception is handled by the catch block below, not by the caller.

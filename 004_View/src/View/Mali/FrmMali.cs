@@ -9,6 +9,7 @@ using TextBox = System.Windows.Forms.TextBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using jalneTix;
 using jalneTix.App_Data;
+using Properties = jalneTix.Properties;
 
 namespace View.Mali
 {

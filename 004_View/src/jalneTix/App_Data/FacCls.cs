@@ -415,7 +415,7 @@ where PeikCode = " + _PeikCode + @"
 
         }
         #region factor list
-        public static DataTable Showdb(int UserCode, string str1, DateTime Date, float BankAccCode)
+        public static DataTable Showdb(int UserCode, string str1, DateTime Date, float BankAccCode = -1)
         {
             SqlCommand com = new SqlCommand(str1, Connection.con);
 
@@ -691,7 +691,7 @@ where PeikCode = " + _PeikCode + @"
         #endregion
 
         #region accessoryFactorReport
-        public static DataTable ShowdbCash(int CashCode, string str1, DateTime Date, float BankAccCode)
+        public static DataTable ShowdbCash(int CashCode, string str1, DateTime Date, float BankAccCode = -1)
         {
             SqlCommand com = new SqlCommand(str1, Connection.con);
 
