@@ -1,0 +1,171 @@
+namespace View.BankAcc
+{
+    partial class FrmShowBankAcc
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblSearch = new System.Windows.Forms.Label();
+            this.txtSearch = new System.Windows.Forms.TextBox();
+            this.dgvBankAcc = new System.Windows.Forms.DataGridView();
+            this.btnNew = new System.Windows.Forms.MyButton();
+            this.btnEdit = new System.Windows.Forms.MyButton();
+            this.btnDel = new System.Windows.Forms.MyButton();
+            this.btnReport = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBankAcc)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lblSearch
+            // 
+            this.lblSearch.AutoSize = true;
+            this.lblSearch.Location = new System.Drawing.Point(658, 12);
+            this.lblSearch.Name = "lblSearch";
+            this.lblSearch.Size = new System.Drawing.Size(50, 22);
+            this.lblSearch.TabIndex = 0;
+            this.lblSearch.Text = "جستجو";
+            // 
+            // txtSearch
+            // 
+            this.txtSearch.Location = new System.Drawing.Point(432, 12);
+            this.txtSearch.Name = "txtSearch";
+            this.txtSearch.Size = new System.Drawing.Size(220, 27);
+            this.txtSearch.TabIndex = 1;
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
+            // 
+            // dgvBankAcc
+            // 
+            this.dgvBankAcc.AllowUserToAddRows = false;
+            this.dgvBankAcc.AllowUserToDeleteRows = false;
+            this.dgvBankAcc.BackgroundColor = System.Drawing.Color.White;
+            this.dgvBankAcc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvBankAcc.Location = new System.Drawing.Point(12, 46);
+            this.dgvBankAcc.Name = "dgvBankAcc";
+            this.dgvBankAcc.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvBankAcc.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvBankAcc.MultiSelect = false;
+            this.dgvBankAcc.ReadOnly = true;
+            this.dgvBankAcc.RowHeadersVisible = false;
+            this.dgvBankAcc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvBankAcc.Size = new System.Drawing.Size(696, 358);
+            this.dgvBankAcc.TabIndex = 2;
+            this.dgvBankAcc.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBankAcc_CellDoubleClick);
+            // 
+            // btnNew
+            // 
+            this.btnNew.Location = new System.Drawing.Point(608, 416);
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnNew.Size = new System.Drawing.Size(100, 32);
+            this.btnNew.TabIndex = 3;
+            this.btnNew.Text = "جدید";
+            this.btnNew.UseVisualStyleBackColor = false;
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.Location = new System.Drawing.Point(502, 416);
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnEdit.Size = new System.Drawing.Size(100, 32);
+            this.btnEdit.TabIndex = 4;
+            this.btnEdit.Text = "ویرایش";
+            this.btnEdit.UseVisualStyleBackColor = false;
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
+            // 
+            // btnDel
+            // 
+            this.btnDel.Location = new System.Drawing.Point(396, 416);
+            this.btnDel.Name = "btnDel";
+            this.btnDel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDel.Size = new System.Drawing.Size(100, 32);
+            this.btnDel.TabIndex = 5;
+            this.btnDel.Text = "حذف";
+            this.btnDel.UseVisualStyleBackColor = false;
+            this.btnDel.Click += new System.EventHandler(this.btnDel_Click);
+            // 
+            // btnReport
+            // 
+            this.btnReport.Location = new System.Drawing.Point(290, 416);
+            this.btnReport.Name = "btnReport";
+            this.btnReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnReport.Size = new System.Drawing.Size(100, 32);
+            this.btnReport.TabIndex = 6;
+            this.btnReport.Text = "گردش حساب";
+            this.btnReport.UseVisualStyleBackColor = false;
+            this.btnReport.Click += new System.EventHandler(this.btnReport_Click);
+            // 
+            // btnReturn
+            // 
+            this.btnReturn.Location = new System.Drawing.Point(184, 416);
+            this.btnReturn.Name = "btnReturn";
+            this.btnReturn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnReturn.Size = new System.Drawing.Size(100, 32);
+            this.btnReturn.TabIndex = 7;
+            this.btnReturn.Text = "بازگشت";
+            this.btnReturn.UseVisualStyleBackColor = false;
+            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
+            // 
+            // FrmShowBankAcc
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(720, 460);
+            this.Controls.Add(this.btnReturn);
+            this.Controls.Add(this.btnReport);
+            this.Controls.Add(this.btnDel);
+            this.Controls.Add(this.btnEdit);
+            this.Controls.Add(this.btnNew);
+            this.Controls.Add(this.dgvBankAcc);
+            this.Controls.Add(this.txtSearch);
+            this.Controls.Add(this.lblSearch);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "FrmShowBankAcc";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "حساب های بانکی";
+            this.Load += new System.EventHandler(this.FrmShowBankAcc_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBankAcc)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblSearch;
+        private System.Windows.Forms.TextBox txtSearch;
+        private System.Windows.Forms.DataGridView dgvBankAcc;
+        private System.Windows.Forms.MyButton btnNew;
+        private System.Windows.Forms.MyButton btnEdit;
+        private System.Windows.Forms.MyButton btnDel;
+        private System.Windows.Forms.MyButton btnReport;
+        private System.Windows.Forms.MyButton btnReturn;
+    }
+}

@@ -1,0 +1,141 @@
+namespace View.Cash
+{
+    partial class FrmCash1
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblName = new System.Windows.Forms.Label();
+            this.txtName = new System.Windows.Forms.TextBox();
+            this.lblMojodi = new System.Windows.Forms.Label();
+            this.txtMojodi = new System.Windows.Forms.TextBox();
+            this.chIsCash = new System.Windows.Forms.CheckBox();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
+            this.SuspendLayout();
+            // 
+            // lblName
+            // 
+            this.lblName.AutoSize = true;
+            this.lblName.Location = new System.Drawing.Point(318, 16);
+            this.lblName.Name = "lblName";
+            this.lblName.Size = new System.Drawing.Size(90, 22);
+            this.lblName.TabIndex = 0;
+            this.lblName.Text = "نام صندوق";
+            // 
+            // txtName
+            // 
+            this.txtName.Location = new System.Drawing.Point(62, 16);
+            this.txtName.Name = "txtName";
+            this.txtName.AccessibleDescription = "نام صندوق";
+            this.txtName.AccessibleName = "1";
+            this.txtName.Size = new System.Drawing.Size(250, 27);
+            this.txtName.TabIndex = 1;
+            // 
+            // lblMojodi
+            // 
+            this.lblMojodi.AutoSize = true;
+            this.lblMojodi.Location = new System.Drawing.Point(318, 50);
+            this.lblMojodi.Name = "lblMojodi";
+            this.lblMojodi.Size = new System.Drawing.Size(90, 22);
+            this.lblMojodi.TabIndex = 2;
+            this.lblMojodi.Text = "موجودی اول دوره";
+            // 
+            // txtMojodi
+            // 
+            this.txtMojodi.Location = new System.Drawing.Point(162, 50);
+            this.txtMojodi.Name = "txtMojodi";
+            this.txtMojodi.Size = new System.Drawing.Size(150, 27);
+            this.txtMojodi.TabIndex = 3;
+            // 
+            // chIsCash
+            // 
+            this.chIsCash.Location = new System.Drawing.Point(248, 84);
+            this.chIsCash.Name = "chIsCash";
+            this.chIsCash.Size = new System.Drawing.Size(160, 27);
+            this.chIsCash.TabIndex = 4;
+            this.chIsCash.Text = "صندوق (نه تنخواه)";
+            this.chIsCash.UseVisualStyleBackColor = true;
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(308, 126);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSave.Size = new System.Drawing.Size(100, 32);
+            this.btnSave.TabIndex = 5;
+            this.btnSave.Text = "ثبت";
+            this.btnSave.UseVisualStyleBackColor = false;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnReturn
+            // 
+            this.btnReturn.Location = new System.Drawing.Point(202, 126);
+            this.btnReturn.Name = "btnReturn";
+            this.btnReturn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnReturn.Size = new System.Drawing.Size(100, 32);
+            this.btnReturn.TabIndex = 6;
+            this.btnReturn.Text = "بازگشت";
+            this.btnReturn.UseVisualStyleBackColor = false;
+            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
+            // 
+            // FrmCash1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(420, 170);
+            this.Controls.Add(this.btnReturn);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.chIsCash);
+            this.Controls.Add(this.txtMojodi);
+            this.Controls.Add(this.lblMojodi);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.lblName);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "FrmCash1";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "صندوق";
+            this.Load += new System.EventHandler(this.FrmCash1_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblName;
+        private System.Windows.Forms.TextBox txtName;
+        private System.Windows.Forms.Label lblMojodi;
+        private System.Windows.Forms.TextBox txtMojodi;
+        private System.Windows.Forms.CheckBox chIsCash;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+using static Controller.Enums;
+
+namespace View.Cheque
+{
+    /// <summary>
+    /// The opening cheques (those on hand or issued before the program was used), received or
+    /// paid: new, edit and delete through FrmChequeAval.
+    /// </summary>
+    public partial class FrmShowChequeAval : Form
+    {
+        private bool _Pardakhti;
+        DataTable dtCheque = new DataTable();
+
+        public FrmShowChequeAval(bool Pardakhti)
+        {
+            InitializeComponent();
+            _Pardakhti = Pardakhti;
+        }
+
+        private void FrmShowChequeAval_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            lblTitle.Text = _Pardakhti ? "چک های اول دوره پرداختی" : "چک های اول دوره دریافتی";
+            BindGrid();
+        }
+
+        private void dgvCheque_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex != -1)
+                btnEdit.PerformClick();
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            new FrmChequeAval(_Pardakhti).ShowDialog();
+            BindGrid();
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            DataRowView r = SelectedRow();
+            if (r == null) return;
+            byte type = (byte)(_Pardakhti ? ChequeType.Pardakhti : ChequeType.Daryafti);
+            new FrmChequeAval(type, r["DP"].ToString(), Convert.ToInt32(r["ChequeCode"]), Convert.ToInt32(r["CCode"])).ShowDialog();
+            BindGrid();
+        }
+
+        private void btnDel_Click(object sender, EventArgs e)
+        {
+            DataRowView r = SelectedRow();
+            if (r == null) return;
+            if (MyMessageBox.Show("آیا سطر انتخابی حذف شود ؟", "", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes
+                && ChequeCls.Delete(Convert.ToInt32(r["ChequeCode"])))
+                BindGrid();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private DataRowView SelectedRow()
+        {
+            return dgvCheque.CurrentRow == null ? null : dgvCheque.CurrentRow.DataBoundItem as DataRowView;
+        }
+
+        private void BindGrid()
+        {
+            dtCheque = ChequeCls.ShowChequeAval();
+            int type = (int)(_Pardakhti ? ChequeType.Pardakhti : ChequeType.Daryafti);
+            if (dtCheque.Columns.Contains("ChTypeCode"))
+                dtCheque = dtCheque.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["ChTypeCode"]) == type).CopyToDataTable(dtCheque);
+            dgvCheque.DataSource = dtCheque;
+        }
+    }
+}

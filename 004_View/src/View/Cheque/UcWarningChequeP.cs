@@ -1,0 +1,39 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using jalneTix.Properties;
+using Controller;
+
+namespace View.Cheque
+{
+    /// <summary>
+    /// The paid cheques falling due in the next days, shown on the main window at start up beside
+    /// the received ones (UcWarningChequeD).
+    /// </summary>
+    public partial class UcWarningChequeP : UserControl
+    {
+        DataTable dtChequeP = new DataTable();
+
+        public UcWarningChequeP(DataTable dt)
+        {
+            InitializeComponent();
+            this.dtChequeP = dt;
+        }
+
+        private void UcWarningChequeP_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            lblHeader.Text = lblHeader.Text.Replace("@", Settings.Default.ChequeWarningOnStartupDays.ToString());
+            gridChequeP.DataSource = dtChequeP;
+            lblCountP.Text = dtChequeP.Rows.Count.ToString();
+            if (dtChequeP.Columns.Contains("Value"))
+                lblSumP.Text = Utility.ConvertToPrice(dtChequeP.Rows.OfType<DataRow>().Sum(p => Utility.ConvertCommaToPrice(p["Value"])));
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Dispose();
+        }
+    }
+}
