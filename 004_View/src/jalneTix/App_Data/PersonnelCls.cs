@@ -6,7 +6,6 @@ using System.Linq;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
    public static class PersonnelCls
     {
         /// <summary>

@@ -14,7 +14,6 @@ using System.Linq;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
     public static class ScaleCls
     {
         private static string SqlText(string value)

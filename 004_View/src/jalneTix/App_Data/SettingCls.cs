@@ -5,7 +5,6 @@ using System.Data;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
     /// <summary>
     /// Static data-access helpers for the company-wide AppSettings table and the per-user
     /// UserSettings table. They all share Connection.con, which each method opens and closes
