@@ -34,6 +34,10 @@ namespace View.Part
         private int _isSave = 0;
         private bool IsProduct = false;
         private bool IsUsage = false;
+        /// <summary>
+        /// True for a service (FrmKhadamat): it is saved as one.
+        /// </summary>
+        protected bool _IsKhadamat = false;
         private long _Price1Before, _Price2Before, _Price3Before, _Price4Before, _Price5Before, _SellPriceBefore;
 
         /// <summary>
@@ -76,6 +80,8 @@ namespace View.Part
         private void FrmPart_Load(object sender, EventArgs e)
         {
             UISetting();
+            if (_IsKhadamat)
+                Text = lblHeader.Text = "تعریف خدمات";
             ShowLabelPrice();
             ShowGPart();
             ShowPrimery();

@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+using jalneTix.Properties;
+
+namespace View.Part
+{
+    /// <summary>
+    /// A price formula as PartCls.Change_PriceFormul reads it: the price level it sets
+    /// (LabelCode), the price it starts from (Chtype 1 buy, 2 sell; Mabna 1 last, 2 base or
+    /// average), what it adds (CalcuteType 0 a percentage, 1 an amount), the group, subgroup and
+    /// branch it holds for (0, 0 and -1: all), its dates and its rounding.
+    /// </summary>
+    public partial class FrmChangePartPriceFormul : Form
+    {
+        int _FormulCode;
+
+        /// <summary>
+        /// 0 opens a new formula, any other code that formula.
+        /// </summary>
+        public FrmChangePartPriceFormul(int FormulCode)
+        {
+            InitializeComponent();
+            _FormulCode = FormulCode;
+        }
+
+        private void FrmChangePartPriceFormul_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            txtCalcuteAmount.TxtNumeric();
+            txtCountNum.TxtNumeric();
+            DataTable dtLabel = PartCls.ShowLabelPrice();
+            DataTable dtLevel = new DataTable();
+            dtLevel.Columns.Add("LabelCode", typeof(int));
+            dtLevel.Columns.Add("Name");
+            dtLevel.Rows.Add(0, "قیمت فروش");
+            for (int i = 0; i < 5; i++)
+                dtLevel.Rows.Add(i + 1, i < dtLabel.Rows.Count ? dtLabel.Rows[i]["LabelName"].ToString() : "قیمت " + (i + 1));
+            cmbLabel.DisplayMember = "Name";
+            cmbLabel.ValueMember = "LabelCode";
+            cmbLabel.DataSource = dtLevel;
+            DataTable dtGPart = GPartCls.ShowGPartInCombo();
+            DataRow dr = dtGPart.NewRow();
+            dr.ItemArray = new object[] { 0, "همه" };
+            dtGPart.Rows.InsertAt(dr, 0);
+            cmbGPart.DisplayMember = "Name";
+            cmbGPart.ValueMember = "GPartCode";
+            cmbGPart.DataSource = dtGPart;
+            cmbChType.SelectedIndex = 1;
+            cmbMabna.SelectedIndex = 1;
+            cmbCalcuteType.SelectedIndex = 0;
+            txtFromDate.Text = txtToDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
+            if (_FormulCode != 0)
+                ShowFormul();
+        }
+
+        private void ShowFormul()
+        {
+            DataTable dt = Run("select * from PriceFormul where FormulCode = @FormulCode", true);
+            if (dt.Rows.Count == 0) return;
+            DataRow r = dt.Rows[0];
+            txtFormulName.Text = r["FormulName"].ToString();
+            cmbLabel.SelectedValue = ToInt(r["LabelCode"]);
+            cmbChType.SelectedIndex = ToInt(r["Chtype"]) == 1 ? 0 : 1;
+            cmbMabna.SelectedIndex = ToInt(r["Mabna"]) == 1 ? 0 : 1;
+            cmbCalcuteType.SelectedIndex = ToInt(r["CalcuteType"]) == 1 ? 1 : 0;
+            txtCalcuteAmount.Text = r["CalcuteAmount"].ToString();
+            cmbGPart.SelectedValue = ToInt(r["GPartCode"]);
+            chIsRound.Checked = r["IsRound"] != DBNull.Value && Convert.ToBoolean(r["IsRound"]);
+            txtCountNum.Text = r["CountNum"].ToString();
+            chIsActive.Checked = r["IsActive"] != DBNull.Value && Convert.ToBoolean(r["IsActive"]);
+            chDate.Checked = r["ChDate"] != DBNull.Value && Convert.ToBoolean(r["ChDate"]);
+            txtFromDate.Text = r["date_FromDate"].ToString();
+            txtToDate.Text = r["date_ToDate"].ToString();
+        }
+
+        private static int ToInt(object value)
+        {
+            return value == DBNull.Value ? 0 : Convert.ToInt32(value);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Interfaces.Checkrequirements(Controls)) return;
+            if (_FormulCode == 0)
+                Run(@"insert into PriceFormul (FormulName, LabelCode, Chtype, Mabna, CalcuteType, CalcuteAmount, GPartCode,
+GSPartCode, BranchCode, IsRound, CountNum, IsActive, ChDate, date_FromDate, date_ToDate, TypePrice, HIndex)
+values (@FormulName, @LabelCode, @Chtype, @Mabna, @CalcuteType, @CalcuteAmount, @GPartCode, 0, @BranchCode, @IsRound,
+@CountNum, @IsActive, @ChDate, @date_FromDate, @date_ToDate, 0, (select isnull(max(HIndex), 0) + 1 from PriceFormul))", false);
+            else
+                Run(@"update PriceFormul set FormulName = @FormulName, LabelCode = @LabelCode, Chtype = @Chtype, Mabna = @Mabna,
+CalcuteType = @CalcuteType, CalcuteAmount = @CalcuteAmount, GPartCode = @GPartCode, IsRound = @IsRound, CountNum = @CountNum,
+IsActive = @IsActive, ChDate = @ChDate, date_FromDate = @date_FromDate, date_ToDate = @date_ToDate where FormulCode = @FormulCode", false);
+            Close();
+        }
+
+        private DataTable Run(string query, bool IsSelect)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                SqlCommand cmd = new SqlCommand(query, Connection.con);
+                cmd.Parameters.AddWithValue("@FormulCode", _FormulCode);
+                cmd.Parameters.AddWithValue("@FormulName", txtFormulName.Text.Trim());
+                cmd.Parameters.AddWithValue("@LabelCode", Convert.ToInt32(cmbLabel.SelectedValue ?? 0));
+                cmd.Parameters.AddWithValue("@Chtype", cmbChType.SelectedIndex + 1);
+                cmd.Parameters.AddWithValue("@Mabna", cmbMabna.SelectedIndex + 1);
+                cmd.Parameters.AddWithValue("@CalcuteType", cmbCalcuteType.SelectedIndex);
+                cmd.Parameters.AddWithValue("@CalcuteAmount", Utility.CheckTxtLongZero(txtCalcuteAmount.Text.Trim()));
+                cmd.Parameters.AddWithValue("@GPartCode", Convert.ToInt32(cmbGPart.SelectedValue ?? 0));
+                cmd.Parameters.AddWithValue("@BranchCode", Settings.Default.BranchCode);
+                cmd.Parameters.AddWithValue("@IsRound", chIsRound.Checked);
+                cmd.Parameters.AddWithValue("@CountNum", (int)Utility.CheckTxtLongZero(txtCountNum.Text.Trim()));
+                cmd.Parameters.AddWithValue("@IsActive", chIsActive.Checked);
+                cmd.Parameters.AddWithValue("@ChDate", chDate.Checked);
+                cmd.Parameters.AddWithValue("@date_FromDate", txtFromDate.Text.Trim());
+                cmd.Parameters.AddWithValue("@date_ToDate", txtToDate.Text.Trim());
+                Connection.con.Open();
+                if (IsSelect)
+                    new SqlDataAdapter(cmd).Fill(dt);
+                else
+                    cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "", "", "", "", ex.Message);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+            return dt;
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+
+namespace View.Part
+{
+    /// <summary>
+    /// الگوی قیمت فروش: نامی که فاکتور فروش نشان می دهد و سطح قیمتی (TipPrice) که با آن قیمت
+    /// می گذارد؛ 0 قیمت فروش، 1 تا 5 قیمت 1 تا 5
+    /// </summary>
+    public partial class FrmCustomerPrice : Form
+    {
+        int _Code = -1;
+
+        /// <summary>
+        /// -1 opens a new scheme, any other code that scheme.
+        /// </summary>
+        public FrmCustomerPrice(int Code)
+        {
+            InitializeComponent();
+            _Code = Code;
+        }
+
+        private void FrmCustomerPrice_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            DataTable dtLabel = PartCls.ShowLabelPrice();
+            DataTable dtTip = new DataTable();
+            dtTip.Columns.Add("TipPrice", typeof(int));
+            dtTip.Columns.Add("Name");
+            dtTip.Rows.Add(0, "قیمت فروش");
+            for (int i = 0; i < 5; i++)
+                dtTip.Rows.Add(i + 1, i < dtLabel.Rows.Count ? dtLabel.Rows[i]["LabelName"].ToString() : "قیمت " + (i + 1));
+            cmbTipPrice.DisplayMember = "Name";
+            cmbTipPrice.ValueMember = "TipPrice";
+            cmbTipPrice.DataSource = dtTip;
+            if (_Code == -1) return;
+            DataTable dt = Run("select name, TipPrice from SchemeSellPrice where code = @code", true);
+            if (dt.Rows.Count > 0)
+            {
+                txtName.Text = dt.Rows[0]["name"].ToString();
+                cmbTipPrice.SelectedValue = Convert.ToInt32(dt.Rows[0]["TipPrice"]);
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Interfaces.Checkrequirements(Controls)) return;
+            if (_Code == -1)
+                Run("insert into SchemeSellPrice (name, TipPrice, IsSys) values (@name, @TipPrice, 0)", false);
+            else
+                Run("update SchemeSellPrice set name = @name, TipPrice = @TipPrice where code = @code", false);
+            Close();
+        }
+
+        private DataTable Run(string query, bool IsSelect)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                SqlCommand cmd = new SqlCommand(query, Connection.con);
+                cmd.Parameters.AddWithValue("@code", _Code);
+                cmd.Parameters.AddWithValue("@name", txtName.Text.Trim());
+                cmd.Parameters.AddWithValue("@TipPrice", Convert.ToInt32(cmbTipPrice.SelectedValue ?? 0));
+                Connection.con.Open();
+                if (IsSelect)
+                    new SqlDataAdapter(cmd).Fill(dt);
+                else
+                    cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "", "", "", "", ex.Message);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+            return dt;
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

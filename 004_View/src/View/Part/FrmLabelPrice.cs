@@ -1,0 +1,44 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using jalneTix.App_Data;
+
+namespace View.Part
+{
+    /// <summary>
+    /// نام سطوح قیمت (قیمت 1 تا 5) که فرم کالا و فاکتورها نشان می دهند
+    /// </summary>
+    public partial class FrmLabelPrice : Form
+    {
+        DataTable dt = new DataTable();
+
+        public FrmLabelPrice()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmLabelPrice_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            dgvLabel.AutoGenerateColumns = false;
+            dt = PartCls.ShowLabelPrice();
+            dgvLabel.DataSource = dt;
+        }
+
+        /// <summary>
+        /// The names go back as the table the list came in, so its columns stay as the database
+        /// gave them.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            dgvLabel.EndEdit();
+            PartCls.InsertLabelPrice(dt);
+            Close();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+using jalneTix.Properties;
+using Stimulsoft.Report;
+
+namespace View.Part
+{
+    /// <summary>
+    /// چاپ کالا: لیست کالاهای یک گروه با قیمت و موجودی، و چاپ آن با گزارش لیست کالا
+    /// </summary>
+    public partial class FrmShowPartPrint : Form
+    {
+        public FrmShowPartPrint()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmShowPartPrint_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            dgvPart.AutoGenerateColumns = false;
+            DataTable dtGPart = GPartCls.ShowGPartInCombo();
+            DataRow dr = dtGPart.NewRow();
+            dr.ItemArray = new object[] { -1, "همه" };
+            dtGPart.Rows.InsertAt(dr, 0);
+            cmbGPart.DisplayMember = "Name";
+            cmbGPart.ValueMember = "GPartCode";
+            cmbGPart.DataSource = dtGPart;
+            ShowGrid();
+            cmbGPart.SelectedIndexChanged += cmbGPart_SelectedIndexChanged;
+        }
+
+        private void ShowGrid()
+        {
+            dgvPart.DataSource = PartCls.ShowPartInGridFrmShowPart(false, Convert.ToInt32(cmbGPart.SelectedValue ?? -1), -1, 10000, 0, 0);
+        }
+
+        private void cmbGPart_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowGrid();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            string path = Utility.GetExecutingAssemblyPath() + "\\Report\\Part\\FrmShowPart\\ReportAll.mrt";
+            if (!System.IO.File.Exists(path))
+            {
+                MyMessageBox.Show("فایل گزارش پیدا نشد!", "خطا");
+                return;
+            }
+            StiReport report = new StiReport();
+            report.Load(path);
+            report.ResetReportMrt();
+            report.RegBusinessObject("PartList", dgvPart.DataSource as DataTable);
+            if (report.Dictionary.Variables.Contains("CompanyName"))
+                report.Dictionary.Variables["CompanyName"].Value = Settings.Default.CompanyName;
+            report.Show();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace View.Part
+{
+    /// <summary>
+    /// هشدار کالاهای خارج از حداقل و حداکثر موجودی، در پنل هشدارهای صفحه اصلی
+    /// </summary>
+    public partial class UcWarningPartScope : UserControl
+    {
+        DataTable dtPart = new DataTable();
+
+        public UcWarningPartScope(DataTable dt)
+        {
+            InitializeComponent();
+            dtPart = dt;
+        }
+
+        private void UcWarningPartScope_Load(object sender, EventArgs e)
+        {
+            gridPart.DataSource = dtPart;
+            lblCount.Text = dtPart.Rows.Count.ToString();
+        }
+
+        private void picBoxClose_Click(object sender, EventArgs e)
+        {
+            Dispose();
+        }
+    }
+}
