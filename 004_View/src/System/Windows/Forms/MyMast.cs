@@ -56,9 +56,10 @@ namespace System.Windows.Forms
             TextChanged += (s, e) =>
             {
                 MyMaskedTextBox mtxt = s as MyMaskedTextBox;
-                // Only checks once all ten characters exist; _isReset stops the handler
+                // Only checks once the mask is filled (under Mono, Text shows the prompt
+                // characters until then); _isReset stops the handler
                 // re-entering when it writes Last back.
-                if (mtxt.Text.Length >= 10 && !_isReset)
+                if (mtxt.Text.Length >= 10 && mtxt.MaskCompleted && !_isReset)
                 {
                     String ss = String.Empty;
                     // Characters 5-6 are the month, e.g. "1402/14/05" gives "14".
@@ -210,7 +211,7 @@ namespace System.Windows.Forms
             TextChanged += (s, e) =>
             {
                 MyMaskedTextBoxSimple mtxt = s as MyMaskedTextBoxSimple;
-                if (mtxt.Text.Length >= 10 && !_isReset)
+                if (mtxt.Text.Length >= 10 && mtxt.MaskCompleted && !_isReset)
                 {
                     String ss = String.Empty;
                     ss = mtxt.Text.Substring(5, 2);
