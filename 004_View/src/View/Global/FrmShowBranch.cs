@@ -84,7 +84,7 @@ namespace View.Global
                 // The part stays marked for sending until every chosen branch has taken it.
                 if (ips.All(ip => SendPrice(ip, request) > 0))
                 {
-                    ClearUpdateFlag(row["pcode"]);
+                    ParamQuery.Execute("update part set isupdate=0 where pcode=@PCode", new System.Data.SqlClient.SqlParameter("@PCode", row["pcode"]));
                     sent++;
                 }
             }
@@ -101,7 +101,8 @@ namespace View.Global
         }
 
         /// <summary>
-        /// Sends one price request to the branch's service; 0 when it cannot be reached.
+        /// Sends one price request to the branch's service; 0 when it cannot be reached (logged
+        /// without a message of its own, the send ends with one for all).
         /// </summary>
         public static int SendPrice(string ip, string request)
         {
@@ -114,27 +115,8 @@ namespace View.Global
             }
             catch (Exception ex)
             {
-                Log.LogFile(ex, "SendPrice", "", "FrmShowBranch", "View.Global", ex.Message);
+                Log.LogFile(ex, "SendPrice", "", "FrmShowBranch", "View.Global");
                 return 0;
-            }
-        }
-
-        static void ClearUpdateFlag(object pcode)
-        {
-            var cmd = new System.Data.SqlClient.SqlCommand("update part set isupdate=0 where pcode=@PCode", Connection.con);
-            cmd.Parameters.AddWithValue("@PCode", pcode);
-            try
-            {
-                Connection.con.Open();
-                cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "ClearUpdateFlag", "", "FrmShowBranch", "View.Global", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
             }
         }
 

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows;
 namespace jalneTix.App_Data.Tarazoo
 {
-    using Controller = global::Controller;
     using View = global::View;
     public class SadrGroupSimple : Tarazoo
     {
