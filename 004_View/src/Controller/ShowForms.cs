@@ -1313,11 +1313,11 @@ namespace Controller
             /// <summary>
             /// The login form is opened without a permission check, since no user is signed in yet.
             /// </summary>
-            public static View.Global.FrmLogin FrmLoginDialog(IWin32Window owner = null)
+            public static View.Global.FrmLoginNew FrmLoginDialog(IWin32Window owner = null)
             {
-                View.Global.FrmLogin obj = null;
+                View.Global.FrmLoginNew obj = null;
 
-                obj = new View.Global.FrmLogin();
+                obj = new View.Global.FrmLoginNew();
                 if (!obj.IsDisposed)
                 {
                     if (owner == null)

@@ -178,10 +178,10 @@ namespace System
                 }
                 else
                 {
-                    // Runs on the UI thread of the first open FrmLogin, so a FrmLogin must be open
+                    // Runs on the UI thread of the first open FrmLoginNew, so a FrmLoginNew must be open
                     // whenever frm is not null, or FirstOrDefault yields null and the call throws.
                     // The empty catch below swallows that along with any other failure.
-                    Application.OpenForms.OfType<View.Global.FrmLogin>().FirstOrDefault().BeginInvoke(new MethodInvoker(delegate
+                    Application.OpenForms.OfType<View.Global.FrmLoginNew>().FirstOrDefault().BeginInvoke(new MethodInvoker(delegate
                     {
                         Application.OpenForms.OfType<Form>().ToList().ForEach(x =>
                         {
