@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using jalneTix;
 using jalneTix.App_Data;
 
 namespace View.Global
@@ -652,14 +653,14 @@ namespace View.Global
         private void btnFacKharid_Click(object sender, EventArgs e)
         {
             #region Methods
-            Controller.ShowForms.FactorFolder.FrmFactorDialog(Controller.Enums.FacType.Kharid, owner: this, allowRepeatSearch: true);
+            Controller.ShowForms.FactorFolder.FrmFactorDialog(Controller.Enums.FacType.Kharid, owner: this, flag: true);
             #endregion
         }
 
         private void btnFacForosh_Click(object sender, EventArgs e)
         {
             #region Methods
-            Controller.ShowForms.FactorFolder.FrmFactorDialog(Controller.Enums.FacType.Forosh, owner: this, allowRepeatSearch: true);
+            Controller.ShowForms.FactorFolder.FrmFactorDialog(Controller.Enums.FacType.Forosh, owner: this, flag: true);
             #endregion
         }
 
@@ -781,7 +782,7 @@ namespace View.Global
 
         private void گزارشانبارToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Controller.ShowForms.Anbar.FrmReportAnbarDialog();
+            Controller.ShowForms.Anbar.FrmReportAnbarDialog(AutenticationCls.anbarcode);
         }
 
         private void تغییرقیمتکالاهایانبارToolStripMenuItem_Click(object sender, EventArgs e)

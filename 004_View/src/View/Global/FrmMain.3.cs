@@ -12,6 +12,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Threading;
+using jalneTix;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 
@@ -21,8 +22,8 @@ namespace View.Global
     {
         private void گزارشلاگکاربریToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Utility.CheckPermission(PermissionType.ReportUserLog);
-            ShowForms.ReportFolder.FrmLogUserDialog(null);
+            Utility.CheckPermission(PermissionType.FormLogs, "Show");
+            ShowForms.GlobalFolder.FrmLogsDialog(null);
         }
 
         private void tsmFactorBargashtAzKharid_Click(object sender, EventArgs e)
@@ -356,7 +357,7 @@ namespace View.Global
 
         private void بازسازیموجودیکالاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Utility.CheckPermission(PermissionType.BazSaziMojoodi);
+            Utility.CheckPermission(PermissionType.BazSaziMojoodi, "Show");
             if (MyMessageBox.Show("آیا از بازسازی موجودی ها اطمینان دارید ؟", "سوال", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo, false) == MyMessageBox.Result.Yes)
             {
                 FrmBazsazi frm = new FrmBazsazi();

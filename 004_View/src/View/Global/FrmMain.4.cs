@@ -1,4 +1,3 @@
-using Arvin.CMP;
 using Controller;
 using static Controller.Enums;
 using System;
@@ -29,7 +28,7 @@ namespace View.Global
         /// </summary>
         private void UISetting()
         {
-            this.CallConstract();
+            this.GlobalInterface();
 
             DateTime d = DateCls.GetDateNow();
             DateCls.Now = d;

@@ -2,22 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using FrameworkView;
 using Controller;
 using View.Personnel;
-using Model.EntityModel;
 using View.Product;
-using Controller.Global;
-using Controller.HtmlClass;
-using View.Print;
-using Controller.CustomClasses;
 using System.Media;
-using Controller.Helpers;
-using Model.Methods.Personnel;
 using View.Branch;
-using ViewModel.Process;
 using View.Global;
-using Model.Methods;
 using System.Security.Cryptography;
 
 namespace View.Global

@@ -1,15 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Arvin.Classes;
-using Arvin.Controls;
 using SolriVel;
-using mCoreLib;
-using PcPosClassLibrary.Interface;
-using PCPos2.Interface.Models.RT;
-using View.AllForms.Global;
-using View.AllForms.Tables;
-using View.Design;
-using View.prints;
 
 namespace View.Global
 {
