@@ -1,6 +1,5 @@
 using jalneTix.App_Data;
 using Newtonsoft.Json;
-using SkinSoft.VisualStyler;
 using System;
 using System.Collections.Generic;
 using System.Data;

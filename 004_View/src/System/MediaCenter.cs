@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using Controller;
-using WMPLib;
 
 namespace System
 {

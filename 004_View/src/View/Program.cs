@@ -42,6 +42,7 @@ namespace View
             // Must be hooked before Application.Run so exceptions on the UI thread are logged
             // instead of showing the default error dialog.
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+            Application.ApplicationExit += new EventHandler(Application_ApplicationExit);
             Application.Run(new FrmLoginNew());
 
         }
