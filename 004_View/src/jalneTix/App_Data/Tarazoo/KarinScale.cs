@@ -5,7 +5,6 @@ using System.Text;
 using DrabeRix;
 using SocketControl;
 using System.Data;
-using IDrabeRix;
 using System.Drawing;
 
 namespace jalneTix.App_Data.Tarazoo
