@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using DrabeRix;
+using jalneTix.App_Data.Tarazoo;
+using Xunit;
+
+namespace Tests.View.DataLayer
+{
+    /// <summary>
+    /// The Karin scale job of the desktop program: KarinScale and its KarinScalesControl connect
+    /// to the scale, send it goods and read a sale factor back, with the scale played on loopback
+    /// as the code reads its protocol (commands "@S&lt;scale&gt;,I&lt;code&gt;,...,$", I254 opens a
+    /// transfer and I252 closes it, each echoed by the scale).
+    /// </summary>
+    public class KarinScaleTests
+    {
+        class KarinScaleOnLoopback : IDisposable
+        {
+            readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            readonly Thread thread;
+            readonly string factor;
+            public readonly List<byte[]> Received = new List<byte[]>();
+
+            public KarinScaleOnLoopback(string factor)
+            {
+                this.factor = factor;
+                listener.Start();
+                thread = new Thread(Serve) { IsBackground = true };
+                thread.Start();
+            }
+
+            public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
+
+            void Serve()
+            {
+                try
+                {
+                    // AsynchronousClientControl first tries the address with a connection it
+                    // closes at once.
+                    listener.AcceptTcpClient().Close();
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        NetworkStream ns = client.GetStream();
+                        var buffer = new byte[4096];
+                        int n;
+                        while ((n = ns.Read(buffer, 0, buffer.Length)) > 0)
+                        {
+                            byte[] chunk = buffer.Take(n).ToArray();
+                            lock (Received) Received.Add(chunk);
+                            string text = Encoding.UTF8.GetString(chunk);
+                            string answer = text.Contains("I254") ? "@S01,I254,D0,$"
+                                : text.Contains("I252") ? "@S01,I252,D0,$"
+                                : text.Contains("I200") ? factor
+                                : null;
+                            if (answer == null) continue;
+                            byte[] bytes = Encoding.UTF8.GetBytes(answer);
+                            ns.Write(bytes, 0, bytes.Length);
+                        }
+                    }
+                }
+                catch (Exception) { }
+            }
+
+            /// <summary>All the bytes the scale has read, in order.</summary>
+            public byte[] Stream()
+            {
+                lock (Received) return Received.SelectMany(c => c).ToArray();
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void ConnectSendGoodsAndReadFactor_GoodsArriveInScaleFormatAndFactorComesBackWithItems()
+        {
+            string factorText = "@10,1230,030105,01,2,5,45000,2,0,0,45000,0,1,1.250,20000,25000,123,2,1,20000,20000,124,\r$";
+            using (var scale = new KarinScaleOnLoopback(factorText))
+            {
+                var table = new DataTable();
+                table.Columns.Add("BufferSize", typeof(int));
+                DataRow row = table.Rows.Add(1024);
+
+                var karin = new KarinScale();
+                var connected = new ManualResetEvent(false);
+                karin.OnConnectKarinClientDelegate += (ip, port) => connected.Set();
+                FactorModel factor = null;
+                karin.OnGetFactorFromScale += (name, ip, f) => factor = f;
+
+                karin.StartNewScale("01", "127.0.0.1", scale.Port, row);
+                Assert.True(connected.WaitOne(10000));
+                Assert.True(karin.IsConnected("127.0.0.1"));
+
+                karin.SendProductListToScale("01", "127.0.0.1", new List<ProductModel>
+                {
+                    new ProductModel { MemoryNumber = "1", Price = "20000", Name = "نان", Type = ProductType.Number, Code = "123", BarCode = "456" }
+                });
+                // the name in the scale's own code table, then a zero byte
+                byte[] expected = Encoding.UTF8.GetBytes("@S01,I7,A1,D[20000][")
+                    .Concat(new byte[] { 228, 199, 228, 0 })
+                    .Concat(Encoding.UTF8.GetBytes("][1][123][456],$")).ToArray();
+                Encoding bytes = Encoding.GetEncoding(28591);
+                Assert.Contains(bytes.GetString(expected), bytes.GetString(scale.Stream()));
+
+                karin.GetFactor("01", "10");
+                Assert.NotNull(factor);
+                Assert.Equal("12:30", factor.Time);
+                Assert.Equal("03/01/05", factor.Date);
+                Assert.Equal("45000", factor.SumAll);
+                Assert.Equal(2, factor.Items.Count);
+                Assert.Equal("1.250", factor.Items[0].WeightOrCount);
+                Assert.Equal("25000", factor.Items[0].Price);
+                Assert.Equal("124", factor.Items[1].ProductCode);
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Security;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using Controller;
+using jalneTix.Properties;
+using Xunit;
+
+namespace Tests.View.DataLayer
+{
+    /// <summary>
+    /// A message sent through the SMS panel's web service (SendSMS over jalneTix.WebSms), with the
+    /// web service played on loopback at the address the tests' App.config gives the client: it
+    /// reads the request the program built and answers as the panel does.
+    /// </summary>
+    public class SmsWebServiceTests
+    {
+        [Fact]
+        public void SendMessage_RequestCarriesRecipientAndText_AndCreditIsReadBack()
+        {
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:8736/");
+            listener.Start();
+            var requests = new System.Collections.Generic.List<XmlDocument>();
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        var envelope = new XmlDocument();
+                        envelope.Load(context.Request.InputStream);
+                        var request = new XmlDocument();
+                        request.LoadXml(envelope.GetElementsByTagName("xml", "http://tempuri.org/")[0].InnerText);
+                        lock (requests) requests.Add(request);
+                        string answer = request.SelectSingleNode("xmlrequest/action").InnerText == "credit"
+                            ? "<xmlresponse><body>120000</body></xmlresponse>"
+                            : "<xmlresponse><usergroupid>1</usergroupid></xmlresponse>";
+                        byte[] body = Encoding.UTF8.GetBytes(
+                            "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
+                            "<getxmlResponse xmlns=\"http://tempuri.org/\"><getxmlResult>" + SecurityElement.Escape(answer) +
+                            "</getxmlResult></getxmlResponse></soap:Body></soap:Envelope>");
+                        context.Response.ContentType = "text/xml; charset=utf-8";
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true };
+            thread.Start();
+            try
+            {
+                Settings.Default.UseWebServiceForSms = true;
+                Settings.Default.SmsWebServiceUser = "shop";
+                Settings.Default.SmsWebServiceNumber = "3000";
+                string credit = "";
+
+                Assert.True(SendSMS.SendMessage("09120000000", "از خرید شما متشکریم.", ref credit));
+                Assert.Equal("120,000 ريال", credit);
+
+                XmlDocument sent = requests[0];
+                Assert.Equal("sendmessage", sent.SelectSingleNode("xmlrequest/action").InnerText);
+                Assert.Equal("shop", sent.SelectSingleNode("xmlrequest/username").InnerText);
+                Assert.Equal("3000", sent.SelectSingleNode("xmlrequest/number").InnerText);
+                Assert.Equal("از خرید شما متشکریم.", sent.SelectSingleNode("xmlrequest/message").InnerText);
+                Assert.Equal("09120000000", sent.SelectSingleNode("xmlrequest/body/recipient/@mobile").Value);
+            }
+            finally
+            {
+                Settings.Default.UseWebServiceForSms = false;
+                listener.Stop();
+            }
+        }
+    }
+}
