@@ -377,7 +377,7 @@ namespace View.Factor
 
                 ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Nesieh"]).Value = Utility.ConvertToPrice(Convert.ToInt64(dtFac.Rows[0]["Nesie"]));
                 ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Description"]).Value = PrintTextFactor;
-                GlobalFunctions.GlobalReport(Report);
+                Interfaces.GlobalReport(Report);
 
                 int i = 1;
                 double max = 0;
@@ -477,7 +477,7 @@ namespace View.Factor
 
                 if (!jalneTix.Properties.Settings.Default.ShowZayeatTablePrintFactor)
                 {
-                    GlobalFunctions.RemoveComponentFromReport(Report, "TableFac");
+                    Interfaces.RemoveComponentFromReport(Report, "TableFac");
                 }
 
                 if (!jalneTix.Properties.Settings.Default.IsUseMultiPrint)

@@ -379,12 +379,12 @@ namespace View.Factor
             frmShowUnSaveFactor frm = null;
             if (_FMType == Enums.FacType.Forosh)
             {
-                frm = new frmShowUnSaveFactor((int)Code.GroupOfCodeSettingFileAndProgram.FactorForosh);
+                frm = new frmShowUnSaveFactor((int)Enums.FacType.UnSaveForosh);
                 
                 
             }
             else if (_FMType == Enums.FacType.Kharid)
-                frm = new frmShowUnSaveFactor((int)Code.GroupOfCodeSettingFileAndProgram.FactorKharid);
+                frm = new frmShowUnSaveFactor((int)Enums.FacType.UnSaveKharid);
             if (frm != null)
                 frm.ShowDialog();
         }

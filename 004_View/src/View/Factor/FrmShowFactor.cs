@@ -12,6 +12,7 @@ using DataTable = System.Data.DataTable;
 using Keys = System.Windows.Forms.Keys;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 using TextBox = System.Windows.Forms.TextBox;
+using Properties = jalneTix.Properties;
 
 namespace View.Factor
 {
