@@ -302,7 +302,38 @@ namespace Controller
             Masraf = 24,
 
             // An invoice type not chosen yet, as a FacType field starts out.
-            None = 0
+            None = 0,
+
+            // Order, request and stock count documents that the invoice form names but does not
+            // open; their numbers are used by no other type.
+            Sefareshforosh = 126,
+            Darkhastkharid = 127,
+            CountingAnbar = 128,
+            Darkhastforosh = 129,
+            CountingKol = 130,
+            CountingGorouh = 131,
+            CountingAll = 132,
+            Facrequest = 133,
+            SabtEQTedadKalaBaSanad = 134
+        }
+
+        /// <summary>
+        /// The type a waste invoice is saved under: Zayeat's number, so the waste invoice list
+        /// shows it.
+        /// </summary>
+        public enum MakeFac
+        {
+            ForSale = FacType.Zayeat
+        }
+
+        /// <summary>
+        /// The weighed units (simple and floating scale goods) whose count a repeated scan does not
+        /// raise; other units count pieces.
+        /// </summary>
+        public enum PUnitType
+        {
+            eSadeh = 2,
+            eShenavar = 3
         }
         #endregion
         #region PakhshType

@@ -11,6 +11,7 @@ using static Controller.Enums;
 using Controller;
 using View.Global;
 using System.Management;
+using jalneTix;
 
 
 namespace View.Factor

@@ -223,7 +223,7 @@ namespace View.Factor
                         if (TarazooStatic.CurrentType != TarazooType.Radin8800WIFI)
                         {
                             tarazoo.NewItemSeted += Tarazoo_NewItemSeted;
-                            tarazoo.RefreshPartItemsAsync();
+                            tarazoo.RefreshPartItemsAsync(250);
                             lblWeight.Visible = true;
                             
                             DataGridViewColumn CountCol;
@@ -242,7 +242,7 @@ namespace View.Factor
                     barCodecChecker.isBarCodeInput += BarCodecChecker_isBarCodeInput;
                     barCodecChecker.isNotBarCodeInput += BarCodecChecker_isNotBarCodeInput;
                 }
-                StoreUnitPriceRowCol();
+                StoreUnitPriceRowCol(-1);
                 _isValueChanging = false;
                 cmbCustomer.TextChanged += cmbCustomer_TextChanged;
                 if (FType == FacType.Kharid || FType == FacType.UnSaveKharid || FType== FacType.Tolid)

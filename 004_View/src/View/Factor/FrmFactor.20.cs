@@ -500,7 +500,7 @@ namespace View.Factor
 
 		private object PCodeManualRowCol;
 
-		private object UnitPriceRowCol;
+		private dynamic UnitPriceRowCol;
 
 		private int FactorNumber = -1;
 

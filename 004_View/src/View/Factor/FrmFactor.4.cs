@@ -46,7 +46,7 @@ namespace View.Factor
                 }
                 else if (e.LastValue != null && e.CurrentRowCol != null)
                 {
-                    gridFactor.Rows[e.CurrentRowCol.RowIndex].Cells[e.CurrentRowCol.ColIndex].Value = e.LastValue.ToString();
+                    gridFactor.Rows[((dynamic)e.CurrentRowCol).Index].Cells[((dynamic)e.CurrentRowCol).ColumnIndex].Value = e.LastValue.ToString();
                 }
                 // This runs after the code cell is filled, so the product lookup reads the scanned
                 // barcode from the last row.
@@ -110,7 +110,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا در هنگام ثبت طرف حساب", ex, true, "btnAddCustomer_Click");
+                ErrorHandler.ShowError("خطا در هنگام ثبت طرف حساب", ex, true, "btnAddCustomer_Click");
             }
         }
         private void btnAccept_Click(object sender, EventArgs e)

@@ -165,7 +165,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "Control_CountPunit_TextChanged");
+                ErrorHandler.ShowError("خطا", ex, true, "Control_CountPunit_TextChanged");
             }
 
         }
@@ -197,7 +197,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "Control_TextChanged");
+                ErrorHandler.ShowError("خطا", ex, true, "Control_TextChanged");
             }
         }
 
@@ -220,7 +220,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "Control_KeyUp");
+                ErrorHandler.ShowError("خطا", ex, true, "Control_KeyUp");
             }
         }
 
@@ -444,7 +444,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "Control_KeyPress");
+                ErrorHandler.ShowError("خطا", ex, true, "Control_KeyPress");
             }
         }
 
@@ -476,7 +476,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "Control_NewRow_PreviewKeyDown");
+                ErrorHandler.ShowError("خطا", ex, true, "Control_NewRow_PreviewKeyDown");
             }
         }
         private void Control_NumericFloat_KeyPress(object sender, KeyPressEventArgs e)
@@ -499,7 +499,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "Control_Numeric_KeyPress");
+                ErrorHandler.ShowError("خطا", ex, true, "Control_Numeric_KeyPress");
             }
         }
 
@@ -579,7 +579,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("خطا", ex, sendError: true, functionName: "SetPrice");
+                ErrorHandler.ShowError("خطا", ex, true, "SetPrice");
             }
         }
     }

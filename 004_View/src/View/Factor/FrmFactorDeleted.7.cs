@@ -519,7 +519,7 @@ namespace View.Factor
                    Utility.ConvertCommaToPrice(txtMaliatSum.Text), Utility.ConvertCommaToPrice(txtAvarezSum.Text),
                    Utility.ConvertCommaToPrice(txtTakhfifSum.Text), cmbCustomer.Text + " " + lblBedBes.Text, txtCustomerTel.Text, _FacMaliCode, Visitor, txtMotafareghe.Text,
                    txtDes.Text, Tahvildar, Ranande, _Takhfif + Utility.ConvertCommaToPrice(txtTakhfifSum.Text),
-                   Utility.ConvertCommaToPrice(_Keraye), _BedBes);
+                   Utility.ConvertCommaToPrice(_Keraye), _BedBes, (int)Enums.ForoshType.FrmFactor);
                 MaliFac.ShowDialog();
                 // A code coming back from the dialog is kept, so a later save of this form updates
                 // that invoice rather than inserting it again.

@@ -66,7 +66,7 @@ namespace View.Factor
         Control _CurrentCTRL = null;
         PartItem _CurrentPart = null;
         object PCodeManualRowCol = null;
-        object UnitPriceRowCol = null;
+        dynamic UnitPriceRowCol = null;
         private int FactorNumber = -1;
         long _Takhfif = 0;
         TimeSpan FacTime = TimeSpan.Zero;

@@ -16,6 +16,7 @@ using MenuItem = System.Windows.Forms.MenuItem;
 using PictureBox = System.Windows.Forms.PictureBox;
 using Properties = jalneTix.Properties;
 using App_Data = jalneTix.App_Data;
+using jalneTix;
 
 namespace View.Factor
 {

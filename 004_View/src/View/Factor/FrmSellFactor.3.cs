@@ -179,7 +179,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -325,7 +325,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -354,7 +354,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا در هنگام خواندن کالا های فاکتور از ترازو ", ex);
+                ErrorHandler.ShowError("خطا در هنگام خواندن کالا های فاکتور از ترازو ", ex);
             }
         }
 
@@ -405,7 +405,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -433,7 +433,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -558,7 +558,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
 
             // _FacMaliCode stays -1 when registering did not produce a factor, so the caller gets
@@ -630,7 +630,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -668,7 +668,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -762,7 +762,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
-                Controller.ErrorHandler.ShowError("خطا", ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
 
         }

@@ -538,7 +538,7 @@ namespace View.Factor
             }
             catch (Exception exp)
             {
-                ErrorHandler.ShowError("خطا ", exp, showMbox: true);
+                ErrorHandler.ShowError("خطا ", exp, true);
             }
 
             frm._FrmSendByPeik = new FrmSendByPeik();
