@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
+using View.PhoneBook;
 using View.Part;
 using jalneTix;
 

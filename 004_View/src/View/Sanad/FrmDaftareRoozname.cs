@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+using jalneTix.App_Data;
+
+namespace View.Sanad
+{
+    /// <summary>
+    /// The journal: every document row in date order.
+    /// </summary>
+    public partial class FrmDaftareRoozname : Form
+    {
+        public FrmDaftareRoozname()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmDaftareRoozname_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            dgvReport.DataSource = ReportSanadCls.ShowDaftareRooz();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Data;
+using jalneTix.App_Data;
+
+namespace View.Sanad
+{
+    /// <summary>
+    /// The detail accounts (tafsili) under one subsidiary account.
+    /// </summary>
+    public class FrmTafsili : FrmKol
+    {
+        private int _MoeenCode;
+        private int _KolCode;
+
+        public FrmTafsili(int MoeenCode, int KolCode)
+        {
+            _MoeenCode = MoeenCode;
+            _KolCode = KolCode;
+            HasGroup = false;
+            Text = "حساب های تفصیلی";
+        }
+
+        protected override DataTable ShowCodes()
+        {
+            return SarfaslCls.ShowTafsiliCode(_KolCode, _MoeenCode);
+        }
+
+        protected override void InsertCode(string name)
+        {
+            SarfaslCls.InserttafsiliCode(name, _MoeenCode, _KolCode);
+        }
+    }
+}
