@@ -32,6 +32,12 @@ namespace View.Mali
             this.txtDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnShow = new System.Windows.Forms.MyButton();
             this.dgvDay = new System.Windows.Forms.DataGridView();
+            this.lblNaghdTitle = new System.Windows.Forms.Label();
+            this.lblNaghd = new System.Windows.Forms.Label();
+            this.lblCartTitle = new System.Windows.Forms.Label();
+            this.lblCart = new System.Windows.Forms.Label();
+            this.lblChequeTitle = new System.Windows.Forms.Label();
+            this.lblCheque = new System.Windows.Forms.Label();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDay)).BeginInit();
             this.SuspendLayout();
@@ -81,13 +87,73 @@ namespace View.Mali
             this.dgvDay.Size = new System.Drawing.Size(836, 396);
             this.dgvDay.TabIndex = 3;
             // 
+            // lblNaghdTitle
+            // 
+            this.lblNaghdTitle.AutoSize = true;
+            this.lblNaghdTitle.Location = new System.Drawing.Point(698, 460);
+            this.lblNaghdTitle.Name = "lblNaghdTitle";
+            this.lblNaghdTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblNaghdTitle.Size = new System.Drawing.Size(40, 22);
+            this.lblNaghdTitle.TabIndex = 4;
+            this.lblNaghdTitle.Text = "نقد";
+            // 
+            // lblNaghd
+            // 
+            this.lblNaghd.AutoSize = true;
+            this.lblNaghd.Location = new System.Drawing.Point(582, 460);
+            this.lblNaghd.Name = "lblNaghd";
+            this.lblNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblNaghd.Size = new System.Drawing.Size(110, 22);
+            this.lblNaghd.TabIndex = 5;
+            this.lblNaghd.Text = "0";
+            // 
+            // lblCartTitle
+            // 
+            this.lblCartTitle.AutoSize = true;
+            this.lblCartTitle.Location = new System.Drawing.Point(536, 460);
+            this.lblCartTitle.Name = "lblCartTitle";
+            this.lblCartTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCartTitle.Size = new System.Drawing.Size(40, 22);
+            this.lblCartTitle.TabIndex = 6;
+            this.lblCartTitle.Text = "کارت";
+            // 
+            // lblCart
+            // 
+            this.lblCart.AutoSize = true;
+            this.lblCart.Location = new System.Drawing.Point(420, 460);
+            this.lblCart.Name = "lblCart";
+            this.lblCart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCart.Size = new System.Drawing.Size(110, 22);
+            this.lblCart.TabIndex = 7;
+            this.lblCart.Text = "0";
+            // 
+            // lblChequeTitle
+            // 
+            this.lblChequeTitle.AutoSize = true;
+            this.lblChequeTitle.Location = new System.Drawing.Point(374, 460);
+            this.lblChequeTitle.Name = "lblChequeTitle";
+            this.lblChequeTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblChequeTitle.Size = new System.Drawing.Size(40, 22);
+            this.lblChequeTitle.TabIndex = 8;
+            this.lblChequeTitle.Text = "چک";
+            // 
+            // lblCheque
+            // 
+            this.lblCheque.AutoSize = true;
+            this.lblCheque.Location = new System.Drawing.Point(258, 460);
+            this.lblCheque.Name = "lblCheque";
+            this.lblCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCheque.Size = new System.Drawing.Size(110, 22);
+            this.lblCheque.TabIndex = 9;
+            this.lblCheque.Text = "0";
+            // 
             // btnReturn
             // 
             this.btnReturn.Location = new System.Drawing.Point(748, 456);
             this.btnReturn.Name = "btnReturn";
             this.btnReturn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnReturn.Size = new System.Drawing.Size(100, 32);
-            this.btnReturn.TabIndex = 4;
+            this.btnReturn.TabIndex = 10;
             this.btnReturn.Text = "بازگشت";
             this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
@@ -98,6 +164,12 @@ namespace View.Mali
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(860, 500);
             this.Controls.Add(this.btnReturn);
+            this.Controls.Add(this.lblCheque);
+            this.Controls.Add(this.lblChequeTitle);
+            this.Controls.Add(this.lblCart);
+            this.Controls.Add(this.lblCartTitle);
+            this.Controls.Add(this.lblNaghd);
+            this.Controls.Add(this.lblNaghdTitle);
             this.Controls.Add(this.dgvDay);
             this.Controls.Add(this.btnShow);
             this.Controls.Add(this.txtDate);
@@ -123,6 +195,12 @@ namespace View.Mali
         private System.Windows.Forms.MyMaskedTextBox txtDate;
         private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.DataGridView dgvDay;
+        private System.Windows.Forms.Label lblNaghdTitle;
+        private System.Windows.Forms.Label lblNaghd;
+        private System.Windows.Forms.Label lblCartTitle;
+        private System.Windows.Forms.Label lblCart;
+        private System.Windows.Forms.Label lblChequeTitle;
+        private System.Windows.Forms.Label lblCheque;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }
