@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests.View.Accounting
+{
+    /// <summary>
+    /// Receipts, cheques, documents and ledgers on the program's side of the database: the rules
+    /// the accounting forms compute from what they hold, through the forms' own members (none of
+    /// these paths reaches SQL Server or opens a dialog).
+    /// </summary>
+    public class AccountingTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
+        static object Call(object o, string name) => o.GetType().GetMethod(name, Any, null, Type.EmptyTypes, null).Invoke(o, null);
+        static string Text(Form frm, string control) => frm.Controls.Find(control, true)[0].Text;
+
+        [Fact]
+        public void Receipt_CashChequeAndCards_LeaveTheRestOnCredit()
+        {
+            // An invoice of 1,000,000 paid 300,000 in cash and cheques and 200,000 by card leaves
+            // 500,000 on credit; paying more than the invoice leaves nothing.
+            var cart = new DataTable();
+            using (var frm = new global::View.Cart.FrmChandDaryaft(cart, 1, 300000, 1000000, 200000))
+                Assert.Equal("500,000", Text(frm, "txtNesie"));
+            using (var frm = new global::View.Cart.FrmChandDaryaft(cart, 1, 1200000, 1000000, 0))
+                Assert.Equal("0", Text(frm, "txtNesie"));
+        }
+
+        [Fact]
+        public void ChequeState_SendsOnlyTheTickedCheques_WithTheirAmountAndState()
+        {
+            using (var frm = new global::View.Cheque.FrmShowChequeZemanati(false))
+            {
+                var dt = new DataTable();
+                foreach (var c in new[] { "ChequeCode", "Value", "SCodeState", "ChStateCode", "IsAvailable", "Serial" })
+                    dt.Columns.Add(c);
+                dt.Rows.Add(7, "1,500,000", 40, 11, true, 1001);
+                dt.Rows.Add(8, "2,000,000", 41, 11, true, 1002);
+                Set(frm, "dt", dt);
+                Get<Dictionary<int, long>>(frm, "ChequeSelectedList").Add(7, 0);
+                Call(frm, "CreateDtUpdate");
+                Call(frm, "FillDtUpdate");
+
+                DataTable update = Get<DataTable>(frm, "dtupdate");
+                Assert.Single(update.Rows);
+                Assert.Equal(new object[] { "7", "1500000", "0", "40", "11" }, update.Rows[0].ItemArray);
+            }
+        }
+
+        [Fact]
+        public void Document_IsSavedOnlyWhenDebitEqualsCredit()
+        {
+            using (var frm = new global::View.Sanad.FrmSanad())
+            {
+                var grid = Get<DataGridView>(frm, "gridSanad");
+                Set(frm, "IsFillingFromRecent", true);
+                AddRow(grid, "11", "صندوق", "1,000,000", "");
+                AddRow(grid, "13", "مشتری", "", "600,000");
+                Call(frm, "CalcTotal");
+                Assert.False((bool)Call(frm, "CheckSanad"));
+
+                grid.Rows[1].Cells["Bes"].Value = "1,000,000";
+                Call(frm, "CalcTotal");
+                Assert.True((bool)Call(frm, "CheckSanad"));
+            }
+        }
+
+        static void AddRow(DataGridView grid, string kol, string name, string bed, string bes)
+        {
+            int i = grid.Rows.Add();
+            grid.Rows[i].Cells["KolCode"].Value = kol;
+            grid.Rows[i].Cells["SarfaslName"].Value = name;
+            grid.Rows[i].Cells["Bed"].Value = bed;
+            grid.Rows[i].Cells["Bes"].Value = bes;
+        }
+
+        class Ledger : global::View.Mali.FrmGardeshMoeen
+        {
+            public void Remind(DataTable dt) => ComputeRemindTafsili(dt);
+        }
+
+        [Fact]
+        public void Ledger_RunningBalance_FromTheRowsGiven()
+        {
+            var dt = new DataTable();
+            foreach (var c in new[] { "Bed", "Bes", "remind", "Date", "Datestr", "FMTypeCode", "Comment", "SCode" })
+                dt.Columns.Add(c);
+            dt.Rows.Add(1000, 0, null, null, "01/10/2024", 16, "فاکتور", 1);
+            dt.Rows.Add(0, 300, null, null, "01/11/2024", 8, "دریافت", 2);
+            dt.Rows.Add(0, 900, null, null, "01/12/2024", null, "برگشت", 3);
+            using (var frm = new Ledger())
+                frm.Remind(dt);
+
+            Assert.Equal(new[] { "1,000", "700", "200" }, new[] { dt.Rows[0]["remind"], dt.Rows[1]["remind"], dt.Rows[2]["remind"] });
+            Assert.Equal(new[] { "بد", "بد", "بس" }, new[] { dt.Rows[0]["bb"], dt.Rows[1]["bb"], dt.Rows[2]["bb"] });
+            Assert.Equal("برگشت سند 3", dt.Rows[2]["Comment"]);
+        }
+    }
+}
