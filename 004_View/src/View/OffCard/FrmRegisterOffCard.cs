@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+using PocoClass;
+
+namespace View.OffCard
+{
+    /// <summary>
+    /// ثبت و ویرایش یک گروه کارت تخفیف: نام، تعداد کارت، درصد تخفیف، تاریخ شروع و پایان،
+    /// فعال بودن و پیش شماره بارکد کارت ها. پس از ثبت _Save و OffCard_Code می مانند
+    /// </summary>
+    public partial class FrmRegisterOffCard : Form
+    {
+        public bool _Save = false;
+        public long OffCard_Code = -1;
+        bool _IsNew;
+        OffCardList _OffCardList;
+
+        public FrmRegisterOffCard(bool IsNew, OffCardList offCardList)
+        {
+            InitializeComponent();
+            _IsNew = IsNew;
+            _OffCardList = offCardList;
+        }
+
+        private void FrmRegisterOffCard_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            txtTadad.TxtNumeric();
+            txtOffPercent.TxtNumericFloat();
+            cmbPish.DisplayMember = "PishNameStr";
+            cmbPish.ValueMember = "PishCode";
+            cmbPish.DataSource = PishOffCardBonCls.ShowInCombo(true);
+            txtStartDate.Text = txtEndDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
+            if (_IsNew || _OffCardList.OffCard == null) return;
+            OffCard_Code = _OffCardList.OffCardCode;
+            txtName.Text = _OffCardList.OffCard.NameOffCard;
+            txtTadad.Text = _OffCardList.OffCard.CountCard.ToString();
+            txtOffPercent.Text = _OffCardList.OffCard.OffPercent.ToString();
+            txtStartDate.Text = _OffCardList.OffCard.StartDatePersian;
+            txtEndDate.Text = _OffCardList.OffCard.ExpirationDatePersian;
+            chIsActive.Checked = _OffCardList.OffCard.IsActive;
+            cmbPish.SelectedValue = _OffCardList.OffCard.PishCode;
+            // The number of cards is fixed once they are made.
+            txtTadad.Enabled = false;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Interfaces.Checkrequirements(Controls)) return;
+            int Tadad = (int)Utility.CheckTxtLongZero(txtTadad.Text.Trim());
+            float OffPercent = (float)(Utility.CheckTxtDouble(txtOffPercent.Text.Trim()) ?? 0);
+            int PishCode = Convert.ToInt32(cmbPish.SelectedValue ?? 0);
+            if (_IsNew)
+                OffCardCls.InsertOffCard(txtName.Text.Trim(), Tadad, OffPercent, txtStartDate.Text.Trim(), "", txtEndDate.Text.Trim(), "",
+                    chIsActive.Checked, PishCode, ref OffCard_Code);
+            else
+                OffCardCls.UpdateOffCard(ref OffCard_Code, txtName.Text.Trim(), Tadad, OffPercent, txtStartDate.Text.Trim(), "",
+                    txtEndDate.Text.Trim(), "", chIsActive.Checked, PishCode);
+            _Save = true;
+            Close();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace View.OffCard
+{
+    /// <summary>
+    /// One item of a label report's data: the card's barcode.
+    /// </summary>
+    public class ab<T>
+    {
+        public ab(T barcode)
+        {
+            this.barcode = barcode;
+        }
+
+        public T barcode { get; set; }
+    }
+}

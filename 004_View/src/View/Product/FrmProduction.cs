@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+
+namespace View.Product
+{
+    /// <summary>
+    /// ثبت تولید یک روز: تعداد تولید هر محصول دارای فرمول، با ساعت کار، تعداد نفرات و توضیح؛
+    /// مواد اولیه بنا بر فرمول تولید کم می شوند
+    /// </summary>
+    public partial class FrmProduction : Form
+    {
+        int _ProductionCode;
+
+        /// <summary>
+        /// -1 opens a new day's production; any other code shows that production's count.
+        /// IsEdit is what the menu passes.
+        /// </summary>
+        public FrmProduction(int ProductionCode, bool IsEdit)
+        {
+            InitializeComponent();
+            _ProductionCode = ProductionCode;
+        }
+
+        private void FrmProduction_Load(object sender, EventArgs e)
+        {
+            Interfaces.GlobalInterface(this);
+            txtCountHours.TxtNumeric();
+            txtCountPersonnel.TxtNumeric();
+            dgvProduct.AutoGenerateColumns = false;
+            txtDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
+            DataTable dt = ProductCls.showPartProductInCombo();
+            dt.Columns.Add("Count", typeof(double));
+            if (_ProductionCode != -1)
+            {
+                DataRow dr = ProductCls.ShowProduction().Rows.OfType<DataRow>()
+                    .FirstOrDefault(p => p["ProductionCode"].ToString() == _ProductionCode.ToString());
+                if (dr != null)
+                {
+                    txtDate.Text = Utility.ConvertToPersianDate(Convert.ToDateTime(dr["date"]));
+                    dt.Rows.OfType<DataRow>().Where(p => p["pcode"].ToString() == dr["pcode"].ToString()).ToList()
+                        .ForEach(p => p["Count"] = dr["countproduction"]);
+                }
+            }
+            dgvProduct.DataSource = dt;
+        }
+
+        /// <summary>
+        /// One Production row for each product given a count above zero.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            dgvProduct.EndEdit();
+            DataTable dtProduct = dgvProduct.DataSource as DataTable;
+            var rows = dtProduct.Rows.OfType<DataRow>().Where(p => p["Count"] != DBNull.Value && Convert.ToDouble(p["Count"]) > 0).ToList();
+            if (rows.Count == 0)
+            {
+                MyMessageBox.Show("لطفا اطلاعات را کامل کنید!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                return;
+            }
+            DateTime Date = Utility.ConvertPersianToDateTime(txtDate.Text.Trim());
+            int ProductionCode = ProductCls.GetMaxProductionCode();
+            DataTable dt = new DataTable();
+            dt.Columns.Add("ProductionCode", typeof(int));
+            dt.Columns.Add("PCodeProduct", typeof(long));
+            dt.Columns.Add("Date", typeof(DateTime));
+            dt.Columns.Add("Count", typeof(double));
+            rows.ForEach(p => dt.Rows.Add(ProductionCode++, p["pcode"], Date, p["Count"]));
+            ProductCls.SaveProducrion(dt, txtComment.Text.Trim(), (int)Utility.CheckTxtLongZero(txtCountHours.Text.Trim()),
+                (int)Utility.CheckTxtLongZero(txtCountPersonnel.Text.Trim()));
+            Close();
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
