@@ -113,7 +113,6 @@ namespace View.Mali
 
         private System.Windows.Forms.Label txtMojudiNaghd;
 
-        private int sarfaslcode;
 
 
 
@@ -157,7 +156,7 @@ namespace View.Mali
             catch (Exception ex)
             {
                 
-                ErrorHandler.ShowError("خطا", E: ex);
+                ErrorHandler.ShowError("خطا", ex);
             }
         }
 
@@ -442,7 +441,7 @@ namespace View.Mali
             
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", E: ex);
+                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", ex);
             }
         }
 
@@ -456,7 +455,7 @@ namespace View.Mali
            
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", E: ex);
+                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", ex);
             }
         }
 
@@ -564,7 +563,7 @@ namespace View.Mali
 
             catch (Exception ex)
             {
-                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", E: ex);
+                ErrorHandler.ShowError("اطلاعات کاربر صندوق یافت نشد", ex);
             }
         }
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
 using System.Collections;
-using jalneTix.BackUi;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using Stimulsoft.Report;

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Controller;
 using jalneTix.Properties;
-using View.Stimul;
 using jalneTix.App_Data;
 using System.Windows.Forms.DataVisualization.Charting;
-using hesabdariSoft.Classes_Program.VIEW.Forms.Payment;
 
 namespace View.Mali
 {
@@ -40,6 +38,14 @@ namespace View.Mali
             // screen opens.
             base.Hide();
             OpenMali(7);
+        }
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            InsertMali();
+        }
+        private void btnUp_Save_Click(object sender, EventArgs e)
+        {
+            UpdateMali();
         }
         /// <summary>
         /// Async void with no await: the method runs synchronously on the UI thread, and any

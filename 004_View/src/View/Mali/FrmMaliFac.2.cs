@@ -12,7 +12,6 @@ using Controller;
 using static Controller.Enums;
 using jalneTix.App_Data;
 using jalneTix.Properties;
-using Model;
 using Microsoft.CSharp.RuntimeBinder;
 using System.Runtime.CompilerServices;
 namespace View.Mali

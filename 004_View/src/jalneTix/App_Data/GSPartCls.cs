@@ -5,7 +5,6 @@ using Controller;
 
 namespace jalneTix.App_Data
 {
-    using Controller = global::Controller;
    public static class GSPartCls
     {
         /// <summary>

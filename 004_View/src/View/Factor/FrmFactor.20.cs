@@ -7,8 +7,11 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
+using jalneTix.Controller;
 using Controller;
-namespace jalneTix.View.Factor
+using Properties = jalneTix.Properties;
+using jalneTix.View.Factor;
+namespace View.Factor
 {
 	public partial class FrmFactor : Form
 	{
