@@ -2214,7 +2214,7 @@ namespace View.Global
             // btnMInimize
             // 
             this.btnMInimize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnMInimize.Location = new System.Drawing.Point(2, 2);
+            this.btnMInimize.Location = new System.Drawing.Point(992, 2);
             this.btnMInimize.Name = "btnMInimize";
             this.btnMInimize.Size = new System.Drawing.Size(30, 24);
             this.btnMInimize.TabStop = false;
@@ -2912,9 +2912,9 @@ namespace View.Global
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 24F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1024, 700);
-            this.Controls.Add(this.panel3);
-            this.Controls.Add(this.PanelMain);
             this.Controls.Add(this.btnMInimize);
+            this.Controls.Add(this.PanelMain);
+            this.Controls.Add(this.panel3);
             this.Controls.Add(this.menu);
             this.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
