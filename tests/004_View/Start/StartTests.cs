@@ -25,9 +25,9 @@ namespace Tests.View.Start
             var dt = new DataTable();
             dt.Columns.Add("PermissionTypeCode", typeof(int));
             dt.Columns.Add("Show", typeof(bool));
-            dt.Columns.Add("Insert", typeof(bool));
-            dt.Columns.Add("Update", typeof(bool));
-            dt.Columns.Add("Delete", typeof(bool));
+            dt.Columns.Add("Ins", typeof(bool));
+            dt.Columns.Add("Up", typeof(bool));
+            dt.Columns.Add("Del", typeof(bool));
             for (int i = 0; i < codeAndShow.Length; i += 2)
                 dt.Rows.Add((int)codeAndShow[i], codeAndShow[i + 1], true, true, true);
             return dt;

@@ -2073,6 +2073,7 @@ namespace View.Global
             this.panel3.Controls.Add(this.groupBox1);
             this.panel3.Controls.Add(this.groupBox2);
             this.panel3.Controls.Add(this.label1);
+            this.panel3.Controls.Add(this.btnMInimize);
             this.panel3.Controls.Add(this.PicBoxLogo);
             this.panel3.Controls.Add(this.groupBox3);
             this.panel3.Controls.Add(this.label8);
@@ -2214,12 +2215,12 @@ namespace View.Global
             // btnMInimize
             // 
             this.btnMInimize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnMInimize.Location = new System.Drawing.Point(992, 2);
+            this.btnMInimize.Location = new System.Drawing.Point(2, 2);
             this.btnMInimize.Name = "btnMInimize";
-            this.btnMInimize.Size = new System.Drawing.Size(30, 24);
+            this.btnMInimize.Size = new System.Drawing.Size(24, 24);
             this.btnMInimize.TabStop = false;
             this.btnMInimize.Text = "_";
-            this.btnMInimize.TabIndex = 2;
+            this.btnMInimize.TabIndex = 4;
             // 
             // label7
             // 
@@ -2307,7 +2308,7 @@ namespace View.Global
             this.PicBoxLogo.Location = new System.Drawing.Point(924, 8);
             this.PicBoxLogo.Name = "PicBoxLogo";
             this.PicBoxLogo.Size = new System.Drawing.Size(90, 84);
-            this.PicBoxLogo.TabIndex = 4;
+            this.PicBoxLogo.TabIndex = 5;
             this.PicBoxLogo.TabStop = false;
             // 
             // treeView
@@ -2323,17 +2324,17 @@ namespace View.Global
             // 
             this.groupBox3.Controls.Add(this.lblSaleMali);
             this.groupBox3.ForeColor = System.Drawing.Color.White;
-            this.groupBox3.Location = new System.Drawing.Point(10, 2);
+            this.groupBox3.Location = new System.Drawing.Point(30, 2);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(135, 60);
+            this.groupBox3.Size = new System.Drawing.Size(115, 60);
             this.groupBox3.Text = "سال مالی";
-            this.groupBox3.TabIndex = 5;
+            this.groupBox3.TabIndex = 6;
             // 
             // lblSaleMali
             // 
             this.lblSaleMali.Location = new System.Drawing.Point(6, 24);
             this.lblSaleMali.Name = "lblSaleMali";
-            this.lblSaleMali.Size = new System.Drawing.Size(123, 26);
+            this.lblSaleMali.Size = new System.Drawing.Size(103, 26);
             this.lblSaleMali.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSaleMali.TabIndex = 0;
             // 
@@ -2493,20 +2494,20 @@ namespace View.Global
             // label8
             // 
             this.label8.ForeColor = System.Drawing.Color.White;
-            this.label8.Location = new System.Drawing.Point(85, 66);
+            this.label8.Location = new System.Drawing.Point(95, 66);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(60, 24);
+            this.label8.Size = new System.Drawing.Size(50, 24);
             this.label8.Text = "شعبه :";
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label8.TabIndex = 6;
+            this.label8.TabIndex = 7;
             // 
             // lblBranch
             // 
             this.lblBranch.ForeColor = System.Drawing.Color.White;
-            this.lblBranch.Location = new System.Drawing.Point(45, 66);
+            this.lblBranch.Location = new System.Drawing.Point(30, 66);
             this.lblBranch.Name = "lblBranch";
-            this.lblBranch.Size = new System.Drawing.Size(40, 24);
-            this.lblBranch.TabIndex = 7;
+            this.lblBranch.Size = new System.Drawing.Size(65, 24);
+            this.lblBranch.TabIndex = 8;
             // 
             // btnFactorShop
             // 
@@ -2870,11 +2871,11 @@ namespace View.Global
             // 
             // picPolomp
             // 
-            this.picPolomp.Location = new System.Drawing.Point(10, 64);
+            this.picPolomp.Location = new System.Drawing.Point(2, 30);
             this.picPolomp.Name = "picPolomp";
-            this.picPolomp.Size = new System.Drawing.Size(32, 32);
+            this.picPolomp.Size = new System.Drawing.Size(24, 24);
             this.picPolomp.Visible = false;
-            this.picPolomp.TabIndex = 8;
+            this.picPolomp.TabIndex = 9;
             this.picPolomp.TabStop = false;
             // 
             // panel1
@@ -2912,7 +2913,6 @@ namespace View.Global
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 24F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1024, 700);
-            this.Controls.Add(this.btnMInimize);
             this.Controls.Add(this.PanelMain);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.menu);
