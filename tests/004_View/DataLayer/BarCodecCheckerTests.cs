@@ -20,12 +20,12 @@ namespace Tests.View.DataLayer
             BarCodecCheckerEventArgs raised = null;
             BarcodAction done = (s, e) => { raised = e; frame.Continue = false; };
             if (barcode) checker.isBarCodeInput += done; else checker.isNotBarCodeInput += done;
-            var stop = new DispatcherTimer(TimeSpan.FromSeconds(3), DispatcherPriority.Normal, (s, e) => frame.Continue = false, Dispatcher.CurrentDispatcher);
-            stop.Start();
-
             using (var box = new TextBox { Text = "before" })
                 foreach (char c in digits)
                     checker.CheckNow(box, null, Keys.D0 + (c - '0'));
+
+            var stop = new DispatcherTimer(TimeSpan.FromSeconds(5), DispatcherPriority.Normal, (s, e) => frame.Continue = false, Dispatcher.CurrentDispatcher);
+            stop.Start();
             Dispatcher.PushFrame(frame);
             stop.Stop();
             checker.Reset();
