@@ -632,7 +632,7 @@ namespace Controller
 				return 0;
 			}
 		}
-		public static string ConvertToPrice(long Price)
+		public static string ConvertToPrice(this long Price)
 		{
 			if (Price == 0)
 				return "0";
@@ -640,7 +640,7 @@ namespace Controller
 				return Price.ToString("#,###");
 
 		}
-		public static string ConvertToPrice(string Price)
+		public static string ConvertToPrice(this string Price)
 		{
 			if (Price == "0" || string.IsNullOrEmpty(Price) || Price == "-")
 				return "0";
@@ -648,7 +648,7 @@ namespace Controller
 				return ConvertToPrice(Convert.ToInt64(Price.Replace(",", string.Empty)));
 
 		}
-		public static int ConvertToInt32(object param)
+		public static int ConvertToInt32(this object param)
 		{
 			if (param == null || string.IsNullOrEmpty(param.ToString()) || param == "" || param.ToString() == "0")
 				return 0;

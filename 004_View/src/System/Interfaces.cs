@@ -52,7 +52,7 @@ namespace System
         /// returns false so the save control acts. After the tab it returns TabReturn. Keys that
         /// carry a permission check fall through to false when the user lacks the right.
         /// </summary>
-        public static bool DefaultShortCuts(Keys keyData, string ControlName = "", bool TabReturn = false)
+        public static bool DefaultShortCuts(this Keys keyData, string ControlName = "", bool TabReturn = false)
         {
             object obj = null;
 
@@ -561,7 +561,7 @@ namespace System
         /// components it uses: the empty catch hides any failure, and the steps after a failure are
         /// skipped.
         /// </summary>
-        public static void GlobalReport(Stimulsoft.Report.StiReport Report)
+        public static void GlobalReport(this Stimulsoft.Report.StiReport Report)
         {
             try
             {

@@ -216,7 +216,7 @@ namespace View.Factor
                     txt.Text = string.Empty;
                     return;
                 }
-                ShowSelectPart(text: "");
+                ShowSelectPart(value: "");
             }
             catch (Exception ex)
             {
@@ -456,7 +456,7 @@ namespace View.Factor
                 return;
             }
 
-            ShowSelectPart(text: "");
+            ShowSelectPart(value: "");
         }
 
         private void Control_NewRow_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)

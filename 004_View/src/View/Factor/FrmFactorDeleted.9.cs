@@ -11,6 +11,7 @@ using Microsoft.CSharp;
 using View.Customer;
 using View.Anbar;
 using jalneTix;
+using Properties = jalneTix.Properties;
 
 namespace View.Factor
 {

@@ -519,7 +519,7 @@ namespace View.Factor
             }
         }
 
-        private void ShowMessage(string Text, int Inteval, int sleepTime = 700)
+        private void ShowMessage(string Text, int Inteval = 25, int sleepTime = 700)
         {
             try
             {

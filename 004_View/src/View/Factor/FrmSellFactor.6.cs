@@ -344,7 +344,7 @@ namespace View.Factor
                 //---------------------فاکتور فروش
 
                 _FacMaliCode = jalneTix.App_Data.FacCls.InsertForosh(_FacMaliCodeManual, Convert.ToInt64(txtSaleCount.Text), false, false,
-                    FType.ToInt(), -1, c, _ScaleFactorDate.HasValue ? _ScaleFactorDate.Value : jalneTix.App_Data.DateCls.Now, Controller.Utility.ConvertCommaToPrice(txtSumKoli.Text), txtDes.Text.Trim(),
+                    (int)FType, -1, c, _ScaleFactorDate.HasValue ? _ScaleFactorDate.Value : jalneTix.App_Data.DateCls.Now, Controller.Utility.ConvertCommaToPrice(txtSumKoli.Text), txtDes.Text.Trim(),
                     Naghd, CashCodeNaghd, Nesie, NesieDate, 0, Cart, Takhfif, 0, 0,
                     0, 0, 0, 0, chandDt, dtch, dt, jalneTix.App_Data.AutenticationCls.usercode, null, txtMotafareghe.Text == string.Empty ? cmbCustomer.Text : txtMotafareghe.Text, txtCustomerTel.Text,
                     null, 0, null, (jalneTix.Properties.Settings.Default.chProduce == true ? (jalneTix.Properties.Settings.Default.ChangeQTYOnProduce == true ? 0 : 1) : 0) == 1, 2, 0, 0, false, false,
@@ -714,7 +714,7 @@ namespace View.Factor
         void AddNewPart()
         {
             View.Part.FrmPart FrmPart;
-            FrmPart = new View.Part.FrmPart(0, 0, btnNewPart.Tag.ToString());
+            FrmPart = new View.Part.FrmPart(0, 0, btnNewPart.Tag.ToString(), "-1", -1);
 
             FrmPart.ShowDialog();
             if (FrmPart.IsSave == 1)

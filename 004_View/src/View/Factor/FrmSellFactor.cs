@@ -453,8 +453,8 @@ namespace View.Factor
                         {
                             frm.ScaleBySystemCode = ScaleCls.GetScaleBySystemCode(AutenticationCls.SystemCode,
                                 TarazooStatic.CurrentType == TarazooType.KarinPC100WIFI
-                                    ? WifiScaleType.KarinScale
-                                    : WifiScaleType.SolriVel);
+                                    ? WifiScaleType.Karin
+                                    : WifiScaleType.Mahak);
                             if (frm.ScaleBySystemCode.Rows.Count == 0)
                             {
                                 MyMessageBox.Show("ترازو برای این سیستم تعریف نشده است", "", MyMessageBox.Icon.Info,
@@ -481,8 +481,8 @@ namespace View.Factor
                         // lookup, and no scale connection is started.
                         frm.ScaleBySystemCode = ScaleCls.GetScaleBySystemCode(AutenticationCls.SystemCode,
                             TarazooStatic.CurrentType == TarazooType.KarinPC100WIFI
-                            ? WifiScaleType.KarinScale
-                            : WifiScaleType.SolriVel);
+                            ? WifiScaleType.Karin
+                            : WifiScaleType.Mahak);
                         if (frm.ScaleBySystemCode.Rows.Count == 0)
                         {
                             MyMessageBox.Show("ترازو برای این سیستم تعریف نشده است", "", MyMessageBox.Icon.Info,
