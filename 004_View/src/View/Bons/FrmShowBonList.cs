@@ -120,9 +120,8 @@ namespace View.Bons
         private void SelectAllRow()
         {
             _SelectedItems = new List<SelectedItem>();
-            // Only rows that are not already ticked are added. Because the list is cleared first,
-            // rows that were ticked before this call are not put back into _SelectedItems.
-            dgvBon.Rows.OfType<DataGridViewRow>().Where(p => p.Cells[SelectRow.Name].Value == null || p.Cells[SelectRow.Name].Value.ToString() != "✓")
+            // Every row is ticked and listed, those ticked before this call too.
+            dgvBon.Rows.OfType<DataGridViewRow>()
                     .ToList().ForEach(p =>
                     {
                         p.Cells[SelectRow.Name].Value = "✓";

@@ -131,8 +131,8 @@ namespace View.OffCard
         {
             _SelectedItems = new List<SelectedItem>();
 
-            // Rows already showing "✓" are skipped by this filter.
-            dgvOffCard.Rows.OfType<DataGridViewRow>().Where(p => p.Cells[SelectRow.Name].Value == null || p.Cells[SelectRow.Name].Value.ToString() != "✓").ToList().ForEach(p =>
+            // Every row is ticked and listed, those ticked before this call too.
+            dgvOffCard.Rows.OfType<DataGridViewRow>().ToList().ForEach(p =>
             {
                 p.Cells[SelectRow.Name].Value = "✓";
                 _SelectedItems.Add(new SelectedItem()

@@ -1,0 +1,126 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests.View.Inventory
+{
+    /// <summary>
+    /// Goods, stock and vouchers on the program's side of the database: the rules the forms
+    /// compute from what they hold, through the forms' own members (none of these paths reaches
+    /// SQL Server or opens a dialog). Production keeps no rule of its own on this side: its
+    /// formulas are read and applied by the database.
+    /// </summary>
+    public class InventoryTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
+        static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
+
+        [Fact]
+        public void PriceChange_AddsAPercentOrAnAmount_ThenRoundsDownOrUp()
+        {
+            using (var frm = new global::View.Part.FrmChangePart())
+            {
+                Get<RadioButton>(frm, "RBChangePricePercent").Checked = true;
+                Get<TextBox>(frm, "txtChangeValue").Text = "10";
+                Assert.Equal(135801L, Call(frm, "ReturnPrice", 123456L));
+
+                Get<RadioButton>(frm, "RBChangePricePercent").Checked = false;
+                Get<TextBox>(frm, "txtChangeValue").Text = "2,500";
+                long price = (long)Call(frm, "ReturnPrice", 123456L);
+                Assert.Equal(125956L, price);
+
+                Get<NumericUpDown>(frm, "NUDRoundCount").Value = 3;
+                long Base = (long)Call(frm, "GetBase");
+                Get<RadioButton>(frm, "RbDown").Checked = true;
+                Assert.Equal(125000L, Call(frm, "MyRound", Base, price));
+                Get<RadioButton>(frm, "RbUp").Checked = true;
+                Assert.Equal(126000L, Call(frm, "MyRound", Base, price));
+            }
+        }
+
+        [Fact]
+        public void PartBarcodes_TheScaleBarcodeShowsWithoutItsZeroPrefix()
+        {
+            using (var frm = new global::View.Part.FrmPart())
+            {
+                var dtPCode = new DataTable();
+                dtPCode.Columns.Add("PCode");
+                dtPCode.Columns.Add("PBarCode");
+                dtPCode.Rows.Add("7", "0000000012345");
+                dtPCode.Rows.Add("7", "6260001234567");
+                Set(frm, "dtPCode", dtPCode);
+                Call(frm, "ShowFirstBarCode");
+                Assert.Equal("6260001234567", Get<TextBox>(frm, "txtBarCode").Text);
+                Assert.Equal("12345", Get<TextBox>(frm, "txtWeightBarCode").Text);
+            }
+        }
+
+        [Fact]
+        public void OpeningStock_IsSummedOverTheWarehouses_ButWarehouseTwo()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("AnbarCode");
+            dt.Columns.Add("AnbarName");
+            dt.Columns.Add("Exist", typeof(double));
+            dt.Columns.Add("ExistFirst", typeof(double));
+            dt.Columns.Add("ExistFirstPrice", typeof(long));
+            dt.Rows.Add("1", "مرکزی", 7.0, 10.0, 1000L);
+            dt.Rows.Add("2", "ضایعات", 5.0, 5.0, 1000L);
+            dt.Rows.Add("3", "شعبه", 1.0, 2.5, 1000L);
+            using (var frm = new global::View.Anbar.FrmChandAnbar(dt, true, "7"))
+            {
+                frm.Show();
+                Assert.Equal("12.5", Get<TextBox>(frm, "txtSum").Text);
+                Assert.Equal(2, Get<DataGridView>(frm, "gridAnbar").Rows.Count);
+                frm.Hide();
+            }
+        }
+
+        [Fact]
+        public void Vouchers_TickedOnesPrint_AllOfThemAfterSelectAll_AndKeepTheirTickWhenListedAgain()
+        {
+            using (var frm = new global::View.Bons.FrmShowBonList())
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmShowBon_Load"));
+                frm.Show();
+                var grid = Get<DataGridView>(frm, "dgvBon");
+                grid.DataSourceChanged += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), frm, "DgvBon_DataSourceChanged");
+                var dt = new DataTable();
+                dt.Columns.Add("BonList_Code");
+                dt.Columns.Add("Barcode");
+                dt.Columns.Add("IsActive", typeof(bool));
+                dt.Columns.Add("IsUse", typeof(bool));
+                dt.Rows.Add("11", "9100011", true, false);
+                dt.Rows.Add("12", "9100012", true, false);
+                dt.Rows.Add("13", "9100013", true, false);
+                grid.DataSource = dt;
+
+                grid.CurrentCell = grid.Rows[1].Cells["Barcode"];
+                Call(frm, "SelectCurrentRow");
+                Assert.Equal(new[] { "9100012" }, Barcodes(frm));
+
+                grid.DataSource = dt.Copy();
+                Assert.Equal("✓", grid.Rows[1].Cells["SelectRow"].Value);
+                Assert.NotEqual("✓", grid.Rows[0].Cells["SelectRow"].Value);
+
+                Call(frm, "SelectAllRow");
+                Assert.Equal(new[] { "9100011", "9100012", "9100013" }, Barcodes(frm).OrderBy(p => p));
+                frm.Hide();
+            }
+        }
+
+        static string[] Barcodes(object frm)
+        {
+            return Get<IEnumerable>(frm, "_SelectedItems").Cast<object>()
+                .Select(p => (string)p.GetType().GetProperty("BarCode").GetValue(p)).ToArray();
+        }
+    }
+}
