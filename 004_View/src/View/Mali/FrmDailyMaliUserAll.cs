@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Mali
