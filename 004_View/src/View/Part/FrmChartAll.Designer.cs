@@ -32,7 +32,6 @@ namespace View.Part
             this.lblHeader = new System.Windows.Forms.Label();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.chartAll = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            ((System.ComponentModel.ISupportInitialize)(this.chartAll)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -96,7 +95,6 @@ namespace View.Part
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "نمودار";
             this.Load += new System.EventHandler(this.FrmChartAll_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.chartAll)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
