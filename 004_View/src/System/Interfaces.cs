@@ -52,7 +52,7 @@ namespace System
         /// returns false so the save control acts. After the tab it returns TabReturn. Keys that
         /// carry a permission check fall through to false when the user lacks the right.
         /// </summary>
-        public static bool DefaultShortCuts(Keys keyData, string ControlName = "", bool TabReturn = false)
+        public static bool DefaultShortCuts(this Keys keyData, string ControlName = "", bool TabReturn = false)
         {
             object obj = null;
 
@@ -178,10 +178,10 @@ namespace System
                 }
                 else
                 {
-                    // Runs on the UI thread of the first open FrmLogin, so a FrmLogin must be open
+                    // Runs on the UI thread of the first open FrmLoginNew, so a FrmLoginNew must be open
                     // whenever frm is not null, or FirstOrDefault yields null and the call throws.
                     // The empty catch below swallows that along with any other failure.
-                    Application.OpenForms.OfType<View.Global.FrmLogin>().FirstOrDefault().BeginInvoke(new MethodInvoker(delegate
+                    Application.OpenForms.OfType<View.Global.FrmLoginNew>().FirstOrDefault().BeginInvoke(new MethodInvoker(delegate
                     {
                         Application.OpenForms.OfType<Form>().ToList().ForEach(x =>
                         {
@@ -561,7 +561,7 @@ namespace System
         /// components it uses: the empty catch hides any failure, and the steps after a failure are
         /// skipped.
         /// </summary>
-        public static void GlobalReport(Stimulsoft.Report.StiReport Report)
+        public static void GlobalReport(this Stimulsoft.Report.StiReport Report)
         {
             try
             {
