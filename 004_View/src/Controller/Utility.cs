@@ -632,7 +632,7 @@ namespace Controller
 				return 0;
 			}
 		}
-		public static string ConvertToPrice(long Price)
+		public static string ConvertToPrice(this long Price)
 		{
 			if (Price == 0)
 				return "0";
@@ -640,7 +640,7 @@ namespace Controller
 				return Price.ToString("#,###");
 
 		}
-		public static string ConvertToPrice(string Price)
+		public static string ConvertToPrice(this string Price)
 		{
 			if (Price == "0" || string.IsNullOrEmpty(Price) || Price == "-")
 				return "0";
@@ -986,7 +986,7 @@ namespace Controller
 			else
 				return str + " بد";
 		}
-		public static string ConvertToPersianDate(DateTime Date, bool isRecursive = false)
+		public static string ConvertToPersianDate(this DateTime Date, bool isRecursive = false)
 		{
 			PersianCalendar pcal = new PersianCalendar();
 			if (isRecursive)

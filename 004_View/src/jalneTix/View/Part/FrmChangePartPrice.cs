@@ -7,6 +7,7 @@ using Stimulsoft.Report;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
 using Controller;
+using View;
 using System.Threading;
 using jalneTix.View.Part.KarinScale;
 using System.Net.NetworkInformation;

@@ -142,7 +142,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnGet.TabIndex = 0x3fb;
             this.BtnGet.Text = "دریافت";
             this.BtnGet.UseVisualStyleBackColor = false;
-            this.BtnGet.Click += new EventHandler(this.BtnGet_Click);
+            this.BtnGet.Click += new System.EventHandler(this.BtnGet_Click);
             this.NUD_From.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.NUD_From.Font = new Font("B Titr", 9f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.NUD_From.Location = new Point(0x68, 0x27);
@@ -197,7 +197,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.RightToLeft = RightToLeft.Yes;
             this.RightToLeftLayout = true;
             base.StartPosition = FormStartPosition.CenterScreen;
-            base.Load += new EventHandler(this.FrmScaleFactors_Load);
+            base.Load += new System.EventHandler(this.FrmScaleFactors_Load);
             this.panel1.ResumeLayout(false);
             ((ISupportInitialize)this.NUD_From).EndInit();
             ((ISupportInitialize)this.NUD_Until).EndInit();

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using mylib._Models;
 
 namespace jalneTix.View.Part.BaseTarazoo
 {
@@ -573,7 +572,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.TaxSearch.Name = "TaxSearch";
             this.TaxSearch.Size = new Size(261, 30);
             this.TaxSearch.TabIndex = 1021;
-            this.TaxSearch.TextChanged += new EventHandler(this.TaxSearch_TextChanged);
+            this.TaxSearch.TextChanged += new System.EventHandler(this.TaxSearch_TextChanged);
             // 
             // label25
             // 
@@ -646,7 +645,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.RbSaved.TabIndex = 2;
             this.RbSaved.Text = "ذخیره شده";
             this.RbSaved.UseVisualStyleBackColor = true;
-            this.RbSaved.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.RbSaved.CheckedChanged += new System.EventHandler(this.Radio_CheckedChanged);
             // 
             // RbNotSaved
             // 
@@ -658,7 +657,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.RbNotSaved.TabIndex = 1;
             this.RbNotSaved.Text = "ذخیره نشده";
             this.RbNotSaved.UseVisualStyleBackColor = true;
-            this.RbNotSaved.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.RbNotSaved.CheckedChanged += new System.EventHandler(this.Radio_CheckedChanged);
             // 
             // RbAll
             // 
@@ -672,7 +671,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.RbAll.TabStop = true;
             this.RbAll.Text = "همه";
             this.RbAll.UseVisualStyleBackColor = true;
-            this.RbAll.CheckedChanged += new EventHandler(this.Radio_CheckedChanged);
+            this.RbAll.CheckedChanged += new System.EventHandler(this.Radio_CheckedChanged);
             // 
             // label2
             // 
@@ -700,7 +699,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.txtDate.Size = new Size(88, 33);
             this.txtDate.TabIndex = 1027;
             this.txtDate.Text = "13990907";
-            this.txtDate.TextChanged += new EventHandler(this.txtDate_TextChanged);
+            this.txtDate.TextChanged += new System.EventHandler(this.txtDate_TextChanged);
             // 
             // btnSave
             // 
@@ -721,7 +720,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnSave.Size = new Size(90, 40);
             this.btnSave.TabIndex = 7;
             this.btnSave.UseVisualStyleBackColor = false;
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // BtnGetFactor
             // 
@@ -742,7 +741,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnGetFactor.TabIndex = 1019;
             this.BtnGetFactor.Text = "دریافت";
             this.BtnGetFactor.UseVisualStyleBackColor = false;
-            this.BtnGetFactor.Click += new EventHandler(this.FrmGetFactor_Click);
+            this.BtnGetFactor.Click += new System.EventHandler(this.FrmGetFactor_Click);
             // 
             // btnSendToSellFactor
             // 
@@ -764,7 +763,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnSendToSellFactor.TabIndex = 1017;
             this.btnSendToSellFactor.Text = "ارسال به فاکتور فروشگاهی Enter";
             this.btnSendToSellFactor.UseVisualStyleBackColor = false;
-            this.btnSendToSellFactor.Click += new EventHandler(this.btnSendToSellFactor_Click);
+            this.btnSendToSellFactor.Click += new System.EventHandler(this.btnSendToSellFactor_Click);
             // 
             // LblSelected
             // 
@@ -806,7 +805,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.RightToLeft = RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Load += new EventHandler(this.FrmScaleFactors_Load);
+            this.Load += new System.EventHandler(this.FrmScaleFactors_Load);
             this.panel1.ResumeLayout(false);
             ((ISupportInitialize)(this.dgvFactors)).EndInit();
             this.PanelFilter.ResumeLayout(false);

@@ -150,13 +150,13 @@ namespace jalneTix.View.Part.BaseTarazoo
                 if (e.Control.Name == "") (e.Control as TextBox).TxtNumeric();
 
                 e.Control.Name = "PCodeManual";
-                e.Control.TextChanged += new EventHandler(Control_TextChanged);
+                e.Control.TextChanged += new System.EventHandler(Control_TextChanged);
                 e.Control.KeyDown += new KeyEventHandler(Control_KeyDown);
             }
             else if (dgvPart.CurrentCell == dgvPart.CurrentRow.Cells["pName"])
             {
                 e.Control.Name = "pName";
-                e.Control.TextChanged += new EventHandler(Control_TextChanged);
+                e.Control.TextChanged += new System.EventHandler(Control_TextChanged);
                 e.Control.KeyDown += new KeyEventHandler(Control_KeyDown);
             }
             else if (dgvPart.CurrentCell == dgvPart.CurrentRow.Cells["MemoryNumber"])
@@ -167,8 +167,8 @@ namespace jalneTix.View.Part.BaseTarazoo
                 if (e.Control.Name == "") (e.Control as TextBox).TxtNumeric();
                 e.Control.Name = "MemoryNumber";
                 e.Control.KeyDown += new KeyEventHandler(Control_KeyDown);
-                e.Control.TextChanged += new EventHandler(MemoryNumber_TextChanged);
-                e.Control.LostFocus += new EventHandler(Control_LostFocus);
+                e.Control.TextChanged += new System.EventHandler(MemoryNumber_TextChanged);
+                e.Control.LostFocus += new System.EventHandler(Control_LostFocus);
             }
         }
         private void Control_LostFocus(object sender, EventArgs e)
@@ -518,7 +518,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnMoving1.TabIndex = 5;
             this.btnMoving1.Text = "جا به جا کردن کالا ها";
             this.btnMoving1.UseVisualStyleBackColor = false;
-            this.btnMoving1.Click += new EventHandler(this.btnMoving_Click);
+            this.btnMoving1.Click += new System.EventHandler(this.btnMoving_Click);
             // 
             // btnRemoveSpecial1
             // 
@@ -539,7 +539,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnRemoveSpecial1.TabIndex = 4;
             this.btnRemoveSpecial1.Text = "حذف کالا ها در حافظه خاص";
             this.btnRemoveSpecial1.UseVisualStyleBackColor = false;
-            this.btnRemoveSpecial1.Click += new EventHandler(this.btnRemoveSpecial_Click);
+            this.btnRemoveSpecial1.Click += new System.EventHandler(this.btnRemoveSpecial_Click);
             // 
             // BtnShowPart
             // 
@@ -560,7 +560,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnShowPart.TabIndex = 0;
             this.BtnShowPart.Text = "دریافت کالا ها از ترازو";
             this.BtnShowPart.UseVisualStyleBackColor = false;
-            this.BtnShowPart.Click += new EventHandler(this.BtnShowPart_Click);
+            this.BtnShowPart.Click += new System.EventHandler(this.BtnShowPart_Click);
             // 
             // myButton1
             // 
@@ -581,7 +581,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.myButton1.TabIndex = 3;
             this.myButton1.Text = "حذف تمام کالا ها";
             this.myButton1.UseVisualStyleBackColor = false;
-            this.myButton1.Click += new EventHandler(this.ClearAllMemory_Click);
+            this.myButton1.Click += new System.EventHandler(this.ClearAllMemory_Click);
             // 
             // btnSend
             // 
@@ -602,7 +602,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnSend.TabIndex = 2;
             this.btnSend.Text = "ارسال به ترازو";
             this.btnSend.UseVisualStyleBackColor = false;
-            this.btnSend.Click += new EventHandler(this.btnSend_Click);
+            this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
             // 
             // FLMain
             // 
@@ -647,7 +647,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnMoving2.TabIndex = 1029;
             this.btnMoving2.Text = "جا به جا کردن کالا ها";
             this.btnMoving2.UseVisualStyleBackColor = false;
-            this.btnMoving2.Click += new EventHandler(this.btnMoving_Click);
+            this.btnMoving2.Click += new System.EventHandler(this.btnMoving_Click);
             // 
             // btnRemoveSpecial2
             // 
@@ -668,7 +668,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnRemoveSpecial2.TabIndex = 1028;
             this.btnRemoveSpecial2.Text = "حذف کالا ها در حافظه خاص";
             this.btnRemoveSpecial2.UseVisualStyleBackColor = false;
-            this.btnRemoveSpecial2.Click += new EventHandler(this.btnRemoveSpecial_Click);
+            this.btnRemoveSpecial2.Click += new System.EventHandler(this.btnRemoveSpecial_Click);
             // 
             // BtnShowAllPart
             // 
@@ -689,7 +689,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnShowAllPart.TabIndex = 1027;
             this.BtnShowAllPart.Text = "دریافت کالا ها از ترازو";
             this.BtnShowAllPart.UseVisualStyleBackColor = false;
-            this.BtnShowAllPart.Click += new EventHandler(this.BtnShowAllPart_Click);
+            this.BtnShowAllPart.Click += new System.EventHandler(this.BtnShowAllPart_Click);
             // 
             // dgvPart
             // 
@@ -801,7 +801,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.myButton2.TabIndex = 1025;
             this.myButton2.Text = "حذف تمام کالا ها";
             this.myButton2.UseVisualStyleBackColor = false;
-            this.myButton2.Click += new EventHandler(this.ClearAllMemory_Click);
+            this.myButton2.Click += new System.EventHandler(this.ClearAllMemory_Click);
             // 
             // BtnSend2
             // 
@@ -822,7 +822,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnSend2.TabIndex = 1024;
             this.BtnSend2.Text = "ارسال به ترازو";
             this.BtnSend2.UseVisualStyleBackColor = false;
-            this.BtnSend2.Click += new EventHandler(this.BtnSend2_Click);
+            this.BtnSend2.Click += new System.EventHandler(this.BtnSend2_Click);
             // 
             // groupBox1
             // 
@@ -1007,7 +1007,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnPrint.TabIndex = 1016;
             this.btnPrint.Text = "چاپ لیست کالا ها";
             this.btnPrint.UseVisualStyleBackColor = false;
-            this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnReturn
             // 
@@ -1028,7 +1028,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnReturn.Size = new System.Drawing.Size(90, 39);
             this.btnReturn.TabIndex = 1015;
             this.btnReturn.UseVisualStyleBackColor = false;
-            this.btnReturn.Click += new EventHandler(this.btnReturn_Click);
+            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmScalePart
             // 

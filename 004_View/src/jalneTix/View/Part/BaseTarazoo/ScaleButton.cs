@@ -41,12 +41,12 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.FlatStyle = FlatStyle.Flat;
             this.FlatAppearance.BorderSize = 0;
             this.Paint += new PaintEventHandler(ScaleButton_Paint);
-            Click += new EventHandler(ScaleButton_Click);
+            Click += new System.EventHandler(ScaleButton_Click);
             MouseDown += new MouseEventHandler(ScaleButton_MouseDown);
             PreviewKeyDown += new PreviewKeyDownEventHandler(ScaleButton_PreviewKeyDown);
             KeyUp += new KeyEventHandler(ScaleButton_KeyUp);
             MouseMove += new MouseEventHandler(ScaleButton_MouseMove);
-            MouseLeave += new EventHandler(ScaleButton_MouseLeave);
+            MouseLeave += new System.EventHandler(ScaleButton_MouseLeave);
             _TextFirst = this.Name;
             _TextSecond = this.Name;
             this.Size = new Size(60, 60);

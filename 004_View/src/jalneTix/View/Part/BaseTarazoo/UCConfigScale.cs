@@ -532,7 +532,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnCopy.Size = new Size(30, 31);
             this.BtnCopy.TabIndex = 1016;
             this.BtnCopy.UseVisualStyleBackColor = false;
-            this.BtnCopy.Click += new EventHandler(this.BtnCopy_Click);
+            this.BtnCopy.Click += new System.EventHandler(this.BtnCopy_Click);
             // 
             // BtnSave
             // 
@@ -554,7 +554,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnSave.Text = "ذخیره";
             this.BtnSave.UseVisualStyleBackColor = false;
             this.BtnSave.Visible = false;
-            this.BtnSave.Click += new EventHandler(this.BtnSave_Click);
+            this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // BtnRemove
             // 
@@ -576,7 +576,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.BtnRemove.Size = new Size(30, 30);
             this.BtnRemove.TabIndex = 9;
             this.BtnRemove.UseVisualStyleBackColor = false;
-            this.BtnRemove.Click += new EventHandler(this.BtnRemove_Click);
+            this.BtnRemove.Click += new System.EventHandler(this.BtnRemove_Click);
             // 
             // btnPartMemory
             // 
@@ -598,7 +598,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnPartMemory.Text = "مدیریت حافظه کالا ها";
             this.btnPartMemory.UseVisualStyleBackColor = false;
             this.btnPartMemory.Visible = false;
-            this.btnPartMemory.Click += new EventHandler(this.btn_Click);
+            this.btnPartMemory.Click += new System.EventHandler(this.btn_Click);
             // 
             // UCConfigScale
             // 

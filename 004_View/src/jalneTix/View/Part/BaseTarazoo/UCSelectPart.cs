@@ -291,7 +291,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.txtSearchPCode.Name = "txtSearchPCode";
             this.txtSearchPCode.Size = new Size(66, 30);
             this.txtSearchPCode.TabIndex = 0;
-            this.txtSearchPCode.TextChanged += new EventHandler(this.txtSearchPCode_TextChanged);
+            this.txtSearchPCode.TextChanged += new System.EventHandler(this.txtSearchPCode_TextChanged);
             this.txtSearchPCode.KeyPress += new KeyPressEventHandler(this.txtSearchPCode_KeyPress);
             // 
             // label6
@@ -317,7 +317,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.Size = new Size(201, 30);
             this.txtSearch.TabIndex = 1;
-            this.txtSearch.TextChanged += new EventHandler(this.txtSearch_TextChanged);
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // label25
             // 
@@ -480,7 +480,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.RightToLeft = RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Load += new EventHandler(this.UCSelectPart_Load);
+            this.Load += new System.EventHandler(this.UCSelectPart_Load);
             ((ISupportInitialize)(this.dgvPart)).EndInit();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);

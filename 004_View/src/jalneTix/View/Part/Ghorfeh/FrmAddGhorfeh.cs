@@ -712,7 +712,7 @@ namespace jalneTix.View.Part.Ghorfeh
                     ScaleCls.UpdateScaleGhorfeh(_GhorfehCode, txtName.Text.Trim());
                     ScaleCls.AddScaleGhorfehHistory(_GhorfehCode, _PartPriceModel, _PartPriceModelDeleted);
                 }
-                ScaleCls.InsertScalePart(GhorfehCode: _GhorfehCode, ScalePartList: parts);
+                ScaleCls.InsertScalePart(GhorfehCode: _GhorfehCode, listParts: parts);
                 ScaleCls.UpdatePartPrice(_PartPriceModel);
                 // Set only after every call has returned. If any call throws, the catch shows the
                 // error and the window stays open with IsSave false.

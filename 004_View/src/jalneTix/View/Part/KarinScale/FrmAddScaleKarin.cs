@@ -14,7 +14,7 @@ namespace jalneTix.View.Part.KarinScale
         public FrmAddScaleKarin(FormShowState pFormShowState, WifiScaleType pCurrntType)
             : base(pFormShowState, pCurrntType)
         {
-            Load += new EventHandler(FrmAddScale_Load);
+            Load += new System.EventHandler(FrmAddScale_Load);
         }
 
         protected override void AddNewRow()

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using jalneTix.App_Data;
 using jalneTix.View.Part.BaseTarazoo;
-using jalneTix.App_Data.Commands;
 using jalneTix.App_Data.Tarazoo;
 using DrabeRix;
 using Controller;

@@ -2,7 +2,6 @@ using Controller;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
 using jalneTix.View.Part.BaseTarazoo;
-using jalneTix.View.Part.HardwareSetup.HardwareSetupTarazoo.RadinScale;
 using System;
 using System.Data;
 using System.Linq;

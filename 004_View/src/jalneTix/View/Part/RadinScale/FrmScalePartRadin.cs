@@ -1,10 +1,8 @@
 using Arvin.Model;
 using Arvin.Net;
 using Controller;
-using GHNet.Core.Arrays;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
-using jalneTix.Controller_Class.Libs;
 using jalneTix.Properties;
 using jalneTix.View.Part.BaseTarazoo;
 using jalneTix.View.Part.KarinScale;

@@ -1,22 +1,17 @@
-using Arvin.Model.General;
 using DrabeRix;
 using System;
 using System.Collections.Generic;
-using System.Connection;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Globalization;
-using System.IDable;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Forms.AVP;
 using View;
 using View.Factor;
 using jalneTix.App_Data;
 using jalneTix.View.Part.BaseTarazoo;
-using View.PayableBillType;
 
 namespace jalneTix.View.Part.SolriVel
 {
@@ -387,7 +382,7 @@ namespace jalneTix.View.Part.SolriVel
             {
                 // The range dialog is offered the last memory number as both bounds. From equal to
                 // -1 means no range was chosen.
-                var frm = new FrmGetFactorRange(_DateFactor.EndMemo.ToString(), _DateFactor.EndMemo.ToString(), scaleType: App_Data.Tarazoo.WifiScaleType.Mahak);
+                var frm = new FrmGetFactorRange(_DateFactor.EndMemo.ToString(), _DateFactor.EndMemo.ToString(), Type: App_Data.Tarazoo.WifiScaleType.Mahak);
                 frm.ShowDialog();
                 if (frm.From != -1)
                 {
