@@ -123,7 +123,7 @@ namespace System
             }
             return "";
         }
-        public static string GetTime(TimeType timeType)
+        public static string GetTime(this TimeType timeType)
         {
             switch (timeType)
             {

@@ -61,13 +61,13 @@ namespace jalneTix.View.Pakhsh
             // A PersonnelCode of -1 means no person is assigned yet, as on a new root, so there is
             // nothing to show.
             if (SellNode.PersonnelCode == -1) return;
-            // Node level maps to report type: 1 is Employeer, 2 is Operator, anything else is
-            // Marketer.
+            // Node level maps to report type: 1 is CEO, 2 is SarParast, anything else is
+            // Bazaryab.
             var psn =
                 new FrmSellSummery(
                     (SellNode.NodeLevel == 1
-                         ? PakhshType.Employeer
-                         : SellNode.NodeLevel == 2 ? PakhshType.Operator : PakhshType.Marketer),
+                         ? PakhshType.CEO
+                         : SellNode.NodeLevel == 2 ? PakhshType.SarParast : PakhshType.Bazaryab),
                     SellNode.PersonnelCode);
             psn.ShowDialog();
         }
