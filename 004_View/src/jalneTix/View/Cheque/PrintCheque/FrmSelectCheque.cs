@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using Controller;
-using jalneTix.View.Cheque.PrintCheque.PrintAction;
 using jalneTix.App_Data;
 using jalneTix.Properties;
 using View;
