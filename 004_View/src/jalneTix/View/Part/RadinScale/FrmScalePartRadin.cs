@@ -342,7 +342,7 @@ namespace jalneTix.View.Part.RadinScale
 
                         // The assignments are recorded locally after the send, so the stored list
                         // follows what was sent to the scale.
-                        ScaleCls.InsertScalePart(Convert.ToInt32(_ScaleRow["ScaleCode"].ToString()),
+                        ScaleCls.InsertScalePart(Convert.ToInt32(_ScaleRow["GhorfehCode"].ToString()),
                             listParts.Select(p => new ScalePartModel { MemoryNumber = p.memory.ToString(), PartCode = p.prod_id }).ToList(),
                             Convert.ToInt32(_ScaleRow["ScaleCode"]));
 
