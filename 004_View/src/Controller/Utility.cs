@@ -648,7 +648,7 @@ namespace Controller
 				return ConvertToPrice(Convert.ToInt64(Price.Replace(",", string.Empty)));
 
 		}
-		public static int ConvertToInt32(object param)
+		public static int ConvertToInt32(this object param)
 		{
 			if (param == null || string.IsNullOrEmpty(param.ToString()) || param == "" || param.ToString() == "0")
 				return 0;

@@ -1,33 +1,27 @@
-using System.Drawing;
+using System;
 using System.Windows.Forms;
 using Controller;
 
 namespace jalneTix.View.Factor
 {
     /// <summary>
-    /// The amount being typed in an invoice row, written in words under the price cell.
+    /// The unit price in words, shown under the price cell of an invoice while it is typed.
+    /// The control grows with its text; the invoice centres it under the cell by its width.
     /// </summary>
-    public class UCStringPrice : UserControl
+    public partial class UCStringPrice : UserControl
     {
-        private Label lblPrice;
-
         public UCStringPrice()
         {
-            lblPrice = new Label { AutoSize = true, Location = new Point(2, 2), RightToLeft = RightToLeft.Yes, Font = new Font("Tahoma", 9F) };
-            Controls.Add(lblPrice);
-            AutoSize = true;
-            BackColor = Color.LightYellow;
-            BorderStyle = BorderStyle.FixedSingle;
-            RightToLeft = RightToLeft.Yes;
+            InitializeComponent();
         }
 
         /// <summary>
-        /// An empty or non-numeric text leaves the control empty.
+        /// Shows the price (digits, with or without commas) in words; an empty price clears it.
         /// </summary>
         public void SetPrice(string Price)
         {
-            long Value = Utility.ConvertCommaToPrice(Price);
-            lblPrice.Text = Price != "" && Value != 0 ? Utility.GetPriceText(Value) + " ریال" : "";
+            long price = Utility.ConvertCommaToPrice(Price ?? "");
+            lblPrice.Text = price == 0 ? "" : Utility.GetPriceText(price) + " ریال";
         }
     }
 }
