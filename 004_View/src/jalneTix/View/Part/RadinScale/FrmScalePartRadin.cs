@@ -1,10 +1,8 @@
 using Arvin.Model;
 using Arvin.Net;
 using Controller;
-using GHNet.Core.Arrays;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
-using jalneTix.Controller_Class.Libs;
 using jalneTix.Properties;
 using jalneTix.View.Part.BaseTarazoo;
 using jalneTix.View.Part.KarinScale;
@@ -344,7 +342,7 @@ namespace jalneTix.View.Part.RadinScale
 
                         // The assignments are recorded locally after the send, so the stored list
                         // follows what was sent to the scale.
-                        ScaleCls.InsertScalePart(Convert.ToInt32(_ScaleRow["ScaleCode"].ToString()),
+                        ScaleCls.InsertScalePart(Convert.ToInt32(_ScaleRow["GhorfehCode"].ToString()),
                             listParts.Select(p => new ScalePartModel { MemoryNumber = p.memory.ToString(), PartCode = p.prod_id }).ToList(),
                             Convert.ToInt32(_ScaleRow["ScaleCode"]));
 
