@@ -350,6 +350,17 @@ namespace jalneTix.App_Data.Tarazoo
             }
         }
 
+        /// <summary>
+        /// Reads the display (weight and unit price) of the scale at this IP, as GetDisplayInfo
+        /// reads the first one's.
+        /// </summary>
+        public void GetWeightFromScales(string scaleName, string scaleIp)
+        {
+            KarinScalesControl _KarinScale = _SCC[scaleIp];
+            if (_KarinScale != null && _KarinScale.isConnected)
+                _KarinScale.tryGetDisplayInfo("@S" + scaleName + ",I100,A0,D0,$", this);
+        }
+
         public void GetProductListFromScale(string scaleName, string scaleIp, string startIndex, string offset)
         {
             string _q = "@S" + scaleName + ",I9,A" + startIndex + ",D" + offset + ",$";
