@@ -1,0 +1,216 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Controller;
+using jalneTix.App_Data;
+using jalneTix.Properties;
+using Xunit;
+
+namespace Tests.View.Invoices
+{
+    /// <summary>
+    /// Invoices on the program's side of the database: what the invoice and sale screens compute
+    /// from the rows and codes they hold, through the forms' own members (no path here reaches SQL
+    /// Server or opens a dialog).
+    /// </summary>
+    public class InvoiceTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
+        static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
+        static string Text(object o, string control) => Get<Control>(o, control).Text;
+
+        static DataGridViewRow AddRow(DataGridView grid, params (string Column, object Value)[] cells)
+        {
+            var row = grid.Rows[grid.Rows.Add()];
+            foreach (var cell in cells)
+                row.Cells[cell.Column].Value = cell.Value;
+            return row;
+        }
+
+        static global::View.Factor.FrmFactor NewFactor(Enums.FacType type) => new global::View.Factor.FrmFactor(type, null, false);
+
+        /// <summary>
+        /// The sale screen shown without its Load handler (which reads the database), its closing
+        /// handler (which saves the settings) and the code box's handler (which opens the part
+        /// picker on a non-digit).
+        /// </summary>
+        static global::View.Factor.FrmSellFactor NewSellFactor(Enums.FacType type = Enums.FacType.Forosh)
+        {
+            var frm = new global::View.Factor.FrmSellFactor(type);
+            typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmFactor_Load"));
+            typeof(Form).GetEvent("FormClosing").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(FormClosingEventHandler), frm, "FrmSellFactor_FormClosing"));
+            var code = Get<TextBox>(frm, "txtPCodeManual");
+            typeof(Control).GetEvent("TextChanged").RemoveEventHandler(code, Delegate.CreateDelegate(typeof(EventHandler), frm, "txtPCodeManual_TextChanged"));
+            Set(frm, "Sxf", new SaveXmlFactor("FactorValueXml.xml", FMType.SellFactor));
+            frm.Show();
+            return frm;
+        }
+
+        [Fact]
+        public void Invoice_TotalsItsRows_TaxAndDutyAdded_DiscountTaken()
+        {
+            using (var frm = NewFactor(Enums.FacType.Forosh))
+            {
+                var grid = Get<DataGridView>(frm, "gridFactor");
+                AddRow(grid, ("Count", "2"), ("UnitPrice", "50,000"), ("Sum", "100,000"), ("Maliat", 9), ("Avarez", 3), ("SabetTakhfif", "5,000"), ("Unit", "عدد"), ("PUnitCode", 1));
+                AddRow(grid, ("Count", "1.25"), ("UnitPrice", "32,000"), ("Sum", "40,000"), ("SabetTakhfif", "0"), ("Unit", "کیلوگرم"), ("PUnitCode", 2));
+                AddRow(grid, ("PName", "ردیف ناتمام"));
+                Call(frm, "CalcTotal");
+
+                Assert.Equal("140,000", Text(frm, "txtSum"));
+                Assert.Equal("9,000", Text(frm, "txtMaliatSum"));
+                Assert.Equal("3,000", Text(frm, "txtAvarezSum"));
+                Assert.Equal("5,000", Text(frm, "txtTakhfifSum"));
+                Assert.Equal("147,000", Text(frm, "txtSumKoli"));
+                // Two pieces, and the weighed row counts once whatever it weighs.
+                Assert.Equal("جمع اقلام : 3", Text(frm, "txtMaxParts"));
+            }
+        }
+
+        [Fact]
+        public void Invoice_WideTaxSetting_AddsItsPercentOfTheTotal()
+        {
+            var settings = Settings.Default;
+            settings.IsMaliatKol = true;
+            settings.MaliatKol = 9;
+            try
+            {
+                using (var frm = NewFactor(Enums.FacType.Forosh))
+                {
+                    AddRow(Get<DataGridView>(frm, "gridFactor"), ("Count", "1"), ("UnitPrice", "200,000"), ("Sum", "200,000"), ("SabetTakhfif", "0"));
+                    Call(frm, "CalcTotal");
+                    Assert.Equal("18,000", Text(frm, "txtMaliatSum"));
+                    Assert.Equal("218,000", Text(frm, "txtSumKoli"));
+                }
+            }
+            finally
+            {
+                settings.IsMaliatKol = false;
+                settings.MaliatKol = 0;
+            }
+        }
+
+        [Fact]
+        public void Invoice_NotSavedWithoutCustomer_AndAFilledRowPassesTheGridCheck()
+        {
+            using (var frm = NewFactor(Enums.FacType.Forosh))
+            {
+                Assert.False((bool)Call(frm, "CheckCustomer"));
+                Get<ComboBox>(frm, "cmbCustomer").Text = "علی رضایی";
+                Assert.True((bool)Call(frm, "CheckCustomer"));
+
+                AddRow(Get<DataGridView>(frm, "gridFactor"), ("PCode", 7L), ("Unit", "عدد"), ("Count", "1"), ("UnitPrice", "12,000"));
+                Assert.True((bool)Call(frm, "CheckGrid"));
+            }
+            // The sale screen asks for a customer picked from its list, and never saves a waste
+            // invoice from there.
+            using (var frm = NewSellFactor())
+            {
+                var customer = Get<ComboBox>(frm, "cmbCustomer");
+                Assert.False((bool)Call(frm, "CheckCustomer"));
+                customer.Items.Add("علی رضایی");
+                customer.SelectedIndex = 0;
+                Assert.True((bool)Call(frm, "CheckCustomer"));
+                Set(frm, "FType", Enums.FacType.Zayeat);
+                Assert.False((bool)Call(frm, "CheckCustomer"));
+            }
+        }
+
+        [Fact]
+        public void ReturnedInvoice_ListsTheCustomersOfItsSide()
+        {
+            var customers = new DataTable();
+            customers.Columns.Add("Name");
+            customers.Columns.Add("IsForosh", typeof(short));
+            customers.Columns.Add("IsKharid", typeof(short));
+            customers.Columns.Add("IsVasete", typeof(short));
+            customers.Rows.Add("خریدار", 1, 0, 0);
+            customers.Rows.Add("تامین کننده", 0, 1, 0);
+            customers.Rows.Add("واسطه", 0, 0, 1);
+            using (var frm = NewFactor(Enums.FacType.BargashtAzForosh))
+            {
+                frm.FType = Enums.FacType.BargashtAzForosh;
+                var fromSale = (DataTable)Call(frm, "GetCustomerDataSource", customers);
+                Assert.Equal(new[] { "خریدار", "واسطه" }, new[] { fromSale.Rows[0]["Name"], fromSale.Rows[1]["Name"] });
+
+                frm.FType = Enums.FacType.BargashtAzKharid;
+                var fromPurchase = (DataTable)Call(frm, "GetCustomerDataSource", customers);
+                Assert.Equal(new[] { "تامین کننده", "واسطه" }, new[] { fromPurchase.Rows[0]["Name"], fromPurchase.Rows[1]["Name"] });
+            }
+        }
+
+        [Fact]
+        public void DeletedInvoice_IsPickedOnlyByAWholeNumberOfTheDeletedList()
+        {
+            using (var frm = new global::View.Factor.FacMaliDeleted((int)Enums.FacType.Forosh))
+            {
+                var deleted = new DataTable();
+                deleted.Columns.Add("Id");
+                deleted.Columns.Add("FacMaliCode");
+                deleted.Columns.Add("FacMaliCodeManual");
+                deleted.Rows.Add("1", "301", "12");
+                deleted.Rows.Add("2", "305", "15");
+                Set(frm, "dt", deleted);
+                var code = Get<TextBox>(frm, "txtFacMaliCode");
+                var grid = Get<DataGridView>(frm, "gridFacDel");
+
+                code.Text = "1";
+                Assert.Null(grid.DataSource);
+                code.Text = "15";
+                Assert.Single(((DataTable)grid.DataSource).Rows);
+
+                Call(frm, "btnAccept_Click", frm, EventArgs.Empty);
+                Assert.True(frm.Allow);
+                Assert.Equal("15", frm.Value);
+            }
+        }
+
+        [Fact]
+        public void SaleScreen_WeighedBarcodeAddsItsWeight_AndAShortCodeSetsTheCount()
+        {
+            var settings = Settings.Default;
+            settings.chBarCodeVazni = true;
+            settings.RepeatBarCodeVazni = 'A';
+            var prefixes = new DataTable();
+            prefixes.Columns.Add("Prefix");
+            prefixes.Columns.Add("IsVazni");
+            prefixes.Rows.Add("21", "True");
+            AutenticationCls.PriFixies = prefixes;
+            try
+            {
+                using (var frm = NewSellFactor())
+                {
+                    var grid = Get<DataGridView>(frm, "gridFactor");
+                    var code = Get<TextBox>(frm, "txtPCodeManual");
+                    // Part 12345 weighed at 1.250 kg: the weight sits in characters 7-11.
+                    var weighed = AddRow(grid, ("EnteredCode", "0000000012345"), ("PCodeManual", "12345"), ("PName", "پنیر"), ("Count", "1.5"), ("PUnitCode", 2), ("SellPrice", "320000"), ("IsDecimal", true));
+                    code.Text = "2112345012506";
+                    Call(frm, "ShowPartWithCode", true);
+                    Assert.Equal("2.75", weighed.Cells["Count"].Value);
+
+                    // A code of five digits or fewer is the count of the selected row; a fraction
+                    // is refused for a unit that is not decimal.
+                    var pieces = AddRow(grid, ("EnteredCode", "0000000000077"), ("PName", "نان"), ("Count", "1"), ("PUnitCode", 1), ("IsDecimal", false));
+                    Set(frm, "SelectedRow", pieces.Index);
+                    code.Text = "3";
+                    Call(frm, "ShowPartWithCode", true);
+                    Assert.Equal("3", pieces.Cells["Count"].Value);
+                    code.Text = "1.5";
+                    Call(frm, "ShowPartWithCode", true);
+                    Assert.Equal("3", pieces.Cells["Count"].Value);
+                    Assert.Equal("با توجه واحد کالا مقدار وارد شده صحیح نمیباشد", Text(frm, "LblNotPartFound"));
+                }
+            }
+            finally
+            {
+                settings.chBarCodeVazni = false;
+                settings.RepeatBarCodeVazni = 'N';
+                AutenticationCls.PriFixies = null;
+            }
+        }
+    }
+}
