@@ -29,8 +29,6 @@ namespace View.Factor
             chAddPrice.Checked = AddPrice;
             chKerayePart.Checked = KerayePart;
             chIsHazine.Checked = IsHazine;
-            // The cost price of goods is raised by freight only on a purchase.
-            chAddFinalPrice.Enabled = FType == Enums.FacType.Kharid;
         }
         #endregion
 
