@@ -986,7 +986,7 @@ namespace Controller
 			else
 				return str + " بد";
 		}
-		public static string ConvertToPersianDate(DateTime Date, bool isRecursive = false)
+		public static string ConvertToPersianDate(this DateTime Date, bool isRecursive = false)
 		{
 			PersianCalendar pcal = new PersianCalendar();
 			if (isRecursive)
