@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using jalneTix.App_Data.Tarazoo;
-using jalneTix.Controller;
 using Controller;
 using Properties = jalneTix.Properties;
 using jalneTix.View.Factor;

@@ -7,7 +7,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Controller;
 using jalneTix.App_Data;
 using View.Mali;
-using jalneTix.Controller;
 using System.Management;
 using WindowScrape.Types;
 using Button = System.Windows.Forms.Button;

@@ -8,7 +8,6 @@ using Controller;
 using Stimulsoft.Report;
 using Arvin.Model;
 using jalneTix.View;
-using jalneTix.Controller;
 
 namespace View.Factor
 {
