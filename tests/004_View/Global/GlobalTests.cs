@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Beldeno.PcPosLibrary;
+using jalneTix.App_Data;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Tests.View.Global
+{
+    /// <summary>
+    /// The global area's jobs on the program's side of the database: settings, roles, SMS,
+    /// branches and card terminals. No form is shown; their controls are reached as the code does.
+    /// </summary>
+    public class GlobalTests
+    {
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+        [Fact]
+        public void Setting_RadioGroupsSavedAndReadBack_PickTheSameButtons()
+        {
+            var saved = new global::View.Global.FrmSetting();
+            Field<RadioButton>(saved, "rbPrintOnA5Factor").Checked = true;
+            Field<RadioButton>(saved, "rbDuplicatRowsFactorD").Checked = true;
+            Field<RadioButton>(saved, "rbTasvieFactorKartkhan").Checked = true;
+            var setting = new jalneTix.Properties.Settings();
+            Call(saved, "SavePrintFactor", setting);
+            Call(saved, "SaveDuplicateRowsFactor", setting);
+            Call(saved, "SaveTasvieFactor", setting);
+            setting.UseLastSellPriceFactorCustomer = true;
+            Assert.Equal("A5", setting.PrintOnFactor);
+            Assert.Equal('D', setting.DuplicateRowsFactor);
+            Assert.Equal(3, setting.TasvieFactor);
+
+            var read = new global::View.Global.FrmSetting();
+            Call(read, "ShowPrintPaper", setting);
+            Call(read, "ShowDuplicateRowsFactor", setting);
+            Call(read, "ShowTasvieFactor", setting);
+            Call(read, "ShowLastSellPrice", setting);
+            Assert.True(Field<RadioButton>(read, "rbPrintOnA5Factor").Checked);
+            Assert.True(Field<RadioButton>(read, "rbDuplicatRowsFactorD").Checked);
+            Assert.True(Field<RadioButton>(read, "rbTasvieFactorKartkhan").Checked);
+            // A customer sell price read back selects the sell radio, not the buy one.
+            Assert.True(Field<RadioButton>(read, "rbUseLastSellPriceFactorCustomer").Checked);
+            Assert.False(Field<RadioButton>(read, "rbUseLastBuyPriceFactorCustomer").Checked);
+        }
+
+        [Fact]
+        public void RolePermissions_DisableTheButtonsTheRoleLacks()
+        {
+            var old = AutenticationCls.dtPermission;
+            try
+            {
+                var dt = new DataTable();
+                foreach (var c in new[] { "PermissionTypeCode", "Ins", "Del", "Up", "Show" }) dt.Columns.Add(c, c == "PermissionTypeCode" ? typeof(int) : typeof(bool));
+                dt.Rows.Add((int)Controller.Enums.PermissionType.RoleUser, false, false, true, true);
+                AutenticationCls.dtPermission = dt;
+                var frm = new global::View.Global.FrmShowRole();
+                Assert.False(Field<Button>(frm, "btnAdd").Enabled);
+                Assert.True(Field<Button>(frm, "btnUp").Enabled);
+                Assert.False(Field<Button>(frm, "btnDel").Enabled);
+            }
+            finally { AutenticationCls.dtPermission = old; }
+        }
+
+        [Fact]
+        public void SmsText_ForACustomer_ShowsItsLengthAndParts()
+        {
+            var frm = new global::View.SMS.FrmSmsText();
+            string text = "فروشگاه" + Environment.NewLine + " آقا/خانم رضایی" + Environment.NewLine + " مانده حساب شما نزد ما 1,250,000 بدهکار است ";
+            Field<TextBox>(frm, "txtText").Text = text;
+            Assert.Equal(text.Length.ToString(), Field<Label>(frm, "lblLength").Text);
+            Assert.Equal("1", Field<Label>(frm, "lblCount").Text);
+            Assert.Equal(1, global::View.SMS.FrmSmsText.SmsCount(new string('ب', 70)));
+            Assert.Equal(3, global::View.SMS.FrmSmsText.SmsCount(new string('ب', 135)));
+            Assert.Equal(1, global::View.SMS.FrmSmsText.SmsCount(new string('a', 160)));
+            Assert.Equal(2, global::View.SMS.FrmSmsText.SmsCount(new string('a', 161)));
+        }
+
+        [Fact]
+        public void BranchRequest_FromAPart_CarriesCodeAndPriceTheServiceReads()
+        {
+            var parts = new DataTable();
+            parts.Columns.Add("pcode", typeof(long));
+            parts.Columns.Add("sellprice", typeof(long));
+            parts.Rows.Add(1207L, 450000L);
+            string request = JsonConvert.SerializeObject(global::View.Global.FrmShowBranch.BuildRequest(parts.Rows[0]));
+            var part = JsonConvert.DeserializeObject<global::VeltaLio.Model.Part>(request);
+            Assert.Equal(1207L, part.PCode);
+            Assert.Equal(450000L, part.SellPrice);
+        }
+
+        [Fact]
+        public void TestPOS_PaysOnAParsianTerminalPlayedOnLoopback()
+        {
+            var terminal = new TcpListener(IPAddress.Loopback, 0);
+            terminal.Start();
+            string request = null;
+            var answer = Task.Run(() =>
+            {
+                using (var c = terminal.AcceptTcpClient())
+                {
+                    var s = c.GetStream();
+                    var buf = new byte[2048];
+                    int n = s.Read(buf, 0, buf.Length);
+                    request = Encoding.GetEncoding(1256).GetString(buf, 0, n);
+                    var rs = new BTLV(); rs.AddEntry("RC", "00");
+                    var reply = new BTLV(); reply.AddEntry("RS", rs.ToString());
+                    string r = reply.ToString();
+                    var bytes = Encoding.GetEncoding(1256).GetBytes(r.Length.ToString().PadLeft(4, '0') + r);
+                    s.Write(bytes, 0, bytes.Length);
+                }
+            });
+            var old = AutenticationCls.POSDeviceIntancies;
+            try
+            {
+                var pos = new PecPosCls
+                {
+                    PosSoftType = Controller.Enums.PosSoftwareType.Pec,
+                    CommunicationType = Controller.Enums.PosCommunicationType.Lan,
+                    IpAddress = "127.0.0.1",
+                    // PecPosCls reads the terminal's TCP port from ComPort.
+                    ComPort = ((IPEndPoint)terminal.LocalEndpoint).Port.ToString()
+                };
+                AutenticationCls.POSDeviceIntancies = new System.Collections.Generic.List<POSDeviceIntance> { new POSDeviceIntance { POS = pos, isConnected = true, Code = 1 } };
+                string result = global::View.POS.FrmTestPOS.TestPOSs("12,000");
+                Assert.True(answer.Wait(5000));
+                Assert.Contains("AM", request);
+                Assert.Contains("12000", request);
+                Assert.Contains("تراکنش با موفقیت انجام شد", result);
+            }
+            finally
+            {
+                AutenticationCls.POSDeviceIntancies = old;
+                terminal.Stop();
+            }
+        }
+    }
+}
