@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using jalneTix.App_Data;
 using jalneTix.Properties;
 
 namespace View.Global
@@ -23,7 +22,6 @@ namespace View.Global
                 "کاربر ویندوز : " + Environment.UserName,
                 "سیستم عامل : " + Environment.OSVersion,
                 "تعداد پردازنده : " + Environment.ProcessorCount,
-                "کد سیستم : " + AutenticationCls.SystemCode,
                 "سرور پایگاه داده : " + Settings.Default.DBPath,
                 "نام پایگاه داده : " + Settings.Default.DbName,
                 "نسخه برنامه : " + Application.ProductVersion,
