@@ -33,8 +33,14 @@ namespace Tests.DrabeRix
             var connected = new ManualResetEventSlim();
             Karin.OnConnectKarinClientDelegate onConnect = (ip, port) => { if (ip == scaleIp) connected.Set(); };
             Server.OnConnectKarinClient += onConnect;
-            var scale = new TcpClient(new IPEndPoint(IPAddress.Parse(scaleIp), 0));
-            scale.Connect(IPAddress.Loopback, ServerPort);
+            TcpClient scale;
+            // The server's thread may not be listening yet when the first test connects.
+            for (int tries = 1; ; tries++)
+            {
+                scale = new TcpClient(new IPEndPoint(IPAddress.Parse(scaleIp), 0));
+                try { scale.Connect(IPAddress.Loopback, ServerPort); break; }
+                catch (SocketException) when (tries < 50) { scale.Close(); Thread.Sleep(100); }
+            }
             Assert.True(connected.Wait(10000));
             Server.OnConnectKarinClient -= onConnect;
             return scale;

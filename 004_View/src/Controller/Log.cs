@@ -26,8 +26,9 @@ namespace Controller
         {
             bool status = false;
             // Matching is on lower-cased text, so only these two connection failures are told
-            // apart; any other exception falls through with the caller's message unchanged.
-            if (exception != null && exception.Message.ToLower().Contains("network-related or instance-specific"))
+            // apart; any other exception falls through with the caller's message unchanged. Mono's
+            // client names an unreachable server only by its provider error 40.
+            if (exception != null && (exception.Message.ToLower().Contains("network-related or instance-specific") || exception.Message.Contains("error: 40")))
             {
                 MyMessageBox.Show("اتصال به پایگاه داده برقرار نشده\nشبکه بررسی شود.");
                 message = "";
