@@ -207,7 +207,7 @@ namespace View.Factor
             var t = new System.Windows.Forms.Timer();
             btnLastFactor.Tag = t;
             t.Interval = 10000;
-            t.Tick += new EventHandler(T_Tick);
+            t.Tick += new System.EventHandler(T_Tick);
             t.Start();
         }
 
