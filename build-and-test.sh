@@ -6,7 +6,7 @@ dotnet build Program.slnx -nologo -v:q -clp:ErrorsOnly || exit 1
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 export MONO_IOMAP=all
 out=$(mktemp)
-xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/Tests.dll | tee "$out"
+xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/Tests.dll -parallel none | tee "$out"
 summary=$(grep -aE 'Total: [0-9]+' "$out" | tail -1)
 rm -f "$out"
 [ -n "$summary" ] || { echo "0 passed, 1 failed"; exit 1; }
