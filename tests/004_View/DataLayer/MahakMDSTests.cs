@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
+using DrabeRix;
 using jalneTix.App_Data.Tarazoo;
 using jalneTix.View.Part.SolriVel;
 using Tests.MahakScale;
@@ -40,8 +41,8 @@ namespace Tests.View.DataLayer
 
                 Assert.True(mds.SendProductListToScaleOneByOne("1", "COM7", new List<MahakPart>
                 {
-                    new MahakPart { MemoryNumber = "1", Type = DrabeRix.ProductType.Local, Name = "نان", Price = "12000", Code = "123456", BarCode = "123456" },
-                    new MahakPart { MemoryNumber = "2", Type = DrabeRix.ProductType.Central, Name = "نان", Price = "123456", Code = "1", BarCode = "1" }
+                    new MahakPart { MemoryNumber = "1", Type = ProductType.Local, Name = "نان", Price = "12000", Code = "123456", BarCode = "123456" },
+                    new MahakPart { MemoryNumber = "2", Type = ProductType.Central, Name = "نان", Price = "123456", Code = "1", BarCode = "1" }
                 }));
                 Assert.Equal("ارسال کالای : نان\nارسال شد", progress[0]);
                 // a price of more than five digits is refused before the scale is asked
@@ -54,7 +55,7 @@ namespace Tests.View.DataLayer
                 Assert.Equal("نان", part.Name.Trim());
                 Assert.Equal("12000", part.Price);
                 Assert.Equal("123456", part.Code);
-                Assert.Equal(DrabeRix.ProductType.Local, part.Type);
+                Assert.Equal(ProductType.Local, part.Type);
                 Assert.Equal("1", part.MemoryNumber);
             }
         }
