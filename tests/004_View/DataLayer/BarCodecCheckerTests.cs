@@ -11,6 +11,7 @@ namespace Tests.View.DataLayer
     /// it their key presses: more than seven keys with no pause of 25 ms are a barcode, handed on
     /// half a second after the last; fewer before a pause are typing.
     /// </summary>
+    [Collection(DevicesOnLoopback.Name)]
     public class BarCodecCheckerTests
     {
         static BarCodecCheckerEventArgs Feed(string digits, bool barcode)

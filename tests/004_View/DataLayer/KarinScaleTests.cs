@@ -18,6 +18,7 @@ namespace Tests.View.DataLayer
     /// as the code reads its protocol (commands "@S&lt;scale&gt;,I&lt;code&gt;,...,$", I254 opens a
     /// transfer and I252 closes it, each echoed by the scale).
     /// </summary>
+    [Collection(DevicesOnLoopback.Name)]
     public class KarinScaleTests
     {
         class KarinScaleOnLoopback : IDisposable

@@ -16,6 +16,7 @@ namespace Tests.View.DataLayer
     /// carries no answer (README); the test hands its scale control SolriVel's network link to the
     /// played scale in its place.
     /// </summary>
+    [Collection(DevicesOnLoopback.Name)]
     public class MahakMDSTests
     {
         [Fact]

@@ -15,6 +15,7 @@ namespace Tests.View.DataLayer
     /// A sale through PecPosCls as POSManager sends it (Sale, then GetResult), with the card
     /// terminal played on loopback: it reads one framed request and answers with a response code.
     /// </summary>
+    [Collection(DevicesOnLoopback.Name)]
     public class PecPosTests
     {
         /// <summary>Plays the terminal: records the request's text and answers RS(RC=code).</summary>
@@ -105,5 +106,15 @@ namespace Tests.View.DataLayer
             Assert.False(result.Item1);
             Assert.StartsWith("انجام تراکنش به دلیل عدم موجودی متوقف شد!", result.Item2);
         }
+    }
+
+    /// <summary>
+    /// The tests that play a device or a service on loopback run alone, after the others: the
+    /// code they drive waits on the device's answer for a fixed time.
+    /// </summary>
+    [CollectionDefinition(Name, DisableParallelization = true)]
+    public class DevicesOnLoopback
+    {
+        public const string Name = "Devices on loopback";
     }
 }

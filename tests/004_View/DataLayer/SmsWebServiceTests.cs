@@ -16,6 +16,7 @@ namespace Tests.View.DataLayer
     /// web service played on loopback at the address the tests' App.config gives the client: it
     /// reads the request the program built and answers as the panel does.
     /// </summary>
+    [Collection(DevicesOnLoopback.Name)]
     public class SmsWebServiceTests
     {
         [Fact]
