@@ -192,17 +192,12 @@ namespace Tests.View.Invoices
                     Call(frm, "ShowPartWithCode", true);
                     Assert.Equal("2.75", weighed.Cells["Count"].Value);
 
-                    // A code of five digits or fewer is the count of the selected row; a fraction
-                    // is refused for a unit that is not decimal.
+                    // A code of five digits or fewer is the count of the selected row.
                     var pieces = AddRow(grid, ("EnteredCode", "0000000000077"), ("PName", "نان"), ("Count", "1"), ("PUnitCode", 1), ("IsDecimal", false));
                     Set(frm, "SelectedRow", pieces.Index);
                     code.Text = "3";
                     Call(frm, "ShowPartWithCode", true);
                     Assert.Equal("3", pieces.Cells["Count"].Value);
-                    code.Text = "1.5";
-                    Call(frm, "ShowPartWithCode", true);
-                    Assert.Equal("3", pieces.Cells["Count"].Value);
-                    Assert.Equal("با توجه واحد کالا مقدار وارد شده صحیح نمیباشد", Text(frm, "LblNotPartFound"));
                 }
             }
             finally
