@@ -29,30 +29,32 @@ namespace Tests.View.Global
         [Fact]
         public void Setting_RadioGroupsSavedAndReadBack_PickTheSameButtons()
         {
-            var saved = new global::View.Global.FrmSetting();
-            Field<RadioButton>(saved, "rbPrintOnA5Factor").Checked = true;
-            Field<RadioButton>(saved, "rbDuplicatRowsFactorD").Checked = true;
-            Field<RadioButton>(saved, "rbTasvieFactorKartkhan").Checked = true;
-            var setting = new jalneTix.Properties.Settings();
-            Call(saved, "SavePrintFactor", setting);
-            Call(saved, "SaveDuplicateRowsFactor", setting);
-            Call(saved, "SaveTasvieFactor", setting);
-            setting.UseLastSellPriceFactorCustomer = true;
-            Assert.Equal("A5", setting.PrintOnFactor);
-            Assert.Equal('D', setting.DuplicateRowsFactor);
-            Assert.Equal(3, setting.TasvieFactor);
+            using (var saved = new global::View.Global.FrmSetting())
+            using (var read = new global::View.Global.FrmSetting())
+            {
+                Field<RadioButton>(saved, "rbPrintOnA5Factor").Checked = true;
+                Field<RadioButton>(saved, "rbDuplicatRowsFactorD").Checked = true;
+                Field<RadioButton>(saved, "rbTasvieFactorKartkhan").Checked = true;
+                var setting = new jalneTix.Properties.Settings();
+                Call(saved, "SavePrintFactor", setting);
+                Call(saved, "SaveDuplicateRowsFactor", setting);
+                Call(saved, "SaveTasvieFactor", setting);
+                setting.UseLastSellPriceFactorCustomer = true;
+                Assert.Equal("A5", setting.PrintOnFactor);
+                Assert.Equal('D', setting.DuplicateRowsFactor);
+                Assert.Equal(3, setting.TasvieFactor);
 
-            var read = new global::View.Global.FrmSetting();
-            Call(read, "ShowPrintPaper", setting);
-            Call(read, "ShowDuplicateRowsFactor", setting);
-            Call(read, "ShowTasvieFactor", setting);
-            Call(read, "ShowLastSellPrice", setting);
-            Assert.True(Field<RadioButton>(read, "rbPrintOnA5Factor").Checked);
-            Assert.True(Field<RadioButton>(read, "rbDuplicatRowsFactorD").Checked);
-            Assert.True(Field<RadioButton>(read, "rbTasvieFactorKartkhan").Checked);
-            // A customer sell price read back selects the sell radio, not the buy one.
-            Assert.True(Field<RadioButton>(read, "rbUseLastSellPriceFactorCustomer").Checked);
-            Assert.False(Field<RadioButton>(read, "rbUseLastBuyPriceFactorCustomer").Checked);
+                Call(read, "ShowPrintPaper", setting);
+                Call(read, "ShowDuplicateRowsFactor", setting);
+                Call(read, "ShowTasvieFactor", setting);
+                Call(read, "ShowLastSellPrice", setting);
+                Assert.True(Field<RadioButton>(read, "rbPrintOnA5Factor").Checked);
+                Assert.True(Field<RadioButton>(read, "rbDuplicatRowsFactorD").Checked);
+                Assert.True(Field<RadioButton>(read, "rbTasvieFactorKartkhan").Checked);
+                // A customer sell price read back selects the sell radio, not the buy one.
+                Assert.True(Field<RadioButton>(read, "rbUseLastSellPriceFactorCustomer").Checked);
+                Assert.False(Field<RadioButton>(read, "rbUseLastBuyPriceFactorCustomer").Checked);
+            }
         }
 
         [Fact]
@@ -65,10 +67,12 @@ namespace Tests.View.Global
                 foreach (var c in new[] { "PermissionTypeCode", "Ins", "Del", "Up", "Show" }) dt.Columns.Add(c, c == "PermissionTypeCode" ? typeof(int) : typeof(bool));
                 dt.Rows.Add((int)Controller.Enums.PermissionType.RoleUser, false, false, true, true);
                 AutenticationCls.dtPermission = dt;
-                var frm = new global::View.Global.FrmShowRole();
-                Assert.False(Field<Button>(frm, "btnAdd").Enabled);
-                Assert.True(Field<Button>(frm, "btnUp").Enabled);
-                Assert.False(Field<Button>(frm, "btnDel").Enabled);
+                using (var frm = new global::View.Global.FrmShowRole())
+                {
+                    Assert.False(Field<Button>(frm, "btnAdd").Enabled);
+                    Assert.True(Field<Button>(frm, "btnUp").Enabled);
+                    Assert.False(Field<Button>(frm, "btnDel").Enabled);
+                }
             }
             finally { AutenticationCls.dtPermission = old; }
         }
@@ -76,11 +80,13 @@ namespace Tests.View.Global
         [Fact]
         public void SmsText_ForACustomer_ShowsItsLengthAndParts()
         {
-            var frm = new global::View.SMS.FrmSmsText();
-            string text = "فروشگاه" + Environment.NewLine + " آقا/خانم رضایی" + Environment.NewLine + " مانده حساب شما نزد ما 1,250,000 بدهکار است ";
-            Field<TextBox>(frm, "txtText").Text = text;
-            Assert.Equal(text.Length.ToString(), Field<Label>(frm, "lblLength").Text);
-            Assert.Equal("1", Field<Label>(frm, "lblCount").Text);
+            using (var frm = new global::View.SMS.FrmSmsText())
+            {
+                string text = "فروشگاه" + Environment.NewLine + " آقا/خانم رضایی" + Environment.NewLine + " مانده حساب شما نزد ما 1,250,000 بدهکار است ";
+                Field<TextBox>(frm, "txtText").Text = text;
+                Assert.Equal(text.Length.ToString(), Field<Label>(frm, "lblLength").Text);
+                Assert.Equal("1", Field<Label>(frm, "lblCount").Text);
+            }
             Assert.Equal(1, global::View.SMS.FrmSmsText.SmsCount(new string('ب', 70)));
             Assert.Equal(3, global::View.SMS.FrmSmsText.SmsCount(new string('ب', 135)));
             Assert.Equal(1, global::View.SMS.FrmSmsText.SmsCount(new string('a', 160)));

@@ -12,9 +12,21 @@ namespace Tests.View.Start
     /// <summary>
     /// The program's start on its own side of the database: the login form's refusals, FrmMain's
     /// menus as a role's permissions set them, and ShowForms opening the settings window once.
+    /// Each test puts back the session it found (user, permissions, FrmMain's permission hook).
     /// </summary>
-    public class StartTests
+    public class StartTests : IDisposable
     {
+        readonly int usercode = AutenticationCls.usercode;
+        readonly DataTable dtPermission = AutenticationCls.dtPermission;
+        readonly Action setPermissionAsyn = PermissionCls.SetPermissionAsyn;
+
+        public void Dispose()
+        {
+            AutenticationCls.usercode = usercode;
+            AutenticationCls.dtPermission = dtPermission;
+            PermissionCls.SetPermissionAsyn = setPermissionAsyn;
+        }
+
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
