@@ -53,6 +53,8 @@ namespace Tests.View.DataLayer
                 catch (Exception) { }
             }) { IsBackground = true };
             thread.Start();
+            Settings settings = Settings.Default;
+            var old = Tuple.Create(settings.UseWebServiceForSms, settings.SmsWebServiceUser, settings.SmsWebServiceNumber);
             try
             {
                 Settings.Default.UseWebServiceForSms = true;
@@ -72,7 +74,9 @@ namespace Tests.View.DataLayer
             }
             finally
             {
-                Settings.Default.UseWebServiceForSms = false;
+                settings.UseWebServiceForSms = old.Item1;
+                settings.SmsWebServiceUser = old.Item2;
+                settings.SmsWebServiceNumber = old.Item3;
                 listener.Stop();
             }
         }
