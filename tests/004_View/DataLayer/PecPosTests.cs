@@ -14,6 +14,7 @@ namespace Tests.View.DataLayer
     /// <summary>
     /// A sale through PecPosCls as POSManager sends it (Sale, then GetResult), with the card
     /// terminal played on loopback: it reads one framed request and answers with a response code.
+    /// An approved sale is GlobalTests.TestPOS_PaysOnAParsianTerminalPlayedOnLoopback.
     /// </summary>
     [Collection(DevicesOnLoopback.Name)]
     public class PecPosTests
@@ -86,18 +87,6 @@ namespace Tests.View.DataLayer
         }
 
         [Fact]
-        public void Sale_TerminalApproves_RequestCarriesAmountAndResultIsSuccess()
-        {
-            string request;
-            var result = Pay("00", out request);
-
-            Assert.True(result.Item1);
-            Assert.StartsWith("تراکنش با موفقیت انجام شد", result.Item2);
-            // one RQ entry holding the request's entries
-            Assert.Equal("RQ040PR006000000AM00515000CU003364AD000PD0011", request);
-        }
-
-        [Fact]
         public void Sale_TerminalDeclinesForBalance_ResultIsFailureWithItsMessage()
         {
             string request;
@@ -105,6 +94,8 @@ namespace Tests.View.DataLayer
 
             Assert.False(result.Item1);
             Assert.StartsWith("انجام تراکنش به دلیل عدم موجودی متوقف شد!", result.Item2);
+            // one RQ entry holding the request's entries
+            Assert.Equal("RQ040PR006000000AM00515000CU003364AD000PD0011", request);
         }
     }
 
