@@ -65,9 +65,10 @@ namespace Tests.VeltaLio
             bands.Columns.Add("IsPercent", typeof(bool));
             bands.Columns.Add("MainValue", typeof(float));
             bands.Rows.Add(1, 10, true, 2.5f);
-            // Fields of jalneTix.Controller.FormulBranch (its file is not in 004's build yet), with the
-            // bands as PartBranch1.SendFormul reads them.
-            string formul = JsonConvert.SerializeObject(new { FormulCode = 7L, FormulName = "عمده", BranchCode = -1, ToDate = (DateTime?)new DateTime(2024, 6, 20), CountOff = bands });
+            // The formula with its bands as PartBranchCenter.SendFormul builds it and InsertFormulBranch sends it.
+            var pb = new Controller.FormulBranch(7, "عمده", 1, true, 1000, -1, new DateTime(2024, 3, 20), new DateTime(2024, 6, 20), 1, true, 3, null,
+                true, false, 2, true, 1, false, 5, 1, "1403/01/01", "1403/03/31", "1", bands);
+            string formul = JsonConvert.SerializeObject(pb);
             var client = new jalneTix.ServiceReference3.ServiceClient(fixture.Binding, fixture.Address);
             // The service reads the formula; no database answers, so it returns 0 and the center keeps it.
             Assert.Equal(0, client.InsertFormulBranch(formul));

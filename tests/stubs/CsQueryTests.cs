@@ -6,7 +6,8 @@ namespace Tests.Stubs
 {
     /// <summary>
     /// The replacement CsQuery, through the calls that System/GroupBussines.cs makes on the gold-price
-    /// page (GWBTala_DocumentCompleted_1); that caller's own test comes once it builds.
+    /// page (GWBTala_DocumentCompleted_1). That handler reads the page from a live WebBrowser and
+    /// then stores the prices in SQL Server, whose error path opens a message box, so it is replayed.
     /// </summary>
     public class CsQueryTests
     {

@@ -1024,7 +1024,8 @@ namespace Controller
 				result = ((DateTime?)null).GetValueOrDefault();
 				return false;
 			}
-			result = Controller.Utility.ConvertPersianToDateTime(s);
+			// The pattern lets a month or day have one digit; ConvertPersianToDateTime reads two.
+			result = Controller.Utility.ConvertPersianToDateTime(string.Join("/", Regex.Match(s, @"\d{4}/\d+/\d+$").Value.Split('/').Select(p => p.PadLeft(2, '0'))));
 			return true;
 		}
 		public static string AddZero(int p)
