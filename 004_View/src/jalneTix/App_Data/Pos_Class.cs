@@ -438,12 +438,12 @@ namespace jalneTix.App_Data
 
 
             #region v3
-            // The v3 connection is always TCP/IP to a fixed address and port. ComPort and BaudRate
-            // are copied in but are not used by that communication type.
+            // The v3 connection is always TCP/IP to the terminal's address and a fixed port. ComPort
+            // and BaudRate are copied in but are not used by that communication type.
             POS_PC_v3.Transaction.Connection conn = new POS_PC_v3.Transaction.Connection();
             conn.CommunicationType = "TCP/IP";
             conn.POS_PORTtcp = 1024;
-            conn.POS_IP = "192.168.1.53";
+            conn.POS_IP = IpAddress;
             conn.POSPC_TCPCOMMU_SocketRecTimeout = 180000;
             conn.PC_PORT_Name = ComPort;
             conn.PC_PORT_BaudRate = BaudRate;
