@@ -1,6 +1,6 @@
 // Replacement for CsQuery (HTML parser with CSS selectors): a small working one that hands the
-// parsing on to HtmlAgilityPack and selects with the plain selectors the program uses: an element
-// name or *, any number of [attribute] tests, and descendants separated by spaces.
+// parsing on to HtmlAgilityPack and selects with the plain selector the program uses: an element
+// name with one [attribute] test.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,24 +29,21 @@ namespace CsQuery
         /// <summary>The elements under these that match the selector, in document order.</summary>
         public CQ this[string selector]
         {
-            get { return new CQ(_Nodes.SelectMany(p => p.SelectNodes(ToXPath(selector)) ?? Enumerable.Empty<HtmlNode>()).Distinct()); }
+            get { return new CQ(_Nodes.SelectMany(p => p.SelectNodes(ToXPath(selector)) ?? Enumerable.Empty<HtmlNode>())); }
         }
 
         public IEnumerable<DomElement> Elements
         {
-            get { return _Nodes.Where(p => p.NodeType == HtmlNodeType.Element).Select(p => new DomElement(p)); }
+            get { return _Nodes.Select(p => new DomElement(p)); }
         }
 
-        /// <summary>For example "div span[data-value]" becomes ".//div//span[@data-value]".</summary>
+        /// <summary>For example "span[data-value]" becomes ".//span[@data-value]".</summary>
         static string ToXPath(string selector)
         {
-            return "." + string.Concat(selector.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Select(part =>
-            {
-                var match = Regex.Match(part, @"^([\w-]+|\*)?((?:\[[\w-]+\])*)$");
-                if (!match.Success)
-                    throw new NotSupportedException("Selector not supported: " + selector);
-                return "//" + (match.Groups[1].Success ? match.Groups[1].Value : "*") + Regex.Replace(match.Groups[2].Value, @"\[([\w-]+)\]", "[@$1]");
-            }));
+            var match = Regex.Match(selector, @"^([\w-]+)\[([\w-]+)\]$");
+            if (!match.Success)
+                throw new NotSupportedException("Selector not supported: " + selector);
+            return ".//" + match.Groups[1].Value + "[@" + match.Groups[2].Value + "]";
         }
     }
 

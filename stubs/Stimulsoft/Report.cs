@@ -1,5 +1,5 @@
 // Stand-in for the Stimulsoft report engine (Stimulsoft.Report.StiReport and its enums): holds what
-// the program puts in (template, file, data, variables, printer), and renders, shows, designs,
+// the program puts in (template, data, variables, printer), and renders, shows, designs,
 // prints and exports nothing.
 using System;
 using System.Collections.Generic;
@@ -36,11 +36,9 @@ namespace Stimulsoft.Report
         /// <summary>Raised by a renderer when it is done; this one renders nothing.</summary>
         public event EventHandler EndRender;
 
-        /// <summary>The template file last loaded; its contents are not read.</summary>
-        string _File;
+        /// <summary>The template file is not read.</summary>
         public void Load(string path)
         {
-            _File = path;
         }
 
         /// <summary>Back to a blank report of one empty page.</summary>
@@ -52,7 +50,6 @@ namespace Stimulsoft.Report
             Dictionary = new StiDictionary();
             BusinessObjectsStore.Clear();
             ReportSource = null;
-            _File = null;
         }
 
         public void RegBusinessObject(string name, object value)
@@ -73,7 +70,7 @@ namespace Stimulsoft.Report
         public void Render(bool showProgress = true) { }
         public void Show(bool dialog = false) { }
         public void Design(bool dialog = false) { }
-        public void Print(bool showPrintDialog = true) { }
+        public void Print(bool showPrintDialog) { }
         public void ExportDocument(StiExportFormat format, string file, StiPdfExportSettings settings = null) { }
     }
 

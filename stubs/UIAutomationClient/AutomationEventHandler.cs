@@ -3,9 +3,5 @@
 // this type, and Mono cannot load a class whose field type it cannot find. Nothing raises the event.
 namespace System.Windows.Automation
 {
-    public delegate void AutomationEventHandler(object sender, AutomationEventArgs e);
-
-    public class AutomationEventArgs : EventArgs
-    {
-    }
+    public delegate void AutomationEventHandler(object sender, EventArgs e);
 }

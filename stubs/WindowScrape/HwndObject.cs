@@ -8,17 +8,12 @@ namespace WindowScrape.Types
 {
     public class HwndObject
     {
-        public IntPtr Hwnd { get; private set; }
+        public IntPtr Hwnd { get; }
         public Size Size { get; set; }
-
-        public HwndObject(IntPtr hwnd)
-        {
-            Hwnd = hwnd;
-        }
 
         public static HwndObject GetWindowByTitle(string title)
         {
-            return new HwndObject(IntPtr.Zero);
+            return new HwndObject();
         }
     }
 }

@@ -46,7 +46,7 @@ namespace mCore
         public bool NewMessageConcatenate { get; set; }
         public bool DisableCheckPIN { get; set; }
         public string Validity { get; set; }
-        public bool IsConnected { get; private set; }
+        public bool IsConnected { get; }
         #endregion
 
         public License License()
@@ -56,7 +56,6 @@ namespace mCore
 
         public bool Connect()
         {
-            IsConnected = false;
             return false;
         }
 
