@@ -25,7 +25,6 @@ namespace View.Global
             this.btnSend = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.BranchCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Selected = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.BranchCodeManual = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BranchName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Ip = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -147,12 +146,6 @@ namespace View.Global
             this.BranchCode.Visible = false;
             this.BranchCode.Name = "BranchCode";
             // 
-            // Selected
-            // 
-            this.Selected.FillWeight = 12F;
-            this.Selected.HeaderText = "انتخاب";
-            this.Selected.Name = "Selected";
-            // 
             // BranchCodeManual
             // 
             this.BranchCodeManual.DataPropertyName = "BranchCodeManual";
@@ -199,7 +192,6 @@ namespace View.Global
             this.dgvBranch.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBranch.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.BranchCode,
-            this.Selected,
             this.BranchCodeManual,
             this.BranchName,
             this.Ip,
@@ -254,7 +246,6 @@ namespace View.Global
         private System.Windows.Forms.MyButton btnSend;
         private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridViewTextBoxColumn BranchCode;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Selected;
         private System.Windows.Forms.DataGridViewTextBoxColumn BranchCodeManual;
         private System.Windows.Forms.DataGridViewTextBoxColumn BranchName;
         private System.Windows.Forms.DataGridViewTextBoxColumn Ip;

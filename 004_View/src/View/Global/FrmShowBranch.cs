@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
-using System.ServiceModel;
 using System.Windows.Forms;
 using Controller;
 using static Controller.Enums;
@@ -12,8 +10,7 @@ namespace View.Global
 {
     /// <summary>
     /// Lists the branches to add, edit or delete them. Opened with the parts to send (PCode and
-    /// SellPrice rows), it sends their prices to the ticked branches through the service, each
-    /// branch at the address of the configured endpoint with the branch's IP as host.
+    /// SellPrice rows), it sends their prices through the service at the configured endpoint.
     /// </summary>
     public partial class FrmShowBranch : Form
     {
@@ -34,7 +31,7 @@ namespace View.Global
         {
             Interfaces.GlobalInterface(this);
             dgvBranch.AutoGenerateColumns = false;
-            Selected.Visible = btnSend.Visible = _dtInfoSend != null;
+            btnSend.Visible = _dtInfoSend != null;
             if (_dtInfoSend != null) lblTitle.Text = "ارسال قیمت " + _dtInfoSend.Rows.Count + " کالا به شعب";
             RefreshGrid();
         }
@@ -69,20 +66,11 @@ namespace View.Global
 
         private void btnSend_Click(object sender, EventArgs e)
         {
-            dgvBranch.EndEdit();
-            var ips = dgvBranch.Rows.OfType<DataGridViewRow>().Where(p => Convert.ToBoolean(p.Cells["Selected"].Value ?? false))
-                .Select(p => Convert.ToString(p.Cells["Ip"].Value)).ToList();
-            if (ips.Count == 0)
-            {
-                MyMessageBox.Show("شعبه ای برای ارسال انتخاب کنید");
-                return;
-            }
             int sent = 0;
             foreach (DataRow row in _dtInfoSend.Rows)
             {
-                string request = JsonConvert.SerializeObject(BuildRequest(row));
-                // The part stays marked for sending until every chosen branch has taken it.
-                if (ips.All(ip => SendPrice(ip, request) > 0))
+                // The part stays marked for sending until the service has taken it.
+                if (SendPrice(JsonConvert.SerializeObject(BuildRequest(row))) > 0)
                 {
                     ParamQuery.Execute("update part set isupdate=0 where pcode=@PCode", new System.Data.SqlClient.SqlParameter("@PCode", row["pcode"]));
                     sent++;
@@ -101,16 +89,15 @@ namespace View.Global
         }
 
         /// <summary>
-        /// Sends one price request to the branch's service; 0 when it cannot be reached (logged
-        /// without a message of its own, the send ends with one for all).
+        /// Sends one price request to the service at the configured endpoint, as
+        /// PartBranch1.StartUpdate100 does; 0 when it cannot be reached (logged without a message
+        /// of its own, the send ends with one for all).
         /// </summary>
-        public static int SendPrice(string ip, string request)
+        static int SendPrice(string request)
         {
             var s = new jalneTix.ServiceReference3.ServiceClient();
             try
             {
-                if (ip != "")
-                    s.Endpoint.Address = new EndpointAddress(new UriBuilder(s.Endpoint.Address.Uri) { Host = ip }.Uri);
                 return s.UpdatePartPrice(request);
             }
             catch (Exception ex)
