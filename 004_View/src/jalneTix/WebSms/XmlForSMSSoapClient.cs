@@ -5,18 +5,11 @@ namespace jalneTix.WebSms {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="HelloWorld", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public class HelloWorldRequest {
-        public HelloWorldRequest() {
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="HelloWorldResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public class HelloWorldResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public string HelloWorldResult;
-        
-        public HelloWorldResponse() {
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -24,9 +17,6 @@ namespace jalneTix.WebSms {
     public class getxmlRequest {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string xml;
-        
-        public getxmlRequest() {
-        }
         
         public getxmlRequest(string xml) {
             this.xml = xml;
@@ -38,23 +28,12 @@ namespace jalneTix.WebSms {
     public class getxmlResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string getxmlResult;
-        
-        public getxmlResponse() {
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class XmlForSMSSoapClient : System.ServiceModel.ClientBase<jalneTix.WebSms.XmlForSMSSoap>, jalneTix.WebSms.XmlForSMSSoap {
         public XmlForSMSSoapClient() {
-        }
-        
-        public XmlForSMSSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public XmlForSMSSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
         }
         
         HelloWorldResponse jalneTix.WebSms.XmlForSMSSoap.HelloWorld(HelloWorldRequest request) {
