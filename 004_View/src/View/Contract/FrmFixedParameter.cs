@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Controller;
-using jalneTix.App_Data;
 
 namespace View.Contract
 {
@@ -74,25 +73,8 @@ namespace View.Contract
         #region Methods
         DataTable Execute(string query)
         {
-            var dt = new DataTable();
-            SqlCommand cmd = new SqlCommand(query, Connection.con);
-            cmd.Parameters.AddWithValue("@Id", _Id);
-            for (int i = 0; i < Columns.Length; i++)
-                cmd.Parameters.AddWithValue("@" + Columns[i], Utility.ConvertCommaToPrice(_Boxes[i].Text));
-            try
-            {
-                Connection.con.Open();
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            catch (Exception ex)
-            {
-                MyMessageBox.Show(ex.Message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
-            return dt;
+            return View.Global.ParamQuery.Execute(query, Columns.Select((c, i) => new SqlParameter("@" + c, Utility.ConvertCommaToPrice(_Boxes[i].Text)))
+                .Concat(new[] { new SqlParameter("@Id", _Id) }).ToArray());
         }
         #endregion
     }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Controller;
-using jalneTix.App_Data;
 
 namespace View.Customer
 {
@@ -74,26 +73,8 @@ namespace View.Customer
         #region Methods
         DataTable Execute(string query)
         {
-            var dt = new DataTable();
-            SqlCommand cmd = new SqlCommand(query, Connection.con);
-            cmd.Parameters.AddWithValue("@Code", _EtebarCode);
-            cmd.Parameters.AddWithValue("@Name", txtEtebarName.Text.Trim());
-            cmd.Parameters.AddWithValue("@Day", (int)Utility.ConvertCommaToPrice(txtTasviyeDay.Text));
-            cmd.Parameters.AddWithValue("@IsActive", chIsActive.Checked);
-            try
-            {
-                Connection.con.Open();
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "", "", "", "", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
-            return dt;
+            return View.Global.ParamQuery.Execute(query, new SqlParameter("@Code", _EtebarCode), new SqlParameter("@Name", txtEtebarName.Text.Trim()),
+                new SqlParameter("@Day", (int)Utility.ConvertCommaToPrice(txtTasviyeDay.Text)), new SqlParameter("@IsActive", chIsActive.Checked));
         }
         #endregion
     }

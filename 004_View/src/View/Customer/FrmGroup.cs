@@ -80,23 +80,7 @@ namespace View.Customer
 
         protected void ExecuteWithName(string query, string name)
         {
-            SqlCommand cmd = new SqlCommand(query, Connection.con);
-            cmd.Parameters.AddWithValue("@Name", name);
-            cmd.Parameters.AddWithValue("@User", AutenticationCls.usercode);
-            cmd.Parameters.AddWithValue("@Code", _Code);
-            try
-            {
-                Connection.con.Open();
-                cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "", "", "", "", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
+            View.Global.ParamQuery.Execute(query, new SqlParameter("@Name", name), new SqlParameter("@User", AutenticationCls.usercode), new SqlParameter("@Code", _Code));
         }
         #endregion
     }

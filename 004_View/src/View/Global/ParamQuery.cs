@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Global
 {
     /// <summary>
-    /// Runs a query of the global forms with its values as parameters, on the shared connection,
+    /// Runs a form's query with its values as parameters, on the shared connection,
     /// logging a failure and giving an empty table as Connection.ExecuteMyQuery does.
     /// </summary>
     static class ParamQuery

@@ -59,7 +59,7 @@ namespace View.Part
 
         private void ShowFormul()
         {
-            DataTable dt = Run("select * from PriceFormul where FormulCode = @FormulCode", true);
+            DataTable dt = Run("select * from PriceFormul where FormulCode = @FormulCode");
             if (dt.Rows.Count == 0) return;
             DataRow r = dt.Rows[0];
             txtFormulName.Text = r["FormulName"].ToString();
@@ -89,50 +89,32 @@ namespace View.Part
                 Run(@"insert into PriceFormul (FormulName, LabelCode, Chtype, Mabna, CalcuteType, CalcuteAmount, GPartCode,
 GSPartCode, BranchCode, IsRound, CountNum, IsActive, ChDate, date_FromDate, date_ToDate, TypePrice, HIndex)
 values (@FormulName, @LabelCode, @Chtype, @Mabna, @CalcuteType, @CalcuteAmount, @GPartCode, 0, @BranchCode, @IsRound,
-@CountNum, @IsActive, @ChDate, @date_FromDate, @date_ToDate, 0, (select isnull(max(HIndex), 0) + 1 from PriceFormul))", false);
+@CountNum, @IsActive, @ChDate, @date_FromDate, @date_ToDate, 0, (select isnull(max(HIndex), 0) + 1 from PriceFormul))");
             else
                 Run(@"update PriceFormul set FormulName = @FormulName, LabelCode = @LabelCode, Chtype = @Chtype, Mabna = @Mabna,
 CalcuteType = @CalcuteType, CalcuteAmount = @CalcuteAmount, GPartCode = @GPartCode, IsRound = @IsRound, CountNum = @CountNum,
-IsActive = @IsActive, ChDate = @ChDate, date_FromDate = @date_FromDate, date_ToDate = @date_ToDate where FormulCode = @FormulCode", false);
+IsActive = @IsActive, ChDate = @ChDate, date_FromDate = @date_FromDate, date_ToDate = @date_ToDate where FormulCode = @FormulCode");
             Close();
         }
 
-        private DataTable Run(string query, bool IsSelect)
+        private DataTable Run(string query)
         {
-            DataTable dt = new DataTable();
-            try
-            {
-                SqlCommand cmd = new SqlCommand(query, Connection.con);
-                cmd.Parameters.AddWithValue("@FormulCode", _FormulCode);
-                cmd.Parameters.AddWithValue("@FormulName", txtFormulName.Text.Trim());
-                cmd.Parameters.AddWithValue("@LabelCode", Convert.ToInt32(cmbLabel.SelectedValue ?? 0));
-                cmd.Parameters.AddWithValue("@Chtype", cmbChType.SelectedIndex + 1);
-                cmd.Parameters.AddWithValue("@Mabna", cmbMabna.SelectedIndex + 1);
-                cmd.Parameters.AddWithValue("@CalcuteType", cmbCalcuteType.SelectedIndex);
-                cmd.Parameters.AddWithValue("@CalcuteAmount", Utility.CheckTxtLongZero(txtCalcuteAmount.Text.Trim()));
-                cmd.Parameters.AddWithValue("@GPartCode", Convert.ToInt32(cmbGPart.SelectedValue ?? 0));
-                cmd.Parameters.AddWithValue("@BranchCode", Settings.Default.BranchCode);
-                cmd.Parameters.AddWithValue("@IsRound", chIsRound.Checked);
-                cmd.Parameters.AddWithValue("@CountNum", (int)Utility.CheckTxtLongZero(txtCountNum.Text.Trim()));
-                cmd.Parameters.AddWithValue("@IsActive", chIsActive.Checked);
-                cmd.Parameters.AddWithValue("@ChDate", chDate.Checked);
-                cmd.Parameters.AddWithValue("@date_FromDate", txtFromDate.Text.Trim());
-                cmd.Parameters.AddWithValue("@date_ToDate", txtToDate.Text.Trim());
-                Connection.con.Open();
-                if (IsSelect)
-                    new SqlDataAdapter(cmd).Fill(dt);
-                else
-                    cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "", "", "", "", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
-            return dt;
+            return View.Global.ParamQuery.Execute(query,
+                new SqlParameter("@FormulCode", _FormulCode),
+                new SqlParameter("@FormulName", txtFormulName.Text.Trim()),
+                new SqlParameter("@LabelCode", Convert.ToInt32(cmbLabel.SelectedValue ?? 0)),
+                new SqlParameter("@Chtype", cmbChType.SelectedIndex + 1),
+                new SqlParameter("@Mabna", cmbMabna.SelectedIndex + 1),
+                new SqlParameter("@CalcuteType", cmbCalcuteType.SelectedIndex),
+                new SqlParameter("@CalcuteAmount", Utility.CheckTxtLongZero(txtCalcuteAmount.Text.Trim())),
+                new SqlParameter("@GPartCode", Convert.ToInt32(cmbGPart.SelectedValue ?? 0)),
+                new SqlParameter("@BranchCode", Settings.Default.BranchCode),
+                new SqlParameter("@IsRound", chIsRound.Checked),
+                new SqlParameter("@CountNum", (int)Utility.CheckTxtLongZero(txtCountNum.Text.Trim())),
+                new SqlParameter("@IsActive", chIsActive.Checked),
+                new SqlParameter("@ChDate", chDate.Checked),
+                new SqlParameter("@date_FromDate", txtFromDate.Text.Trim()),
+                new SqlParameter("@date_ToDate", txtToDate.Text.Trim()));
         }
 
         private void btnReturn_Click(object sender, EventArgs e)

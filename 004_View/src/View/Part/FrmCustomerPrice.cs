@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Controller;
 using jalneTix.App_Data;
 
 namespace View.Part
@@ -38,7 +37,7 @@ namespace View.Part
             cmbTipPrice.ValueMember = "TipPrice";
             cmbTipPrice.DataSource = dtTip;
             if (_Code == -1) return;
-            DataTable dt = Run("select name, TipPrice from SchemeSellPrice where code = @code", true);
+            DataTable dt = Run("select name, TipPrice from SchemeSellPrice where code = @code");
             if (dt.Rows.Count > 0)
             {
                 txtName.Text = dt.Rows[0]["name"].ToString();
@@ -50,36 +49,16 @@ namespace View.Part
         {
             if (!Interfaces.Checkrequirements(Controls)) return;
             if (_Code == -1)
-                Run("insert into SchemeSellPrice (name, TipPrice, IsSys) values (@name, @TipPrice, 0)", false);
+                Run("insert into SchemeSellPrice (name, TipPrice, IsSys) values (@name, @TipPrice, 0)");
             else
-                Run("update SchemeSellPrice set name = @name, TipPrice = @TipPrice where code = @code", false);
+                Run("update SchemeSellPrice set name = @name, TipPrice = @TipPrice where code = @code");
             Close();
         }
 
-        private DataTable Run(string query, bool IsSelect)
+        private DataTable Run(string query)
         {
-            DataTable dt = new DataTable();
-            try
-            {
-                SqlCommand cmd = new SqlCommand(query, Connection.con);
-                cmd.Parameters.AddWithValue("@code", _Code);
-                cmd.Parameters.AddWithValue("@name", txtName.Text.Trim());
-                cmd.Parameters.AddWithValue("@TipPrice", Convert.ToInt32(cmbTipPrice.SelectedValue ?? 0));
-                Connection.con.Open();
-                if (IsSelect)
-                    new SqlDataAdapter(cmd).Fill(dt);
-                else
-                    cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "", "", "", "", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
-            return dt;
+            return View.Global.ParamQuery.Execute(query, new SqlParameter("@code", _Code), new SqlParameter("@name", txtName.Text.Trim()),
+                new SqlParameter("@TipPrice", Convert.ToInt32(cmbTipPrice.SelectedValue ?? 0)));
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
