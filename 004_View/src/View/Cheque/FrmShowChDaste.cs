@@ -8,18 +8,13 @@ using static Controller.ShowForms;
 namespace View.Cheque
 {
     /// <summary>
-    /// The cheque books: new, edit, delete; with select set, a double click picks one into
-    /// SelectedChDasteCode.
+    /// The cheque books: new, edit, delete.
     /// </summary>
     public partial class FrmShowChDaste : Form
     {
-        private bool _Select;
-        public int SelectedChDasteCode = -1;
-
         public FrmShowChDaste(bool select)
         {
             InitializeComponent();
-            _Select = select;
             Utility.CheckPermission(Enums.PermissionType.ChDaste, btnNew, btnEdit, btnDel, this);
         }
 
@@ -31,13 +26,7 @@ namespace View.Cheque
 
         private void dgvChDaste_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
-            if (_Select)
-            {
-                SelectedChDasteCode = SelectedCode();
-                Close();
-            }
-            else
+            if (e.RowIndex != -1)
                 btnEdit.PerformClick();
         }
 
