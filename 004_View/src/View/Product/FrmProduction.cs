@@ -13,16 +13,12 @@ namespace View.Product
     /// </summary>
     public partial class FrmProduction : Form
     {
-        int _ProductionCode;
-
         /// <summary>
-        /// -1 opens a new day's production; any other code shows that production's count.
-        /// IsEdit is what the menu passes.
+        /// The callers open a new day's production (-1, false).
         /// </summary>
         public FrmProduction(int ProductionCode, bool IsEdit)
         {
             InitializeComponent();
-            _ProductionCode = ProductionCode;
         }
 
         private void FrmProduction_Load(object sender, EventArgs e)
@@ -34,17 +30,6 @@ namespace View.Product
             txtDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
             DataTable dt = ProductCls.showPartProductInCombo();
             dt.Columns.Add("Count", typeof(double));
-            if (_ProductionCode != -1)
-            {
-                DataRow dr = ProductCls.ShowProduction().Rows.OfType<DataRow>()
-                    .FirstOrDefault(p => p["ProductionCode"].ToString() == _ProductionCode.ToString());
-                if (dr != null)
-                {
-                    txtDate.Text = Utility.ConvertToPersianDate(Convert.ToDateTime(dr["date"]));
-                    dt.Rows.OfType<DataRow>().Where(p => p["pcode"].ToString() == dr["pcode"].ToString()).ToList()
-                        .ForEach(p => p["Count"] = dr["countproduction"]);
-                }
-            }
             dgvProduct.DataSource = dt;
         }
 
