@@ -102,5 +102,13 @@ namespace Tests.View.Accounting
             Assert.Equal(new[] { "بد", "بد", "بس" }, new[] { dt.Rows[0]["bb"], dt.Rows[1]["bb"], dt.Rows[2]["bb"] });
             Assert.Equal("برگشت سند 3", dt.Rows[2]["Comment"]);
         }
+
+        [Fact]
+        public void CashReports_SendSpCashTheCodesKasriEzafatClsSends()
+        {
+            // KasriEzafatCls sends sp_Cash 12 for ShowReportCash, 11 for ShowSarfasl, 13 for ShowSarfaslD.
+            var codes = new[] { global::jalneTix.App_Data.SPType.ShowReportCash, global::jalneTix.App_Data.SPType.ShowSarfasl, global::jalneTix.App_Data.SPType.ShowSarfaslD };
+            Assert.Equal(new[] { 12, 11, 13 }, Array.ConvertAll(codes, c => (int)c));
+        }
     }
 }
