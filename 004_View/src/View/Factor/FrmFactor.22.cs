@@ -11,6 +11,9 @@ using Properties = jalneTix.Properties;
 
 namespace View.Factor
 {
+    // These lines were jalneTix.View.Factor's: View names jalneTix.View here, as it did there.
+    using View = jalneTix.View;
+
     public partial class FrmFactor : Form
     {
         /// <summary>
@@ -456,7 +459,7 @@ namespace View.Factor
 
                 if (Properties.Settings.Default.ShowFinalCodeInKharid)
                 {
-                    jalneTix.View.Factor.FormFinalCodeKharid frm = new jalneTix.View.Factor.FormFinalCodeKharid(FacCls.GetFinalCodeKharid(_FacMaliCode).ToString());
+                    View.Factor.FormFinalCodeKharid frm = new View.Factor.FormFinalCodeKharid(FacCls.GetFinalCodeKharid(_FacMaliCode).ToString());
                     frm.ShowDialog();
                 }
                 CalAvgBuyPriceFactor(dtParts);

@@ -59,6 +59,11 @@ namespace View.Part
             }
         }
 
+        private bool DefaultShortCuts(Keys keyData)
+        {
+            return Interfaces.DefaultShortCuts(keyData);
+        }
+
         #endregion
 
 
@@ -66,7 +71,7 @@ namespace View.Part
 
         private void FrmListPart_Load(object sender, EventArgs e)
         {
-            Interfaces.GlobalInterface(this);
+            this.GlobalInterface();
             ShowPart();
             // Wired here, after the first load, rather than in the designer.
             chZeroSellPrice.CheckedChanged += chZeroSellPrice_CheckedChanged;
@@ -148,7 +153,7 @@ namespace View.Part
                 return true;
             }
 
-            return Interfaces.DefaultShortCuts(keyData) ? base.ProcessCmdKey(ref msg, keyData) : base.ProcessCmdKey(ref msg, keyData);
+            return this.DefaultShortCuts(keyData) ? base.ProcessCmdKey(ref msg, keyData) : base.ProcessCmdKey(ref msg, keyData);
 
         }
 

@@ -748,7 +748,7 @@ namespace View.Part
             }
             StiDictionary dic = report.Dictionary;
 
-            Interfaces.GlobalReport(report);
+            report.GlobalReport();
             report.RegBusinessObject("dtList", dt);
 
             StiPrinterSettings printerSetting = new StiPrinterSettings();

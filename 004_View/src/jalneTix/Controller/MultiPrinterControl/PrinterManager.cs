@@ -112,7 +112,7 @@ namespace Controller.MultiPrinterControl
                 }
                 catch (Exception ex)
                 {
-                    MyMessageBox.Show("خطا در هنگام ارسال پرینت بر روی " + DtMultiPrinter.Rows[i]["PrinterName"].ToString() + "\n" + ex.Message + "\n" + " PrintFactor" + "\n" + "FrmFactor", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                    View.MyMessageBox.Show("خطا در هنگام ارسال پرینت بر روی " + DtMultiPrinter.Rows[i]["PrinterName"].ToString() + "\n" + ex.Message + "\n" + " PrintFactor" + "\n" + "FrmFactor", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
                     return false;
                 }
             }
