@@ -123,7 +123,7 @@ select @Code", l);
                     lineCommand.ExecuteNonQuery();
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 result = 0;
             }
