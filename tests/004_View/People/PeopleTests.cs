@@ -23,6 +23,31 @@ namespace Tests.View.People
         static void Text(object o, string control, string value) => Get<Control>(o, control).Text = value;
 
         [Fact]
+        public void RecordList_EnterAndDoubleClickEditOnlyWithTheEditRight()
+        {
+            using (var frm = new global::View.Customer.FrmShowCustomer())
+            {
+                var dt = new DataTable();
+                dt.Columns.Add("CCode");
+                dt.Rows.Add("1");
+                int edits = 0;
+                Set(frm, "ShowInGrid", (Func<DataTable>)(() => dt));
+                Set(frm, "EditRecord", (Action<DataRow>)(r => edits++));
+                frm.Show();
+                var chooseRow = typeof(global::View.Personnel.FrmShowRecords).GetMethod("ChooseRow", Any);
+                // As Utility.CheckPermission leaves the edit button of a role without the right.
+                Get<Button>(frm, "btnEdit").Enabled = false;
+                chooseRow.Invoke(frm, null);
+                Assert.Equal(0, edits);
+
+                Get<Button>(frm, "btnEdit").Enabled = true;
+                chooseRow.Invoke(frm, null);
+                Assert.Equal(1, edits);
+                frm.Hide();
+            }
+        }
+
+        [Fact]
         public void CustomerBalance_IsDebtorOrCreditor_AndOnlyDebtUsesUpCredit()
         {
             using (var frm = new global::View.Customer.FrmSabegheCustomer(1))

@@ -79,7 +79,8 @@ namespace View.Personnel
         }
 
         /// <summary>
-        /// در حالت انتخاب سطر برگردانده و فرم بسته می شود، وگرنه فرم ویرایش آن باز می شود
+        /// در حالت انتخاب سطر برگردانده و فرم بسته می شود، وگرنه فرم ویرایش آن باز می شود، مگر
+        /// آنکه دسترسی نقش دکمه ویرایش را بسته باشد
         /// </summary>
         void ChooseRow()
         {
@@ -90,7 +91,7 @@ namespace View.Personnel
                 SelectedRow = r;
                 Close();
             }
-            else if (EditRecord != null)
+            else if (EditRecord != null && btnEdit.Enabled)
             {
                 EditRecord(r);
                 RefreshGrid();
