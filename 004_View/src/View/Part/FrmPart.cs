@@ -159,7 +159,9 @@ namespace View.Part
 
         private void btnUnit_Click(object sender, EventArgs e)
         {
-            new FrmShowPUnit().ShowDialog();
+            FrmShowPUnit frm = new FrmShowPUnit();
+            if (!frm.IsDisposed)
+                frm.ShowDialog();
             ShowPUints();
         }
 

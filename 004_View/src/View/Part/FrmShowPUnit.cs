@@ -12,6 +12,7 @@ namespace View.Part
         public FrmShowPUnit()
         {
             InitializeComponent();
+            Controller.Utility.CheckPermission(Controller.Enums.PermissionType.PUnit, btnAdd, btnUp, btnDel, this);
         }
 
         private void FrmShowPUnit_Load(object sender, EventArgs e)
