@@ -45,7 +45,9 @@ namespace View.Part
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string path = Utility.GetExecutingAssemblyPath() + "\\Report\\Part\\FrmShowPart\\ReportAll.mrt";
+            // The layout and its inputs as FrmShowPart.StartReportAll gives them: A4 or A5 as the
+            // settings say, the Persian creation date, the date and the currency.
+            string path = Utility.GetExecutingAssemblyPath() + "\\Report\\Part\\FrmShowPart\\" + (Settings.Default.rbPrintPartA4 ? "ReportAll.mrt" : "ReportAllA5.mrt");
             if (!System.IO.File.Exists(path))
             {
                 MyMessageBox.Show("فایل گزارش پیدا نشد!", "خطا");
@@ -54,7 +56,16 @@ namespace View.Part
             StiReport report = new StiReport();
             report.Load(path);
             report.ResetReportMrt();
-            report.RegBusinessObject("PartList", dgvPart.DataSource as DataTable);
+            DataTable dt = (DataTable)dgvPart.DataSource;
+            if (!dt.Columns.Contains("CreationDateFA"))
+                dt.Columns.Add("CreationDateFA");
+            foreach (DataRow dr in dt.Rows)
+                dr["CreationDateFA"] = Utility.ConvertToPersianDate(Convert.ToDateTime(dr["CreationDate"]));
+            report.RegBusinessObject("PartList", dt);
+            if (report.Dictionary.Variables.Contains("Date"))
+                report.Dictionary.Variables["Date"].Value = (DateCls.Now).ConvertToPersianDateString();
+            if (report.Dictionary.Variables.Contains("lblRial"))
+                report.Dictionary.Variables["lblRial"].Value = Settings.Default.rbRialInPrint ? "ریال" : "تومان";
             if (report.Dictionary.Variables.Contains("CompanyName"))
                 report.Dictionary.Variables["CompanyName"].Value = Settings.Default.CompanyName;
             report.Show();
