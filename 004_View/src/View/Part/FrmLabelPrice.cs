@@ -22,6 +22,20 @@ namespace View.Part
             Interfaces.GlobalInterface(this);
             dgvLabel.AutoGenerateColumns = false;
             dt = PartCls.ShowLabelPrice();
+            // The levels the table lacks come as "قیمت n", as the price forms name them, so their
+            // names can be entered; a list that did not come has no columns to hold them yet.
+            if (!dt.Columns.Contains("LabelCode"))
+            {
+                dt.Columns.Add("LabelCode", typeof(int));
+                dt.Columns.Add("LabelName");
+            }
+            for (int i = dt.Rows.Count; i < 5; i++)
+            {
+                DataRow dr = dt.NewRow();
+                dr["LabelCode"] = i + 1;
+                dr["LabelName"] = "قیمت " + (i + 1);
+                dt.Rows.Add(dr);
+            }
             dgvLabel.DataSource = dt;
         }
 

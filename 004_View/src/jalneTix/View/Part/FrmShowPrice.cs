@@ -38,6 +38,9 @@ namespace jalneTix.View.Part
                 new[] { "price1", "قیمت 1" }, new[] { "price2", "قیمت 2" }, new[] { "price3", "قیمت 3" }, new[] { "price4", "قیمت 4" }, new[] { "price5", "قیمت 5" },
                 new[] { "lastbuyprice", "آخرین قیمت خرید" }, new[] { "avgbuyprice", "میانگین قیمت خرید" }, new[] { "lastsellprice", "آخرین قیمت فروش" }
             };
+            DataTable dtLabel = PartCls.ShowLabelPrice();
+            for (int i = 0; i < 5; i++)
+                Prices[i + 2][1] = i < dtLabel.Rows.Count ? dtLabel.Rows[i]["LabelName"].ToString() : "قیمت " + (i + 1);
             foreach (var Price in Prices)
                 dgvPrice.Rows.Add(Price[1], Utility.ConvertToPrice(Convert.ToInt64(Row[Price[0]])));
             int Start = _FType == Enums.FacType.Kharid || _FType == Enums.FacType.BargashtAzKharid ? 7 : 0;
