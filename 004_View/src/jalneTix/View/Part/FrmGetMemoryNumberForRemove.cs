@@ -48,6 +48,11 @@ namespace jalneTix.View.Part
                 return;
             }
             var Memories = GetMemories(txtMemoryFrom.Text.Trim(), txtMemoryTo.Text.Trim());
+            if (Memories.Count == 0)
+            {
+                MyMessageBox.Show("شماره حافظه پایانی نباید از شماره حافظه شروع کمتر باشد", "", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK);
+                return;
+            }
             string ScaleNumber = _ScaleRow["ScaleNumber"].ToString();
             string Ip = _ScaleRow["IP"].ToString();
             if (_Tarazoo is App_Data.Tarazoo.KarinScale)
