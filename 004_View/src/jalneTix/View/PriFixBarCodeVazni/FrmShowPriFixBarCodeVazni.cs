@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using jalneTix.App_Data;
+using View;
 
 namespace jalneTix.View.PriFixBarCodeVazni
 {
@@ -32,6 +33,7 @@ namespace jalneTix.View.PriFixBarCodeVazni
         private void btnDel_Click(object sender, EventArgs e)
         {
             if (dgvPriFix.CurrentRow == null) return;
+            if (MyMessageBox.Show("آیا این مورد حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) != MyMessageBox.Result.Yes) return;
             PriFixBarCodeVazniCls.DeletePriFix(Convert.ToInt32(dgvPriFix.CurrentRow.Cells["PriFixCode"].Value));
             RefreshGrid();
         }
