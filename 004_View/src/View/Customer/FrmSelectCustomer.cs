@@ -57,7 +57,7 @@ namespace View.Customer
         /// <summary>
         /// فروش ها طرف حساب فروش، خریدها طرف حساب خرید و پیش فاکتورها هر دو را می گیرند؛ واسطه همیشه هست
         /// </summary>
-        public static bool IsForFacType(DataRow p, Enums.FacType FType)
+        private bool IsForFacType(DataRow p, Enums.FacType FType)
         {
             bool forosh = FType == Enums.FacType.Forosh || FType == Enums.FacType.Masraf || FType == Enums.FacType.UnSaveForosh ||
                           FType == Enums.FacType.ForoshKhadamati || FType == Enums.FacType.BargashtAzForosh ||

@@ -304,7 +304,7 @@ namespace View.Part
         /// On a sale (FType 16) parts with negative stock, or with none, are left out as the two
         /// settings say.
         /// </summary>
-        public static DataTable FilterExist(DataTable dt, int FType, bool DontShowNegative, bool DontShowZero)
+        private DataTable FilterExist(DataTable dt, int FType, bool DontShowNegative, bool DontShowZero)
         {
             if (FType != 16 || !dt.Columns.Contains("Exist")) return dt;
             return ExtentionFunctions.CheckRows(dt.AsEnumerable().Where(p =>
@@ -316,7 +316,7 @@ namespace View.Part
         /// MySellPrice shows the price of the customer's level: 1 to 5 read Price1 to Price5, any
         /// other level SellPrice. -1 leaves the list's own MySellPrice.
         /// </summary>
-        public static void SetCustomerPrice(DataTable dt, int PriceLevel)
+        private void SetCustomerPrice(DataTable dt, int PriceLevel)
         {
             if (!dt.Columns.Contains("MySellPrice")) dt.Columns.Add("MySellPrice");
             if (PriceLevel == -1) return;
