@@ -42,7 +42,7 @@ namespace View.Cash
         {
             DataRowView r = SelectedRow();
             if (r == null) return;
-            CashFolder.FrmCashDialog(r["CashName"].ToString(), Convert.ToInt32(r["CashCode"]), Utility.ConvertToPrice(Utility.ConvertCommaToPrice(r["Mojodi"])), Convert.ToBoolean(r["IsCash"]));
+            CashFolder.FrmCashDialog(r["CashName"].ToString(), Convert.ToInt32(r["CashCode"]), Utility.ConvertToPrice(Utility.ConvertCommaToPrice(r["MojodiFirst"])), Convert.ToBoolean(r["IsCash"]));
             RefreshGrid();
         }
 
