@@ -8,7 +8,7 @@ using jalneTix.App_Data;
 namespace View.Factor
 {
     /// <summary>
-    /// Main window's link to the unsettled invoices: the sale invoices sold on credit that are not settled yet (no settlement date). A double click opens the invoice for viewing.
+    /// Main window's link to the unsettled invoices: the sale invoices sold on credit that are not settled yet (IsTasvie not set). A double click opens the invoice for viewing.
     /// </summary>
     public partial class FrmFacNotTasvie : Form
     {
@@ -19,8 +19,8 @@ namespace View.Factor
 
         private void FrmFacNotTasvie_Load(object sender, EventArgs e)
         {
-            DataTable dt = FacCls.ShowInGrid((int)Enums.FacType.Forosh);
-            var rows = dt.Rows.OfType<DataRow>().Where(p => Utility.ConvertCommaToPrice(p["Nesie"].ToString()) > 0 && p["TasvieDate"] == DBNull.Value);
+            DataTable dt = FacCls.ShowInGrid((int)Enums.FacType.Forosh, 0, " AND FacMali.IsTasvie = 0 ");
+            var rows = dt.Rows.OfType<DataRow>().Where(p => Utility.ConvertCommaToPrice(p["Nesie"].ToString()) > 0);
             gridList.DataSource = rows.Any() ? rows.CopyToDataTable() : dt.Clone();
         }
 
