@@ -19,19 +19,20 @@ namespace View.Factor
             this.btnNaghd = new System.Windows.Forms.Button();
             this.btnKartkhan = new System.Windows.Forms.Button();
             this.btnNesie = new System.Windows.Forms.Button();
+            this.btnPishrafte = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // label1
             // 
             this.label1.Location = new System.Drawing.Point(10, 5);
-            this.label1.Size = new System.Drawing.Size(360, 28);
+            this.label1.Size = new System.Drawing.Size(480, 28);
             this.label1.Text = "نوع تسویه فاکتور را انتخاب کنید";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label1.Name = "label1";
             // 
             // btnNaghd
             // 
-            this.btnNaghd.Location = new System.Drawing.Point(255, 50);
+            this.btnNaghd.Location = new System.Drawing.Point(375, 50);
             this.btnNaghd.Size = new System.Drawing.Size(110, 35);
             this.btnNaghd.Text = "نقد";
             this.btnNaghd.Click += new System.EventHandler(this.btnNaghd_Click);
@@ -40,7 +41,7 @@ namespace View.Factor
             // 
             // btnKartkhan
             // 
-            this.btnKartkhan.Location = new System.Drawing.Point(135, 50);
+            this.btnKartkhan.Location = new System.Drawing.Point(255, 50);
             this.btnKartkhan.Size = new System.Drawing.Size(110, 35);
             this.btnKartkhan.Text = "کارتخوان";
             this.btnKartkhan.Click += new System.EventHandler(this.btnKartkhan_Click);
@@ -49,19 +50,29 @@ namespace View.Factor
             // 
             // btnNesie
             // 
-            this.btnNesie.Location = new System.Drawing.Point(15, 50);
+            this.btnNesie.Location = new System.Drawing.Point(135, 50);
             this.btnNesie.Size = new System.Drawing.Size(110, 35);
             this.btnNesie.Text = "نسیه";
             this.btnNesie.Click += new System.EventHandler(this.btnNesie_Click);
             this.btnNesie.Name = "btnNesie";
             this.btnNesie.TabIndex = 2;
             // 
+            // btnPishrafte
+            // 
+            this.btnPishrafte.Location = new System.Drawing.Point(15, 50);
+            this.btnPishrafte.Size = new System.Drawing.Size(110, 35);
+            this.btnPishrafte.Text = "پیشرفته";
+            this.btnPishrafte.Click += new System.EventHandler(this.btnPishrafte_Click);
+            this.btnPishrafte.Name = "btnPishrafte";
+            this.btnPishrafte.TabIndex = 3;
+            // 
             // FrmSelectTasvieType
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 24F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
-            this.ClientSize = new System.Drawing.Size(380, 120);
+            this.ClientSize = new System.Drawing.Size(500, 120);
+            this.Controls.Add(this.btnPishrafte);
             this.Controls.Add(this.btnNesie);
             this.Controls.Add(this.btnKartkhan);
             this.Controls.Add(this.btnNaghd);
@@ -85,5 +96,6 @@ namespace View.Factor
         private System.Windows.Forms.Button btnNaghd;
         private System.Windows.Forms.Button btnKartkhan;
         private System.Windows.Forms.Button btnNesie;
+        private System.Windows.Forms.Button btnPishrafte;
     }
 }

@@ -26,5 +26,6 @@ namespace View.Factor
         private void btnNaghd_Click(object sender, EventArgs e) => Select(TasvieType.Naghd);
         private void btnKartkhan_Click(object sender, EventArgs e) => Select(TasvieType.Kartkhan);
         private void btnNesie_Click(object sender, EventArgs e) => Select(TasvieType.Nesie);
+        private void btnPishrafte_Click(object sender, EventArgs e) => Select(TasvieType.Pishrafte);
     }
 }
