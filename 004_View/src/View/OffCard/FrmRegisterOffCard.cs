@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
@@ -35,6 +36,10 @@ namespace View.OffCard
             txtStartDate.Text = txtEndDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
             if (_IsNew || _OffCardList.OffCard == null) return;
             OffCard_Code = _OffCardList.OffCardCode;
+            // The list hands no prefix over: the card's own is read back, and kept.
+            DataTable dtOffCard = OffCardCls.GetOffCardListGrid(OffCard_Code);
+            if (dtOffCard.Rows.Count > 0)
+                _OffCardList.OffCard.PishCode = Convert.ToInt32(dtOffCard.Rows[0]["PishCode"]);
             txtName.Text = _OffCardList.OffCard.NameOffCard;
             txtTadad.Text = _OffCardList.OffCard.CountCard.ToString();
             txtOffPercent.Text = _OffCardList.OffCard.OffPercent.ToString();
@@ -42,8 +47,8 @@ namespace View.OffCard
             txtEndDate.Text = _OffCardList.OffCard.ExpirationDatePersian;
             chIsActive.Checked = _OffCardList.OffCard.IsActive;
             cmbPish.SelectedValue = _OffCardList.OffCard.PishCode;
-            // The number of cards is fixed once they are made.
-            txtTadad.Enabled = false;
+            // The number of cards and their barcodes are fixed once they are made.
+            txtTadad.Enabled = cmbPish.Enabled = false;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
