@@ -207,5 +207,24 @@ namespace Tests.View.Invoices
                 AutenticationCls.PriFixies = null;
             }
         }
+
+        [Fact]
+        public void CustomerLists_TakeTheSignOfTheBalance_NoAccountAtZero()
+        {
+            var customers = new DataTable();
+            customers.Columns.Add("LNameFName");
+            customers.Columns.Add("BedBes", typeof(long));
+            customers.Rows.Add("بدهکار", 250000L);
+            customers.Rows.Add("بستانکار", -40000L);
+            customers.Rows.Add("بی حساب", 0L);
+            // FrmGardeshKolDialog(true) is the no-account menu; the debtors' and creditors' menus
+            // ask for a list.
+            foreach (var (type, bedehkar, name) in new[] { (true, false, "بی حساب"), (false, true, "بدهکار"), (false, false, "بستانکار") })
+                using (var frm = new global::View.Mali.FrmGardeshKol(type, !type, bedehkar))
+                {
+                    var list = (DataTable)Call(frm, "SelectCustomers", customers);
+                    Assert.Equal(name, ((DataRow)Assert.Single(list.Rows))["LNameFName"]);
+                }
+        }
     }
 }

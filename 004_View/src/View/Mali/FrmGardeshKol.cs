@@ -10,13 +10,14 @@ namespace View.Mali
 {
     /// <summary>
     /// The balances of the general accounts, with those of the accounts under the one chosen; or,
-    /// as the debtors' or the creditors' list, the balances of the accounts that owe or are owed
-    /// today.
+    /// as the debtors', the creditors' or the no-account customers' list, the customers that owe,
+    /// are owed, or stand at zero.
     /// </summary>
     public partial class FrmGardeshKol : Form
     {
         private bool _List = false;
         private bool _Bedehkar = true;
+        private bool _NoAcc = false;
         DataTable dtKol = new DataTable();
 
         public FrmGardeshKol()
@@ -25,13 +26,14 @@ namespace View.Mali
         }
 
         /// <summary>
-        /// Type is the permission the caller checked; with list set the form lists the debtors
-        /// (bedehkar) or the creditors.
+        /// Type is the permission the caller checked: true (CustomerNoAcc) lists the customers
+        /// with no balance; with list set the form lists the debtors (bedehkar) or the creditors.
         /// </summary>
         public FrmGardeshKol(bool Type, bool list, bool bedehkar)
         {
             InitializeComponent();
-            _List = list;
+            _NoAcc = Type;
+            _List = list || Type;
             _Bedehkar = bedehkar;
         }
 
@@ -40,11 +42,8 @@ namespace View.Mali
             Interfaces.GlobalInterface(this);
             if (_List)
             {
-                Text = _Bedehkar ? "لیست بدهکاران" : "لیست بستانکاران";
-                dtKol = SanadCls.ShowMandehForRiali(DateCls.Now);
-                string column = new[] { "Mande", "Mandeh", "Remind" }.FirstOrDefault(p => dtKol.Columns.Contains(p));
-                if (column != null)
-                    dtKol = dtKol.Rows.OfType<DataRow>().Where(p => _Bedehkar ? Utility.ConvertCommaToPrice(p[column]) > 0 : Utility.ConvertCommaToPrice(p[column]) < 0).CopyToDataTable(dtKol);
+                Text = _NoAcc ? "مشتریان بی حساب" : _Bedehkar ? "لیست بدهکاران" : "لیست بستانکاران";
+                dtKol = SelectCustomers(CustomerCls.ShowCustomerMandeh());
                 dgvMoeen.Visible = false;
             }
             else
@@ -60,6 +59,16 @@ namespace View.Mali
                 MaliFolder.FrmGardeshMoeenDialog(Convert.ToInt32(r["CCode"]), this);
             else if (!_List && r.Row.Table.Columns.Contains("SarfaslCode"))
                 dgvMoeen.DataSource = SanadCls.ShowMaliMoeen(Convert.ToInt32(r["SarfaslCode"]));
+        }
+
+        /// <summary>
+        /// The customers of this list by the sign of their balance (BedBes): above zero they owe,
+        /// below zero they are owed, at zero they have no account.
+        /// </summary>
+        private DataTable SelectCustomers(DataTable dt)
+        {
+            int sign = _NoAcc ? 0 : _Bedehkar ? 1 : -1;
+            return dt.Rows.OfType<DataRow>().Where(p => Math.Sign(Convert.ToDecimal(p["BedBes"])) == sign).CopyToDataTable(dt);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
