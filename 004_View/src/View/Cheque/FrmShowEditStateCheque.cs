@@ -10,8 +10,8 @@ namespace View.Cheque
 {
     /// <summary>
     /// Cheques of one type (1 received, 2 paid) whose state is changed together: the selected rows
-    /// are passed, cashed, deposited, bounced or brought back in, with the bank account or cash
-    /// box that takes them.
+    /// are passed, cashed, deposited, bounced or brought back in, on the date asked, with the bank
+    /// account or cash box that takes them.
     /// </summary>
     public partial class FrmShowEditStateCheque : Form
     {
@@ -26,7 +26,7 @@ namespace View.Cheque
         }
 
         /// <summary>
-        /// Only the cheques of one customer, when byCustomer is set.
+        /// Only the bounced cheques of one customer, when byCustomer is set.
         /// </summary>
         public FrmShowEditStateCheque(int ChTypeCode, bool byCustomer, string customer)
         {
@@ -46,8 +46,8 @@ namespace View.Cheque
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            if (dtCheque.Columns.Contains("DPName") && dtCheque.Columns.Contains("Serial"))
-                dtCheque.DefaultView.RowFilter = string.Format("DPName LIKE '%{0}%' OR CONVERT(Serial, 'System.String') LIKE '%{0}%'", txtSearch.Text.Replace("'", "''"));
+            if (dtCheque.Columns.Contains("DaryaftAz") && dtCheque.Columns.Contains("Serial"))
+                dtCheque.DefaultView.RowFilter = string.Format("DaryaftAz LIKE '%{0}%' OR CONVERT(Serial, 'System.String') LIKE '%{0}%'", txtSearch.Text.Replace("'", "''"));
         }
 
         private void btnState_Click(object sender, EventArgs e)
@@ -72,6 +72,9 @@ namespace View.Cheque
                     if (f._Code == -1) return;
                     bankAccCash = f._Code;
                 }
+                View.Factor.FrmGetPreFactorDate frmDate = ShowForms.FactorFolder.FrmGetPreFactorDateDialog(this);
+                // A null date means the date dialog was cancelled; nothing is changed.
+                if (frmDate.SelectedDate == null) return;
                 if (MyMessageBox.Show("آیا از ادامه این روند مطمئن هستید ؟", "پیغام", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo) != MyMessageBox.Result.Yes)
                     return;
                 DataTable dtupdate = new DataTable();
@@ -82,7 +85,7 @@ namespace View.Cheque
                 dtupdate.Columns.Add("ChStateCode");
                 rows.ForEach(p => dtupdate.Rows.Add(p["ChequeCode"], Utility.ConvertCommaToPrice(p["Value"]), bankAccCash,
                     p.Table.Columns.Contains("SCodeState") ? p["SCodeState"] : DBNull.Value, p["ChStateCode"]));
-                ChequeCls.Update(dtupdate, (int)frm.ChType, _ChTypeCode, AutenticationCls.usercode, bankAccCash, DateCls.Now);
+                ChequeCls.Update(dtupdate, (int)frm.ChType, _ChTypeCode, AutenticationCls.usercode, bankAccCash, frmDate.SelectedDate);
                 BindGrid();
             }
             catch (Exception ex)
@@ -98,7 +101,8 @@ namespace View.Cheque
 
         private void BindGrid()
         {
-            dtCheque = ChequeCls.ShowChequeInGridShowCheques(_ChTypeCode);
+            dtCheque = _Customer == "" ? ChequeCls.ShowChequeInGridShowCheques(_ChTypeCode)
+                : ChequeCls.showchequewithstatecodeandchtypecode(_ChTypeCode, (int)ChequeType.Bargashti);
             dgvCheque.DataSource = dtCheque;
             txtSearch_TextChanged(txtSearch, EventArgs.Empty);
         }
