@@ -10,7 +10,7 @@ namespace View.Cheque
 {
     /// <summary>
     /// The opening cheques (those on hand or issued before the program was used), received or
-    /// paid: new, edit and delete through FrmChequeAval.
+    /// paid: new, edit and delete through FrmChequeAval, while the cheque's state is unchanged.
     /// </summary>
     public partial class FrmShowChequeAval : Form
     {
@@ -45,16 +45,16 @@ namespace View.Cheque
         private void btnEdit_Click(object sender, EventArgs e)
         {
             DataRowView r = SelectedRow();
-            if (r == null) return;
+            if (r == null || StateChanged(r, "وضعیت چک تغییر کرده اجازه ویرایش ندارید")) return;
             byte type = (byte)(_Pardakhti ? ChequeType.Pardakhti : ChequeType.Daryafti);
-            new FrmChequeAval(type, r["DP"].ToString(), Convert.ToInt32(r["ChequeCode"]), Convert.ToInt32(r["CCode"])).ShowDialog();
+            new FrmChequeAval(type, r["LNameFName"].ToString(), Convert.ToInt32(r["ChequeCode"]), Convert.ToInt32(r["CCode"])).ShowDialog();
             BindGrid();
         }
 
         private void btnDel_Click(object sender, EventArgs e)
         {
             DataRowView r = SelectedRow();
-            if (r == null) return;
+            if (r == null || StateChanged(r, "وضعیت چک تغییر کرده اجازه حذف ندارید")) return;
             if (MyMessageBox.Show("آیا سطر انتخابی حذف شود ؟", "", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes
                 && ChequeCls.Delete(Convert.ToInt32(r["ChequeCode"])))
                 BindGrid();
@@ -63,6 +63,20 @@ namespace View.Cheque
         private void btnReturn_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// A cheque whose stored state is no longer the received or paid one it was entered with is
+        /// refused, with the message given, as the guaranty and trust cheque lists do.
+        /// </summary>
+        private bool StateChanged(DataRowView r, string message)
+        {
+            DataTable dt = ChequeCls.ShowChByChequeCode(Convert.ToInt32(r["ChequeCode"]));
+            int type = (int)(_Pardakhti ? ChequeType.Pardakhti : ChequeType.Daryafti);
+            if (dt.Rows.Count == 0 || Convert.ToInt32(dt.Rows[0]["ChStateCode"]) == type)
+                return false;
+            MyMessageBox.Show(message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+            return true;
         }
 
         private DataRowView SelectedRow()
