@@ -714,7 +714,7 @@ namespace View.Factor
         void AddNewPart()
         {
             View.Part.FrmPart FrmPart;
-            FrmPart = new View.Part.FrmPart(0, 0, btnNewPart.Tag.ToString(), "-1", -1);
+            FrmPart = new View.Part.FrmPart(0, 0, btnNewPart.Tag.ToString());
 
             FrmPart.ShowDialog();
             if (FrmPart.IsSave == 1)

@@ -54,12 +54,14 @@ namespace View.Part
 
         /// <summary>
         /// A new part in the group and subgroup given (0: none), in warehouse AnbarCode (-1: the
-        /// user's). With PCode other than "-1" the new part starts as a copy of that part. The
-        /// callers pass an empty Value.
+        /// user's). With PCode other than "-1" the new part starts as a copy of that part. A
+        /// Value other than empty is the new part's code (the sale screen's "new part" button
+        /// passes the code the cashier typed); an empty one takes the next free code.
         /// </summary>
-        public FrmPart(int GPartCode, int GSPartCode, string Value, string PCode, int AnbarCode)
+        public FrmPart(int GPartCode, int GSPartCode, string Value, string PCode = "-1", int AnbarCode = -1)
         {
             InitializeComponent();
+            txtPCodeManual.Text = Value;
             _GPartCode = GPartCode;
             _GSPartCode = GSPartCode;
             _PCodeInsert = PCode ?? "-1";
@@ -99,7 +101,8 @@ namespace View.Part
             {
                 dtPCode = App_Data.PartCls.ShowPCodes(_PCodeUpdate);
                 MakeDt();
-                ShowMax();
+                if (txtPCodeManual.Text == "")
+                    ShowMax();
                 selectedVal();
             }
             txtName.Focus();
