@@ -33,6 +33,8 @@ namespace View.Global
             this.cmbCash = new System.Windows.Forms.ComboBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cmbAnbar = new System.Windows.Forms.ComboBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.cmbPersonnel = new System.Windows.Forms.ComboBox();
             this.btnSave = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.panel1.SuspendLayout();
@@ -169,6 +171,22 @@ namespace View.Global
             this.cmbAnbar.TabIndex = 6;
             this.cmbAnbar.Name = "cmbAnbar";
             // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(10, 328);
+            this.label8.Text = "پرسنل :";
+            this.label8.Name = "label8";
+            // 
+            // cmbPersonnel
+            // 
+            this.cmbPersonnel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbPersonnel.FormattingEnabled = true;
+            this.cmbPersonnel.Location = new System.Drawing.Point(150, 325);
+            this.cmbPersonnel.Size = new System.Drawing.Size(260, 31);
+            this.cmbPersonnel.TabIndex = 7;
+            this.cmbPersonnel.Name = "cmbPersonnel";
+            // 
             // btnSave
             // 
             this.btnSave.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -178,11 +196,11 @@ namespace View.Global
             this.btnSave.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PowderBlue;
             this.btnSave.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.btnSave.ID = -1L;
-            this.btnSave.Location = new System.Drawing.Point(120, 330);
+            this.btnSave.Location = new System.Drawing.Point(120, 370);
             this.btnSave.Size = new System.Drawing.Size(90, 40);
             this.btnSave.Text = "ثبت";
             this.btnSave.UseVisualStyleBackColor = false;
-            this.btnSave.TabIndex = 7;
+            this.btnSave.TabIndex = 8;
             this.btnSave.Name = "btnSave";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
@@ -195,11 +213,11 @@ namespace View.Global
             this.btnReturn.FlatAppearance.MouseOverBackColor = System.Drawing.Color.PowderBlue;
             this.btnReturn.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.btnReturn.ID = -1L;
-            this.btnReturn.Location = new System.Drawing.Point(215, 330);
+            this.btnReturn.Location = new System.Drawing.Point(215, 370);
             this.btnReturn.Size = new System.Drawing.Size(90, 40);
             this.btnReturn.Text = "بازگشت";
             this.btnReturn.UseVisualStyleBackColor = false;
-            this.btnReturn.TabIndex = 8;
+            this.btnReturn.TabIndex = 9;
             this.btnReturn.Name = "btnReturn";
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
@@ -208,9 +226,11 @@ namespace View.Global
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 23F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
-            this.ClientSize = new System.Drawing.Size(430, 380);
+            this.ClientSize = new System.Drawing.Size(430, 420);
             this.Controls.Add(this.btnReturn);
             this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.cmbPersonnel);
+            this.Controls.Add(this.label8);
             this.Controls.Add(this.cmbAnbar);
             this.Controls.Add(this.label7);
             this.Controls.Add(this.cmbCash);
@@ -260,6 +280,8 @@ namespace View.Global
         private System.Windows.Forms.ComboBox cmbCash;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.ComboBox cmbAnbar;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.ComboBox cmbPersonnel;
         private System.Windows.Forms.MyButton btnSave;
         private System.Windows.Forms.MyButton btnReturn;
     }

@@ -9,7 +9,8 @@ using jalneTix.App_Data;
 namespace View.Global
 {
     /// <summary>
-    /// Adds a user (UserCode 0) or edits one: name, user name, password, role, cash box and store.
+    /// Adds a user (UserCode 0) or edits one: name, user name, password, role, cash box, store and
+    /// the person the user is (the login reads the user's PersonnelCode).
     /// The password is kept as AutenticationCls.Hash gives it; left empty on an edit, the stored
     /// one stays.
     /// </summary>
@@ -31,6 +32,8 @@ namespace View.Global
             Bind(cmbRole, RoleCls.ShowUserType(), "UserTypeName", "UserTypeCode");
             Bind(cmbCash, CashCls.ShowCashInGrid(), "CashName", "CashCode");
             Bind(cmbAnbar, AnbarCls.ShowAnbarInCombo(), "AnbarName", "AnbarCode");
+            Bind(cmbPersonnel, PersonnelCls.ShowInGrid(), "LNameFName", "PersonnelCode");
+            cmbPersonnel.SelectedIndex = -1;
             if (_UserCode != 0)
             {
                 DataTable dt = UserCls.ShowByCode(_UserCode);
@@ -44,6 +47,7 @@ namespace View.Global
                     cmbRole.SelectedValue = dr["UserTypeCode"];
                     cmbCash.SelectedValue = dr["CashCode"];
                     cmbAnbar.SelectedValue = dr["AnbarCode"];
+                    cmbPersonnel.SelectedValue = dr["PersonnelCode"];
                 }
             }
         }
@@ -72,9 +76,10 @@ namespace View.Global
             int cash = Convert.ToInt32(cmbCash.SelectedValue ?? 0);
             int anbar = Convert.ToInt32(cmbAnbar.SelectedValue ?? 0);
             short role = Convert.ToInt16(cmbRole.SelectedValue);
+            int? personnel = cmbPersonnel.SelectedIndex == -1 ? (int?)null : Convert.ToInt32(cmbPersonnel.SelectedValue);
             bool ok = _UserCode == 0
-                ? UserCls.Insert(txtUserName.Text.Trim(), pass, txtLNameFName.Text.Trim(), cash, anbar, null, role)
-                : UserCls.Update(txtLNameFName.Text.Trim(), _UserCode, pass, cash, anbar, null, role);
+                ? UserCls.Insert(txtUserName.Text.Trim(), pass, txtLNameFName.Text.Trim(), cash, anbar, personnel, role)
+                : UserCls.Update(txtLNameFName.Text.Trim(), _UserCode, pass, cash, anbar, personnel, role);
             if (ok)
                 Close();
             else
