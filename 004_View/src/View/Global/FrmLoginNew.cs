@@ -84,6 +84,9 @@ namespace View.Global
             AutenticationCls.anbarcode = dr["AnbarCode"] != DBNull.Value ? Convert.ToInt32(dr["AnbarCode"]) : 0;
             AutenticationCls.anbarname = dr["AnbarName"].ToString();
             AutenticationCls.PersonnelCode = dr["PersonnelCode"] != DBNull.Value ? Convert.ToInt32(dr["PersonnelCode"]) : 0;
+            // The person's type (a visitor's 15 or 16 starts FrmScheduler on their own sell line).
+            DataTable dtPersonnel = PersonnelCls.SelectByPersonnelCode(AutenticationCls.PersonnelCode);
+            AutenticationCls.PersonnelTypeCode = dtPersonnel.Rows.Count > 0 ? Convert.ToInt32(dtPersonnel.Rows[0]["PersonnelTypeCode"]) : 0;
 
             AutenticationCls.dtPermission = RoleCls.SelectByUser(AutenticationCls.userTypeCode);
             SettingCls.GetSetting(AutenticationCls.usercode);
