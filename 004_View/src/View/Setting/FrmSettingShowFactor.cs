@@ -1,11 +1,13 @@
 using System;
 using System.Windows.Forms;
+using jalneTix.App_Data;
 using jalneTix.Properties;
 
 namespace View.Setting
 {
     /// <summary>
-    /// Which columns and totals the invoice list shows; saved in the user's settings.
+    /// Which columns and totals the invoice list shows; saved in the user's settings, here and in
+    /// the database.
     /// </summary>
     public partial class FrmSettingShowFactor : Form
     {
@@ -37,6 +39,11 @@ namespace View.Setting
             s.RegisterTahvildarFactor = chRegisterTahvildarFactor.Checked;
             s.RegisterRanandeFactor = chRegisterRanandeFactor.Checked;
             s.Save();
+            // The login reads the user's settings back from the database (SettingCls.GetSetting),
+            // so they are stored there too, as FrmSetting stores them.
+            if (SettingCls.SaveSettingUser(AutenticationCls.usercode, s) == false)
+                MyMessageBox.Show("ذخیره تنظیمات کاربری شما با خطا مواجه شد!", "خطا",
+                  MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
             Close();
         }
 
