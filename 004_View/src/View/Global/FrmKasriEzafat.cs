@@ -8,7 +8,8 @@ namespace View.Global
 {
     /// <summary>
     /// Records the shortage and surplus of one cash desk and cashier on a day, with what the desk
-    /// received in cash and by card; a record already made for that cashier and day is updated.
+    /// received in cash and by card; a record already made for that desk, cashier and day is
+    /// updated.
     /// </summary>
     public partial class FrmKasriEzafat : Form
     {
@@ -17,7 +18,8 @@ namespace View.Global
         readonly long _DaryaftiCash, _DaryaftiCart;
         int _KasriEzafatCode = -1;
 
-        /// <param name="Tasviye">true when opened to settle the desk from the branch report.</param>
+        /// <param name="Tasviye">true when opened to settle the desk from the branch report; otherwise
+        /// the desk's record is only shown.</param>
         public FrmKasriEzafat(int CashCode, int CasherCode, string Date, bool Tasviye, long DaryaftiCash, long DaryaftiCart)
         {
             InitializeComponent();
@@ -27,6 +29,7 @@ namespace View.Global
             _DaryaftiCash = DaryaftiCash;
             _DaryaftiCart = DaryaftiCart;
             lblDate.Text = Date;
+            btnSave.Visible = Tasviye;
         }
 
         private void FrmKasriEzafat_Load(object sender, EventArgs e)
@@ -37,10 +40,11 @@ namespace View.Global
             lblDaryaftiCash.Text = Utility.ConvertToPrice(_DaryaftiCash);
             lblDaryaftiCart.Text = Utility.ConvertToPrice(_DaryaftiCart);
             txtKasri.Text = txtEzafat.Text = "0";
-            DataTable dt = KasriEzafatCls.GetKEByCasherAndDate(_CasherCode, _Date);
+            // The record is found as FrmReportBranch finds it to delete a settlement.
+            _KasriEzafatCode = BranchCls.show_kasriezafat_bycode(_CashCode, _CasherCode, _Date);
+            DataTable dt = KasriEzafatCls.GetKEByCode(_KasriEzafatCode);
             if (dt.Rows.Count > 0)
             {
-                _KasriEzafatCode = Convert.ToInt32(dt.Rows[0]["KasriEzafatCode"]);
                 txtKasri.Text = dt.Rows[0]["Kasri"].ToString();
                 txtEzafat.Text = dt.Rows[0]["Ezafat"].ToString();
             }
