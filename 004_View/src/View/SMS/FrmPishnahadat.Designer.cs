@@ -93,7 +93,7 @@ namespace View.SMS
             // 
             // LName
             // 
-            this.LName.DataPropertyName = "LName";
+            this.LName.DataPropertyName = "Name";
             this.LName.FillWeight = 35F;
             this.LName.HeaderText = "نام";
             this.LName.ReadOnly = true;
