@@ -44,9 +44,9 @@ namespace jalneTix.App_Data
         /// <summary>
         /// Copies the quantity computed by v_qty_Part into AnbarDari.Exist, but only for pairs the
         /// view reports with IsUpdateAvg = 1. Those pairs then have their AnbarDari flag cleared.
-        /// Rows without a matching view row keep their old Exist.
+        /// Rows without a matching view row keep their old Exist. Returns false if it throws.
         /// </summary>
-        public static void RefreshExistence()
+        public static bool RefreshExistence()
         {
 
             try
@@ -75,11 +75,13 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                return false;
             }
             finally
             {
                 Connection.con.Close();
             }
+            return true;
         }
 
         public static bool Insert(string Name, int UserCode, string AnbarAddress, string AnbarTel)
