@@ -56,8 +56,10 @@ namespace View.Global
             if (dgvUser.CurrentRow == null) return;
             if (MyMessageBox.Show("آیا این کاربر حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
-                UserCls.Delete(Convert.ToInt32(dgvUser.CurrentRow.Cells["UserCode"].Value));
-                RefreshGrid();
+                if (UserCls.Delete(Convert.ToInt32(dgvUser.CurrentRow.Cells["UserCode"].Value)))
+                    RefreshGrid();
+                else
+                    MyMessageBox.Show("امکان حذف این کاربر وجود ندارد", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK);
             }
         }
 
