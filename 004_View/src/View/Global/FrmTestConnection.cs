@@ -1,9 +1,8 @@
 using System;
 using System.Data.SqlClient;
-using System.IO;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Controller;
+using jalneTix.App_Data;
 using jalneTix.Properties;
 
 namespace View.Global
@@ -11,12 +10,14 @@ namespace View.Global
     /// <summary>
     /// Opened by Log.LogFile when the database does not answer. It shows the server and database
     /// names, tests a connection to them and saves them to Setting.xml beside the program, the
-    /// file Connection reads once at start, so a saved change takes effect on the next start.
+    /// file Connection reads once at start, so a saved change takes effect on the next start. The
+    /// file is read and written through SerializerRepository and the connection is Connection's
+    /// own with the names typed, as Connection does both.
     /// </summary>
     public partial class FrmTestConnection : Form
     {
         #region Fields
-        private readonly string _SettingPath = Path.Combine(Application.StartupPath, "Setting.xml");
+        private readonly SerializerRepository _Ser = new SerializerRepository(Utility.GetExecutingAssemblyPath() + @"\" + "Setting.xml");
         private XmlSetting _Setting = new XmlSetting();
         #endregion
 
@@ -31,14 +32,7 @@ namespace View.Global
         private void FrmTestConnection_Load(object sender, EventArgs e)
         {
             // As in Connection: the file wins when it holds both names, otherwise the settings.
-            try
-            {
-                using (var file = File.OpenRead(_SettingPath))
-                    _Setting = (XmlSetting)new XmlSerializer(typeof(XmlSetting)).Deserialize(file);
-            }
-            catch (Exception)
-            {
-            }
+            _Setting = (XmlSetting)_Ser.DeserializeXmlFile(new ResultStateclass(), typeof(XmlSetting)) ?? new XmlSetting();
             bool fromFile = !string.IsNullOrEmpty(_Setting.DbPath) && !string.IsNullOrEmpty(_Setting.DbName);
             txtDbPath.Text = fromFile ? _Setting.DbPath : Settings.Default.DBPath;
             txtDbName.Text = fromFile ? _Setting.DbName : Settings.Default.DbName;
@@ -48,7 +42,8 @@ namespace View.Global
         {
             try
             {
-                using (var con = new SqlConnection("Server=" + txtDbPath.Text.Trim() + ";Database=" + txtDbName.Text.Trim() + ";User Id=DB_USER;Password=DB_PASSWORD;"))
+                var conName = new SqlConnectionStringBuilder(Connection.ConName) { DataSource = txtDbPath.Text.Trim(), InitialCatalog = txtDbName.Text.Trim() };
+                using (var con = new SqlConnection(conName.ConnectionString))
                     con.Open();
                 MyMessageBox.Show("اتصال به پایگاه داده برقرار شد", "پیغام");
             }
@@ -63,16 +58,13 @@ namespace View.Global
             _Setting.DbPath = Settings.Default.DBPath = txtDbPath.Text.Trim();
             _Setting.DbName = Settings.Default.DbName = txtDbName.Text.Trim();
             Settings.Default.Save();
-            try
+            // A file that cannot be written is reported by SerializerRepository (Log.LogFile).
+            var res = new ResultStateclass();
+            _Ser.SerializeXmlFile(res, _Setting);
+            if (res.ResultState == Enums.ResultState.Successful)
             {
-                using (var file = File.Create(_SettingPath))
-                    new XmlSerializer(typeof(XmlSetting)).Serialize(file, _Setting);
                 MyMessageBox.Show("تنظیمات ذخیره شد و با اجرای دوباره برنامه به کار می رود", "پیغام");
                 Close();
-            }
-            catch (Exception ex)
-            {
-                MyMessageBox.Show(ex.Message, "خطا", MyMessageBox.Icon.Warning);
             }
         }
 
