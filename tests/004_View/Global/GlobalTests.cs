@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using System.Xml;
 using Beldeno.PcPosLibrary;
 using jalneTix.App_Data;
 using Newtonsoft.Json;
@@ -16,7 +17,8 @@ namespace Tests.View.Global
 {
     /// <summary>
     /// The global area's jobs on the program's side of the database: settings, roles, SMS,
-    /// branches and card terminals. No form is shown; their controls are reached as the code does.
+    /// branches, the sale screen's new part and card terminals. No form is shown; their controls
+    /// are reached as the code does.
     /// </summary>
     public class GlobalTests
     {
@@ -94,16 +96,60 @@ namespace Tests.View.Global
         }
 
         [Fact]
-        public void BranchRequest_FromAPart_CarriesCodeAndPriceTheServiceReads()
+        public void BranchSend_PartsWithAndWithoutPrice_GoWithAPriceTheServiceReads()
         {
-            var parts = new DataTable();
-            parts.Columns.Add("pcode", typeof(long));
-            parts.Columns.Add("sellprice", typeof(long));
-            parts.Rows.Add(1207L, 450000L);
-            string request = JsonConvert.SerializeObject(global::View.Global.FrmShowBranch.BuildRequest(parts.Rows[0]));
-            var part = JsonConvert.DeserializeObject<global::VeltaLio.Model.Part>(request);
-            Assert.Equal(1207L, part.PCode);
-            Assert.Equal(450000L, part.SellPrice);
+            // The service played on loopback at the address the tests' App.config gives the client.
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:8737/");
+            listener.Start();
+            var sent = new System.Collections.Generic.List<string>();
+            var service = Task.Run(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    var envelope = new XmlDocument();
+                    envelope.Load(context.Request.InputStream);
+                    sent.Add(envelope.GetElementsByTagName("part", "Sib")[0].InnerText);
+                    byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
+                        "<UpdatePartPriceResponse xmlns=\"Sib\"><UpdatePartPriceResult>" + (30 + i) + "</UpdatePartPriceResult></UpdatePartPriceResponse></s:Body></s:Envelope>");
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            try
+            {
+                var parts = new DataTable();
+                parts.Columns.Add("pcode", typeof(long));
+                parts.Columns.Add("sellprice", typeof(long));
+                parts.Rows.Add(1207L, 450000L);
+                parts.Rows.Add(1208L, DBNull.Value);
+                MethodInfo send = typeof(global::View.Global.FrmShowBranch).GetMethod("SendPrice", BindingFlags.Static | BindingFlags.NonPublic);
+                Assert.Equal(30, send.Invoke(null, new object[] { parts.Rows[0] }));
+                Assert.Equal(31, send.Invoke(null, new object[] { parts.Rows[1] }));
+                Assert.True(service.Wait(5000));
+                var priced = JsonConvert.DeserializeObject<global::VeltaLio.Model.Part>(sent[0]);
+                Assert.Equal(1207L, priced.PCode);
+                Assert.Equal(450000L, priced.SellPrice);
+                // A part without a price goes with 0, which the service's Part reads.
+                var unpriced = JsonConvert.DeserializeObject<global::VeltaLio.Model.Part>(sent[1]);
+                Assert.Equal(1208L, unpriced.PCode);
+                Assert.Equal(0L, unpriced.SellPrice);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void SaleScreenNewPart_TheNewPartTakesTheCodeTheCashierTyped()
+        {
+            // As the sale screen's "new part" button opens it (FrmSellFactor.AddNewPart), with the
+            // code it then looks the saved part up by.
+            using (var frm = new global::View.Part.FrmPart(0, 0, "4711"))
+                Assert.Equal("4711", Field<TextBox>(frm, "txtPCodeManual").Text);
         }
 
         [Fact]

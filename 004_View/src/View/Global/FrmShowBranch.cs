@@ -70,7 +70,7 @@ namespace View.Global
             foreach (DataRow row in _dtInfoSend.Rows)
             {
                 // The part stays marked for sending until the service has taken it.
-                if (SendPrice(JsonConvert.SerializeObject(BuildRequest(row))) > 0)
+                if (SendPrice(row) > 0)
                 {
                     ParamQuery.Execute("update part set isupdate=0 where pcode=@PCode", new System.Data.SqlClient.SqlParameter("@PCode", row["pcode"]));
                     sent++;
@@ -80,25 +80,19 @@ namespace View.Global
         }
 
         /// <summary>
-        /// The price request of one part row (PCode and, when the row has it, SellPrice).
+        /// Sends the price of one part row (PCode and SellPrice) to the service at the configured
+        /// endpoint, as PartBranch1.StartUpdate100 does: the price always as a number (the
+        /// service's Part.SellPrice is a long), 0 for a part without one as FrmChangePart lists
+        /// it. Returns 0 when the service cannot be reached (logged without a message of its own,
+        /// the send ends with one for all).
         /// </summary>
-        public static Controller.PartBranch100 BuildRequest(DataRow row)
+        static int SendPrice(DataRow row)
         {
-            long? sellPrice = row.Table.Columns.Contains("sellprice") && row["sellprice"] != DBNull.Value ? Convert.ToInt64(row["sellprice"]) : (long?)null;
-            return new Controller.PartBranch100(Convert.ToInt64(row["pcode"]), null, null, null, sellPrice, null, null);
-        }
-
-        /// <summary>
-        /// Sends one price request to the service at the configured endpoint, as
-        /// PartBranch1.StartUpdate100 does; 0 when it cannot be reached (logged without a message
-        /// of its own, the send ends with one for all).
-        /// </summary>
-        static int SendPrice(string request)
-        {
+            long sellPrice = row.Table.Columns.Contains("sellprice") && row["sellprice"] != DBNull.Value ? Convert.ToInt64(row["sellprice"]) : 0;
             var s = new jalneTix.ServiceReference3.ServiceClient();
             try
             {
-                return s.UpdatePartPrice(request);
+                return s.UpdatePartPrice(JsonConvert.SerializeObject(new Controller.PartBranch100(Convert.ToInt64(row["pcode"]), null, null, null, sellPrice, null, null)));
             }
             catch (Exception ex)
             {
