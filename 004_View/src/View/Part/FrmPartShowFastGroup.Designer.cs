@@ -201,7 +201,7 @@ namespace View.Part
             // 
             // GName
             // 
-            this.GName.DataPropertyName = "Name";
+            this.GName.DataPropertyName = "GName";
             this.GName.FillWeight = 80F;
             this.GName.HeaderText = "گروه";
             this.GName.Name = "GName";

@@ -185,7 +185,7 @@ namespace View.Part
             // 
             // HName
             // 
-            this.HName.DataPropertyName = "Name";
+            this.HName.DataPropertyName = "HName";
             this.HName.FillWeight = 80F;
             this.HName.HeaderText = "سرگروه";
             this.HName.Name = "HName";

@@ -32,7 +32,7 @@ namespace jalneTix.View.Anbar
         {
             dgvParts.AutoGenerateColumns = false;
             ShowAnbarGardani();
-            CmbAnbar.DisplayMember = "Name";
+            CmbAnbar.DisplayMember = "AnbarName";
             CmbAnbar.ValueMember = "AnbarCode";
             CmbAnbar.DataSource = AnbarCls.ShowAnbarInCombo();
         }
