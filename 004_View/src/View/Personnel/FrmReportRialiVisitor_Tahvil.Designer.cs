@@ -180,8 +180,8 @@ namespace View.Personnel
 
         protected System.Windows.Forms.Label LblHeader;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.MyMaskedTextBox txtDate;
+        protected System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.MyMaskedTextBox txtDate;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox cmbVisitor;
         private System.Windows.Forms.Label label3;

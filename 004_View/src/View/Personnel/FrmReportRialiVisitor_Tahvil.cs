@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
@@ -40,12 +39,16 @@ namespace View.Personnel
             }
             DateTime date = Utility.ConvertPersianToDateTime(txtDate.Text);
             int? visitor = cmbVisitor.SelectedIndex == -1 ? (int?)null : Convert.ToInt32(cmbVisitor.SelectedValue);
-            if (cmbTahvildar.SelectedIndex != -1)
-                dtReport = DirectionCls.ShowReportRialiVisitor(date, visitor, Convert.ToInt32(cmbTahvildar.SelectedValue));
-            else
-                dtReport = DirectionCls.ShowReportRialiTahvildar(date, visitor ?? 0);
-            gridReport.DataSource = dtReport;
+            int? tahvildar = cmbTahvildar.SelectedIndex == -1 ? (int?)null : Convert.ToInt32(cmbTahvildar.SelectedValue);
+            gridReport.DataSource = dtReport = GetReport(date, visitor, tahvildar);
             ShowReport();
+        }
+
+        protected virtual DataTable GetReport(DateTime date, int? visitor, int? tahvildar)
+        {
+            if (tahvildar != null)
+                return DirectionCls.ShowReportRialiVisitor(date, visitor, tahvildar);
+            return DirectionCls.ShowReportRialiTahvildar(date, visitor ?? 0);
         }
 
         protected virtual void ShowReport() { }
@@ -57,18 +60,25 @@ namespace View.Personnel
     }
 
     /// <summary>
-    /// عملکرد بازاریابان و تحویلداران: همان گزارش روزانه
+    /// عملکرد بازاریابان و تحویلداران از FacCls.ReportVisitor_Tahvildar؛ این گزارش تاریخ ندارد
     /// </summary>
     public class FrmReportPerformanceVistor_Tahvildar : FrmReportRialiVisitor_Tahvil
     {
         public FrmReportPerformanceVistor_Tahvildar()
         {
             Text = LblHeader.Text = "گزارش عملکرد بازاریابان و تحویلداران";
+            label1.Visible = txtDate.Visible = false;
+        }
+
+        protected override DataTable GetReport(DateTime date, int? visitor, int? tahvildar)
+        {
+            return FacCls.ReportVisitor_Tahvildar(tahvildar, visitor);
         }
     }
 
     /// <summary>
-    /// کالاهای تحویلدار: سطرهای کالای گزارش روزانه، سالم (فروش) و ضایعات، در فرم کالاها
+    /// کالاهای تحویلدار در یک روز از FacCls.ShowPartVisitor_Tahvildar: کالاهای فروش (سالم) و
+    /// ضایعات، جدا شده با FMTypeCode، در فرم کالاها
     /// </summary>
     public class FrmReportPartVistor_Tahvildar : FrmReportRialiVisitor_Tahvil
     {
@@ -77,21 +87,20 @@ namespace View.Personnel
             Text = LblHeader.Text = "گزارش کالاهای تحویلدار";
         }
 
-        protected override void ShowReport()
+        protected override DataTable GetReport(DateTime date, int? visitor, int? tahvildar)
         {
-            new FrmPartVisitor_Tahvil(PartRows((int)Enums.FacType.Forosh), PartRows((int)Enums.FacType.Zayeat)).ShowDialog(this);
+            return FacCls.ShowPartVisitor_Tahvildar(tahvildar, visitor, date);
         }
 
-        DataTable PartRows(int fmType)
+        protected override void ShowReport()
         {
-            var dt = new DataTable();
-            dt.Columns.Add("PCode");
-            dt.Columns.Add("PartName");
-            dt.Columns.Add("Count");
-            if (new[] { "PCode", "PartName", "Count", "FMTypeCode" }.All(c => dtReport.Columns.Contains(c)))
-                foreach (var r in dtReport.Rows.OfType<DataRow>().Where(p => p["FMTypeCode"].ToString() == fmType.ToString()))
-                    dt.Rows.Add(r["PCode"], r["PartName"], r["Count"]);
-            return dt;
+            new FrmPartVisitor_Tahvil(PartRows(Enums.FacType.Forosh), PartRows(Enums.FacType.Zayeat)).ShowDialog(this);
+        }
+
+        DataTable PartRows(Enums.FacType fmType)
+        {
+            if (!dtReport.Columns.Contains("FMTypeCode")) return dtReport.Clone();
+            return new DataView(dtReport, "FMTypeCode = " + (int)fmType, "", DataViewRowState.CurrentRows).ToTable();
         }
     }
 }
