@@ -185,7 +185,7 @@ namespace View.Product
             // 
             // pcode
             // 
-            this.pcode.DataPropertyName = "pcode";
+            this.pcode.DataPropertyName = "PCode";
             this.pcode.HeaderText = "کد";
             this.pcode.Name = "pcode";
             this.pcode.ReadOnly = true;
@@ -193,7 +193,7 @@ namespace View.Product
             // 
             // name
             // 
-            this.name.DataPropertyName = "name";
+            this.name.DataPropertyName = "Name";
             this.name.FillWeight = 80F;
             this.name.HeaderText = "محصول";
             this.name.Name = "name";

@@ -28,7 +28,10 @@ namespace View.Product
             txtCountPersonnel.TxtNumeric();
             dgvProduct.AutoGenerateColumns = false;
             txtDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
-            DataTable dt = ProductCls.showPartProductInCombo();
+            // The products that have a formula (ShowFormula's PCodeProduct), so a first production can be entered
+            var formul = ProductCls.ShowFormula().Rows.OfType<DataRow>().Select(p => p["PCodeProduct"].ToString()).ToList();
+            DataTable dt = PartCls.ShowOnlyProductInCombo();
+            dt.Rows.OfType<DataRow>().Where(p => !formul.Contains(p["PCode"].ToString())).ToList().ForEach(p => dt.Rows.Remove(p));
             dt.Columns.Add("Count", typeof(double));
             dgvProduct.DataSource = dt;
         }
