@@ -15,6 +15,7 @@ namespace View.Personnel
         #region Constructor
         int _PersonnelCode = -1;
         bool _LockType;
+        DataRow _Row;
         Enums.CustomerType? _CType;
 
         /// <summary>
@@ -69,7 +70,7 @@ namespace View.Personnel
         {
             var dt = PersonnelCls.SelectByPersonnelCode(_PersonnelCode);
             if (dt.Rows.Count == 0) return;
-            var r = dt.Rows[0];
+            var r = _Row = dt.Rows[0];
             txtPersonnelCodeManual.Text = r["PersonnelCodeManual"].ToString();
             cmbPersonnelType.SelectedValue = r["PersonnelTypeCode"];
             txtLName.Text = r["LName"].ToString();
@@ -162,9 +163,13 @@ namespace View.Personnel
                     type, txtAddress.Text.Trim(), darsad, nationalCode, salary, bedBes, AutenticationCls.usercode, 0, "", "", "", "", "", type,
                     null, 0, 0, 0, 0, darsadBazaryab, txtInsuranceNo.Text.Trim(), 0, 750, chIsAndroid.Checked, txtCartNum.Text.Trim(), txtHesabNum.Text.Trim(), txtShebaNum.Text.Trim());
             else
+                // What the form does not show is kept as SelectByPersonnelCode loaded it.
                 PersonnelCls.Update(codeManual, txtLName.Text.Trim(), txtFName.Text.Trim(), txtFatherName.Text.Trim(), txtMobile.Text.Trim(), txtTel.Text.Trim(),
-                    type, txtAddress.Text.Trim(), darsad, nationalCode, salary, bedBes, AutenticationCls.usercode, 0, "", "", "", "", "", type,
-                    _PersonnelCode, null, 0, 0, 0, 0, darsadBazaryab, txtInsuranceNo.Text.Trim(), 0, 750, chIsAndroid.Checked, txtCartNum.Text.Trim(), txtHesabNum.Text.Trim(), txtShebaNum.Text.Trim());
+                    type, txtAddress.Text.Trim(), darsad, nationalCode, salary, bedBes, AutenticationCls.usercode, (int)Utility.CheckTxtLongZero(_Row["BankCode"].ToString()), "",
+                    _Row["BranchName"].ToString(), _Row["BranchNumber"].ToString(), _Row["AccNumber"].ToString(), _Row["CartNumber"].ToString(), type,
+                    _PersonnelCode, Utility.CheckTxtInt(_Row["BankAccCode"].ToString()), Convert.ToDouble(_Row["BedBesWazn"]), (int)Utility.CheckTxtLongZero(_Row["AnbarCode"].ToString()),
+                    (int)Utility.CheckTxtLongZero(_Row["CashCode"].ToString()), 0, darsadBazaryab, txtInsuranceNo.Text.Trim(), 0, Utility.CheckTxtInt(_Row["Ayar"].ToString()) ?? 750,
+                    chIsAndroid.Checked, txtCartNum.Text.Trim(), txtHesabNum.Text.Trim(), txtShebaNum.Text.Trim());
         }
         #endregion
     }
