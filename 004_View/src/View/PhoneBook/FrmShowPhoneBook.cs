@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.PhoneBook
@@ -13,6 +14,7 @@ namespace View.PhoneBook
     {
         DataTable dtPhoneBook = new DataTable();
         int _PhoneBookCode = -1;
+        DataRow _Row;
 
         public FrmShowPhoneBook()
         {
@@ -48,6 +50,8 @@ namespace View.PhoneBook
             if (e.RowIndex == -1) return;
             DataGridViewRow row = dgvPhoneBook.Rows[e.RowIndex];
             _PhoneBookCode = Convert.ToInt32(row.Cells["PhoneBookCode"].Value);
+            DataTable dt = PhoneBookCls.ShowPhoneBookByCode(_PhoneBookCode);
+            _Row = dt.Rows.Count == 0 ? dt.NewRow() : dt.Rows[0];
             txtLName.Text = row.Cells["LName"].Value.ToString();
             txtFName.Text = row.Cells["FName"].Value.ToString();
             txtTel.Text = row.Cells["Tel"].Value.ToString();
@@ -59,12 +63,17 @@ namespace View.PhoneBook
         private void btnSave_Click(object sender, EventArgs e)
         {
             if (!System.Interfaces.Checkrequirements(groupBox1.Controls)) return;
-            // Only the fields of this form are kept; the second and third phones, contacts and
-            // bank accounts go empty.
+            // An edit keeps what this form does not show (the second and third phones, contacts
+            // and bank accounts) as ShowPhoneBookByCode loaded it.
             if (_PhoneBookCode == -1)
                 PhoneBookCls.Insert(txtLName.Text.Trim(), txtFName.Text.Trim(), txtTel.Text.Trim(), "", "", txtMobile.Text.Trim(), "", "", txtAddress.Text.Trim(), "", "", "", "", "", "", "", "", "", "", "", txtComment.Text.Trim(), "", 0, "", "", "", "", "", 0, "", "", "", "", "", 0, "", "", "", "", AutenticationCls.usercode);
             else
-                PhoneBookCls.Update(_PhoneBookCode, txtLName.Text.Trim(), txtFName.Text.Trim(), txtTel.Text.Trim(), "", "", txtMobile.Text.Trim(), "", "", txtAddress.Text.Trim(), "", "", "", "", "", "", "", "", "", "", "", txtComment.Text.Trim(), "", 0, "", "", "", "", "", 0, "", "", "", "", "", 0, "", "", "", "", AutenticationCls.usercode);
+                PhoneBookCls.Update(_PhoneBookCode, txtLName.Text.Trim(), txtFName.Text.Trim(), txtTel.Text.Trim(), Kept("Tel1"), Kept("Tel2"), txtMobile.Text.Trim(), Kept("Mobile1"), Kept("Mobile2"),
+                    txtAddress.Text.Trim(), Kept("Address1"), Kept("ZipCode"), Kept("ZipCode1"), Kept("TarafTamasName"), Kept("TarafTamasTel"), Kept("TarafTamasName1"), Kept("TarafTamasTel1"),
+                    Kept("Fax"), Kept("Fax1"), Kept("Email"), Kept("Site"), txtComment.Text.Trim(),
+                    Kept("BankName1"), (int)Utility.CheckTxtLongZero(Kept("BankCode1")), Kept("BranchNumber1"), Kept("BranchName1"), Kept("BankAccNumber1"), Kept("CartNumber1"),
+                    Kept("BankName2"), (int)Utility.CheckTxtLongZero(Kept("BankCode2")), Kept("BranchNumber2"), Kept("BranchName2"), Kept("BankAccNumber2"), Kept("CartNumber2"),
+                    Kept("BankName3"), (int)Utility.CheckTxtLongZero(Kept("BankCode3")), Kept("BranchNumber3"), Kept("BranchName3"), Kept("BankAccNumber3"), Kept("CartNumber3"), AutenticationCls.usercode);
             btnNew.PerformClick();
             RefreshGrid();
         }
@@ -98,6 +107,14 @@ namespace View.PhoneBook
             string text = txtSearch.Text.Replace("'", "''");
             dtPhoneBook.DefaultView.RowFilter = text == "" ? "" :
                 "LName like '%" + text + "%' or FName like '%" + text + "%' or Tel like '%" + text + "%' or Mobile like '%" + text + "%'";
+        }
+
+        /// <summary>
+        /// A field of the edited contact that this form does not show, as it was loaded.
+        /// </summary>
+        string Kept(string Column)
+        {
+            return _Row[Column].ToString();
         }
 
         void RefreshGrid()
