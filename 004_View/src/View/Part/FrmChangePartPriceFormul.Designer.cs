@@ -46,6 +46,8 @@ namespace View.Part
             this.txtCalcuteAmount = new System.Windows.Forms.TextBox();
             this.lblcmbGPart = new System.Windows.Forms.Label();
             this.cmbGPart = new System.Windows.Forms.ComboBox();
+            this.lblcmbGSPart = new System.Windows.Forms.Label();
+            this.cmbGSPart = new System.Windows.Forms.ComboBox();
             this.lbltxtCountNum = new System.Windows.Forms.Label();
             this.txtCountNum = new System.Windows.Forms.TextBox();
             this.lbltxtFromDate = new System.Windows.Forms.Label();
@@ -55,6 +57,13 @@ namespace View.Part
             this.chIsRound = new System.Windows.Forms.CheckBox();
             this.chDate = new System.Windows.Forms.CheckBox();
             this.chIsActive = new System.Windows.Forms.CheckBox();
+            this.lbldgvCountOff = new System.Windows.Forms.Label();
+            this.dgvCountOff = new System.Windows.Forms.DataGridView();
+            this.CountFrom = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CountTo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IsPercent = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.MainValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCountOff)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -237,11 +246,30 @@ namespace View.Part
             this.cmbGPart.Name = "cmbGPart";
             this.cmbGPart.Size = new System.Drawing.Size(220, 29);
             this.cmbGPart.TabIndex = 17;
+            this.cmbGPart.SelectedIndexChanged += new System.EventHandler(this.cmbGPart_SelectedIndexChanged);
+            // 
+            // lblcmbGSPart
+            // 
+            this.lblcmbGSPart.AutoSize = true;
+            this.lblcmbGSPart.Location = new System.Drawing.Point(12, 332);
+            this.lblcmbGSPart.Name = "lblcmbGSPart";
+            this.lblcmbGSPart.Size = new System.Drawing.Size(120, 24);
+            this.lblcmbGSPart.TabIndex = 27;
+            this.lblcmbGSPart.Text = "زیرگروه :";
+            // 
+            // cmbGSPart
+            // 
+            this.cmbGSPart.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbGSPart.FormattingEnabled = true;
+            this.cmbGSPart.Location = new System.Drawing.Point(137, 329);
+            this.cmbGSPart.Name = "cmbGSPart";
+            this.cmbGSPart.Size = new System.Drawing.Size(220, 29);
+            this.cmbGSPart.TabIndex = 28;
             // 
             // lbltxtCountNum
             // 
             this.lbltxtCountNum.AutoSize = true;
-            this.lbltxtCountNum.Location = new System.Drawing.Point(12, 332);
+            this.lbltxtCountNum.Location = new System.Drawing.Point(12, 367);
             this.lbltxtCountNum.Name = "lbltxtCountNum";
             this.lbltxtCountNum.Size = new System.Drawing.Size(120, 24);
             this.lbltxtCountNum.TabIndex = 18;
@@ -249,7 +277,7 @@ namespace View.Part
             // 
             // txtCountNum
             // 
-            this.txtCountNum.Location = new System.Drawing.Point(137, 329);
+            this.txtCountNum.Location = new System.Drawing.Point(137, 364);
             this.txtCountNum.Name = "txtCountNum";
             this.txtCountNum.Size = new System.Drawing.Size(60, 29);
             this.txtCountNum.TabIndex = 19;
@@ -257,7 +285,7 @@ namespace View.Part
             // lbltxtFromDate
             // 
             this.lbltxtFromDate.AutoSize = true;
-            this.lbltxtFromDate.Location = new System.Drawing.Point(12, 367);
+            this.lbltxtFromDate.Location = new System.Drawing.Point(12, 402);
             this.lbltxtFromDate.Name = "lbltxtFromDate";
             this.lbltxtFromDate.Size = new System.Drawing.Size(120, 24);
             this.lbltxtFromDate.TabIndex = 20;
@@ -265,7 +293,7 @@ namespace View.Part
             // 
             // txtFromDate
             // 
-            this.txtFromDate.Location = new System.Drawing.Point(137, 364);
+            this.txtFromDate.Location = new System.Drawing.Point(137, 399);
             this.txtFromDate.Name = "txtFromDate";
             this.txtFromDate.Size = new System.Drawing.Size(120, 29);
             this.txtFromDate.TabIndex = 21;
@@ -273,7 +301,7 @@ namespace View.Part
             // lbltxtToDate
             // 
             this.lbltxtToDate.AutoSize = true;
-            this.lbltxtToDate.Location = new System.Drawing.Point(12, 402);
+            this.lbltxtToDate.Location = new System.Drawing.Point(12, 437);
             this.lbltxtToDate.Name = "lbltxtToDate";
             this.lbltxtToDate.Size = new System.Drawing.Size(120, 24);
             this.lbltxtToDate.TabIndex = 22;
@@ -281,7 +309,7 @@ namespace View.Part
             // 
             // txtToDate
             // 
-            this.txtToDate.Location = new System.Drawing.Point(137, 399);
+            this.txtToDate.Location = new System.Drawing.Point(137, 434);
             this.txtToDate.Name = "txtToDate";
             this.txtToDate.Size = new System.Drawing.Size(120, 29);
             this.txtToDate.TabIndex = 23;
@@ -289,7 +317,7 @@ namespace View.Part
             // chIsRound
             // 
             this.chIsRound.AutoSize = true;
-            this.chIsRound.Location = new System.Drawing.Point(360, 330);
+            this.chIsRound.Location = new System.Drawing.Point(360, 365);
             this.chIsRound.Name = "chIsRound";
             this.chIsRound.Size = new System.Drawing.Size(100, 28);
             this.chIsRound.TabIndex = 24;
@@ -298,7 +326,7 @@ namespace View.Part
             // chDate
             // 
             this.chDate.AutoSize = true;
-            this.chDate.Location = new System.Drawing.Point(360, 365);
+            this.chDate.Location = new System.Drawing.Point(360, 400);
             this.chDate.Name = "chDate";
             this.chDate.Size = new System.Drawing.Size(140, 28);
             this.chDate.TabIndex = 25;
@@ -314,13 +342,67 @@ namespace View.Part
             this.chIsActive.TabIndex = 26;
             this.chIsActive.Text = "فعال";
             // 
+            // lbldgvCountOff
+            // 
+            this.lbldgvCountOff.AutoSize = true;
+            this.lbldgvCountOff.Location = new System.Drawing.Point(12, 472);
+            this.lbldgvCountOff.Name = "lbldgvCountOff";
+            this.lbldgvCountOff.Size = new System.Drawing.Size(120, 24);
+            this.lbldgvCountOff.TabIndex = 29;
+            this.lbldgvCountOff.Text = "تخفیف تعدادی :";
+            // 
+            // dgvCountOff
+            // 
+            this.dgvCountOff.BackgroundColor = System.Drawing.Color.White;
+            this.dgvCountOff.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCountOff.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvCountOff.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.CountFrom,
+            this.CountTo,
+            this.IsPercent,
+            this.MainValue});
+            this.dgvCountOff.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.dgvCountOff.RowHeadersVisible = false;
+            this.dgvCountOff.Location = new System.Drawing.Point(12, 500);
+            this.dgvCountOff.Name = "dgvCountOff";
+            this.dgvCountOff.Size = new System.Drawing.Size(496, 150);
+            this.dgvCountOff.TabIndex = 30;
+            // 
+            // CountFrom
+            // 
+            this.CountFrom.DataPropertyName = "CountFrom";
+            this.CountFrom.HeaderText = "از تعداد";
+            this.CountFrom.Name = "CountFrom";
+            // 
+            // CountTo
+            // 
+            this.CountTo.DataPropertyName = "CountTo";
+            this.CountTo.HeaderText = "تا تعداد";
+            this.CountTo.Name = "CountTo";
+            // 
+            // IsPercent
+            // 
+            this.IsPercent.DataPropertyName = "IsPercent";
+            this.IsPercent.HeaderText = "درصد";
+            this.IsPercent.Name = "IsPercent";
+            // 
+            // MainValue
+            // 
+            this.MainValue.DataPropertyName = "MainValue";
+            this.MainValue.HeaderText = "تخفیف";
+            this.MainValue.Name = "MainValue";
+            // 
             // FrmChangePartPriceFormul
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 21F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
             this.CancelButton = this.btnReturn;
-            this.ClientSize = new System.Drawing.Size(520, 440);
+            this.ClientSize = new System.Drawing.Size(520, 660);
+            this.Controls.Add(this.dgvCountOff);
+            this.Controls.Add(this.lbldgvCountOff);
+            this.Controls.Add(this.cmbGSPart);
+            this.Controls.Add(this.lblcmbGSPart);
             this.Controls.Add(this.chIsActive);
             this.Controls.Add(this.chDate);
             this.Controls.Add(this.chIsRound);
@@ -357,6 +439,7 @@ namespace View.Part
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فرمول قیمت";
             this.Load += new System.EventHandler(this.FrmChangePartPriceFormul_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCountOff)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
@@ -391,5 +474,13 @@ namespace View.Part
         private System.Windows.Forms.CheckBox chIsRound;
         private System.Windows.Forms.CheckBox chDate;
         private System.Windows.Forms.CheckBox chIsActive;
+        private System.Windows.Forms.Label lblcmbGSPart;
+        private System.Windows.Forms.ComboBox cmbGSPart;
+        private System.Windows.Forms.Label lbldgvCountOff;
+        private System.Windows.Forms.DataGridView dgvCountOff;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CountFrom;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CountTo;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn IsPercent;
+        private System.Windows.Forms.DataGridViewTextBoxColumn MainValue;
     }
 }

@@ -12,11 +12,13 @@ namespace View.Part
     /// A price formula as PartCls.Change_PriceFormul reads it: the price level it sets
     /// (LabelCode), the price it starts from (Chtype 1 buy, 2 sell; Mabna 1 last, 2 base or
     /// average), what it adds (CalcuteType 0 a percentage, 1 an amount), the group, subgroup and
-    /// branch it holds for (0, 0 and -1: all), its dates and its rounding.
+    /// branch it holds for (0, 0 and -1: all), its dates and its rounding; and its count-off tiers
+    /// (CountOff: from and to a count, a percentage or an amount taken off).
     /// </summary>
     public partial class FrmChangePartPriceFormul : Form
     {
         int _FormulCode;
+        DataTable dtCountOff;
 
         /// <summary>
         /// 0 opens a new formula, any other code that formula.
@@ -53,6 +55,8 @@ namespace View.Part
             cmbMabna.SelectedIndex = 1;
             cmbCalcuteType.SelectedIndex = 0;
             txtFromDate.Text = txtToDate.Text = Utility.ConvertToPersianDate(DateCls.GetDateNow());
+            dgvCountOff.AutoGenerateColumns = false;
+            dgvCountOff.DataSource = dtCountOff = Run("select CountFrom, CountTo, IsPercent, MainValue from CountOff where FormulCode = @FormulCode");
             if (_FormulCode != 0)
                 ShowFormul();
         }
@@ -69,12 +73,28 @@ namespace View.Part
             cmbCalcuteType.SelectedIndex = ToInt(r["CalcuteType"]) == 1 ? 1 : 0;
             txtCalcuteAmount.Text = r["CalcuteAmount"].ToString();
             cmbGPart.SelectedValue = ToInt(r["GPartCode"]);
+            cmbGSPart.SelectedValue = ToInt(r["GSPartCode"]);
             chIsRound.Checked = r["IsRound"] != DBNull.Value && Convert.ToBoolean(r["IsRound"]);
             txtCountNum.Text = r["CountNum"].ToString();
             chIsActive.Checked = r["IsActive"] != DBNull.Value && Convert.ToBoolean(r["IsActive"]);
             chDate.Checked = r["ChDate"] != DBNull.Value && Convert.ToBoolean(r["ChDate"]);
             txtFromDate.Text = r["date_FromDate"].ToString();
             txtToDate.Text = r["date_ToDate"].ToString();
+        }
+
+        /// <summary>
+        /// The subgroups of the chosen group, after "همه" (0: every subgroup).
+        /// </summary>
+        private void cmbGPart_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataTable dtGSPart = GSPartCls.ShowGSPartInCombo(Convert.ToInt32(cmbGPart.SelectedValue ?? 0));
+            DataRow dr = dtGSPart.NewRow();
+            dr["GSPartCode"] = 0;
+            dr["Name"] = "همه";
+            dtGSPart.Rows.InsertAt(dr, 0);
+            cmbGSPart.DisplayMember = "Name";
+            cmbGSPart.ValueMember = "GSPartCode";
+            cmbGSPart.DataSource = dtGSPart;
         }
 
         private static int ToInt(object value)
@@ -86,14 +106,26 @@ namespace View.Part
         {
             if (!Interfaces.Checkrequirements(Controls)) return;
             if (_FormulCode == 0)
-                Run(@"insert into PriceFormul (FormulName, LabelCode, Chtype, Mabna, CalcuteType, CalcuteAmount, GPartCode,
+            {
+                DataTable dt = Run(@"insert into PriceFormul (FormulName, LabelCode, Chtype, Mabna, CalcuteType, CalcuteAmount, GPartCode,
 GSPartCode, BranchCode, IsRound, CountNum, IsActive, ChDate, date_FromDate, date_ToDate, TypePrice, HIndex)
-values (@FormulName, @LabelCode, @Chtype, @Mabna, @CalcuteType, @CalcuteAmount, @GPartCode, 0, @BranchCode, @IsRound,
-@CountNum, @IsActive, @ChDate, @date_FromDate, @date_ToDate, 0, (select isnull(max(HIndex), 0) + 1 from PriceFormul))");
+values (@FormulName, @LabelCode, @Chtype, @Mabna, @CalcuteType, @CalcuteAmount, @GPartCode, @GSPartCode, @BranchCode, @IsRound,
+@CountNum, @IsActive, @ChDate, @date_FromDate, @date_ToDate, 0, (select isnull(max(HIndex), 0) + 1 from PriceFormul))
+select max(FormulCode) from PriceFormul");
+                _FormulCode = dt.Rows.Count == 0 ? 0 : ToInt(dt.Rows[0][0]);
+            }
             else
                 Run(@"update PriceFormul set FormulName = @FormulName, LabelCode = @LabelCode, Chtype = @Chtype, Mabna = @Mabna,
-CalcuteType = @CalcuteType, CalcuteAmount = @CalcuteAmount, GPartCode = @GPartCode, IsRound = @IsRound, CountNum = @CountNum,
+CalcuteType = @CalcuteType, CalcuteAmount = @CalcuteAmount, GPartCode = @GPartCode, GSPartCode = @GSPartCode, IsRound = @IsRound, CountNum = @CountNum,
 IsActive = @IsActive, ChDate = @ChDate, date_FromDate = @date_FromDate, date_ToDate = @date_ToDate where FormulCode = @FormulCode");
+            // The tiers are saved again as the grid holds them.
+            dgvCountOff.EndEdit();
+            BindingContext[dtCountOff].EndCurrentEdit();
+            Run("delete from CountOff where FormulCode = @FormulCode");
+            foreach (DataRow r in dtCountOff.Select())
+                View.Global.ParamQuery.Execute("insert into CountOff (FormulCode, CountFrom, CountTo, IsPercent, MainValue) values (@FormulCode, @CountFrom, @CountTo, @IsPercent, @MainValue)",
+                    new SqlParameter("@FormulCode", _FormulCode), new SqlParameter("@CountFrom", r["CountFrom"]), new SqlParameter("@CountTo", r["CountTo"]),
+                    new SqlParameter("@IsPercent", r["IsPercent"]), new SqlParameter("@MainValue", r["MainValue"]));
             Close();
         }
 
@@ -108,6 +140,7 @@ IsActive = @IsActive, ChDate = @ChDate, date_FromDate = @date_FromDate, date_ToD
                 new SqlParameter("@CalcuteType", cmbCalcuteType.SelectedIndex),
                 new SqlParameter("@CalcuteAmount", Utility.CheckTxtLongZero(txtCalcuteAmount.Text.Trim())),
                 new SqlParameter("@GPartCode", Convert.ToInt32(cmbGPart.SelectedValue ?? 0)),
+                new SqlParameter("@GSPartCode", Convert.ToInt32(cmbGSPart.SelectedValue ?? 0)),
                 new SqlParameter("@BranchCode", Settings.Default.BranchCode),
                 new SqlParameter("@IsRound", chIsRound.Checked),
                 new SqlParameter("@CountNum", (int)Utility.CheckTxtLongZero(txtCountNum.Text.Trim())),
