@@ -46,6 +46,21 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void PriceChangeBatch_OpensOnlyWhileNoOtherBatchOfTheListIsOpen()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("ChangePriceCode", typeof(long));
+            dt.Columns.Add("IsActive", typeof(bool));
+            dt.Rows.Add(1L, false);
+            dt.Rows.Add(2L, true);
+            using (var frm = new global::View.Part.ChangePrice.FrmAddChangePrice(-1, dt))
+                Assert.True((bool)Call(frm, "IsOtherActive"));
+            // The open batch itself may be edited and kept open.
+            using (var frm = new global::View.Part.ChangePrice.FrmAddChangePrice(2, dt))
+                Assert.False((bool)Call(frm, "IsOtherActive"));
+        }
+
+        [Fact]
         public void PartBarcodes_TheScaleBarcodeShowsWithoutItsZeroPrefix()
         {
             using (var frm = new global::View.Part.FrmPart())

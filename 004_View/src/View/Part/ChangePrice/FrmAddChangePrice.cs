@@ -14,6 +14,7 @@ namespace View.Part.ChangePrice
     public partial class FrmAddChangePrice : Form
     {
         long _ChangePriceCode = -1;
+        DataTable _Dt;
 
         /// <summary>
         /// -1 opens a new batch, any other code that batch; Dt is the list the caller shows.
@@ -22,6 +23,7 @@ namespace View.Part.ChangePrice
         {
             InitializeComponent();
             _ChangePriceCode = ChangePriceCode;
+            _Dt = Dt;
         }
 
         private void FrmAddChangePrice_Load(object sender, EventArgs e)
@@ -43,12 +45,25 @@ namespace View.Part.ChangePrice
         private void btnSave_Click(object sender, EventArgs e)
         {
             if (!Interfaces.Checkrequirements(Controls)) return;
+            if (chIsActive.Checked && IsOtherActive())
+            {
+                MyMessageBox.Show("تغییر قیمت فعال دیگری وجود دارد، ابتدا آن را پایان دهید", "خطا", MyMessageBox.Icon.Warning);
+                return;
+            }
             RadioButton Type = gbType.Controls.OfType<RadioButton>().First(p => p.Checked);
             if (_ChangePriceCode == -1)
                 ChangePriceCls.InsertChangePrice(txtDate.Text.Trim(), chIsActive.Checked, Type);
             else
                 ChangePriceCls.UpdateChangePrice(_ChangePriceCode, txtDate.Text.Trim(), chIsActive.Checked, Type.TabIndex);
             Close();
+        }
+
+        /// <summary>
+        /// One batch is open at a time: another batch of the caller's list is still active.
+        /// </summary>
+        private bool IsOtherActive()
+        {
+            return _Dt.Rows.OfType<DataRow>().Any(p => p["ChangePriceCode"].ToString() != _ChangePriceCode.ToString() && Convert.ToBoolean(p["IsActive"].ToString()));
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
