@@ -55,6 +55,19 @@ namespace Tests.View.Accounting
         }
 
         [Fact]
+        public void LastPrices_AveragePurchasePrice_WeighsEachPurchaseByItsCount()
+        {
+            // 10 bought at 1,000 and 30 at 2,000 average 1,750, not the plain mean 1,500.
+            var dt = new DataTable();
+            dt.Columns.Add("price", typeof(long));
+            dt.Columns.Add("count", typeof(double));
+            dt.Rows.Add(1000, 10);
+            dt.Rows.Add(2000, 30);
+            MethodInfo avg = typeof(global::View.Factor.FrmShowLastPricesInfo).GetMethod("AvgPrice", BindingFlags.Static | BindingFlags.NonPublic);
+            Assert.Equal(1750L, avg.Invoke(null, new object[] { dt }));
+        }
+
+        [Fact]
         public void Document_IsSavedOnlyWhenDebitEqualsCredit()
         {
             using (var frm = new global::View.Sanad.FrmSanad())
