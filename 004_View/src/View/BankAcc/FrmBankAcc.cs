@@ -49,11 +49,18 @@ namespace View.BankAcc
 
         private void cmbBank_KeyDown(object sender, KeyEventArgs e)
         {
-            // Insert defines a new bank without leaving the form.
+            // Insert defines a new bank without leaving the form; Enter on an empty box picks one
+            // from the bank list.
             if (e.KeyCode == Keys.Insert)
             {
                 BankAccFolder.FrmBankDialog(null);
                 ShowBanks();
+            }
+            else if (e.KeyCode == Keys.Enter && cmbBank.Text == string.Empty)
+            {
+                FrmShowBank frm = BankAccFolder.FrmShowBankDialog(this);
+                if (frm != null && frm.SelectedBank != -1)
+                    cmbBank.SelectedValue = frm.SelectedBank;
             }
         }
 
