@@ -17,6 +17,10 @@ namespace View.Sanad
         /// Only general accounts are added under a group.
         /// </summary>
         protected bool HasGroup = true;
+        /// <summary>
+        /// The name and code columns of the list ShowCodes returns.
+        /// </summary>
+        protected string NameColumn = "Name", CodeColumn = "KolCode";
         DataTable dtCode = new DataTable();
 
         public FrmKol()
@@ -47,11 +51,19 @@ namespace View.Sanad
             SarfaslCls.InsertKolCode(name, Convert.ToInt32(cmbGroup.SelectedValue));
         }
 
+        /// <summary>
+        /// The account row of a code of this list, which holds its SarfaslCode.
+        /// </summary>
+        protected virtual DataTable ShowSarfasl(string code)
+        {
+            return SarfaslCls.ShowSarfaslWithCode(code);
+        }
+
         private void dgvCode_SelectionChanged(object sender, EventArgs e)
         {
             DataRowView r = SelectedRow();
-            if (r != null && r.Row.Table.Columns.Contains("Name"))
-                txtName.Text = r["Name"].ToString();
+            if (r != null)
+                txtName.Text = r[NameColumn].ToString();
         }
 
         private void btnNew_Click(object sender, EventArgs e)
@@ -63,17 +75,19 @@ namespace View.Sanad
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            if (SarfaslCode() == -1 || !Interfaces.Checkrequirements(this.Controls)) return;
-            SarfaslCls.Update(SarfaslCode(), txtName.Text.Trim());
+            int code = SarfaslCode();
+            if (code == -1 || !Interfaces.Checkrequirements(this.Controls)) return;
+            SarfaslCls.Update(code, txtName.Text.Trim());
             RefreshGrid();
         }
 
         private void btnDel_Click(object sender, EventArgs e)
         {
-            if (SarfaslCode() == -1) return;
+            int code = SarfaslCode();
+            if (code == -1) return;
             if (MyMessageBox.Show("آیا این حساب حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
-                SarfaslCls.Delete(SarfaslCode());
+                SarfaslCls.Delete(code);
                 RefreshGrid();
             }
         }
@@ -91,7 +105,8 @@ namespace View.Sanad
         private int SarfaslCode()
         {
             DataRowView r = SelectedRow();
-            return r == null || !r.Row.Table.Columns.Contains("SarfaslCode") ? -1 : Convert.ToInt32(r["SarfaslCode"]);
+            DataTable dt = r == null ? null : ShowSarfasl(r[CodeColumn].ToString());
+            return dt == null || dt.Rows.Count == 0 ? -1 : Convert.ToInt32(dt.Rows[0]["SarfaslCode"]);
         }
 
         private void RefreshGrid()

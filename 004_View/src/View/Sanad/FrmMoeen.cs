@@ -14,6 +14,8 @@ namespace View.Sanad
         {
             _KolCode = KolCode;
             HasGroup = false;
+            NameColumn = "MoeenName";
+            CodeColumn = "MoeenCode";
             Text = "حساب های معین";
         }
 
@@ -25,6 +27,11 @@ namespace View.Sanad
         protected override void InsertCode(string name)
         {
             SarfaslCls.InsertmoeenCode(name, _KolCode);
+        }
+
+        protected override DataTable ShowSarfasl(string code)
+        {
+            return SarfaslCls.ShowSarfaslWithCode(_KolCode.ToString(), code);
         }
     }
 }

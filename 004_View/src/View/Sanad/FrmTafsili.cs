@@ -16,6 +16,8 @@ namespace View.Sanad
             _MoeenCode = MoeenCode;
             _KolCode = KolCode;
             HasGroup = false;
+            NameColumn = "TafsiliName";
+            CodeColumn = "TafsiliCode";
             Text = "حساب های تفصیلی";
         }
 
@@ -27,6 +29,11 @@ namespace View.Sanad
         protected override void InsertCode(string name)
         {
             SarfaslCls.InserttafsiliCode(name, _MoeenCode, _KolCode);
+        }
+
+        protected override DataTable ShowSarfasl(string code)
+        {
+            return SarfaslCls.ShowSarfaslWithCode(_KolCode.ToString(), _MoeenCode.ToString(), code);
         }
     }
 }
