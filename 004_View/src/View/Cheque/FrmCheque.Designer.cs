@@ -53,6 +53,10 @@ namespace View.Cheque
             this.lblValue = new System.Windows.Forms.Label();
             this.lblRemind = new System.Windows.Forms.Label();
             this.txtRemind = new System.Windows.Forms.TextBox();
+            this.lblCity = new System.Windows.Forms.Label();
+            this.txtCity = new System.Windows.Forms.TextBox();
+            this.lblBranch = new System.Windows.Forms.Label();
+            this.txtBranch = new System.Windows.Forms.TextBox();
             this.lblComment = new System.Windows.Forms.Label();
             this.txtComment = new System.Windows.Forms.TextBox();
             this.lblState = new System.Windows.Forms.Label();
@@ -287,57 +291,89 @@ namespace View.Cheque
             this.txtRemind.Size = new System.Drawing.Size(180, 27);
             this.txtRemind.TabIndex = 24;
             // 
+            // lblCity
+            // 
+            this.lblCity.AutoSize = true;
+            this.lblCity.Location = new System.Drawing.Point(458, 276);
+            this.lblCity.Name = "lblCity";
+            this.lblCity.Size = new System.Drawing.Size(90, 22);
+            this.lblCity.TabIndex = 25;
+            this.lblCity.Text = "شهر";
+            // 
+            // txtCity
+            // 
+            this.txtCity.Location = new System.Drawing.Point(272, 276);
+            this.txtCity.Name = "txtCity";
+            this.txtCity.Size = new System.Drawing.Size(180, 27);
+            this.txtCity.TabIndex = 26;
+            // 
+            // lblBranch
+            // 
+            this.lblBranch.AutoSize = true;
+            this.lblBranch.Location = new System.Drawing.Point(206, 276);
+            this.lblBranch.Name = "lblBranch";
+            this.lblBranch.Size = new System.Drawing.Size(60, 22);
+            this.lblBranch.TabIndex = 27;
+            this.lblBranch.Text = "شعبه";
+            // 
+            // txtBranch
+            // 
+            this.txtBranch.Location = new System.Drawing.Point(20, 276);
+            this.txtBranch.Name = "txtBranch";
+            this.txtBranch.Size = new System.Drawing.Size(180, 27);
+            this.txtBranch.TabIndex = 28;
+            // 
             // lblComment
             // 
             this.lblComment.AutoSize = true;
-            this.lblComment.Location = new System.Drawing.Point(458, 276);
+            this.lblComment.Location = new System.Drawing.Point(458, 310);
             this.lblComment.Name = "lblComment";
             this.lblComment.Size = new System.Drawing.Size(90, 22);
-            this.lblComment.TabIndex = 25;
+            this.lblComment.TabIndex = 29;
             this.lblComment.Text = "توضیحات";
             // 
             // txtComment
             // 
-            this.txtComment.Location = new System.Drawing.Point(32, 276);
+            this.txtComment.Location = new System.Drawing.Point(32, 310);
             this.txtComment.Name = "txtComment";
             this.txtComment.Size = new System.Drawing.Size(420, 27);
-            this.txtComment.TabIndex = 26;
+            this.txtComment.TabIndex = 30;
             // 
             // lblState
             // 
             this.lblState.AutoSize = true;
-            this.lblState.Location = new System.Drawing.Point(12, 306);
+            this.lblState.Location = new System.Drawing.Point(12, 340);
             this.lblState.Name = "lblState";
             this.lblState.Size = new System.Drawing.Size(530, 22);
-            this.lblState.TabIndex = 27;
+            this.lblState.TabIndex = 31;
             this.lblState.Text = "";
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(438, 334);
+            this.btnSave.Location = new System.Drawing.Point(438, 368);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(110, 32);
-            this.btnSave.TabIndex = 28;
+            this.btnSave.TabIndex = 32;
             this.btnSave.Text = "ثبت (F3)";
             this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnSaveNext
             // 
-            this.btnSaveNext.Location = new System.Drawing.Point(322, 334);
+            this.btnSaveNext.Location = new System.Drawing.Point(322, 368);
             this.btnSaveNext.Name = "btnSaveNext";
             this.btnSaveNext.Size = new System.Drawing.Size(110, 32);
-            this.btnSaveNext.TabIndex = 29;
+            this.btnSaveNext.TabIndex = 33;
             this.btnSaveNext.Text = "ثبت و چک بعدی";
             this.btnSaveNext.UseVisualStyleBackColor = false;
             this.btnSaveNext.Click += new System.EventHandler(this.btnSaveNext_Click);
             // 
             // btnCansel
             // 
-            this.btnCansel.Location = new System.Drawing.Point(206, 334);
+            this.btnCansel.Location = new System.Drawing.Point(206, 368);
             this.btnCansel.Name = "btnCansel";
             this.btnCansel.Size = new System.Drawing.Size(110, 32);
-            this.btnCansel.TabIndex = 30;
+            this.btnCansel.TabIndex = 34;
             this.btnCansel.Text = "انصراف";
             this.btnCansel.UseVisualStyleBackColor = false;
             this.btnCansel.Click += new System.EventHandler(this.btnCansel_Click);
@@ -346,13 +382,17 @@ namespace View.Cheque
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(560, 380);
+            this.ClientSize = new System.Drawing.Size(560, 414);
             this.Controls.Add(this.btnCansel);
             this.Controls.Add(this.btnSaveNext);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.lblState);
             this.Controls.Add(this.txtComment);
             this.Controls.Add(this.lblComment);
+            this.Controls.Add(this.txtBranch);
+            this.Controls.Add(this.lblBranch);
+            this.Controls.Add(this.txtCity);
+            this.Controls.Add(this.lblCity);
             this.Controls.Add(this.txtRemind);
             this.Controls.Add(this.lblRemind);
             this.Controls.Add(this.lblValue);
@@ -419,6 +459,10 @@ namespace View.Cheque
         private System.Windows.Forms.Label lblValue;
         private System.Windows.Forms.Label lblRemind;
         private System.Windows.Forms.TextBox txtRemind;
+        private System.Windows.Forms.Label lblCity;
+        private System.Windows.Forms.TextBox txtCity;
+        private System.Windows.Forms.Label lblBranch;
+        private System.Windows.Forms.TextBox txtBranch;
         private System.Windows.Forms.Label lblComment;
         private System.Windows.Forms.TextBox txtComment;
         private System.Windows.Forms.Label lblState;

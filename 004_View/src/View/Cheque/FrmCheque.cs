@@ -303,6 +303,8 @@ namespace View.Cheque
             txtValue.Text = Utility.ConvertToPrice(_Value);
             txtComment.Text = r["Comment"].ToString();
             txtBankAccOther.Text = r["BankAccOther"].ToString();
+            if (r.Table.Columns.Contains("City")) txtCity.Text = r["City"].ToString();
+            if (r.Table.Columns.Contains("Branch")) txtBranch.Text = r["Branch"].ToString();
             if (r.Table.Columns.Contains("IndexCh")) txtIndexCh.Text = r["IndexCh"].ToString();
             if (_ShowOnly) _Value = 0;
         }
@@ -352,6 +354,8 @@ namespace View.Cheque
                 Set(row, "ChStateName", Pardakhti ? "پرداختی" : "دریافتی");
                 Set(row, "CashName", Pardakhti ? "" : cmbCash.Text);
                 Set(row, "BankAccOther", txtBankAccOther.Text);
+                Set(row, "City", txtCity.Text);
+                Set(row, "Branch", txtBranch.Text);
                 Set(row, "DPName", txtDP.Text);
                 Set(row, "IndexCh", Utility.CheckTxtInt(txtIndexCh.Text) ?? 0);
                 _Remind = _Remind + _Value - value;
