@@ -33,6 +33,8 @@ namespace View.Cheque
             this.lblBaseDate = new System.Windows.Forms.Label();
             this.txtBaseDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnRas = new System.Windows.Forms.MyButton();
+            this.rbDaryafti = new System.Windows.Forms.RadioButton();
+            this.rbPardakhti = new System.Windows.Forms.RadioButton();
             this.dgvCheque = new System.Windows.Forms.DataGridView();
             this.lblSumTitle = new System.Windows.Forms.Label();
             this.lblSum = new System.Windows.Forms.Label();
@@ -87,6 +89,27 @@ namespace View.Cheque
             this.btnRas.Text = "راس گیری";
             this.btnRas.UseVisualStyleBackColor = false;
             this.btnRas.Click += new System.EventHandler(this.btnRas_Click);
+            // 
+            // rbDaryafti
+            // 
+            this.rbDaryafti.AutoSize = true;
+            this.rbDaryafti.Checked = true;
+            this.rbDaryafti.Location = new System.Drawing.Point(98, 14);
+            this.rbDaryafti.Name = "rbDaryafti";
+            this.rbDaryafti.Size = new System.Drawing.Size(80, 22);
+            this.rbDaryafti.TabIndex = 11;
+            this.rbDaryafti.TabStop = true;
+            this.rbDaryafti.Text = "دریافتی";
+            // 
+            // rbPardakhti
+            // 
+            this.rbPardakhti.AutoSize = true;
+            this.rbPardakhti.Location = new System.Drawing.Point(12, 14);
+            this.rbPardakhti.Name = "rbPardakhti";
+            this.rbPardakhti.Size = new System.Drawing.Size(80, 22);
+            this.rbPardakhti.TabIndex = 12;
+            this.rbPardakhti.Text = "پرداختی";
+            this.rbPardakhti.CheckedChanged += new System.EventHandler(this.cmbCustomer_SelectedIndexChanged);
             // 
             // dgvCheque
             // 
@@ -167,6 +190,8 @@ namespace View.Cheque
             this.Controls.Add(this.lblSum);
             this.Controls.Add(this.lblSumTitle);
             this.Controls.Add(this.dgvCheque);
+            this.Controls.Add(this.rbPardakhti);
+            this.Controls.Add(this.rbDaryafti);
             this.Controls.Add(this.btnRas);
             this.Controls.Add(this.txtBaseDate);
             this.Controls.Add(this.lblBaseDate);
@@ -194,6 +219,8 @@ namespace View.Cheque
         private System.Windows.Forms.Label lblBaseDate;
         private System.Windows.Forms.MyMaskedTextBox txtBaseDate;
         private System.Windows.Forms.MyButton btnRas;
+        private System.Windows.Forms.RadioButton rbDaryafti;
+        private System.Windows.Forms.RadioButton rbPardakhti;
         private System.Windows.Forms.DataGridView dgvCheque;
         private System.Windows.Forms.Label lblSumTitle;
         private System.Windows.Forms.Label lblSum;

@@ -8,8 +8,9 @@ using jalneTix.App_Data;
 namespace View.Cheque
 {
     /// <summary>
-    /// The average due date (ras) of a customer's received cheques: each cheque weighs its days
-    /// from the base date by its amount, and the weighted mean is added to the base date.
+    /// The average due date (ras) of a customer's received or paid cheques, as the user picks:
+    /// each cheque weighs its days from the base date by its amount, and the weighted mean is
+    /// added to the base date.
     /// </summary>
     public partial class FrmRasGiriCheque : Form
     {
@@ -33,7 +34,8 @@ namespace View.Cheque
         private void cmbCustomer_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbCustomer.SelectedIndex == -1) return;
-            dtCheque = ChequeCls.ShowChequeDar(Convert.ToInt32(cmbCustomer.SelectedValue));
+            int ccode = Convert.ToInt32(cmbCustomer.SelectedValue);
+            dtCheque = rbPardakhti.Checked ? ChequeCls.ShowChequePar(ccode) : ChequeCls.ShowChequeDar(ccode);
             dgvCheque.DataSource = dtCheque;
             ShowRas();
         }
