@@ -44,7 +44,7 @@ namespace View.Factor
             Close();
         }
 
-        public static DataTable Search(DataTable Source, string Name, string FromCode, string ToCode, string FromPrice, string ToPrice)
+        private DataTable Search(DataTable Source, string Name, string FromCode, string ToCode, string FromPrice, string ToPrice)
         {
             var rows = Source.Rows.OfType<DataRow>().Where(p =>
                 (Name == "" || p["LNameFName"].ToString().Contains(Name))

@@ -59,7 +59,7 @@ namespace View.Factor
         /// <summary>
         /// The settled part of each ticked invoice, in list order, while the value lasts.
         /// </summary>
-        public static DataTable SelectFactors(DataTable dt, long TasvieValue)
+        private DataTable SelectFactors(DataTable dt, long TasvieValue)
         {
             DataTable dtSelect = new DataTable();
             dtSelect.Columns.Add("FacMaliCode", typeof(int));

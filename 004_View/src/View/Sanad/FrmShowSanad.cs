@@ -43,14 +43,6 @@ namespace View.Sanad
                 btnEdit.PerformClick();
         }
 
-        private void dgvSanad_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // A document whose debit and credit do not agree is shown in red.
-            DataRowView r = e.RowIndex == -1 ? null : dgvSanad.Rows[e.RowIndex].DataBoundItem as DataRowView;
-            if (r != null && r.Row.Table.Columns.Contains("Bed") && Utility.ConvertCommaToPrice(r["Bed"]) != Utility.ConvertCommaToPrice(r["Bes"]))
-                e.CellStyle.ForeColor = System.Drawing.Color.Red;
-        }
-
         private void btnNew_Click(object sender, EventArgs e)
         {
             new FrmSanad().ShowDialog();

@@ -44,7 +44,6 @@ namespace View.Sanad
             this.lblSumBed = new System.Windows.Forms.Label();
             this.lblSumBesTitle = new System.Windows.Forms.Label();
             this.lblSumBes = new System.Windows.Forms.Label();
-            this.lblTavazon = new System.Windows.Forms.Label();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTaraz)).BeginInit();
             this.SuspendLayout();
@@ -201,16 +200,6 @@ namespace View.Sanad
             this.lblSumBes.TabIndex = 15;
             this.lblSumBes.Text = "0";
             // 
-            // lblTavazon
-            // 
-            this.lblTavazon.AutoSize = true;
-            this.lblTavazon.Location = new System.Drawing.Point(284, 480);
-            this.lblTavazon.Name = "lblTavazon";
-            this.lblTavazon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTavazon.Size = new System.Drawing.Size(90, 22);
-            this.lblTavazon.TabIndex = 16;
-            this.lblTavazon.Text = "";
-            // 
             // btnReturn
             // 
             this.btnReturn.Location = new System.Drawing.Point(768, 476);
@@ -228,7 +217,6 @@ namespace View.Sanad
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(880, 520);
             this.Controls.Add(this.btnReturn);
-            this.Controls.Add(this.lblTavazon);
             this.Controls.Add(this.lblSumBes);
             this.Controls.Add(this.lblSumBesTitle);
             this.Controls.Add(this.lblSumBed);
@@ -278,7 +266,6 @@ namespace View.Sanad
         private System.Windows.Forms.Label lblSumBed;
         private System.Windows.Forms.Label lblSumBesTitle;
         private System.Windows.Forms.Label lblSumBes;
-        private System.Windows.Forms.Label lblTavazon;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }

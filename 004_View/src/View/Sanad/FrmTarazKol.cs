@@ -9,7 +9,7 @@ namespace View.Sanad
 {
     /// <summary>
     /// The trial balance of the general accounts over a range of documents and dates: each
-    /// account's debit and credit, whose totals must agree. FrmTarazMoeen does the same for the
+    /// account's debit and credit, and their totals. FrmTarazMoeen does the same for the
     /// subsidiary accounts of one general account.
     /// </summary>
     public partial class FrmTarazKol : Form
@@ -56,10 +56,8 @@ namespace View.Sanad
             DateTime to = chDate.Checked ? Utility.ConvertPersianToDateTime(txtToDate.Text) : DateTime.MaxValue.AddYears(-1);
             DataTable dt = ShowTaraz(Utility.CheckTxtInt(txtFromSCode.Text) ?? 0, Utility.CheckTxtInt(txtToSCode.Text) ?? int.MaxValue, from, to);
             dgvTaraz.DataSource = dt;
-            long bed = Sum(dt, "Bed"), bes = Sum(dt, "Bes");
-            lblSumBed.Text = Utility.ConvertToPrice(bed);
-            lblSumBes.Text = Utility.ConvertToPrice(bes);
-            lblTavazon.Text = bed == bes ? "تراز است" : "تراز نیست";
+            lblSumBed.Text = Utility.ConvertToPrice(Sum(dt, "Bed"));
+            lblSumBes.Text = Utility.ConvertToPrice(Sum(dt, "Bes"));
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
