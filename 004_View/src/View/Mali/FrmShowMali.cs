@@ -64,6 +64,8 @@ namespace View.Mali
                 return;
             if (Delete((MaliType)Convert.ToInt32(r["FMTypeCode"]), Convert.ToInt32(r["FacMaliCode"])))
                 RefreshGrid();
+            else
+                MyMessageBox.Show("امکان حذف این عملیات مالی وجود ندارد", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)

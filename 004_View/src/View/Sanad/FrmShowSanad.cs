@@ -61,9 +61,12 @@ namespace View.Sanad
         {
             DataRowView r = SelectedRow();
             if (r == null) return;
-            if (MyMessageBox.Show("آیا این سند حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes
-                && SanadCls.Delete(Convert.ToInt32(r["SCode"])))
+            if (MyMessageBox.Show("آیا این سند حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) != MyMessageBox.Result.Yes)
+                return;
+            if (SanadCls.Delete(Convert.ToInt32(r["SCode"])))
                 RefreshGrid();
+            else
+                MyMessageBox.Show("امکان حذف این سند وجود ندارد", "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
