@@ -23,8 +23,8 @@ namespace View.Factor
             this.txtCart = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.txtNaghd = new System.Windows.Forms.TextBox();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -145,7 +145,7 @@ namespace View.Factor
         private System.Windows.Forms.TextBox txtCart;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txtNaghd;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -17,8 +17,8 @@ namespace View.Factor
         {
             this.label1 = new System.Windows.Forms.Label();
             this.txtDate = new System.Windows.Forms.MyMaskedTextBox();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -84,7 +84,7 @@ namespace View.Factor
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.MyMaskedTextBox txtDate;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

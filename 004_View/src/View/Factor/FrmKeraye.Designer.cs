@@ -21,8 +21,8 @@ namespace View.Factor
             this.chAddPrice = new System.Windows.Forms.CheckBox();
             this.chKerayePart = new System.Windows.Forms.CheckBox();
             this.chIsHazine = new System.Windows.Forms.CheckBox();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -127,7 +127,7 @@ namespace View.Factor
         private System.Windows.Forms.CheckBox chAddPrice;
         private System.Windows.Forms.CheckBox chKerayePart;
         private System.Windows.Forms.CheckBox chIsHazine;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -16,7 +16,7 @@ namespace View.Factor
         private void InitializeComponent()
         {
             this.lblMessage = new System.Windows.Forms.Label();
-            this.btnOk = new System.Windows.Forms.Button();
+            this.btnOk = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblMessage
@@ -61,6 +61,6 @@ namespace View.Factor
         }
 
         private System.Windows.Forms.Label lblMessage;
-        private System.Windows.Forms.Button btnOk;
+        private System.Windows.Forms.MyButton btnOk;
     }
 }

@@ -16,7 +16,7 @@ namespace View.Factor
         private void InitializeComponent()
         {
             this.LblText = new System.Windows.Forms.Label();
-            this.btnOk = new System.Windows.Forms.Button();
+            this.btnOk = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // LblText
@@ -60,6 +60,6 @@ namespace View.Factor
         }
 
         public System.Windows.Forms.Label LblText;
-        private System.Windows.Forms.Button btnOk;
+        private System.Windows.Forms.MyButton btnOk;
     }
 }

@@ -17,7 +17,7 @@ namespace View.Factor
         {
             this.components = new System.ComponentModel.Container();
             this.lblMessage = new System.Windows.Forms.Label();
-            this.btnShow = new System.Windows.Forms.Button();
+            this.btnShow = new System.Windows.Forms.MyButton();
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
@@ -69,7 +69,7 @@ namespace View.Factor
         }
 
         private System.Windows.Forms.Label lblMessage;
-        private System.Windows.Forms.Button btnShow;
+        private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.Timer timer;
     }
 }

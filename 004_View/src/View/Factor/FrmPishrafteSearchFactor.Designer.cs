@@ -23,8 +23,8 @@ namespace View.Factor
             this.label3 = new System.Windows.Forms.Label();
             this.txtFromPrice = new System.Windows.Forms.TextBox();
             this.txtToPrice = new System.Windows.Forms.TextBox();
-            this.btnSearch = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSearch = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -143,7 +143,7 @@ namespace View.Factor
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtFromPrice;
         private System.Windows.Forms.TextBox txtToPrice;
-        private System.Windows.Forms.Button btnSearch;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSearch;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

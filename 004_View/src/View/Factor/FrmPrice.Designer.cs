@@ -20,8 +20,8 @@ namespace View.Factor
             this.txtPrice = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.txtCustomerPrice = new System.Windows.Forms.TextBox();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblPName
@@ -113,7 +113,7 @@ namespace View.Factor
         private System.Windows.Forms.TextBox txtPrice;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtCustomerPrice;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

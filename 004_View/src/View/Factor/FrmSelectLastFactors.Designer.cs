@@ -16,9 +16,9 @@ namespace View.Factor
         private void InitializeComponent()
         {
             this.pnlBottom = new System.Windows.Forms.Panel();
-            this.btnSelect = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSelect = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
             this.pnlBottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
@@ -100,9 +100,9 @@ namespace View.Factor
         }
 
         private System.Windows.Forms.Panel pnlBottom;
-        private System.Windows.Forms.Button btnSelect;
-        private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSelect;
+        private System.Windows.Forms.MyButton btnDelete;
+        private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView gridList;
     }
 }

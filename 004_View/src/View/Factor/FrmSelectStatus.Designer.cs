@@ -16,9 +16,9 @@ namespace View.Factor
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.btnSabtShod = new System.Windows.Forms.Button();
-            this.btnDarhalAmadeSazi = new System.Windows.Forms.Button();
-            this.btnTakmil = new System.Windows.Forms.Button();
+            this.btnSabtShod = new System.Windows.Forms.MyButton();
+            this.btnDarhalAmadeSazi = new System.Windows.Forms.MyButton();
+            this.btnTakmil = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -82,8 +82,8 @@ namespace View.Factor
         }
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button btnSabtShod;
-        private System.Windows.Forms.Button btnDarhalAmadeSazi;
-        private System.Windows.Forms.Button btnTakmil;
+        private System.Windows.Forms.MyButton btnSabtShod;
+        private System.Windows.Forms.MyButton btnDarhalAmadeSazi;
+        private System.Windows.Forms.MyButton btnTakmil;
     }
 }

@@ -16,10 +16,10 @@ namespace View.Factor
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.btnNaghd = new System.Windows.Forms.Button();
-            this.btnKartkhan = new System.Windows.Forms.Button();
-            this.btnNesie = new System.Windows.Forms.Button();
-            this.btnPishrafte = new System.Windows.Forms.Button();
+            this.btnNaghd = new System.Windows.Forms.MyButton();
+            this.btnKartkhan = new System.Windows.Forms.MyButton();
+            this.btnNesie = new System.Windows.Forms.MyButton();
+            this.btnPishrafte = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -93,9 +93,9 @@ namespace View.Factor
         }
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button btnNaghd;
-        private System.Windows.Forms.Button btnKartkhan;
-        private System.Windows.Forms.Button btnNesie;
-        private System.Windows.Forms.Button btnPishrafte;
+        private System.Windows.Forms.MyButton btnNaghd;
+        private System.Windows.Forms.MyButton btnKartkhan;
+        private System.Windows.Forms.MyButton btnNesie;
+        private System.Windows.Forms.MyButton btnPishrafte;
     }
 }

@@ -24,8 +24,8 @@ namespace View.Factor
             this.label4 = new System.Windows.Forms.Label();
             this.txtDes = new System.Windows.Forms.TextBox();
             this.chSendSms = new System.Windows.Forms.CheckBox();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -158,7 +158,7 @@ namespace View.Factor
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txtDes;
         private System.Windows.Forms.CheckBox chSendSms;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -18,9 +18,9 @@ namespace View.Factor
             this.pnlTop = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.txtName = new System.Windows.Forms.TextBox();
-            this.btnNew = new System.Windows.Forms.Button();
-            this.btnEdit = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
+            this.btnNew = new System.Windows.Forms.MyButton();
+            this.btnEdit = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
@@ -120,9 +120,9 @@ namespace View.Factor
         private System.Windows.Forms.Panel pnlTop;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtName;
-        private System.Windows.Forms.Button btnNew;
-        private System.Windows.Forms.Button btnEdit;
-        private System.Windows.Forms.Button btnDelete;
+        private System.Windows.Forms.MyButton btnNew;
+        private System.Windows.Forms.MyButton btnEdit;
+        private System.Windows.Forms.MyButton btnDelete;
         private System.Windows.Forms.DataGridView gridList;
     }
 }

@@ -31,7 +31,7 @@ namespace View.Factor
             this.txtDes = new System.Windows.Forms.TextBox();
             this.chShowSumFactors = new System.Windows.Forms.CheckBox();
             this.LinkSettingShowFactor = new System.Windows.Forms.LinkLabel();
-            this.btnConfig = new System.Windows.Forms.Button();
+            this.btnConfig = new System.Windows.Forms.MyButton();
             this.PanelPeik = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
             this.cmbPeikPersonnel = new System.Windows.Forms.ComboBox();

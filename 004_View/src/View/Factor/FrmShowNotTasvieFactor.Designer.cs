@@ -17,8 +17,8 @@ namespace View.Factor
         {
             this.pnlBottom = new System.Windows.Forms.Panel();
             this.lblTasvie = new System.Windows.Forms.Label();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
             this.pnlBottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
@@ -97,8 +97,8 @@ namespace View.Factor
 
         private System.Windows.Forms.Panel pnlBottom;
         private System.Windows.Forms.Label lblTasvie;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView gridList;
     }
 }

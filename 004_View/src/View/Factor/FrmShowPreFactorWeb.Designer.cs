@@ -17,7 +17,7 @@ namespace View.Factor
         {
             this.pnlTop = new System.Windows.Forms.Panel();
             this.lblTitle = new System.Windows.Forms.Label();
-            this.btnRefresh = new System.Windows.Forms.Button();
+            this.btnRefresh = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
@@ -88,7 +88,7 @@ namespace View.Factor
 
         private System.Windows.Forms.Panel pnlTop;
         private System.Windows.Forms.Label lblTitle;
-        private System.Windows.Forms.Button btnRefresh;
+        private System.Windows.Forms.MyButton btnRefresh;
         private System.Windows.Forms.DataGridView gridList;
     }
 }

@@ -25,7 +25,7 @@ namespace View.Global
             this.تنظیــــماتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.خــــــــــــروجToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.label1 = new System.Windows.Forms.Label();
-            this.btnMInimize = new System.Windows.Forms.Button();
+            this.btnMInimize = new System.Windows.Forms.MyButton();
             this.tsmListAmaliatMali = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmShowFactor = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmFactorKharid = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,12 +41,12 @@ namespace View.Global
             this.lblAnbar = new System.Windows.Forms.Label();
             this.tsmFactorBargashtAzKharid = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmFactorBargashtAzForosh = new System.Windows.Forms.ToolStripMenuItem();
-            this.btbSanad = new System.Windows.Forms.Button();
-            this.btnPart = new System.Windows.Forms.Button();
-            this.btnMali = new System.Windows.Forms.Button();
-            this.btnFacForosh = new System.Windows.Forms.Button();
-            this.btnFacKharid = new System.Windows.Forms.Button();
-            this.btnCustomer = new System.Windows.Forms.Button();
+            this.btbSanad = new System.Windows.Forms.MyButton();
+            this.btnPart = new System.Windows.Forms.MyButton();
+            this.btnMali = new System.Windows.Forms.MyButton();
+            this.btnFacForosh = new System.Windows.Forms.MyButton();
+            this.btnFacKharid = new System.Windows.Forms.MyButton();
+            this.btnCustomer = new System.Windows.Forms.MyButton();
             this.حسابداریToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmSarfasl = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmCreateSanad = new System.Windows.Forms.ToolStripMenuItem();
@@ -124,7 +124,7 @@ namespace View.Global
             this.btnDaryaft = new System.Windows.Forms.MyButton();
             this.btnPardakht = new System.Windows.Forms.MyButton();
             this.btnGardeshHesab = new System.Windows.Forms.MyButton();
-            this.btnKardex = new System.Windows.Forms.Button();
+            this.btnKardex = new System.Windows.Forms.MyButton();
             this.btnSmsList = new System.Windows.Forms.MyButton();
             this.btnBackUp = new System.Windows.Forms.MyButton();
             this.tsmCustomerNoAcc = new System.Windows.Forms.ToolStripMenuItem();

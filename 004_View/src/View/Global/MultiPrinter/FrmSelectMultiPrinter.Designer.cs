@@ -29,8 +29,8 @@ namespace View.Global.MultiPrinter
         private void InitializeComponent()
         {
             this.ClbPrinters = new System.Windows.Forms.CheckedListBox();
-            this.btnOk = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnOk = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // ClbPrinters
@@ -48,7 +48,7 @@ namespace View.Global.MultiPrinter
             this.btnOk.Size = new System.Drawing.Size(90, 30);
             this.btnOk.TabIndex = 1;
             this.btnOk.Text = "چاپ";
-            this.btnOk.UseVisualStyleBackColor = true;
+            this.btnOk.UseVisualStyleBackColor = false;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // btnReturn
@@ -58,7 +58,7 @@ namespace View.Global.MultiPrinter
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 2;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmSelectMultiPrinter
@@ -83,7 +83,7 @@ namespace View.Global.MultiPrinter
         #endregion
 
         private System.Windows.Forms.CheckedListBox ClbPrinters;
-        private System.Windows.Forms.Button btnOk;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnOk;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

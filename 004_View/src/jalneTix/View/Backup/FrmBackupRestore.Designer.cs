@@ -28,9 +28,9 @@ namespace jalneTix.View.Backup
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnBackup = new System.Windows.Forms.Button();
-            this.btnRestore = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnBackup = new System.Windows.Forms.MyButton();
+            this.btnRestore = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // btnBackup
@@ -40,7 +40,7 @@ namespace jalneTix.View.Backup
             this.btnBackup.Size = new System.Drawing.Size(260, 40);
             this.btnBackup.TabIndex = 0;
             this.btnBackup.Text = "پشتیبان گیری";
-            this.btnBackup.UseVisualStyleBackColor = true;
+            this.btnBackup.UseVisualStyleBackColor = false;
             this.btnBackup.Click += new System.EventHandler(this.btnBackup_Click);
             // 
             // btnRestore
@@ -50,7 +50,7 @@ namespace jalneTix.View.Backup
             this.btnRestore.Size = new System.Drawing.Size(260, 40);
             this.btnRestore.TabIndex = 1;
             this.btnRestore.Text = "بازیابی";
-            this.btnRestore.UseVisualStyleBackColor = true;
+            this.btnRestore.UseVisualStyleBackColor = false;
             this.btnRestore.Click += new System.EventHandler(this.btnRestore_Click);
             // 
             // btnReturn
@@ -60,7 +60,7 @@ namespace jalneTix.View.Backup
             this.btnReturn.Size = new System.Drawing.Size(260, 40);
             this.btnReturn.TabIndex = 2;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmBackupRestore
@@ -84,8 +84,8 @@ namespace jalneTix.View.Backup
 
         #endregion
 
-        private System.Windows.Forms.Button btnBackup;
-        private System.Windows.Forms.Button btnRestore;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnBackup;
+        private System.Windows.Forms.MyButton btnRestore;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

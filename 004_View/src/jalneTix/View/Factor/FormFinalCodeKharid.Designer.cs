@@ -17,7 +17,7 @@ namespace jalneTix.View.Factor
         {
             this.label1 = new System.Windows.Forms.Label();
             this.lblCode = new System.Windows.Forms.Label();
-            this.btnOk = new System.Windows.Forms.Button();
+            this.btnOk = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -71,6 +71,6 @@ namespace jalneTix.View.Factor
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblCode;
-        private System.Windows.Forms.Button btnOk;
+        private System.Windows.Forms.MyButton btnOk;
     }
 }

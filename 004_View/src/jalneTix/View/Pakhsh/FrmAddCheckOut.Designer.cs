@@ -33,8 +33,8 @@ namespace jalneTix.View.Pakhsh
             this.txtPrice = new System.Windows.Forms.TextBox();
             this.lblDate = new System.Windows.Forms.Label();
             this.txtDate = new System.Windows.Forms.TextBox();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblLastCheckout
@@ -83,7 +83,7 @@ namespace jalneTix.View.Pakhsh
             this.btnSave.Size = new System.Drawing.Size(90, 30);
             this.btnSave.TabIndex = 5;
             this.btnSave.Text = "ثبت";
-            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnReturn
@@ -93,7 +93,7 @@ namespace jalneTix.View.Pakhsh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 6;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmAddCheckOut
@@ -126,7 +126,7 @@ namespace jalneTix.View.Pakhsh
         private System.Windows.Forms.TextBox txtPrice;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TextBox txtDate;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

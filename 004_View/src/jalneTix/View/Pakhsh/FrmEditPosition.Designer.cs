@@ -32,8 +32,8 @@ namespace jalneTix.View.Pakhsh
             this.lblOwnPercent = new System.Windows.Forms.Label();
             this.txtOwnPercent = new System.Windows.Forms.TextBox();
             this.dgvChild = new System.Windows.Forms.DataGridView();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblHeader
@@ -80,7 +80,7 @@ namespace jalneTix.View.Pakhsh
             this.btnSave.Size = new System.Drawing.Size(90, 30);
             this.btnSave.TabIndex = 4;
             this.btnSave.Text = "ثبت";
-            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnReturn
@@ -90,7 +90,7 @@ namespace jalneTix.View.Pakhsh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 5;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmEditPosition
@@ -121,7 +121,7 @@ namespace jalneTix.View.Pakhsh
         private System.Windows.Forms.Label lblOwnPercent;
         private System.Windows.Forms.TextBox txtOwnPercent;
         private System.Windows.Forms.DataGridView dgvChild;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -28,7 +28,7 @@ namespace jalneTix.View.Pakhsh
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // btnReturn
@@ -38,7 +38,7 @@ namespace jalneTix.View.Pakhsh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 0;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowLineMax
@@ -62,6 +62,6 @@ namespace jalneTix.View.Pakhsh
 
         #endregion
 
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -39,12 +39,12 @@ namespace jalneTix.View.Pakhsh
             this.CmbState = new System.Windows.Forms.ComboBox();
             this.lblCity = new System.Windows.Forms.Label();
             this.CmbCity = new System.Windows.Forms.ComboBox();
-            this.btnDraw = new System.Windows.Forms.Button();
+            this.btnDraw = new System.Windows.Forms.MyButton();
             this.lblArea = new System.Windows.Forms.Label();
-            this.btnNew = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnNew = new System.Windows.Forms.MyButton();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblSearch
@@ -155,7 +155,7 @@ namespace jalneTix.View.Pakhsh
             this.btnDraw.Size = new System.Drawing.Size(120, 30);
             this.btnDraw.TabIndex = 11;
             this.btnDraw.Text = "محدوده روی نقشه";
-            this.btnDraw.UseVisualStyleBackColor = true;
+            this.btnDraw.UseVisualStyleBackColor = false;
             this.btnDraw.Click += new System.EventHandler(this.btnDraw_Click);
             // 
             // lblArea
@@ -173,7 +173,7 @@ namespace jalneTix.View.Pakhsh
             this.btnNew.Size = new System.Drawing.Size(90, 30);
             this.btnNew.TabIndex = 13;
             this.btnNew.Text = "جدید";
-            this.btnNew.UseVisualStyleBackColor = true;
+            this.btnNew.UseVisualStyleBackColor = false;
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // btnSave
@@ -183,7 +183,7 @@ namespace jalneTix.View.Pakhsh
             this.btnSave.Size = new System.Drawing.Size(90, 30);
             this.btnSave.TabIndex = 14;
             this.btnSave.Text = "ثبت";
-            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnDelete
@@ -193,7 +193,7 @@ namespace jalneTix.View.Pakhsh
             this.btnDelete.Size = new System.Drawing.Size(90, 30);
             this.btnDelete.TabIndex = 15;
             this.btnDelete.Text = "حذف";
-            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnReturn
@@ -203,7 +203,7 @@ namespace jalneTix.View.Pakhsh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 16;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowLocationRange
@@ -253,11 +253,11 @@ namespace jalneTix.View.Pakhsh
         private System.Windows.Forms.ComboBox CmbState;
         private System.Windows.Forms.Label lblCity;
         private System.Windows.Forms.ComboBox CmbCity;
-        private System.Windows.Forms.Button btnDraw;
+        private System.Windows.Forms.MyButton btnDraw;
         private System.Windows.Forms.Label lblArea;
-        private System.Windows.Forms.Button btnNew;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnNew;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnDelete;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

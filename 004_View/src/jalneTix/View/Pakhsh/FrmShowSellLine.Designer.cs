@@ -31,11 +31,11 @@ namespace jalneTix.View.Pakhsh
             this.lblSearch = new System.Windows.Forms.Label();
             this.txtSearch = new System.Windows.Forms.TextBox();
             this.dgvLine = new System.Windows.Forms.DataGridView();
-            this.btnAdd = new System.Windows.Forms.Button();
-            this.btnEdit = new System.Windows.Forms.Button();
-            this.btnActive = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.MyButton();
+            this.btnEdit = new System.Windows.Forms.MyButton();
+            this.btnActive = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblSearch
@@ -87,7 +87,7 @@ namespace jalneTix.View.Pakhsh
             this.btnAdd.Size = new System.Drawing.Size(90, 30);
             this.btnAdd.TabIndex = 3;
             this.btnAdd.Text = "جدید";
-            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.UseVisualStyleBackColor = false;
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // btnEdit
@@ -97,7 +97,7 @@ namespace jalneTix.View.Pakhsh
             this.btnEdit.Size = new System.Drawing.Size(90, 30);
             this.btnEdit.TabIndex = 4;
             this.btnEdit.Text = "ویرایش";
-            this.btnEdit.UseVisualStyleBackColor = true;
+            this.btnEdit.UseVisualStyleBackColor = false;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnActive
@@ -107,7 +107,7 @@ namespace jalneTix.View.Pakhsh
             this.btnActive.Size = new System.Drawing.Size(90, 30);
             this.btnActive.TabIndex = 5;
             this.btnActive.Text = "فعال/غیرفعال";
-            this.btnActive.UseVisualStyleBackColor = true;
+            this.btnActive.UseVisualStyleBackColor = false;
             this.btnActive.Click += new System.EventHandler(this.btnActive_Click);
             // 
             // btnDelete
@@ -117,7 +117,7 @@ namespace jalneTix.View.Pakhsh
             this.btnDelete.Size = new System.Drawing.Size(90, 30);
             this.btnDelete.TabIndex = 6;
             this.btnDelete.Text = "حذف";
-            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnReturn
@@ -127,7 +127,7 @@ namespace jalneTix.View.Pakhsh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 7;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowSellLine
@@ -160,10 +160,10 @@ namespace jalneTix.View.Pakhsh
         private System.Windows.Forms.Label lblSearch;
         private System.Windows.Forms.TextBox txtSearch;
         private System.Windows.Forms.DataGridView dgvLine;
-        private System.Windows.Forms.Button btnAdd;
-        private System.Windows.Forms.Button btnEdit;
-        private System.Windows.Forms.Button btnActive;
-        private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnAdd;
+        private System.Windows.Forms.MyButton btnEdit;
+        private System.Windows.Forms.MyButton btnActive;
+        private System.Windows.Forms.MyButton btnDelete;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -32,8 +32,8 @@ namespace jalneTix.View.Part
             this.txtMemoryFrom = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.txtMemoryTo = new System.Windows.Forms.TextBox();
-            this.btnRemove = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnRemove = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -73,7 +73,7 @@ namespace jalneTix.View.Part
             this.btnRemove.Size = new System.Drawing.Size(90, 30);
             this.btnRemove.TabIndex = 4;
             this.btnRemove.Text = "حذف";
-            this.btnRemove.UseVisualStyleBackColor = true;
+            this.btnRemove.UseVisualStyleBackColor = false;
             this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
             // 
             // btnReturn
@@ -83,7 +83,7 @@ namespace jalneTix.View.Part
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 5;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmGetMemoryNumberForRemove
@@ -114,7 +114,7 @@ namespace jalneTix.View.Part
         private System.Windows.Forms.TextBox txtMemoryFrom;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtMemoryTo;
-        private System.Windows.Forms.Button btnRemove;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnRemove;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

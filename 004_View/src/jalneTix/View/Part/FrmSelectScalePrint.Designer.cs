@@ -31,8 +31,8 @@ namespace jalneTix.View.Part
             this.RbA4 = new System.Windows.Forms.RadioButton();
             this.RbA5 = new System.Windows.Forms.RadioButton();
             this.Rb8Cm = new System.Windows.Forms.RadioButton();
-            this.btnOk = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnOk = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // RbA4
@@ -68,7 +68,7 @@ namespace jalneTix.View.Part
             this.btnOk.Size = new System.Drawing.Size(90, 30);
             this.btnOk.TabIndex = 3;
             this.btnOk.Text = "چاپ";
-            this.btnOk.UseVisualStyleBackColor = true;
+            this.btnOk.UseVisualStyleBackColor = false;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // btnReturn
@@ -78,7 +78,7 @@ namespace jalneTix.View.Part
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 4;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmSelectScalePrint
@@ -106,7 +106,7 @@ namespace jalneTix.View.Part
         private System.Windows.Forms.RadioButton RbA4;
         private System.Windows.Forms.RadioButton RbA5;
         private System.Windows.Forms.RadioButton Rb8Cm;
-        private System.Windows.Forms.Button btnOk;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnOk;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

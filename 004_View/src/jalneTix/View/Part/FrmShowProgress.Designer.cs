@@ -32,7 +32,7 @@ namespace jalneTix.View.Part
             this.progressBar = new System.Windows.Forms.ProgressBar();
             this.lblStatus = new System.Windows.Forms.Label();
             this.txtMessage = new System.Windows.Forms.RichTextBox();
-            this.btnStop = new System.Windows.Forms.Button();
+            this.btnStop = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblHeader
@@ -78,7 +78,7 @@ namespace jalneTix.View.Part
             this.btnStop.Size = new System.Drawing.Size(100, 32);
             this.btnStop.TabIndex = 4;
             this.btnStop.Text = "توقف";
-            this.btnStop.UseVisualStyleBackColor = true;
+            this.btnStop.UseVisualStyleBackColor = false;
             this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
             // 
             // FrmShowProgress
@@ -110,6 +110,6 @@ namespace jalneTix.View.Part
         private System.Windows.Forms.ProgressBar progressBar;
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.RichTextBox txtMessage;
-        private System.Windows.Forms.Button btnStop;
+        private System.Windows.Forms.MyButton btnStop;
     }
 }

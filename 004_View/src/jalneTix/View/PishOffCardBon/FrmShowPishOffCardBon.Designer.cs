@@ -34,10 +34,10 @@ namespace jalneTix.View.PishOffCardBon
             this.txtPishName = new System.Windows.Forms.TextBox();
             this.lblPishShomare = new System.Windows.Forms.Label();
             this.txtPishShomare = new System.Windows.Forms.TextBox();
-            this.btnNew = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnNew = new System.Windows.Forms.MyButton();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblHeader
@@ -107,7 +107,7 @@ namespace jalneTix.View.PishOffCardBon
             this.btnNew.Size = new System.Drawing.Size(90, 30);
             this.btnNew.TabIndex = 6;
             this.btnNew.Text = "جدید";
-            this.btnNew.UseVisualStyleBackColor = true;
+            this.btnNew.UseVisualStyleBackColor = false;
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // btnSave
@@ -117,7 +117,7 @@ namespace jalneTix.View.PishOffCardBon
             this.btnSave.Size = new System.Drawing.Size(90, 30);
             this.btnSave.TabIndex = 7;
             this.btnSave.Text = "ثبت";
-            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnDelete
@@ -127,7 +127,7 @@ namespace jalneTix.View.PishOffCardBon
             this.btnDelete.Size = new System.Drawing.Size(90, 30);
             this.btnDelete.TabIndex = 8;
             this.btnDelete.Text = "حذف";
-            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnReturn
@@ -137,7 +137,7 @@ namespace jalneTix.View.PishOffCardBon
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 9;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowPishOffCardBon
@@ -174,9 +174,9 @@ namespace jalneTix.View.PishOffCardBon
         private System.Windows.Forms.TextBox txtPishName;
         private System.Windows.Forms.Label lblPishShomare;
         private System.Windows.Forms.TextBox txtPishShomare;
-        private System.Windows.Forms.Button btnNew;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnNew;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnDelete;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -38,8 +38,8 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.txtSizeW = new System.Windows.Forms.TextBox();
             this.lblSizeH = new System.Windows.Forms.Label();
             this.txtSizeH = new System.Windows.Forms.TextBox();
-            this.btnBrowseMrt = new System.Windows.Forms.Button();
-            this.btnBrowseImg = new System.Windows.Forms.Button();
+            this.btnBrowseMrt = new System.Windows.Forms.MyButton();
+            this.btnBrowseImg = new System.Windows.Forms.MyButton();
             this.lblPaper = new System.Windows.Forms.Label();
             this.CmbPaper = new System.Windows.Forms.ComboBox();
             this.lblValueRight = new System.Windows.Forms.Label();
@@ -65,10 +65,10 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.CbIsPriceLeft = new System.Windows.Forms.CheckBox();
             this.PnlCheque = new System.Windows.Forms.Panel();
             this.PgField = new System.Windows.Forms.PropertyGrid();
-            this.btnAddField = new System.Windows.Forms.Button();
-            this.btnRemoveField = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnAddField = new System.Windows.Forms.MyButton();
+            this.btnRemoveField = new System.Windows.Forms.MyButton();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblPrintName
@@ -157,7 +157,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnBrowseMrt.Size = new System.Drawing.Size(45, 23);
             this.btnBrowseMrt.TabIndex = 10;
             this.btnBrowseMrt.Text = "...";
-            this.btnBrowseMrt.UseVisualStyleBackColor = true;
+            this.btnBrowseMrt.UseVisualStyleBackColor = false;
             this.btnBrowseMrt.Click += new System.EventHandler(this.btnBrowseMrt_Click);
             // 
             // btnBrowseImg
@@ -167,7 +167,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnBrowseImg.Size = new System.Drawing.Size(45, 23);
             this.btnBrowseImg.TabIndex = 11;
             this.btnBrowseImg.Text = "...";
-            this.btnBrowseImg.UseVisualStyleBackColor = true;
+            this.btnBrowseImg.UseVisualStyleBackColor = false;
             this.btnBrowseImg.Click += new System.EventHandler(this.btnBrowseImg_Click);
             // 
             // lblPaper
@@ -401,7 +401,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnAddField.Size = new System.Drawing.Size(110, 30);
             this.btnAddField.TabIndex = 37;
             this.btnAddField.Text = "فیلد جدید";
-            this.btnAddField.UseVisualStyleBackColor = true;
+            this.btnAddField.UseVisualStyleBackColor = false;
             this.btnAddField.Click += new System.EventHandler(this.btnAddField_Click);
             // 
             // btnRemoveField
@@ -411,7 +411,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnRemoveField.Size = new System.Drawing.Size(110, 30);
             this.btnRemoveField.TabIndex = 38;
             this.btnRemoveField.Text = "حذف فیلد";
-            this.btnRemoveField.UseVisualStyleBackColor = true;
+            this.btnRemoveField.UseVisualStyleBackColor = false;
             this.btnRemoveField.Click += new System.EventHandler(this.btnRemoveField_Click);
             // 
             // btnSave
@@ -421,7 +421,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnSave.Size = new System.Drawing.Size(90, 30);
             this.btnSave.TabIndex = 39;
             this.btnSave.Text = "ثبت";
-            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnReturn
@@ -431,7 +431,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 40;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmAddPrintTemplate
@@ -492,8 +492,8 @@ namespace jalneTix.View.Cheque.PrintCheque
         private System.Windows.Forms.TextBox txtSizeW;
         private System.Windows.Forms.Label lblSizeH;
         private System.Windows.Forms.TextBox txtSizeH;
-        private System.Windows.Forms.Button btnBrowseMrt;
-        private System.Windows.Forms.Button btnBrowseImg;
+        private System.Windows.Forms.MyButton btnBrowseMrt;
+        private System.Windows.Forms.MyButton btnBrowseImg;
         private System.Windows.Forms.Label lblPaper;
         private System.Windows.Forms.ComboBox CmbPaper;
         private System.Windows.Forms.Label lblValueRight;
@@ -519,9 +519,9 @@ namespace jalneTix.View.Cheque.PrintCheque
         private System.Windows.Forms.CheckBox CbIsPriceLeft;
         private System.Windows.Forms.Panel PnlCheque;
         private System.Windows.Forms.PropertyGrid PgField;
-        private System.Windows.Forms.Button btnAddField;
-        private System.Windows.Forms.Button btnRemoveField;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnAddField;
+        private System.Windows.Forms.MyButton btnRemoveField;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

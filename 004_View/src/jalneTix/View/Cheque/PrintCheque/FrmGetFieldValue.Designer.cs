@@ -29,8 +29,8 @@ namespace jalneTix.View.Cheque.PrintCheque
         private void InitializeComponent()
         {
             this.dgvFields = new System.Windows.Forms.DataGridView();
-            this.btnSave = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // dgvFields
@@ -53,7 +53,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnSave.Size = new System.Drawing.Size(90, 30);
             this.btnSave.TabIndex = 1;
             this.btnSave.Text = "ثبت";
-            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.UseVisualStyleBackColor = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnReturn
@@ -63,7 +63,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 2;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmGetFieldValue
@@ -89,7 +89,7 @@ namespace jalneTix.View.Cheque.PrintCheque
         #endregion
 
         private System.Windows.Forms.DataGridView dgvFields;
-        private System.Windows.Forms.Button btnSave;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnSave;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -30,8 +30,8 @@ namespace jalneTix.View.Cheque.PrintCheque
         {
             this.label1 = new System.Windows.Forms.Label();
             this.CmbTemplate = new System.Windows.Forms.ComboBox();
-            this.btnOk = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnOk = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // label1
@@ -57,7 +57,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnOk.Size = new System.Drawing.Size(90, 30);
             this.btnOk.TabIndex = 2;
             this.btnOk.Text = "انتخاب";
-            this.btnOk.UseVisualStyleBackColor = true;
+            this.btnOk.UseVisualStyleBackColor = false;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // btnReturn
@@ -67,7 +67,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 3;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmGetPrintTemplate
@@ -95,7 +95,7 @@ namespace jalneTix.View.Cheque.PrintCheque
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox CmbTemplate;
-        private System.Windows.Forms.Button btnOk;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnOk;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

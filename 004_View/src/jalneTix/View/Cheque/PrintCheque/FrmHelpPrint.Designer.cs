@@ -29,8 +29,8 @@ namespace jalneTix.View.Cheque.PrintCheque
         private void InitializeComponent()
         {
             this.lblHelp = new System.Windows.Forms.Label();
-            this.btnAccept = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnAccept = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblHelp
@@ -48,7 +48,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnAccept.Size = new System.Drawing.Size(90, 30);
             this.btnAccept.TabIndex = 1;
             this.btnAccept.Text = "چاپ";
-            this.btnAccept.UseVisualStyleBackColor = true;
+            this.btnAccept.UseVisualStyleBackColor = false;
             this.btnAccept.Click += new System.EventHandler(this.btnAccept_Click);
             // 
             // btnReturn
@@ -58,7 +58,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 2;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmHelpPrint
@@ -83,7 +83,7 @@ namespace jalneTix.View.Cheque.PrintCheque
         #endregion
 
         private System.Windows.Forms.Label lblHelp;
-        private System.Windows.Forms.Button btnAccept;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnAccept;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -40,8 +40,8 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.txtDarVajh = new System.Windows.Forms.TextBox();
             this.lblComment = new System.Windows.Forms.Label();
             this.txtComment = new System.Windows.Forms.TextBox();
-            this.btnPrint = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnPrint = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblBankName
@@ -141,7 +141,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnPrint.Size = new System.Drawing.Size(90, 30);
             this.btnPrint.TabIndex = 12;
             this.btnPrint.Text = "چاپ";
-            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.UseVisualStyleBackColor = false;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnReturn
@@ -151,7 +151,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 13;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmPrintNONRegister
@@ -198,7 +198,7 @@ namespace jalneTix.View.Cheque.PrintCheque
         private System.Windows.Forms.TextBox txtDarVajh;
         private System.Windows.Forms.Label lblComment;
         private System.Windows.Forms.TextBox txtComment;
-        private System.Windows.Forms.Button btnPrint;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnPrint;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

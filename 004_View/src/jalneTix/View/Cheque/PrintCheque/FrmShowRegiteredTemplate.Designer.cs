@@ -29,8 +29,8 @@ namespace jalneTix.View.Cheque.PrintCheque
         private void InitializeComponent()
         {
             this.FLMain = new System.Windows.Forms.FlowLayoutPanel();
-            this.btnAdd = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // FLMain
@@ -49,7 +49,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnAdd.Size = new System.Drawing.Size(90, 30);
             this.btnAdd.TabIndex = 1;
             this.btnAdd.Text = "قالب جدید";
-            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.UseVisualStyleBackColor = false;
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // btnReturn
@@ -59,7 +59,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 2;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowRegiteredTemplate
@@ -85,7 +85,7 @@ namespace jalneTix.View.Cheque.PrintCheque
         #endregion
 
         private System.Windows.Forms.FlowLayoutPanel FLMain;
-        private System.Windows.Forms.Button btnAdd;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnAdd;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

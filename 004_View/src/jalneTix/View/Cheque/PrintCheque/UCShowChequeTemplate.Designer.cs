@@ -30,8 +30,8 @@ namespace jalneTix.View.Cheque.PrintCheque
         {
             this.picTemplate = new System.Windows.Forms.PictureBox();
             this.lblName = new System.Windows.Forms.Label();
-            this.btnEdit = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
+            this.btnEdit = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // picTemplate
@@ -59,7 +59,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnEdit.Size = new System.Drawing.Size(95, 30);
             this.btnEdit.TabIndex = 2;
             this.btnEdit.Text = "ویرایش";
-            this.btnEdit.UseVisualStyleBackColor = true;
+            this.btnEdit.UseVisualStyleBackColor = false;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnDelete
@@ -69,7 +69,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.btnDelete.Size = new System.Drawing.Size(95, 30);
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "حذف";
-            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // UCShowChequeTemplate
@@ -93,7 +93,7 @@ namespace jalneTix.View.Cheque.PrintCheque
 
         private System.Windows.Forms.PictureBox picTemplate;
         private System.Windows.Forms.Label lblName;
-        private System.Windows.Forms.Button btnEdit;
-        private System.Windows.Forms.Button btnDelete;
+        private System.Windows.Forms.MyButton btnEdit;
+        private System.Windows.Forms.MyButton btnDelete;
     }
 }

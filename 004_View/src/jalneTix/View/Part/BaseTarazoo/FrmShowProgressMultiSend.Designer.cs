@@ -33,7 +33,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.progressBar = new System.Windows.Forms.ProgressBar();
             this.lblStatus = new System.Windows.Forms.Label();
             this.txtMessage = new System.Windows.Forms.RichTextBox();
-            this.btnStop = new System.Windows.Forms.Button();
+            this.btnStop = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblHeader
@@ -87,7 +87,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnStop.Size = new System.Drawing.Size(100, 32);
             this.btnStop.TabIndex = 5;
             this.btnStop.Text = "توقف";
-            this.btnStop.UseVisualStyleBackColor = true;
+            this.btnStop.UseVisualStyleBackColor = false;
             this.btnStop.Click += new System.EventHandler(this.btnStopAll_Click);
             // 
             // FrmShowProgressMultiSend
@@ -117,6 +117,6 @@ namespace jalneTix.View.Part.BaseTarazoo
         protected System.Windows.Forms.ProgressBar progressBar;
         protected System.Windows.Forms.Label lblStatus;
         protected System.Windows.Forms.RichTextBox txtMessage;
-        protected System.Windows.Forms.Button btnStop;
+        protected System.Windows.Forms.MyButton btnStop;
     }
 }

@@ -30,7 +30,7 @@ namespace jalneTix.View.Part.BaseTarazoo
         {
             this.lblMessage = new System.Windows.Forms.Label();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
-            this.btnCancel = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblMessage
@@ -58,7 +58,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             this.btnCancel.Size = new System.Drawing.Size(84, 27);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
-            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.UseVisualStyleBackColor = false;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // FrmShowProgressSimple
@@ -84,6 +84,6 @@ namespace jalneTix.View.Part.BaseTarazoo
 
         private System.Windows.Forms.Label lblMessage;
         private System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.MyButton btnCancel;
     }
 }

@@ -29,10 +29,10 @@ namespace jalneTix.View.Part.Ghorfeh
         private void InitializeComponent()
         {
             this.dgvGhorfeh = new System.Windows.Forms.DataGridView();
-            this.btnAdd = new System.Windows.Forms.Button();
-            this.btnEdit = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.MyButton();
+            this.btnEdit = new System.Windows.Forms.MyButton();
+            this.btnDelete = new System.Windows.Forms.MyButton();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // dgvGhorfeh
@@ -60,7 +60,7 @@ namespace jalneTix.View.Part.Ghorfeh
             this.btnAdd.Size = new System.Drawing.Size(90, 30);
             this.btnAdd.TabIndex = 1;
             this.btnAdd.Text = "جدید";
-            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.UseVisualStyleBackColor = false;
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // btnEdit
@@ -70,7 +70,7 @@ namespace jalneTix.View.Part.Ghorfeh
             this.btnEdit.Size = new System.Drawing.Size(90, 30);
             this.btnEdit.TabIndex = 2;
             this.btnEdit.Text = "ویرایش";
-            this.btnEdit.UseVisualStyleBackColor = true;
+            this.btnEdit.UseVisualStyleBackColor = false;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnDelete
@@ -80,7 +80,7 @@ namespace jalneTix.View.Part.Ghorfeh
             this.btnDelete.Size = new System.Drawing.Size(90, 30);
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "حذف";
-            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnReturn
@@ -90,7 +90,7 @@ namespace jalneTix.View.Part.Ghorfeh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 4;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowGhorfeh
@@ -118,9 +118,9 @@ namespace jalneTix.View.Part.Ghorfeh
         #endregion
 
         private System.Windows.Forms.DataGridView dgvGhorfeh;
-        private System.Windows.Forms.Button btnAdd;
-        private System.Windows.Forms.Button btnEdit;
-        private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnAdd;
+        private System.Windows.Forms.MyButton btnEdit;
+        private System.Windows.Forms.MyButton btnDelete;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

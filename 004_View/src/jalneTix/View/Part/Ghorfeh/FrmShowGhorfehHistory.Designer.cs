@@ -32,7 +32,7 @@ namespace jalneTix.View.Part.Ghorfeh
             this.CmbGhorfeh = new System.Windows.Forms.ComboBox();
             this.dgvHistory = new System.Windows.Forms.DataGridView();
             this.dgvHistoryList = new System.Windows.Forms.DataGridView();
-            this.btnReturn = new System.Windows.Forms.Button();
+            this.btnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblGhorfeh
@@ -81,7 +81,7 @@ namespace jalneTix.View.Part.Ghorfeh
             this.btnReturn.Size = new System.Drawing.Size(90, 30);
             this.btnReturn.TabIndex = 4;
             this.btnReturn.Text = "بازگشت";
-            this.btnReturn.UseVisualStyleBackColor = true;
+            this.btnReturn.UseVisualStyleBackColor = false;
             this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // FrmShowGhorfehHistory
@@ -112,6 +112,6 @@ namespace jalneTix.View.Part.Ghorfeh
         private System.Windows.Forms.ComboBox CmbGhorfeh;
         private System.Windows.Forms.DataGridView dgvHistory;
         private System.Windows.Forms.DataGridView dgvHistoryList;
-        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.MyButton btnReturn;
     }
 }

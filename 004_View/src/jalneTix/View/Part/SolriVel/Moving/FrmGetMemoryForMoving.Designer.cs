@@ -30,9 +30,9 @@ namespace jalneTix.View.Part.SolriVel.Moving
         {
             this.lblHeader = new System.Windows.Forms.Label();
             this.FLMain = new System.Windows.Forms.FlowLayoutPanel();
-            this.BtnAdd = new System.Windows.Forms.Button();
-            this.BtnSend = new System.Windows.Forms.Button();
-            this.BtnReturn = new System.Windows.Forms.Button();
+            this.BtnAdd = new System.Windows.Forms.MyButton();
+            this.BtnSend = new System.Windows.Forms.MyButton();
+            this.BtnReturn = new System.Windows.Forms.MyButton();
             this.SuspendLayout();
             // 
             // lblHeader
@@ -63,7 +63,7 @@ namespace jalneTix.View.Part.SolriVel.Moving
             this.BtnAdd.Size = new System.Drawing.Size(100, 32);
             this.BtnAdd.TabIndex = 2;
             this.BtnAdd.Text = "سطر جدید";
-            this.BtnAdd.UseVisualStyleBackColor = true;
+            this.BtnAdd.UseVisualStyleBackColor = false;
             this.BtnAdd.Click += new System.EventHandler(this.BtnAdd_Click);
             // 
             // BtnSend
@@ -73,7 +73,7 @@ namespace jalneTix.View.Part.SolriVel.Moving
             this.BtnSend.Size = new System.Drawing.Size(100, 32);
             this.BtnSend.TabIndex = 3;
             this.BtnSend.Text = "ارسال";
-            this.BtnSend.UseVisualStyleBackColor = true;
+            this.BtnSend.UseVisualStyleBackColor = false;
             this.BtnSend.Click += new System.EventHandler(this.BtnSend_Click);
             // 
             // BtnReturn
@@ -83,7 +83,7 @@ namespace jalneTix.View.Part.SolriVel.Moving
             this.BtnReturn.Size = new System.Drawing.Size(100, 32);
             this.BtnReturn.TabIndex = 4;
             this.BtnReturn.Text = "بازگشت";
-            this.BtnReturn.UseVisualStyleBackColor = true;
+            this.BtnReturn.UseVisualStyleBackColor = false;
             this.BtnReturn.Click += new System.EventHandler(this.BtnReturn_Click);
             // 
             // FrmGetMemoryForMoving
@@ -110,8 +110,8 @@ namespace jalneTix.View.Part.SolriVel.Moving
 
         private System.Windows.Forms.Label lblHeader;
         private System.Windows.Forms.FlowLayoutPanel FLMain;
-        private System.Windows.Forms.Button BtnAdd;
-        private System.Windows.Forms.Button BtnSend;
-        private System.Windows.Forms.Button BtnReturn;
+        private System.Windows.Forms.MyButton BtnAdd;
+        private System.Windows.Forms.MyButton BtnSend;
+        private System.Windows.Forms.MyButton BtnReturn;
     }
 }
