@@ -20,6 +20,7 @@ namespace View.Factor
             this.btnDelete = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlBottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
             this.SuspendLayout();
@@ -67,6 +68,8 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Date});
             this.gridList.ReadOnly = true;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -74,6 +77,13 @@ namespace View.Factor
             this.gridList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridList_CellDoubleClick);
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 3;
+            // 
+            // Date
+            // 
+            this.Date.DataPropertyName = "Date";
+            this.Date.HeaderText = "تاریخ";
+            this.Date.Name = "Date";
+            this.Date.ReadOnly = true;
             // 
             // FrmSelectLastFactors
             // 
@@ -104,5 +114,6 @@ namespace View.Factor
         private System.Windows.Forms.MyButton btnDelete;
         private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Date;
     }
 }

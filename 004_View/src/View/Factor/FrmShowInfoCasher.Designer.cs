@@ -18,6 +18,7 @@ namespace View.Factor
             this.pnlTop = new System.Windows.Forms.Panel();
             this.lblTitle = new System.Windows.Forms.Label();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.CountFac = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
             this.SuspendLayout();
@@ -43,12 +44,21 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.CountFac});
             this.gridList.ReadOnly = true;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 0;
+            // 
+            // CountFac
+            // 
+            this.CountFac.DataPropertyName = "CountFac";
+            this.CountFac.HeaderText = "تعداد فاکتور";
+            this.CountFac.Name = "CountFac";
+            this.CountFac.ReadOnly = true;
             // 
             // FrmShowInfoCasher
             // 
@@ -77,5 +87,6 @@ namespace View.Factor
         private System.Windows.Forms.Panel pnlTop;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CountFac;
     }
 }

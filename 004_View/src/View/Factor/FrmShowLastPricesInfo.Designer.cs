@@ -18,6 +18,10 @@ namespace View.Factor
             this.pnlTop = new System.Windows.Forms.Panel();
             this.lblTitle = new System.Windows.Forms.Label();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.FacMaliCode1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FacMaliCodeManual1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Date1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlInfo = new System.Windows.Forms.Panel();
             this.lblExist = new System.Windows.Forms.Label();
             this.lblAvgPrice = new System.Windows.Forms.Label();
@@ -26,6 +30,10 @@ namespace View.Factor
             this.grpSell = new System.Windows.Forms.GroupBox();
             this.grpBuy = new System.Windows.Forms.GroupBox();
             this.gridBuy = new System.Windows.Forms.DataGridView();
+            this.FacMaliCode2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FacMaliCodeManual2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Date2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.grpPUnit = new System.Windows.Forms.GroupBox();
             this.gridPUnit = new System.Windows.Forms.DataGridView();
             this.pnlTop.SuspendLayout();
@@ -59,12 +67,46 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.FacMaliCode1,
+            this.FacMaliCodeManual1,
+            this.Date1,
+            this.Price1});
             this.gridList.ReadOnly = true;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 0;
+            // 
+            // FacMaliCode1
+            // 
+            this.FacMaliCode1.DataPropertyName = "facmalicode";
+            this.FacMaliCode1.HeaderText = "FacMaliCode";
+            this.FacMaliCode1.Name = "FacMaliCode1";
+            this.FacMaliCode1.ReadOnly = true;
+            this.FacMaliCode1.Visible = false;
+            // 
+            // FacMaliCodeManual1
+            // 
+            this.FacMaliCodeManual1.DataPropertyName = "facmalicodeManual";
+            this.FacMaliCodeManual1.HeaderText = "ش.فاکتور";
+            this.FacMaliCodeManual1.Name = "FacMaliCodeManual1";
+            this.FacMaliCodeManual1.ReadOnly = true;
+            // 
+            // Date1
+            // 
+            this.Date1.DataPropertyName = "date";
+            this.Date1.HeaderText = "تاریخ";
+            this.Date1.Name = "Date1";
+            this.Date1.ReadOnly = true;
+            // 
+            // Price1
+            // 
+            this.Price1.DataPropertyName = "price";
+            this.Price1.HeaderText = "فی";
+            this.Price1.Name = "Price1";
+            this.Price1.ReadOnly = true;
             // 
             // pnlInfo
             // 
@@ -123,12 +165,46 @@ namespace View.Factor
             this.gridBuy.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridBuy.BackgroundColor = System.Drawing.Color.White;
             this.gridBuy.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridBuy.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.FacMaliCode2,
+            this.FacMaliCodeManual2,
+            this.Date2,
+            this.Price2});
             this.gridBuy.ReadOnly = true;
             this.gridBuy.RowHeadersVisible = false;
             this.gridBuy.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridBuy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridBuy.Name = "gridBuy";
             this.gridBuy.TabIndex = 1;
+            // 
+            // FacMaliCode2
+            // 
+            this.FacMaliCode2.DataPropertyName = "facmalicode";
+            this.FacMaliCode2.HeaderText = "FacMaliCode";
+            this.FacMaliCode2.Name = "FacMaliCode2";
+            this.FacMaliCode2.ReadOnly = true;
+            this.FacMaliCode2.Visible = false;
+            // 
+            // FacMaliCodeManual2
+            // 
+            this.FacMaliCodeManual2.DataPropertyName = "facmalicodeManual";
+            this.FacMaliCodeManual2.HeaderText = "ش.فاکتور";
+            this.FacMaliCodeManual2.Name = "FacMaliCodeManual2";
+            this.FacMaliCodeManual2.ReadOnly = true;
+            // 
+            // Date2
+            // 
+            this.Date2.DataPropertyName = "date";
+            this.Date2.HeaderText = "تاریخ";
+            this.Date2.Name = "Date2";
+            this.Date2.ReadOnly = true;
+            // 
+            // Price2
+            // 
+            this.Price2.DataPropertyName = "price";
+            this.Price2.HeaderText = "فی";
+            this.Price2.Name = "Price2";
+            this.Price2.ReadOnly = true;
             // 
             // grpPUnit
             // 
@@ -187,6 +263,10 @@ namespace View.Factor
         private System.Windows.Forms.Panel pnlTop;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCode1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Date1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Price1;
         private System.Windows.Forms.Panel pnlInfo;
         private System.Windows.Forms.Label lblExist;
         private System.Windows.Forms.Label lblAvgPrice;
@@ -195,6 +275,10 @@ namespace View.Factor
         private System.Windows.Forms.GroupBox grpSell;
         private System.Windows.Forms.GroupBox grpBuy;
         private System.Windows.Forms.DataGridView gridBuy;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCode2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Date2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Price2;
         private System.Windows.Forms.GroupBox grpPUnit;
         private System.Windows.Forms.DataGridView gridPUnit;
     }

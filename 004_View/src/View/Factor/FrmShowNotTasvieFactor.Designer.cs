@@ -20,6 +20,11 @@ namespace View.Factor
             this.btnSave = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.FacMaliCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FacMaliCodeManual = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Nesie = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.select = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.pnlBottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
             this.SuspendLayout();
@@ -64,12 +69,49 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.FacMaliCode,
+            this.FacMaliCodeManual,
+            this.Price,
+            this.Nesie,
+            this.select});
             this.gridList.ReadOnly = false;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 2;
+            // 
+            // FacMaliCode
+            // 
+            this.FacMaliCode.DataPropertyName = "FacMaliCode";
+            this.FacMaliCode.HeaderText = "FacMaliCode";
+            this.FacMaliCode.Name = "FacMaliCode";
+            this.FacMaliCode.Visible = false;
+            // 
+            // FacMaliCodeManual
+            // 
+            this.FacMaliCodeManual.DataPropertyName = "FacMaliCodeManual";
+            this.FacMaliCodeManual.HeaderText = "ش.فاکتور";
+            this.FacMaliCodeManual.Name = "FacMaliCodeManual";
+            // 
+            // Price
+            // 
+            this.Price.DataPropertyName = "Price";
+            this.Price.HeaderText = "جمع فاکتور";
+            this.Price.Name = "Price";
+            // 
+            // Nesie
+            // 
+            this.Nesie.DataPropertyName = "Nesie";
+            this.Nesie.HeaderText = "باقیمانده";
+            this.Nesie.Name = "Nesie";
+            // 
+            // select
+            // 
+            this.select.DataPropertyName = "Select";
+            this.select.HeaderText = "انتخاب";
+            this.select.Name = "Select";
             // 
             // FrmShowNotTasvieFactor
             // 
@@ -100,5 +142,10 @@ namespace View.Factor
         private System.Windows.Forms.MyButton btnSave;
         private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Nesie;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn select;
     }
 }

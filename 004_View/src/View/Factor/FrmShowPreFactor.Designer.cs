@@ -19,6 +19,7 @@ namespace View.Factor
             this.lblTitle = new System.Windows.Forms.Label();
             this.btnRefresh = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
             this.SuspendLayout();
@@ -54,6 +55,8 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.LNameFName});
             this.gridList.ReadOnly = true;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -61,6 +64,13 @@ namespace View.Factor
             this.gridList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridList_CellDoubleClick);
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 1;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "مشتری";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
             // 
             // FrmShowPreFactor
             // 
@@ -90,5 +100,6 @@ namespace View.Factor
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.MyButton btnRefresh;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
     }
 }

@@ -19,6 +19,17 @@ namespace View.Factor
             this.lblTitle = new System.Windows.Forms.Label();
             this.btnRefresh = new System.Windows.Forms.MyButton();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.FMTypeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CreationDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UserIns = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UserUp = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Visitor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Tahvildar = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CCodeManual = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Takhfif = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
             this.SuspendLayout();
@@ -54,6 +65,18 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.FMTypeCode,
+            this.CreationDate,
+            this.Price,
+            this.CCode,
+            this.LNameFName,
+            this.UserIns,
+            this.UserUp,
+            this.Visitor,
+            this.Tahvildar,
+            this.CCodeManual,
+            this.Takhfif});
             this.gridList.ReadOnly = true;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -61,6 +84,85 @@ namespace View.Factor
             this.gridList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridList_CellDoubleClick);
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 1;
+            // 
+            // FMTypeCode
+            // 
+            this.FMTypeCode.DataPropertyName = "FMTypeCode";
+            this.FMTypeCode.HeaderText = "FMTypeCode";
+            this.FMTypeCode.Name = "FMTypeCode";
+            this.FMTypeCode.ReadOnly = true;
+            this.FMTypeCode.Visible = false;
+            // 
+            // CreationDate
+            // 
+            this.CreationDate.DataPropertyName = "CreationDate";
+            this.CreationDate.HeaderText = "تاریخ";
+            this.CreationDate.Name = "CreationDate";
+            this.CreationDate.ReadOnly = true;
+            // 
+            // Price
+            // 
+            this.Price.DataPropertyName = "Price";
+            this.Price.HeaderText = "جمع فاکتور";
+            this.Price.Name = "Price";
+            this.Price.ReadOnly = true;
+            // 
+            // CCode
+            // 
+            this.CCode.DataPropertyName = "CCode";
+            this.CCode.HeaderText = "CCode";
+            this.CCode.Name = "CCode";
+            this.CCode.ReadOnly = true;
+            this.CCode.Visible = false;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "مشتری";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
+            // 
+            // UserIns
+            // 
+            this.UserIns.DataPropertyName = "UserIns";
+            this.UserIns.HeaderText = "درج";
+            this.UserIns.Name = "UserIns";
+            this.UserIns.ReadOnly = true;
+            // 
+            // UserUp
+            // 
+            this.UserUp.DataPropertyName = "UserUp";
+            this.UserUp.HeaderText = "بروزرسانی";
+            this.UserUp.Name = "UserUp";
+            this.UserUp.ReadOnly = true;
+            // 
+            // Visitor
+            // 
+            this.Visitor.DataPropertyName = "Visitor";
+            this.Visitor.HeaderText = "بازاریاب";
+            this.Visitor.Name = "Visitor";
+            this.Visitor.ReadOnly = true;
+            // 
+            // Tahvildar
+            // 
+            this.Tahvildar.DataPropertyName = "Tahvildar";
+            this.Tahvildar.HeaderText = "تحویلدار";
+            this.Tahvildar.Name = "Tahvildar";
+            this.Tahvildar.ReadOnly = true;
+            // 
+            // CCodeManual
+            // 
+            this.CCodeManual.DataPropertyName = "CCodeManual";
+            this.CCodeManual.HeaderText = "کد مشتری";
+            this.CCodeManual.Name = "CCodeManual";
+            this.CCodeManual.ReadOnly = true;
+            // 
+            // Takhfif
+            // 
+            this.Takhfif.DataPropertyName = "Takhfif";
+            this.Takhfif.HeaderText = "تخفیف";
+            this.Takhfif.Name = "Takhfif";
+            this.Takhfif.ReadOnly = true;
             // 
             // FrmShowPreFactorKharid
             // 
@@ -90,5 +192,16 @@ namespace View.Factor
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.MyButton btnRefresh;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FMTypeCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CreationDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UserIns;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UserUp;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Visitor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Tahvildar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CCodeManual;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Takhfif;
     }
 }

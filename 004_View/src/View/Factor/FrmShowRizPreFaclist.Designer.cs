@@ -19,6 +19,7 @@ namespace View.Factor
             this.lblTitle = new System.Windows.Forms.Label();
             this.gridItems = new System.Windows.Forms.DataGridView();
             this.gridList = new System.Windows.Forms.DataGridView();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridItems)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
@@ -60,6 +61,8 @@ namespace View.Factor
             this.gridList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridList.BackgroundColor = System.Drawing.Color.White;
             this.gridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.LNameFName});
             this.gridList.ReadOnly = true;
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -67,6 +70,13 @@ namespace View.Factor
             this.gridList.SelectionChanged += new System.EventHandler(this.gridList_SelectionChanged);
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 1;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "مشتری";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
             // 
             // FrmShowRizPreFaclist
             // 
@@ -98,5 +108,6 @@ namespace View.Factor
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.DataGridView gridItems;
         private System.Windows.Forms.DataGridView gridList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
     }
 }
