@@ -31,6 +31,9 @@ namespace View.BankAcc
             this.lblDateTitle = new System.Windows.Forms.Label();
             this.lblDate = new System.Windows.Forms.Label();
             this.dgvDetail = new System.Windows.Forms.DataGridView();
+            this.FacMaliCodeManual = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDetail)).BeginInit();
             this.SuspendLayout();
@@ -59,6 +62,10 @@ namespace View.BankAcc
             this.dgvDetail.AllowUserToDeleteRows = false;
             this.dgvDetail.BackgroundColor = System.Drawing.Color.White;
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.FacMaliCodeManual,
+            this.Price,
+            this.LNameFName});
             this.dgvDetail.Location = new System.Drawing.Point(12, 42);
             this.dgvDetail.Name = "dgvDetail";
             this.dgvDetail.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -69,6 +76,27 @@ namespace View.BankAcc
             this.dgvDetail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail.Size = new System.Drawing.Size(616, 322);
             this.dgvDetail.TabIndex = 2;
+            // 
+            // FacMaliCodeManual
+            // 
+            this.FacMaliCodeManual.DataPropertyName = "FacMaliCodeManual";
+            this.FacMaliCodeManual.HeaderText = "ش.فاکتور";
+            this.FacMaliCodeManual.Name = "FacMaliCodeManual";
+            this.FacMaliCodeManual.ReadOnly = true;
+            // 
+            // Price
+            // 
+            this.Price.DataPropertyName = "Price";
+            this.Price.HeaderText = "جمع فاکتور";
+            this.Price.Name = "Price";
+            this.Price.ReadOnly = true;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "مشتری";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
             // 
             // btnReturn
             // 
@@ -110,6 +138,9 @@ namespace View.BankAcc
         private System.Windows.Forms.Label lblDateTitle;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.DataGridView dgvDetail;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }

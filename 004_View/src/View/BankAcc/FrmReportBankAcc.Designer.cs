@@ -36,6 +36,8 @@ namespace View.BankAcc
             this.txtToDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnShow = new System.Windows.Forms.MyButton();
             this.dgvReport = new System.Windows.Forms.DataGridView();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblSumBedTitle = new System.Windows.Forms.Label();
             this.lblSumBed = new System.Windows.Forms.Label();
             this.lblSumBesTitle = new System.Windows.Forms.Label();
@@ -114,6 +116,9 @@ namespace View.BankAcc
             this.dgvReport.AllowUserToDeleteRows = false;
             this.dgvReport.BackgroundColor = System.Drawing.Color.White;
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvReport.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Bed,
+            this.Bes});
             this.dgvReport.Location = new System.Drawing.Point(12, 48);
             this.dgvReport.Name = "dgvReport";
             this.dgvReport.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -124,6 +129,20 @@ namespace View.BankAcc
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(776, 396);
             this.dgvReport.TabIndex = 7;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکاری";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکاری";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
             // 
             // lblSumBedTitle
             // 
@@ -219,6 +238,8 @@ namespace View.BankAcc
         private System.Windows.Forms.MyMaskedTextBox txtToDate;
         private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.DataGridView dgvReport;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
         private System.Windows.Forms.Label lblSumBedTitle;
         private System.Windows.Forms.Label lblSumBed;
         private System.Windows.Forms.Label lblSumBesTitle;

@@ -31,6 +31,8 @@ namespace View.BankAcc
             this.lblDateTitle = new System.Windows.Forms.Label();
             this.lblDate = new System.Windows.Forms.Label();
             this.dgvReport = new System.Windows.Forms.DataGridView();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).BeginInit();
             this.SuspendLayout();
@@ -59,6 +61,9 @@ namespace View.BankAcc
             this.dgvReport.AllowUserToDeleteRows = false;
             this.dgvReport.BackgroundColor = System.Drawing.Color.White;
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvReport.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Bed,
+            this.Bes});
             this.dgvReport.Location = new System.Drawing.Point(12, 42);
             this.dgvReport.Name = "dgvReport";
             this.dgvReport.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -69,6 +74,20 @@ namespace View.BankAcc
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(696, 342);
             this.dgvReport.TabIndex = 2;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکاری";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکاری";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
             // 
             // btnReturn
             // 
@@ -110,6 +129,8 @@ namespace View.BankAcc
         private System.Windows.Forms.Label lblDateTitle;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.DataGridView dgvReport;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -31,6 +31,8 @@ namespace View.BankAcc
             this.lblSearch = new System.Windows.Forms.Label();
             this.txtSearch = new System.Windows.Forms.TextBox();
             this.dgvBankAcc = new System.Windows.Forms.DataGridView();
+            this.BankAccCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccBank = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnNew = new System.Windows.Forms.MyButton();
             this.btnEdit = new System.Windows.Forms.MyButton();
             this.btnDel = new System.Windows.Forms.MyButton();
@@ -62,6 +64,9 @@ namespace View.BankAcc
             this.dgvBankAcc.AllowUserToDeleteRows = false;
             this.dgvBankAcc.BackgroundColor = System.Drawing.Color.White;
             this.dgvBankAcc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvBankAcc.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.BankAccCode,
+            this.AccBank});
             this.dgvBankAcc.Location = new System.Drawing.Point(12, 46);
             this.dgvBankAcc.Name = "dgvBankAcc";
             this.dgvBankAcc.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -73,6 +78,21 @@ namespace View.BankAcc
             this.dgvBankAcc.Size = new System.Drawing.Size(696, 358);
             this.dgvBankAcc.TabIndex = 2;
             this.dgvBankAcc.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBankAcc_CellDoubleClick);
+            // 
+            // BankAccCode
+            // 
+            this.BankAccCode.DataPropertyName = "BankAccCode";
+            this.BankAccCode.HeaderText = "BankAccCode";
+            this.BankAccCode.Name = "BankAccCode";
+            this.BankAccCode.ReadOnly = true;
+            this.BankAccCode.Visible = false;
+            // 
+            // AccBank
+            // 
+            this.AccBank.DataPropertyName = "AccBank";
+            this.AccBank.HeaderText = "بانک ";
+            this.AccBank.Name = "AccBank";
+            this.AccBank.ReadOnly = true;
             // 
             // btnNew
             // 
@@ -162,6 +182,8 @@ namespace View.BankAcc
         private System.Windows.Forms.Label lblSearch;
         private System.Windows.Forms.TextBox txtSearch;
         private System.Windows.Forms.DataGridView dgvBankAcc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BankAccCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccBank;
         private System.Windows.Forms.MyButton btnNew;
         private System.Windows.Forms.MyButton btnEdit;
         private System.Windows.Forms.MyButton btnDel;

@@ -33,6 +33,10 @@ namespace View.Cash
             this.lblSumTitle = new System.Windows.Forms.Label();
             this.lblSum = new System.Windows.Forms.Label();
             this.dgvDetail = new System.Windows.Forms.DataGridView();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FacMaliCodeManual = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Naghd = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDetail)).BeginInit();
             this.SuspendLayout();
@@ -79,6 +83,11 @@ namespace View.Cash
             this.dgvDetail.AllowUserToDeleteRows = false;
             this.dgvDetail.BackgroundColor = System.Drawing.Color.White;
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.LNameFName,
+            this.FacMaliCodeManual,
+            this.Price,
+            this.Naghd});
             this.dgvDetail.Location = new System.Drawing.Point(12, 42);
             this.dgvDetail.Name = "dgvDetail";
             this.dgvDetail.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -89,6 +98,34 @@ namespace View.Cash
             this.dgvDetail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail.Size = new System.Drawing.Size(616, 342);
             this.dgvDetail.TabIndex = 4;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "مشتری";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
+            // 
+            // FacMaliCodeManual
+            // 
+            this.FacMaliCodeManual.DataPropertyName = "FacMaliCodeManual";
+            this.FacMaliCodeManual.HeaderText = "ش.فاکتور";
+            this.FacMaliCodeManual.Name = "FacMaliCodeManual";
+            this.FacMaliCodeManual.ReadOnly = true;
+            // 
+            // Price
+            // 
+            this.Price.DataPropertyName = "Price";
+            this.Price.HeaderText = "جمع فاکتور";
+            this.Price.Name = "Price";
+            this.Price.ReadOnly = true;
+            // 
+            // Naghd
+            // 
+            this.Naghd.DataPropertyName = "Naghd";
+            this.Naghd.HeaderText = "نقد";
+            this.Naghd.Name = "Naghd";
+            this.Naghd.ReadOnly = true;
             // 
             // btnReturn
             // 
@@ -134,6 +171,10 @@ namespace View.Cash
         private System.Windows.Forms.Label lblSumTitle;
         private System.Windows.Forms.Label lblSum;
         private System.Windows.Forms.DataGridView dgvDetail;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Naghd;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }

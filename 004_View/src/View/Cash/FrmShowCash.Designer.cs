@@ -31,6 +31,11 @@ namespace View.Cash
             this.lblSearch = new System.Windows.Forms.Label();
             this.txtSearch = new System.Windows.Forms.TextBox();
             this.dgvCash = new System.Windows.Forms.DataGridView();
+            this.CashCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CashName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UserIns = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UserUp = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Mojodi = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnNew = new System.Windows.Forms.MyButton();
             this.btnEdit = new System.Windows.Forms.MyButton();
             this.btnDel = new System.Windows.Forms.MyButton();
@@ -62,6 +67,12 @@ namespace View.Cash
             this.dgvCash.AllowUserToDeleteRows = false;
             this.dgvCash.BackgroundColor = System.Drawing.Color.White;
             this.dgvCash.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCash.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.CashCode,
+            this.CashName,
+            this.UserIns,
+            this.UserUp,
+            this.Mojodi});
             this.dgvCash.Location = new System.Drawing.Point(12, 46);
             this.dgvCash.Name = "dgvCash";
             this.dgvCash.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -73,6 +84,42 @@ namespace View.Cash
             this.dgvCash.Size = new System.Drawing.Size(616, 358);
             this.dgvCash.TabIndex = 2;
             this.dgvCash.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCash_CellDoubleClick);
+            // 
+            // CashCode
+            // 
+            this.CashCode.DataPropertyName = "CashCode";
+            this.CashCode.HeaderText = "CashCode";
+            this.CashCode.Name = "CashCode";
+            this.CashCode.ReadOnly = true;
+            this.CashCode.Visible = false;
+            // 
+            // CashName
+            // 
+            this.CashName.DataPropertyName = "CashName";
+            this.CashName.HeaderText = "صندوق/ حساب ";
+            this.CashName.Name = "CashName";
+            this.CashName.ReadOnly = true;
+            // 
+            // UserIns
+            // 
+            this.UserIns.DataPropertyName = "UserIns";
+            this.UserIns.HeaderText = "درج";
+            this.UserIns.Name = "UserIns";
+            this.UserIns.ReadOnly = true;
+            // 
+            // UserUp
+            // 
+            this.UserUp.DataPropertyName = "UserUp";
+            this.UserUp.HeaderText = "بروزرسانی";
+            this.UserUp.Name = "UserUp";
+            this.UserUp.ReadOnly = true;
+            // 
+            // Mojodi
+            // 
+            this.Mojodi.DataPropertyName = "Mojodi";
+            this.Mojodi.HeaderText = "مانده حساب";
+            this.Mojodi.Name = "Mojodi";
+            this.Mojodi.ReadOnly = true;
             // 
             // btnNew
             // 
@@ -162,6 +209,11 @@ namespace View.Cash
         private System.Windows.Forms.Label lblSearch;
         private System.Windows.Forms.TextBox txtSearch;
         private System.Windows.Forms.DataGridView dgvCash;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CashCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CashName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UserIns;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UserUp;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Mojodi;
         private System.Windows.Forms.MyButton btnNew;
         private System.Windows.Forms.MyButton btnEdit;
         private System.Windows.Forms.MyButton btnDel;
