@@ -44,6 +44,27 @@ namespace View.Cheque
             this.txtMonths = new System.Windows.Forms.TextBox();
             this.btnAdd = new System.Windows.Forms.MyButton();
             this.dgvCheque = new System.Windows.Forms.DataGridView();
+            this.ChCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IsAvailable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DP = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChBank = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChStateCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CashCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BankAccCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IndexCh = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Serial = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChBankName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChTypeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Comment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DPName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Value = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CreationDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SarResidDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CashName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.City = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Branch = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChStateName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnDel = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCheque)).BeginInit();
@@ -193,6 +214,28 @@ namespace View.Cheque
             this.dgvCheque.AllowUserToDeleteRows = false;
             this.dgvCheque.BackgroundColor = System.Drawing.Color.White;
             this.dgvCheque.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCheque.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ChCode,
+            this.IsAvailable,
+            this.DP,
+            this.ChType,
+            this.ChBank,
+            this.ChStateCode,
+            this.CashCode,
+            this.BankAccCode,
+            this.IndexCh,
+            this.Serial,
+            this.ChBankName,
+            this.ChTypeName,
+            this.Comment,
+            this.DPName,
+            this.Value,
+            this.CreationDate,
+            this.SarResidDate,
+            this.CashName,
+            this.City,
+            this.Branch,
+            this.ChStateName});
             this.dgvCheque.Location = new System.Drawing.Point(12, 82);
             this.dgvCheque.Name = "dgvCheque";
             this.dgvCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -203,6 +246,161 @@ namespace View.Cheque
             this.dgvCheque.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCheque.Size = new System.Drawing.Size(776, 362);
             this.dgvCheque.TabIndex = 15;
+            // 
+            // ChCode
+            // 
+            this.ChCode.DataPropertyName = "ChCode";
+            this.ChCode.HeaderText = "ChequeCode2";
+            this.ChCode.Name = "ChCode";
+            this.ChCode.ReadOnly = true;
+            this.ChCode.Visible = false;
+            // 
+            // IsAvailable
+            // 
+            this.IsAvailable.DataPropertyName = "IsAvailable";
+            this.IsAvailable.HeaderText = "IsAvailable";
+            this.IsAvailable.Name = "IsAvailable";
+            this.IsAvailable.ReadOnly = true;
+            this.IsAvailable.Visible = false;
+            // 
+            // DP
+            // 
+            this.DP.DataPropertyName = "DP";
+            this.DP.HeaderText = "DP";
+            this.DP.Name = "DP";
+            this.DP.ReadOnly = true;
+            this.DP.Visible = false;
+            // 
+            // ChType
+            // 
+            this.ChType.DataPropertyName = "ChType";
+            this.ChType.HeaderText = "ChTypeCode2";
+            this.ChType.Name = "ChType";
+            this.ChType.ReadOnly = true;
+            this.ChType.Visible = false;
+            // 
+            // ChBank
+            // 
+            this.ChBank.DataPropertyName = "ChBank";
+            this.ChBank.HeaderText = "ChBank";
+            this.ChBank.Name = "ChBank";
+            this.ChBank.ReadOnly = true;
+            this.ChBank.Visible = false;
+            // 
+            // ChStateCode
+            // 
+            this.ChStateCode.DataPropertyName = "ChStateCode";
+            this.ChStateCode.HeaderText = "ChStateCode";
+            this.ChStateCode.Name = "ChStateCode";
+            this.ChStateCode.ReadOnly = true;
+            this.ChStateCode.Visible = false;
+            // 
+            // CashCode
+            // 
+            this.CashCode.DataPropertyName = "CashCode";
+            this.CashCode.HeaderText = "CashCode";
+            this.CashCode.Name = "CashCode";
+            this.CashCode.ReadOnly = true;
+            this.CashCode.Visible = false;
+            // 
+            // BankAccCode
+            // 
+            this.BankAccCode.DataPropertyName = "BankAccCode";
+            this.BankAccCode.HeaderText = "BankAccCode";
+            this.BankAccCode.Name = "BankAccCode";
+            this.BankAccCode.ReadOnly = true;
+            this.BankAccCode.Visible = false;
+            // 
+            // IndexCh
+            // 
+            this.IndexCh.DataPropertyName = "IndexCh";
+            this.IndexCh.HeaderText = "د.چک";
+            this.IndexCh.Name = "IndexCh";
+            this.IndexCh.ReadOnly = true;
+            // 
+            // Serial
+            // 
+            this.Serial.DataPropertyName = "Serial";
+            this.Serial.HeaderText = "سریال";
+            this.Serial.Name = "Serial";
+            this.Serial.ReadOnly = true;
+            // 
+            // ChBankName
+            // 
+            this.ChBankName.DataPropertyName = "ChBankName";
+            this.ChBankName.HeaderText = "بانک";
+            this.ChBankName.Name = "ChBankName";
+            this.ChBankName.ReadOnly = true;
+            // 
+            // ChTypeName
+            // 
+            this.ChTypeName.DataPropertyName = "ChTypeName";
+            this.ChTypeName.HeaderText = "نوع چک";
+            this.ChTypeName.Name = "ChTypeName";
+            this.ChTypeName.ReadOnly = true;
+            // 
+            // Comment
+            // 
+            this.Comment.DataPropertyName = "Comment";
+            this.Comment.HeaderText = "شرح چک";
+            this.Comment.Name = "Comment";
+            this.Comment.ReadOnly = true;
+            // 
+            // DPName
+            // 
+            this.DPName.DataPropertyName = "DPName";
+            this.DPName.HeaderText = "دریافت از";
+            this.DPName.Name = "DPName";
+            this.DPName.ReadOnly = true;
+            // 
+            // Value
+            // 
+            this.Value.DataPropertyName = "Value";
+            this.Value.HeaderText = "مبلغ";
+            this.Value.Name = "Value";
+            this.Value.ReadOnly = true;
+            // 
+            // CreationDate
+            // 
+            this.CreationDate.DataPropertyName = "CreationDate";
+            this.CreationDate.HeaderText = "تاریخ صدور";
+            this.CreationDate.Name = "CreationDate";
+            this.CreationDate.ReadOnly = true;
+            // 
+            // SarResidDate
+            // 
+            this.SarResidDate.DataPropertyName = "SarResidDate";
+            this.SarResidDate.HeaderText = "سررسید";
+            this.SarResidDate.Name = "SarResidDate";
+            this.SarResidDate.ReadOnly = true;
+            // 
+            // CashName
+            // 
+            this.CashName.DataPropertyName = "CashName";
+            this.CashName.HeaderText = "صندوق/ حساب ";
+            this.CashName.Name = "CashName";
+            this.CashName.ReadOnly = true;
+            // 
+            // City
+            // 
+            this.City.DataPropertyName = "City";
+            this.City.HeaderText = "شهر";
+            this.City.Name = "City";
+            this.City.ReadOnly = true;
+            // 
+            // Branch
+            // 
+            this.Branch.DataPropertyName = "Branch";
+            this.Branch.HeaderText = "شعبه";
+            this.Branch.Name = "Branch";
+            this.Branch.ReadOnly = true;
+            // 
+            // ChStateName
+            // 
+            this.ChStateName.DataPropertyName = "ChStateName";
+            this.ChStateName.HeaderText = "وضعیت";
+            this.ChStateName.Name = "ChStateName";
+            this.ChStateName.ReadOnly = true;
             // 
             // btnDel
             // 
@@ -282,6 +480,27 @@ namespace View.Cheque
         private System.Windows.Forms.TextBox txtMonths;
         private System.Windows.Forms.MyButton btnAdd;
         private System.Windows.Forms.DataGridView dgvCheque;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn IsAvailable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DP;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChBank;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChStateCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CashCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BankAccCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn IndexCh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Serial;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChBankName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChTypeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Comment;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DPName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Value;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CreationDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SarResidDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CashName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn City;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Branch;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChStateName;
         private System.Windows.Forms.MyButton btnDel;
         private System.Windows.Forms.MyButton btnReturn;
     }

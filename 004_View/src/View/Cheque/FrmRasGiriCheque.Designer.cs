@@ -36,6 +36,8 @@ namespace View.Cheque
             this.rbDaryafti = new System.Windows.Forms.RadioButton();
             this.rbPardakhti = new System.Windows.Forms.RadioButton();
             this.dgvCheque = new System.Windows.Forms.DataGridView();
+            this.Value = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SarResidDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblSumTitle = new System.Windows.Forms.Label();
             this.lblSum = new System.Windows.Forms.Label();
             this.lblRasTitle = new System.Windows.Forms.Label();
@@ -117,6 +119,9 @@ namespace View.Cheque
             this.dgvCheque.AllowUserToDeleteRows = false;
             this.dgvCheque.BackgroundColor = System.Drawing.Color.White;
             this.dgvCheque.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCheque.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Value,
+            this.SarResidDate});
             this.dgvCheque.Location = new System.Drawing.Point(12, 48);
             this.dgvCheque.Name = "dgvCheque";
             this.dgvCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -127,6 +132,20 @@ namespace View.Cheque
             this.dgvCheque.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCheque.Size = new System.Drawing.Size(736, 376);
             this.dgvCheque.TabIndex = 5;
+            // 
+            // Value
+            // 
+            this.Value.DataPropertyName = "Value";
+            this.Value.HeaderText = "مبلغ";
+            this.Value.Name = "Value";
+            this.Value.ReadOnly = true;
+            // 
+            // SarResidDate
+            // 
+            this.SarResidDate.DataPropertyName = "SarResidDate";
+            this.SarResidDate.HeaderText = "تاریخ سررسید";
+            this.SarResidDate.Name = "SarResidDate";
+            this.SarResidDate.ReadOnly = true;
             // 
             // lblSumTitle
             // 
@@ -222,6 +241,8 @@ namespace View.Cheque
         private System.Windows.Forms.RadioButton rbDaryafti;
         private System.Windows.Forms.RadioButton rbPardakhti;
         private System.Windows.Forms.DataGridView dgvCheque;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Value;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SarResidDate;
         private System.Windows.Forms.Label lblSumTitle;
         private System.Windows.Forms.Label lblSum;
         private System.Windows.Forms.Label lblRasTitle;

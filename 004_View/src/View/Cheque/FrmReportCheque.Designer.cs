@@ -31,6 +31,7 @@ namespace View.Cheque
             this.lblType = new System.Windows.Forms.Label();
             this.cmbType = new System.Windows.Forms.ComboBox();
             this.dgvCheque = new System.Windows.Forms.DataGridView();
+            this.Value = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblCountTitle = new System.Windows.Forms.Label();
             this.lblCount = new System.Windows.Forms.Label();
             this.lblSumTitle = new System.Windows.Forms.Label();
@@ -64,6 +65,8 @@ namespace View.Cheque
             this.dgvCheque.AllowUserToDeleteRows = false;
             this.dgvCheque.BackgroundColor = System.Drawing.Color.White;
             this.dgvCheque.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCheque.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Value});
             this.dgvCheque.Location = new System.Drawing.Point(12, 46);
             this.dgvCheque.Name = "dgvCheque";
             this.dgvCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -74,6 +77,13 @@ namespace View.Cheque
             this.dgvCheque.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCheque.Size = new System.Drawing.Size(796, 398);
             this.dgvCheque.TabIndex = 2;
+            // 
+            // Value
+            // 
+            this.Value.DataPropertyName = "Value";
+            this.Value.HeaderText = "مبلغ";
+            this.Value.Name = "Value";
+            this.Value.ReadOnly = true;
             // 
             // lblCountTitle
             // 
@@ -159,6 +169,7 @@ namespace View.Cheque
         private System.Windows.Forms.Label lblType;
         private System.Windows.Forms.ComboBox cmbType;
         private System.Windows.Forms.DataGridView dgvCheque;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Value;
         private System.Windows.Forms.Label lblCountTitle;
         private System.Windows.Forms.Label lblCount;
         private System.Windows.Forms.Label lblSumTitle;

@@ -30,6 +30,10 @@ namespace View.Cheque
         {
             this.lblTitle = new System.Windows.Forms.Label();
             this.dgvCheque = new System.Windows.Forms.DataGridView();
+            this.ChequeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChTypeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnNew = new System.Windows.Forms.MyButton();
             this.btnEdit = new System.Windows.Forms.MyButton();
             this.btnDel = new System.Windows.Forms.MyButton();
@@ -52,6 +56,11 @@ namespace View.Cheque
             this.dgvCheque.AllowUserToDeleteRows = false;
             this.dgvCheque.BackgroundColor = System.Drawing.Color.White;
             this.dgvCheque.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCheque.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ChequeCode,
+            this.CCode,
+            this.ChTypeCode,
+            this.LNameFName});
             this.dgvCheque.Location = new System.Drawing.Point(12, 44);
             this.dgvCheque.Name = "dgvCheque";
             this.dgvCheque.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -63,6 +72,37 @@ namespace View.Cheque
             this.dgvCheque.Size = new System.Drawing.Size(756, 360);
             this.dgvCheque.TabIndex = 1;
             this.dgvCheque.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCheque_CellDoubleClick);
+            // 
+            // ChequeCode
+            // 
+            this.ChequeCode.DataPropertyName = "ChequeCode";
+            this.ChequeCode.HeaderText = "ChequeCode";
+            this.ChequeCode.Name = "ChequeCode";
+            this.ChequeCode.ReadOnly = true;
+            this.ChequeCode.Visible = false;
+            // 
+            // CCode
+            // 
+            this.CCode.DataPropertyName = "CCode";
+            this.CCode.HeaderText = "CCode";
+            this.CCode.Name = "CCode";
+            this.CCode.ReadOnly = true;
+            this.CCode.Visible = false;
+            // 
+            // ChTypeCode
+            // 
+            this.ChTypeCode.DataPropertyName = "ChTypeCode";
+            this.ChTypeCode.HeaderText = "ChTypeCode";
+            this.ChTypeCode.Name = "ChTypeCode";
+            this.ChTypeCode.ReadOnly = true;
+            this.ChTypeCode.Visible = false;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "دریافت/پرداخت کننده";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
             // 
             // btnNew
             // 
@@ -138,6 +178,10 @@ namespace View.Cheque
 
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.DataGridView dgvCheque;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChequeCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChTypeCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
         private System.Windows.Forms.MyButton btnNew;
         private System.Windows.Forms.MyButton btnEdit;
         private System.Windows.Forms.MyButton btnDel;

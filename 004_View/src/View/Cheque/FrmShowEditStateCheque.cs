@@ -41,6 +41,8 @@ namespace View.Cheque
             Interfaces.GlobalInterface(this);
             lblTitle.Text = _ChTypeCode == (int)ChequeType.Pardakhti ? "وضعیت چک های پرداختی" : "وضعیت چک های دریافتی";
             txtSearch.Text = _Customer;
+            // Only the designer columns are shown, as in FrmShowDarCheque.
+            dgvCheque.AutoGenerateColumns = false;
             BindGrid();
         }
 

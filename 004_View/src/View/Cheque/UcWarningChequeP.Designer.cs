@@ -31,6 +31,12 @@ namespace View.Cheque
             this.lblHeader = new System.Windows.Forms.Label();
             this.btnClose = new System.Windows.Forms.MyButton();
             this.gridChequeP = new System.Windows.Forms.DataGridView();
+            this.ChequeCode3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Serial3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChBankName3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DaryaftAz3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Value3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SarResidDate3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblCountTitle = new System.Windows.Forms.Label();
             this.lblCountP = new System.Windows.Forms.Label();
             this.lblSumTitle = new System.Windows.Forms.Label();
@@ -63,6 +69,13 @@ namespace View.Cheque
             this.gridChequeP.AllowUserToDeleteRows = false;
             this.gridChequeP.BackgroundColor = System.Drawing.Color.White;
             this.gridChequeP.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gridChequeP.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ChequeCode3,
+            this.Serial3,
+            this.ChBankName3,
+            this.DaryaftAz3,
+            this.Value3,
+            this.SarResidDate3});
             this.gridChequeP.Location = new System.Drawing.Point(12, 36);
             this.gridChequeP.Name = "gridChequeP";
             this.gridChequeP.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -73,6 +86,52 @@ namespace View.Cheque
             this.gridChequeP.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridChequeP.Size = new System.Drawing.Size(749, 204);
             this.gridChequeP.TabIndex = 2;
+            // 
+            // ChequeCode3
+            // 
+            this.ChequeCode3.DataPropertyName = "ChequeCode";
+            this.ChequeCode3.HeaderText = "ChequeCode3";
+            this.ChequeCode3.Name = "ChequeCode3";
+            this.ChequeCode3.ReadOnly = true;
+            this.ChequeCode3.Visible = false;
+            // 
+            // Serial3
+            // 
+            this.Serial3.DataPropertyName = "Serial";
+            this.Serial3.FillWeight = 70F;
+            this.Serial3.HeaderText = "شماره سریال";
+            this.Serial3.Name = "Serial3";
+            this.Serial3.ReadOnly = true;
+            // 
+            // ChBankName3
+            // 
+            this.ChBankName3.DataPropertyName = "ChBankName";
+            this.ChBankName3.FillWeight = 80F;
+            this.ChBankName3.HeaderText = "بانک";
+            this.ChBankName3.Name = "ChBankName3";
+            this.ChBankName3.ReadOnly = true;
+            // 
+            // DaryaftAz3
+            // 
+            this.DaryaftAz3.DataPropertyName = "DP";
+            this.DaryaftAz3.HeaderText = "دریافت از";
+            this.DaryaftAz3.Name = "DaryaftAz3";
+            this.DaryaftAz3.ReadOnly = true;
+            // 
+            // Value3
+            // 
+            this.Value3.DataPropertyName = "Value";
+            this.Value3.FillWeight = 70F;
+            this.Value3.HeaderText = "مبلغ";
+            this.Value3.Name = "Value3";
+            this.Value3.ReadOnly = true;
+            // 
+            // SarResidDate3
+            // 
+            this.SarResidDate3.DataPropertyName = "SarResidDate";
+            this.SarResidDate3.HeaderText = "تاریخ سررسید";
+            this.SarResidDate3.Name = "SarResidDate3";
+            this.SarResidDate3.ReadOnly = true;
             // 
             // lblCountTitle
             // 
@@ -135,6 +194,12 @@ namespace View.Cheque
         private System.Windows.Forms.Label lblHeader;
         private System.Windows.Forms.MyButton btnClose;
         private System.Windows.Forms.DataGridView gridChequeP;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChequeCode3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Serial3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChBankName3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DaryaftAz3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Value3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SarResidDate3;
         private System.Windows.Forms.Label lblCountTitle;
         private System.Windows.Forms.Label lblCountP;
         private System.Windows.Forms.Label lblSumTitle;

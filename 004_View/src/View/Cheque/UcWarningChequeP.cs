@@ -25,6 +25,8 @@ namespace View.Cheque
         {
             Interfaces.GlobalInterface(this);
             lblHeader.Text = lblHeader.Text.Replace("@", Settings.Default.ChequeWarningOnStartupDays.ToString());
+            // Only the designer columns are shown, as in UcWarningChequeD.
+            gridChequeP.AutoGenerateColumns = false;
             gridChequeP.DataSource = dtChequeP;
             lblCountP.Text = dtChequeP.Rows.Count.ToString();
             if (dtChequeP.Columns.Contains("Value"))
