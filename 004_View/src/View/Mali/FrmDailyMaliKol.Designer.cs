@@ -32,6 +32,8 @@ namespace View.Mali
             this.txtDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnShow = new System.Windows.Forms.MyButton();
             this.dgvDay = new System.Windows.Forms.DataGridView();
+            this.Naghd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Cheque = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblNaghdTitle = new System.Windows.Forms.Label();
             this.lblNaghd = new System.Windows.Forms.Label();
             this.lblCartTitle = new System.Windows.Forms.Label();
@@ -76,6 +78,9 @@ namespace View.Mali
             this.dgvDay.AllowUserToDeleteRows = false;
             this.dgvDay.BackgroundColor = System.Drawing.Color.White;
             this.dgvDay.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvDay.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Naghd,
+            this.Cheque});
             this.dgvDay.Location = new System.Drawing.Point(12, 48);
             this.dgvDay.Name = "dgvDay";
             this.dgvDay.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -86,6 +91,20 @@ namespace View.Mali
             this.dgvDay.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDay.Size = new System.Drawing.Size(836, 396);
             this.dgvDay.TabIndex = 3;
+            // 
+            // Naghd
+            // 
+            this.Naghd.DataPropertyName = "Naghd";
+            this.Naghd.HeaderText = "نقد";
+            this.Naghd.Name = "Naghd";
+            this.Naghd.ReadOnly = true;
+            // 
+            // Cheque
+            // 
+            this.Cheque.DataPropertyName = "Cheque";
+            this.Cheque.HeaderText = "چک";
+            this.Cheque.Name = "Cheque";
+            this.Cheque.ReadOnly = true;
             // 
             // lblNaghdTitle
             // 
@@ -195,6 +214,8 @@ namespace View.Mali
         private System.Windows.Forms.MyMaskedTextBox txtDate;
         private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.DataGridView dgvDay;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Naghd;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Cheque;
         private System.Windows.Forms.Label lblNaghdTitle;
         private System.Windows.Forms.Label lblNaghd;
         private System.Windows.Forms.Label lblCartTitle;

@@ -29,6 +29,8 @@ namespace View.Mali
         private void InitializeComponent()
         {
             this.dgvKol = new System.Windows.Forms.DataGridView();
+            this.SarfaslCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvMoeen = new System.Windows.Forms.DataGridView();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvKol)).BeginInit();
@@ -41,6 +43,9 @@ namespace View.Mali
             this.dgvKol.AllowUserToDeleteRows = false;
             this.dgvKol.BackgroundColor = System.Drawing.Color.White;
             this.dgvKol.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvKol.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SarfaslCode,
+            this.CCode});
             this.dgvKol.Location = new System.Drawing.Point(12, 12);
             this.dgvKol.Name = "dgvKol";
             this.dgvKol.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -53,6 +58,22 @@ namespace View.Mali
             this.dgvKol.Size = new System.Drawing.Size(836, 248);
             this.dgvKol.TabIndex = 0;
             this.dgvKol.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvKol_CellDoubleClick);
+            // 
+            // SarfaslCode
+            // 
+            this.SarfaslCode.DataPropertyName = "SarfaslCode";
+            this.SarfaslCode.HeaderText = "SarfaslCode";
+            this.SarfaslCode.Name = "SarfaslCode";
+            this.SarfaslCode.ReadOnly = true;
+            this.SarfaslCode.Visible = false;
+            // 
+            // CCode
+            // 
+            this.CCode.DataPropertyName = "CCode";
+            this.CCode.HeaderText = "CCode";
+            this.CCode.Name = "CCode";
+            this.CCode.ReadOnly = true;
+            this.CCode.Visible = false;
             // 
             // dgvMoeen
             // 
@@ -109,6 +130,8 @@ namespace View.Mali
         #endregion
 
         private System.Windows.Forms.DataGridView dgvKol;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SarfaslCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CCode;
         private System.Windows.Forms.DataGridView dgvMoeen;
         private System.Windows.Forms.MyButton btnReturn;
     }

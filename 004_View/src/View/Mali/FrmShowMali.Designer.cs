@@ -31,6 +31,9 @@ namespace View.Mali
             this.lblSearch = new System.Windows.Forms.Label();
             this.txtSearch = new System.Windows.Forms.TextBox();
             this.dgvMali = new System.Windows.Forms.DataGridView();
+            this.FacMaliCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FMTypeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LNameFName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnNew = new System.Windows.Forms.MyButton();
             this.btnEdit = new System.Windows.Forms.MyButton();
             this.btnDel = new System.Windows.Forms.MyButton();
@@ -61,6 +64,10 @@ namespace View.Mali
             this.dgvMali.AllowUserToDeleteRows = false;
             this.dgvMali.BackgroundColor = System.Drawing.Color.White;
             this.dgvMali.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvMali.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.FacMaliCode,
+            this.FMTypeCode,
+            this.LNameFName});
             this.dgvMali.Location = new System.Drawing.Point(12, 46);
             this.dgvMali.Name = "dgvMali";
             this.dgvMali.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -72,6 +79,29 @@ namespace View.Mali
             this.dgvMali.Size = new System.Drawing.Size(876, 418);
             this.dgvMali.TabIndex = 2;
             this.dgvMali.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMali_CellDoubleClick);
+            // 
+            // FacMaliCode
+            // 
+            this.FacMaliCode.DataPropertyName = "FacMaliCode";
+            this.FacMaliCode.HeaderText = "FacMaliCode";
+            this.FacMaliCode.Name = "FacMaliCode";
+            this.FacMaliCode.ReadOnly = true;
+            this.FacMaliCode.Visible = false;
+            // 
+            // FMTypeCode
+            // 
+            this.FMTypeCode.DataPropertyName = "FMTypeCode";
+            this.FMTypeCode.HeaderText = "FMTypeCode";
+            this.FMTypeCode.Name = "FMTypeCode";
+            this.FMTypeCode.ReadOnly = true;
+            this.FMTypeCode.Visible = false;
+            // 
+            // LNameFName
+            // 
+            this.LNameFName.DataPropertyName = "LNameFName";
+            this.LNameFName.HeaderText = "طرف حساب";
+            this.LNameFName.Name = "LNameFName";
+            this.LNameFName.ReadOnly = true;
             // 
             // btnNew
             // 
@@ -149,6 +179,9 @@ namespace View.Mali
         private System.Windows.Forms.Label lblSearch;
         private System.Windows.Forms.TextBox txtSearch;
         private System.Windows.Forms.DataGridView dgvMali;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FMTypeCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LNameFName;
         private System.Windows.Forms.MyButton btnNew;
         private System.Windows.Forms.MyButton btnEdit;
         private System.Windows.Forms.MyButton btnDel;
