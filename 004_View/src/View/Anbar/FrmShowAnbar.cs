@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Anbar
 {
     /// <summary>
-    /// لیست انبارها: جدید (Insert)، ویرایش (F12) و حذف (Delete) با فرم انبار
+    /// Stores: add (Insert), edit (F12), delete (Delete) in the store form
     /// </summary>
     public partial class FrmShowAnbar : Form
     {

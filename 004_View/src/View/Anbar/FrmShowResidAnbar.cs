@@ -7,8 +7,8 @@ using static Controller.Enums;
 namespace View.Anbar
 {
     /// <summary>
-    /// لیست رسیدها یا حواله های انبار (Type از Enums.ResidAnbar): جدید، ویرایش و حذف با فرم
-    /// رسید و حواله انبار
+    /// Store receipts or issues (Type from Enums.ResidAnbar): add, edit, delete in the
+    /// receipt and issue form
     /// </summary>
     public partial class FrmShowResidAnbar : Form
     {

@@ -8,8 +8,8 @@ using jalneTix.App_Data;
 namespace View.Anbar
 {
     /// <summary>
-    /// انتخاب کالا با موجودی اش در یک انبار. ردیف های تیک خورده در _SelectRows برمی گردند و
-    /// وقتی تیکی نیست ردیف جاری در _SelectRow
+    /// Picks parts with their stock in a store. Ticked rows return in _SelectRows, or,
+    /// if none, the current row in _SelectRow
     /// </summary>
     public partial class UCSelectPartForAnbar : Form
     {

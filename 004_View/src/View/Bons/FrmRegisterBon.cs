@@ -7,8 +7,8 @@ using PocoClass;
 namespace View.Bons
 {
     /// <summary>
-    /// ثبت و ویرایش یک گروه بن خرید: نام، تعداد بن، مبلغ هر بن، تاریخ شروع و پایان، فعال
-    /// بودن، پیش شماره بارکد و توضیحات. پس از ثبت _Save و Bon_Code می مانند
+    /// Adds/edits a voucher group: name, voucher count, value of each, start/end date,
+    /// active, barcode prefix, note. After saving, _Save and Bon_Code stay
     /// </summary>
     public partial class FrmRegisterBon : Form
     {

@@ -5,7 +5,7 @@ using View.Personnel;
 namespace View.Contract
 {
     /// <summary>
-    /// گردش حساب پرسنل: حساب های گروه پرسنل؛ انتخاب هر کدام گردش آن را باز می کند
+    /// Personnel ledgers: the personnel group's accounts; each opens its ledger
     /// </summary>
     public class FrmF8Personnel : FrmShowRecords
     {

@@ -8,14 +8,14 @@ using Controller;
 namespace View.Contract
 {
     /// <summary>
-    /// پارامترهای ثابت قرارداد در یک سال (جدول FixedParameterContract)؛ کد -1 یعنی سال تازه
+    /// A year's fixed contract parameters (table FixedParameterContract); -1 is a new year
     /// </summary>
     public partial class FrmFixedParameter : Form
     {
         #region Constructor
         int _Id;
         TextBox[] _Boxes;
-        /// <summary>ستون های جدول به ترتیب کادرها</summary>
+        /// <summary>Table columns, in box order</summary>
         static readonly string[] Columns = { "year", "HoursInMonth", "dayInMonth", "Ezafe1", "Ezafe2", "abstract", "morkhasi", "travel1", "travel2", "InsuPayed", "BonPayed", "ChildPayed", "homePayed", "aelePayed" };
 
         public FrmFixedParameter(int id)

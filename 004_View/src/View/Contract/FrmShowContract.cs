@@ -5,7 +5,7 @@ using View.Personnel;
 namespace View.Contract
 {
     /// <summary>
-    /// لیست قراردادهای پرسنل؛ جدید و ویرایش فرم قرارداد را باز می کند
+    /// Personnel contracts; new and edit open the contract form
     /// </summary>
     public class FrmShowContract : FrmShowRecords
     {

@@ -4,7 +4,7 @@ using View.Personnel;
 namespace View.Contract
 {
     /// <summary>
-    /// انواع قرارداد
+    /// Contract type
     /// </summary>
     public class FrmShowContractType : FrmShowList
     {
@@ -18,7 +18,7 @@ namespace View.Contract
     }
 
     /// <summary>
-    /// افزودن نوع قرارداد از فرم قرارداد؛ نوع ذخیره یا انتخاب شده در 'ContractType_Code' می ماند
+    /// Adds a contract type via the contract form; saved or picked, it is in 'ContractType_Code'
     /// </summary>
     public class FrmContractType : FrmShowContractType
     {

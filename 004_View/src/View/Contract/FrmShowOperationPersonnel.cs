@@ -5,7 +5,7 @@ using View.Personnel;
 namespace View.Contract
 {
     /// <summary>
-    /// لیست عملکرد ماهانه پرسنل؛ جدید و ویرایش فرم عملکرد را باز می کند
+    /// Monthly personnel performance; new and edit open its form
     /// </summary>
     public class FrmShowOperationPersonnel : FrmShowRecords
     {

@@ -8,8 +8,8 @@ using View.Personnel;
 namespace View.Contract
 {
     /// <summary>
-    /// پارامترهای حقوق (اضافات و کسورات، مبلغی یا درصدی)؛ در حالت انتخاب، پارامتر انتخاب شده
-    /// در 'Parametrcode' می ماند
+    /// Pay parameters (additions/deductions, amount or percent); when picking, the picked
+    /// one stays in 'Parametrcode'
     /// </summary>
     public class FrmShowParametr : FrmShowList
     {

@@ -4,7 +4,7 @@ using View.Personnel;
 namespace View.Contract
 {
     /// <summary>
-    /// انواع پرداخت
+    /// Pay types
     /// </summary>
     public class FrmShowPayType : FrmShowList
     {
@@ -18,7 +18,7 @@ namespace View.Contract
     }
 
     /// <summary>
-    /// افزودن نوع پرداخت از فرم قرارداد؛ نوع ذخیره یا انتخاب شده در 'PayType_Code' می ماند
+    /// Adds a pay type via the contract form; saved or picked, it is in 'PayType_Code'
     /// </summary>
     public class FrmPayType : FrmShowPayType
     {

@@ -7,7 +7,7 @@ using Controller;
 namespace View.Customer
 {
     /// <summary>
-    /// تعریف و ویرایش یک اعتبار طرف حساب (جدول CustomerEtebar)؛ کد 0 یعنی اعتبار تازه
+    /// Adds or edits a customer credit (table CustomerEtebar); code 0 is a new credit
     /// </summary>
     public partial class FrmCustomerEtebarat : Form
     {

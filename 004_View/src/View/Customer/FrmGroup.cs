@@ -9,7 +9,7 @@ using jalneTix.App_Data;
 namespace View.Customer
 {
     /// <summary>
-    /// تعریف و ویرایش گروه طرف حساب؛ کد -1 یعنی گروه تازه
+    /// Adds or edits a customer group; -1 is a new group
     /// </summary>
     public partial class FrmGroup : Form
     {
@@ -68,7 +68,7 @@ namespace View.Customer
 
         #region Methods
         /// <summary>
-        /// گروه تازه با sp_CGroup درج می شود؛ ویرایش فقط نام و کاربر ویرایش کننده را عوض می کند
+        /// A new group is inserted by sp_CGroup; an edit changes only the name and editing user
         /// </summary>
         protected virtual void Save(string name)
         {
@@ -86,7 +86,7 @@ namespace View.Customer
     }
 
     /// <summary>
-    /// تعریف و ویرایش گروه فرعی طرف حساب (جدول CGroupFari)
+    /// Adds/edits a customer subgroup (table CGroupFari)
     /// </summary>
     public class FrmGroupFari : FrmGroup
     {

@@ -7,7 +7,7 @@ using jalneTix.App_Data;
 namespace View.Customer
 {
     /// <summary>
-    /// سابقه طرف حساب: گردش او، مانده حساب، سقف اعتبار و اعتبار باقی مانده
+    /// Customer history: turnover, balance, credit limit and credit left
     /// </summary>
     public partial class FrmSabegheCustomer : Form
     {
@@ -37,8 +37,8 @@ namespace View.Customer
         }
 
         /// <summary>
-        /// مانده بدهکار (مثبت) یا بستانکار (منفی)؛ اعتبار باقی مانده سقف اعتبار منهای بدهی است و
-        /// مانده بستانکار از اعتبار چیزی کم نمی کند
+        /// Balance: owes (positive) or is owed (negative); credit left is limit less debt, and
+        /// being owed takes nothing off it
         /// </summary>
         private void ShowMandeh(long bedBes, long etebar)
         {

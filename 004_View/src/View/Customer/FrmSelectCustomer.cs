@@ -9,8 +9,8 @@ using jalneTix.Properties;
 namespace View.Customer
 {
     /// <summary>
-    /// انتخاب طرف حساب از لیست؛ طرف حساب انتخاب شده در
-    /// 'dtSelectedCustomer'، 'CCodeStatic' و 'CCodeManualStatic' می ماند
+    /// Picks a customer from the list; the picked one is in
+    /// 'dtSelectedCustomer', 'CCodeStatic' and 'CCodeManualStatic'
     /// </summary>
     public partial class FrmSelectCustomer : Form
     {
@@ -30,7 +30,7 @@ namespace View.Customer
         }
 
         /// <summary>
-        /// فقط طرف حساب هایی که به نوع فاکتور می خورند
+        /// Only customers that fit the invoice type
         /// </summary>
         public FrmSelectCustomer(Enums.FacType fType) : this()
         {
@@ -55,7 +55,7 @@ namespace View.Customer
         }
 
         /// <summary>
-        /// فروش ها طرف حساب فروش، خریدها طرف حساب خرید و پیش فاکتورها هر دو را می گیرند؛ واسطه همیشه هست
+        /// Sales take sale customers, purchases purchase ones, pre-invoices both; brokers always
         /// </summary>
         private bool IsForFacType(DataRow p, Enums.FacType FType)
         {
@@ -84,7 +84,7 @@ namespace View.Customer
         }
 
         /// <summary>
-        /// ردیف جاری گرید از جدول کامل برداشته می شود و فرم بسته می شود
+        /// Takes the grid's current row from the full table and closes
         /// </summary>
         private void SelectCustomer()
         {
@@ -123,7 +123,7 @@ namespace View.Customer
 
         #region TextChange
         /// <summary>
-        /// جست وجو در نام، کد و تلفن های طرف حساب
+        /// Search in name, code and phones
         /// </summary>
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {

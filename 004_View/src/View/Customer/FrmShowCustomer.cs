@@ -6,7 +6,7 @@ using View.Personnel;
 namespace View.Customer
 {
     /// <summary>
-    /// لیست طرف حساب ها با مانده؛ جدید و ویرایش فرم طرف حساب را باز می کند
+    /// Customers with balance; new and edit open the customer form
     /// </summary>
     public class FrmShowCustomer : FrmShowRecords
     {

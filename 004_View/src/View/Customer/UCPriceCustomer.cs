@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace View.Customer
 {
     /// <summary>
-    /// یک الگوی فروش در فرم طرف حساب: تیک انتخاب با نام الگو و کد آن
+    /// A sale pattern on the customer form: tick, pattern name, code
     /// </summary>
     public partial class UCPriceCustomer : UserControl
     {
@@ -18,7 +18,7 @@ namespace View.Customer
         }
 
         /// <summary>
-        /// سطر الگو با ستون های Code و name
+        /// The pattern row: Code and name
         /// </summary>
         public DataRow Customerdr
         {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace View.Customer
 {
     /// <summary>
-    /// هشدار صفحه اصلی: طرف حساب هایی که چند روز است خرید نکرده اند
+    /// Main window warning: customers not buying for some days
     /// </summary>
     public partial class UcWarningCustomerDontKharid : UserControl
     {

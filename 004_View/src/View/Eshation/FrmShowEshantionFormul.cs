@@ -7,7 +7,7 @@ using View.Eshation;
 namespace View.Eshantion
 {
     /// <summary>
-    /// فرمول های اشانتیون: جدید، ویرایش و حذف با فرم فرمول اشانتیون
+    /// Gift formulas: add, edit, delete in the gift formula form
     /// </summary>
     public partial class FrmShowEshantionFormul : Form
     {

@@ -8,8 +8,8 @@ using PocoClass;
 namespace View.OffCard
 {
     /// <summary>
-    /// ثبت و ویرایش یک گروه کارت تخفیف: نام، تعداد کارت، درصد تخفیف، تاریخ شروع و پایان،
-    /// فعال بودن و پیش شماره بارکد کارت ها. پس از ثبت _Save و OffCard_Code می مانند
+    /// Adds/edits a discount card group: name, card count, discount percent, start/end
+    /// date, active, cards' barcode prefix. After saving, _Save and OffCard_Code stay
     /// </summary>
     public partial class FrmRegisterOffCard : Form
     {

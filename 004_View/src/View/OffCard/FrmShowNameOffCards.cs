@@ -7,7 +7,7 @@ using PocoClass;
 namespace View.OffCard
 {
     /// <summary>
-    /// گروه های کارت تخفیف: جدید، ویرایش، حذف و لیست کارت های هر گروه
+    /// Discount card groups: add, edit, delete and each group's cards
     /// </summary>
     public partial class FrmShowNameOffCards : Form
     {

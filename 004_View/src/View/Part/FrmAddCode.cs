@@ -7,8 +7,8 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// بارکدهای یک کالا. روی نسخه ای از جدول کار می کند؛ dtPCode و isSave پس از ثبت برای
-    /// فرم کالا می مانند
+    /// A part's barcodes in a copy of the table; dtPCode and isSave stay for the part form
+    /// after saving
     /// </summary>
     public partial class FrmAddCode : Form
     {

@@ -5,7 +5,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// تعریف و ویرایش ماده اولیه
+    /// Add or edit raw material
     /// </summary>
     public partial class FrmAddPrimery : Form
     {

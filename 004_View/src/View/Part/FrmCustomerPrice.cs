@@ -7,8 +7,8 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// الگوی قیمت فروش: نامی که فاکتور فروش نشان می دهد و سطح قیمتی (TipPrice) که با آن قیمت
-    /// می گذارد؛ 0 قیمت فروش، 1 تا 5 قیمت 1 تا 5
+    /// Sale price scheme: the name a sale invoice shows and the price level (TipPrice) it
+    /// prices by; 0 sale price, 1 to 5 price 1 to 5
     /// </summary>
     public partial class FrmCustomerPrice : Form
     {

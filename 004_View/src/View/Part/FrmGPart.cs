@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// تعریف و ویرایش گروه کالا: نام، درصد تخفیف و فعال بودن
+    /// Add/edit part group: name, discount percent, active
     /// </summary>
     public partial class FrmGPart : Form
     {

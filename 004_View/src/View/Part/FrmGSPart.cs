@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// تعریف و ویرایش زیر گروه کالا در یک گروه: نام، درصد تخفیف و فعال بودن
+    /// Add/edit part subgroup in a group: name, discount percent, active
     /// </summary>
     public partial class FrmGSPart : Form
     {

@@ -1,7 +1,7 @@
 namespace View.Part
 {
     /// <summary>
-    /// تعریف خدمات: فرم کالا که آنچه ثبت می کند خدمت است
+    /// Services: the part form, saving a service
     /// </summary>
     public class FrmKhadamat : FrmPart
     {

@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// نام سطوح قیمت (قیمت 1 تا 5) که فرم کالا و فاکتورها نشان می دهند
+    /// Price level names (price 1-5) the part form and invoices show
     /// </summary>
     public partial class FrmLabelPrice : Form
     {

@@ -6,8 +6,8 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// نقطه سفارش: کالاهای یک انبار که موجودی شان از حداقل موجودی کمتر است؛ با انتخاب
-    /// تامین کننده فقط کالاهایی که از او خریده شده
+    /// Reorder point: a store's parts whose stock is below their minimum; with a supplier
+    /// picked, only parts bought from them
     /// </summary>
     public partial class FrmListSefaresh : Form
     {

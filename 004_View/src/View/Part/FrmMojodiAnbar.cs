@@ -5,7 +5,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// موجودی یک کالا در هر انبار
+    /// One part's stock per store
     /// </summary>
     public partial class FrmMojodiAnbar : Form
     {

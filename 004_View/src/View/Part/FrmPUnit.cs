@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// تعریف و ویرایش واحد کالا: نام و اعشاری بودن مقدار
+    /// Add/edit a part unit: name and decimal quantity
     /// </summary>
     public partial class FrmPUnit : Form
     {

@@ -8,8 +8,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// گروه های کالای سریع یک سرگروه و کالاهای هر گروه؛ کالاها با انتخاب کالا (F10) اضافه
-    /// می شوند
+    /// Quick part groups of a head group, and their parts, added by the part picker (F10)
     /// </summary>
     public partial class FrmPartShowFastGroup : Form
     {

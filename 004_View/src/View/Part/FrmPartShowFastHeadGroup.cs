@@ -5,7 +5,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// سرگروه های کالای سریع: نام، حذف و گروه های هر سرگروه (FrmPartShowFastGroup)
+    /// Quick part heads: name, delete, each head's groups (FrmPartShowFastGroup)
     /// </summary>
     public partial class FrmPartShowFastHeadGroup : Form
     {

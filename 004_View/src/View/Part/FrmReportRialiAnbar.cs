@@ -7,8 +7,8 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// گزارش ریالی انبار: ارزش موجودی یک انبار و گروه به میانگین خرید، آخرین خرید، یا
-    /// میانگین خرید تا یک تاریخ
+    /// Store value report: a store and group's stock at average buy, last buy, or average
+    /// buy up to a date
     /// </summary>
     public partial class FrmReportRialiAnbar : Form
     {

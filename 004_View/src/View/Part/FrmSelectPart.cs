@@ -11,7 +11,7 @@ using jalneTix.Properties;
 namespace View.Part
 {
     /// <summary>
-    /// انتخاب کالا (F10): the part picker that invoices, vouchers, cheques and reports open. One part
+    /// The part picker (F10) that invoices, vouchers, cheques and reports open. One part
     /// comes back in dtSelectedPart; parts ticked in the Select column come back in dtSelectedParts.
     /// Parts edited from here (F12) are listed in Updated, so the caller can refresh its rows.
     /// </summary>

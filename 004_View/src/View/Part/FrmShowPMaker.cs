@@ -5,8 +5,8 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// لیست سازنده های کالا. با IsSelect سازنده ردیف انتخاب شده (Enter یا دوبار کلیک) در
-    /// MakerCode برمی گردد؛ بدون آن دوبار کلیک سازنده را ویرایش می کند
+    /// Part makers. With IsSelect the picked row's maker (Enter or double click) comes back
+    /// in MakerCode; without it a double click edits the maker
     /// </summary>
     public partial class FrmShowPMaker : Form
     {

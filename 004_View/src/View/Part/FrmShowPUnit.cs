@@ -5,7 +5,7 @@ using jalneTix.App_Data;
 namespace View.Part
 {
     /// <summary>
-    /// لیست واحدهای کالا: جدید (Insert)، ویرایش (F12) و حذف (Delete)
+    /// Part units: add (Insert), edit (F12) and delete (Delete)
     /// </summary>
     public partial class FrmShowPUnit : Form
     {

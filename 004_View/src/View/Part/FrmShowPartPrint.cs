@@ -9,7 +9,7 @@ using Stimulsoft.Report;
 namespace View.Part
 {
     /// <summary>
-    /// چاپ کالا: لیست کالاهای یک گروه با قیمت و موجودی، و چاپ آن با گزارش لیست کالا
+    /// Prints a group's parts with price and stock through the part list report
     /// </summary>
     public partial class FrmShowPartPrint : Form
     {

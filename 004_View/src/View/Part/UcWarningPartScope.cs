@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace View.Part
 {
     /// <summary>
-    /// هشدار کالاهای خارج از حداقل و حداکثر موجودی، در پنل هشدارهای صفحه اصلی
+    /// Warning: parts out of min-max stock, in the main window's warnings
     /// </summary>
     public partial class UcWarningPartScope : UserControl
     {

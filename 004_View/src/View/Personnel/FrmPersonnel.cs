@@ -8,7 +8,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// تعریف و ویرایش پرسنل؛ از منوی شرکا با نوع مالک باز می شود
+    /// Personnel add/edit; the partners menu opens it as owner
     /// </summary>
     public partial class FrmPersonnel : Form
     {
@@ -19,7 +19,7 @@ namespace View.Personnel
         Enums.CustomerType? _CType;
 
         /// <summary>
-        /// پرسنل تازه؛ برای شرکا نوع پرسنل مالک (1) است
+        /// New personnel; partners get owner type (1)
         /// </summary>
         public FrmPersonnel(Enums.CustomerType CType)
         {
@@ -28,8 +28,8 @@ namespace View.Personnel
             Utility.CheckPermission(Enums.PermissionType.Personnel, btnSave);
         }
 
-        /// <param name="PersonnelCode">پرسنل ویرایش شونده</param>
-        /// <param name="LockType">نوع پرسنل عوض نشود (مثلا بازاریاب یک خط فروش)</param>
+        /// <param name="PersonnelCode">Person to edit</param>
+        /// <param name="LockType">Type is locked (e.g. a sell line's visitor)</param>
         public FrmPersonnel(int PersonnelCode, bool LockType)
         {
             InitializeComponent();
@@ -134,8 +134,8 @@ namespace View.Personnel
 
         #region Methods
         /// <summary>
-        /// کد ملی، اگر وارد شده، ده رقم است؛ موبایل، اگر وارد شده، یازده رقم و با 09 شروع می شود.
-        /// خالی یعنی درست، وگرنه متن خطاها.
+        /// A national code, if given, has ten digits; a mobile, if given, eleven, starting 09.
+        /// Empty if valid, else the errors.
         /// </summary>
         private string CheckInfo()
         {

@@ -7,8 +7,8 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// گزارش ریالی بازاریاب و تحویلدار در یک روز: با تحویلدار، گزارش تحویلدار و بی آن گزارش
-    /// بازاریاب از sp_Direction
+    /// A day's visitor/deliverer value report: with a deliverer, by deliverer; else by
+    /// visitor, from sp_Direction
     /// </summary>
     public partial class FrmReportRialiVisitor_Tahvil : Form
     {
@@ -60,7 +60,7 @@ namespace View.Personnel
     }
 
     /// <summary>
-    /// عملکرد بازاریابان و تحویلداران از FacCls.ReportVisitor_Tahvildar؛ این گزارش تاریخ ندارد
+    /// Visitor and deliverer performance from FacCls.ReportVisitor_Tahvildar; it has no date
     /// </summary>
     public class FrmReportPerformanceVistor_Tahvildar : FrmReportRialiVisitor_Tahvil
     {
@@ -77,8 +77,8 @@ namespace View.Personnel
     }
 
     /// <summary>
-    /// کالاهای تحویلدار در یک روز از FacCls.ShowPartVisitor_Tahvildar: کالاهای فروش (سالم) و
-    /// ضایعات، جدا شده با FMTypeCode، در فرم کالاها
+    /// A deliverer's parts on a day from FacCls.ShowPartVisitor_Tahvildar: sold (sound) and
+    /// waste, split by FMTypeCode, in the parts form
     /// </summary>
     public class FrmReportPartVistor_Tahvildar : FrmReportRialiVisitor_Tahvil
     {

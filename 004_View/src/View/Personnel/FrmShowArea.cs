@@ -3,7 +3,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// تعریف منطقه
+    /// Area setup
     /// </summary>
     public class FrmShowArea : FrmShowList
     {

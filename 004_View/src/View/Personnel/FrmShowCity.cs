@@ -3,7 +3,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// تعریف شهر در یک استان؛ کد شهر را کاربر می دهد
+    /// Cities of a state; the user gives the code
     /// </summary>
     public class FrmShowCity : FrmShowList
     {

@@ -3,7 +3,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// تعریف کشور؛ کد کشور را کاربر می دهد
+    /// Countries; the user gives the code
     /// </summary>
     public class FrmShowCountry : FrmShowList
     {

@@ -3,7 +3,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// مسیرهای پخش، هر مسیر در یک شهر؛ مسیر انتخاب شده در 'SelectedDirection' می ماند
+    /// Delivery routes, each in a city; the picked one stays in 'SelectedDirection'
     /// </summary>
     public class FrmShowDirection : FrmShowList
     {
@@ -20,7 +20,7 @@ namespace View.Personnel
     }
 
     /// <summary>
-    /// افزودن مسیر از فرم طرف حساب
+    /// Add route via customer form
     /// </summary>
     public class FrmDirection : FrmShowDirection
     {

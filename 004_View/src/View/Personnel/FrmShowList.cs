@@ -7,20 +7,20 @@ using Controller;
 namespace View.Personnel
 {
     /// <summary>
-    /// لیست تعریف های ساده (کشور، استان، شهر، منطقه، مسیر، نوع قرارداد، نوع پرداخت ...) با درج،
-    /// ویرایش و حذف؛ هر فرم فرزند ستون ها و توابع App_Data خود را می دهد.
-    /// دوبار کلیک یا Enter روی سطر، کد آن را در 'SelectedCode' می گذارد و فرم را می بندد.
+    /// Simple definitions (country, state, city, area, route, contract type, pay type ...)
+    /// with add, edit, delete; each child gives its columns and App_Data calls.
+    /// Double click or Enter on a row puts its code in 'SelectedCode' and closes.
     /// </summary>
     public partial class FrmShowList : Form
     {
         #region Fields
         public int SelectedCode = -1;
-        /// <summary>دوبار کلیک سطر را انتخاب می کند و فرم را می بندد</summary>
+        /// <summary>Double click picks the row and closes the form</summary>
         protected bool IsSelect = true;
 
         protected Func<DataTable> ShowInGrid;
         protected Func<DataTable> ShowParents;
-        /// <summary>کد دستی، نام، کد والد؛ کد سطر تازه را برمی گرداند (یا -1)</summary>
+        /// <summary>Manual code, name, parent code; returns new code or -1</summary>
         protected Func<int, string, int, int> Insert;
         protected Action<int, string, int> Update;
         protected Action<int> Delete;
@@ -30,13 +30,13 @@ namespace View.Personnel
         #endregion
 
         #region Constructor
-        /// <param name="title">عنوان فرم</param>
-        /// <param name="keyColumn">ستون کد</param>
-        /// <param name="nameColumn">ستون نام</param>
-        /// <param name="manualCode">کد را کاربر وارد می کند</param>
-        /// <param name="parentTitle">عنوان والد (مثلا استان برای شهر)؛ خالی یعنی بی والد</param>
-        /// <param name="parentColumn">ستون کد والد در سطرها و در لیست والدها</param>
-        /// <param name="parentName">ستون نام در لیست والدها</param>
+        /// <param name="title">Form title</param>
+        /// <param name="keyColumn">Code column</param>
+        /// <param name="nameColumn">Name column</param>
+        /// <param name="manualCode">User enters code</param>
+        /// <param name="parentTitle">Parent label (e.g. state for city); empty: none</param>
+        /// <param name="parentColumn">Parent code column, in rows and parents</param>
+        /// <param name="parentName">Name column of parents</param>
         public FrmShowList(string title, string keyColumn, string nameColumn, bool manualCode = false,
             string parentTitle = "", string parentColumn = "", string parentName = "")
         {
@@ -92,7 +92,7 @@ namespace View.Personnel
         }
 
         /// <summary>
-        /// سطر جاری در کادرهای ویرایش می آید
+        /// Current row fills the edit boxes
         /// </summary>
         private void dgvList_SelectionChanged(object sender, EventArgs e)
         {
@@ -139,7 +139,7 @@ namespace View.Personnel
         }
 
         /// <summary>
-        /// بدون سطر انتخابی درج و با سطر انتخابی ویرایش می شود؛ کد دستی باید عدد باشد
+        /// Inserts with no row picked, else edits it; a manual code must be a number
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {

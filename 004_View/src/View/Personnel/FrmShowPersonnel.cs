@@ -7,8 +7,8 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// لیست پرسنل؛ در حالت انتخاب کد پرسنل انتخاب شده در 'SelectedPerosonel' می ماند و در حالت
-    /// شرکا فقط نوع 1 (مالک) دیده می شود
+    /// Personnel; when picking, the picked code stays in 'SelectedPerosonel', and for partners
+    /// only type 1 (owner) shows
     /// </summary>
     public class FrmShowPersonnel : FrmShowRecords
     {

@@ -3,7 +3,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// درخواست های پرسنل از انبار
+    /// Personnel's store requests
     /// </summary>
     public class FrmShowPersonnelOrders : FrmShowRecords
     {

@@ -7,9 +7,9 @@ using jalneTix.Properties;
 namespace View.Personnel
 {
     /// <summary>
-    /// لیست سطرها با جست وجو، جدید، ویرایش و حذف که هر کدام فرم خود را باز می کنند؛ فرم فرزند
-    /// ستون ها و کارها را می دهد. در حالت انتخاب، Enter یا دوبار کلیک سطر را در 'SelectedRow'
-    /// می گذارد و فرم را می بندد.
+    /// Rows with search, new, edit and delete, each opening its own form; the child form gives
+    /// the columns and actions. When picking, Enter or double click puts the row in
+    /// 'SelectedRow' and closes the form.
     /// </summary>
     public partial class FrmShowRecords : Form
     {
@@ -79,8 +79,8 @@ namespace View.Personnel
         }
 
         /// <summary>
-        /// در حالت انتخاب سطر برگردانده و فرم بسته می شود، وگرنه فرم ویرایش آن باز می شود، مگر
-        /// آنکه دسترسی نقش دکمه ویرایش را بسته باشد
+        /// When picking, returns the row and closes; else opens its edit form, unless the role's
+        /// access disabled the edit button
         /// </summary>
         void ChooseRow()
         {
@@ -110,7 +110,7 @@ namespace View.Personnel
         }
 
         /// <summary>
-        /// جست وجو در ستون های جست وجو (از ابتدا یا هر جای متن بنا به تنظیمات)
+        /// Search in SearchColumns (from the start or anywhere, per settings)
         /// </summary>
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {

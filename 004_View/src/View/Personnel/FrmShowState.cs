@@ -3,7 +3,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// تعریف استان در یک کشور؛ کد استان را کاربر می دهد
+    /// States of a country; the user gives the code
     /// </summary>
     public class FrmShowState : FrmShowList
     {

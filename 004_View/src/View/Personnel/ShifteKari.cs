@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Personnel
 {
     /// <summary>
-    /// شیفت های کاری با ساعت شروع و پایان
+    /// Work shifts: start and end times
     /// </summary>
     public class ShifteKari : FrmShowList
     {

@@ -10,7 +10,7 @@ using View.Part;
 namespace View.Product
 {
     /// <summary>
-    /// فرمول تولید: محصول، قیمت تمام شده و مواد اولیه ای که هر واحد آن مصرف می کند (FIndex)
+    /// Production formula (FIndex): product, cost price and the raw materials one unit uses
     /// </summary>
     public partial class FrmProductFormul : Form
     {

@@ -8,8 +8,8 @@ using jalneTix.App_Data;
 namespace View.Product
 {
     /// <summary>
-    /// ثبت تولید یک روز: تعداد تولید هر محصول دارای فرمول، با ساعت کار، تعداد نفرات و توضیح؛
-    /// مواد اولیه بنا بر فرمول تولید کم می شوند
+    /// A day's production: count of each product with a formula, work hours, staff count and
+    /// note; raw materials drop by the formula
     /// </summary>
     public partial class FrmProduction : Form
     {

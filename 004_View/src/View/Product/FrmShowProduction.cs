@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Product
 {
     /// <summary>
-    /// گزارش تولیدات: تولید هر محصول در هر روز با فروش و موجودی آن؛ تولید جدید و حذف یک تولید
+    /// Production report: each product's output per day, its sales and stock; new and delete
     /// </summary>
     public partial class FrmShowProduction : Form
     {

@@ -7,8 +7,8 @@ using jalneTix.App_Data;
 namespace View.Product
 {
     /// <summary>
-    /// مصرف کالاهای مصرفی در هر روز: ثبت مصرف یک کالا (که کالاهای فرمول مصرفش را کم می کند)
-    /// و حذف مصرف های یک روز
+    /// Daily use of consumables: adds a part's use (taking off its use formula's parts) and
+    /// deletes a day's uses
     /// </summary>
     public partial class FrmShowUsagetion : Form
     {

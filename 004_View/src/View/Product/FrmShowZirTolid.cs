@@ -5,7 +5,7 @@ using jalneTix.App_Data;
 namespace View.Product
 {
     /// <summary>
-    /// زیرمجموعه تولید: مواد اولیه هر محصول بنا بر فرمول های تولید
+    /// Production subset: raw materials of each product by formula
     /// </summary>
     public partial class FrmShowZirTolid : Form
     {

@@ -8,7 +8,7 @@ using View.Part;
 namespace View.Product
 {
     /// <summary>
-    /// کسر و اضافه یک ماده اولیه در یک تاریخ
+    /// Deduct and add raw material on a date
     /// </summary>
     public partial class FrmSubAddProduct : Form
     {

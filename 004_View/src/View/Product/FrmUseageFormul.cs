@@ -6,7 +6,7 @@ using jalneTix.App_Data;
 namespace View.Product
 {
     /// <summary>
-    /// فرمول مصرف: کالاهایی که هر واحد یک کالای مصرفی از انبار کم می کند
+    /// Use formula: parts one unit of a consumable takes from stock
     /// </summary>
     public partial class FrmUseageFormul : Form
     {

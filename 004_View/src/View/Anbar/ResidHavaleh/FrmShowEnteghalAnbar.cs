@@ -7,8 +7,8 @@ using static Controller.Enums;
 namespace View.Anbar.ResidHavaleh
 {
     /// <summary>
-    /// حواله های انتقال بین انبارها: هر انتقال یک حواله خروج از انبار مبدا و یک رسید ورود به
-    /// انبار مقصد است (FrmAddNewDoc)
+    /// Transfers between stores: each is an issue from the source store and a receipt to
+    /// the target store (FrmAddNewDoc)
     /// </summary>
     public partial class FrmShowEnteghalAnbar : Form
     {

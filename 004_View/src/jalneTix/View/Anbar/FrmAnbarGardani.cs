@@ -11,7 +11,7 @@ using View.Anbar;
 namespace jalneTix.View.Anbar
 {
     /// <summary>
-    /// Stock count (انبارگردانی): the counted number of each part of a store in an open count
+    /// Stock count: the counted number of each part of a store in an open count
     /// (AnbarGardani). A new entry lists the store's parts with their stock; editing lists what was
     /// already counted. The difference from the stock is kept as a positive or negative count.
     /// </summary>

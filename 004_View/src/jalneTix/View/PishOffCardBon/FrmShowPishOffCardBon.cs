@@ -7,7 +7,7 @@ using View;
 namespace jalneTix.View.PishOffCardBon
 {
     /// <summary>
-    /// The prefixes (پیش شماره) of discount cards, or of bons: each a name and the number the
+    /// The prefixes of discount cards, or of bons: each a name and the number the
     /// card's barcode starts with. A prefix that barcodes already use is not deleted.
     /// </summary>
     public partial class FrmShowPishOffCardBon : Form

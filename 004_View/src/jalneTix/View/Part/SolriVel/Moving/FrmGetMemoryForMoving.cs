@@ -11,8 +11,8 @@ namespace jalneTix.View.Part.SolriVel.Moving
 {
     /// <summary>
     /// Moves products between the memories of a Mahak scale: one UCMovingConfig a move, either a
-    /// swap of the two memories (جا به جایی) or the product of the first memory put in place of
-    /// the second, the first left empty (جایگزینی). The Karin and Radin scales' windows take the
+    /// swap of the two memories (RbMoving) or the product of the first memory put in place of
+    /// the second, the first left empty (RbRemove). The Karin and Radin scales' windows take the
     /// same rows and send in their own way (SendMoving).
     /// </summary>
     public partial class FrmGetMemoryForMoving : Form
