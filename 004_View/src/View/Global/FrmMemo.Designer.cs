@@ -27,6 +27,8 @@ namespace View.Global
             this.btnDel = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.dgvMemo = new System.Windows.Forms.DataGridView();
+            this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Description = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMemo)).BeginInit();
             this.SuspendLayout();
@@ -145,7 +147,8 @@ namespace View.Global
             this.dgvMemo.BackgroundColor = System.Drawing.Color.White;
             this.dgvMemo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMemo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            });
+            this.Date,
+            this.Description});
             this.dgvMemo.Location = new System.Drawing.Point(0, 126);
             this.dgvMemo.MultiSelect = false;
             this.dgvMemo.ReadOnly = true;
@@ -154,6 +157,20 @@ namespace View.Global
             this.dgvMemo.Size = new System.Drawing.Size(640, 324);
             this.dgvMemo.TabIndex = 5;
             this.dgvMemo.Name = "dgvMemo";
+            // 
+            // Date
+            // 
+            this.Date.DataPropertyName = "Date";
+            this.Date.HeaderText = "تاریخ";
+            this.Date.Name = "Date";
+            this.Date.ReadOnly = true;
+            // 
+            // Description
+            // 
+            this.Description.DataPropertyName = "Description";
+            this.Description.HeaderText = "توضیحات";
+            this.Description.Name = "Description";
+            this.Description.ReadOnly = true;
             // 
             // FrmMemo
             // 
@@ -199,5 +216,7 @@ namespace View.Global
         private System.Windows.Forms.MyButton btnDel;
         private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView dgvMemo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Date;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Description;
     }
 }
