@@ -33,6 +33,13 @@ namespace View.Sanad
             this.lblMoeen = new System.Windows.Forms.Label();
             this.cmbMoeen = new System.Windows.Forms.ComboBox();
             this.dgvReport = new System.Windows.Forms.DataGridView();
+            this.SCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Comment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bb = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Remind = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).BeginInit();
             this.SuspendLayout();
@@ -79,6 +86,14 @@ namespace View.Sanad
             this.dgvReport.AllowUserToDeleteRows = false;
             this.dgvReport.BackgroundColor = System.Drawing.Color.White;
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvReport.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SCode,
+            this.Date,
+            this.Comment,
+            this.Bed,
+            this.Bes,
+            this.bb,
+            this.Remind});
             this.dgvReport.Location = new System.Drawing.Point(12, 46);
             this.dgvReport.Name = "dgvReport";
             this.dgvReport.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -89,6 +104,55 @@ namespace View.Sanad
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(836, 398);
             this.dgvReport.TabIndex = 4;
+            // 
+            // SCode
+            // 
+            this.SCode.DataPropertyName = "SCode";
+            this.SCode.HeaderText = "ش سند";
+            this.SCode.Name = "SCode";
+            this.SCode.ReadOnly = true;
+            // 
+            // Date
+            // 
+            this.Date.DataPropertyName = "Date";
+            this.Date.HeaderText = "تاریخ";
+            this.Date.Name = "Date";
+            this.Date.ReadOnly = true;
+            // 
+            // Comment
+            // 
+            this.Comment.DataPropertyName = "Comment";
+            this.Comment.HeaderText = "شرح";
+            this.Comment.Name = "Comment";
+            this.Comment.ReadOnly = true;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکار";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکار";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
+            // 
+            // bb
+            // 
+            this.bb.DataPropertyName = "bb";
+            this.bb.HeaderText = "تش";
+            this.bb.Name = "bb";
+            this.bb.ReadOnly = true;
+            // 
+            // Remind
+            // 
+            this.Remind.DataPropertyName = "Remind";
+            this.Remind.HeaderText = "مانده";
+            this.Remind.Name = "Remind";
+            this.Remind.ReadOnly = true;
             // 
             // btnReturn
             // 
@@ -134,6 +198,13 @@ namespace View.Sanad
         private System.Windows.Forms.Label lblMoeen;
         private System.Windows.Forms.ComboBox cmbMoeen;
         private System.Windows.Forms.DataGridView dgvReport;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Date;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Comment;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bb;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Remind;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -34,6 +34,8 @@ namespace View.Sanad
             this.txtToDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnShow = new System.Windows.Forms.MyButton();
             this.dgvReport = new System.Windows.Forms.DataGridView();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblResultTitle = new System.Windows.Forms.Label();
             this.lblResult = new System.Windows.Forms.Label();
             this.btnReturn = new System.Windows.Forms.MyButton();
@@ -92,6 +94,9 @@ namespace View.Sanad
             this.dgvReport.AllowUserToDeleteRows = false;
             this.dgvReport.BackgroundColor = System.Drawing.Color.White;
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvReport.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Bed,
+            this.Bes});
             this.dgvReport.Location = new System.Drawing.Point(12, 48);
             this.dgvReport.Name = "dgvReport";
             this.dgvReport.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -102,6 +107,20 @@ namespace View.Sanad
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(796, 396);
             this.dgvReport.TabIndex = 5;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکار";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکار";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
             // 
             // lblResultTitle
             // 
@@ -171,6 +190,8 @@ namespace View.Sanad
         private System.Windows.Forms.MyMaskedTextBox txtToDate;
         private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.DataGridView dgvReport;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
         private System.Windows.Forms.Label lblResultTitle;
         private System.Windows.Forms.Label lblResult;
         private System.Windows.Forms.MyButton btnReturn;

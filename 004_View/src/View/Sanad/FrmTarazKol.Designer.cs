@@ -40,6 +40,10 @@ namespace View.Sanad
             this.txtToDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnShow = new System.Windows.Forms.MyButton();
             this.dgvTaraz = new System.Windows.Forms.DataGridView();
+            this.KolCode1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SarfaslName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblSumBedTitle = new System.Windows.Forms.Label();
             this.lblSumBed = new System.Windows.Forms.Label();
             this.lblSumBesTitle = new System.Windows.Forms.Label();
@@ -149,6 +153,11 @@ namespace View.Sanad
             this.dgvTaraz.AllowUserToDeleteRows = false;
             this.dgvTaraz.BackgroundColor = System.Drawing.Color.White;
             this.dgvTaraz.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvTaraz.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.KolCode1,
+            this.SarfaslName,
+            this.Bed,
+            this.Bes});
             this.dgvTaraz.Location = new System.Drawing.Point(12, 48);
             this.dgvTaraz.Name = "dgvTaraz";
             this.dgvTaraz.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -159,6 +168,34 @@ namespace View.Sanad
             this.dgvTaraz.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTaraz.Size = new System.Drawing.Size(856, 416);
             this.dgvTaraz.TabIndex = 11;
+            // 
+            // KolCode1
+            // 
+            this.KolCode1.DataPropertyName = "KolCode";
+            this.KolCode1.HeaderText = "کل";
+            this.KolCode1.Name = "KolCode1";
+            this.KolCode1.ReadOnly = true;
+            // 
+            // SarfaslName
+            // 
+            this.SarfaslName.DataPropertyName = "SarfaslName";
+            this.SarfaslName.HeaderText = "نام حساب";
+            this.SarfaslName.Name = "SarfaslName";
+            this.SarfaslName.ReadOnly = true;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکار";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکار";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
             // 
             // lblSumBedTitle
             // 
@@ -261,7 +298,11 @@ namespace View.Sanad
         private System.Windows.Forms.Label lblToDate;
         private System.Windows.Forms.MyMaskedTextBox txtToDate;
         private System.Windows.Forms.MyButton btnShow;
-        private System.Windows.Forms.DataGridView dgvTaraz;
+        protected System.Windows.Forms.DataGridView dgvTaraz;
+        private System.Windows.Forms.DataGridViewTextBoxColumn KolCode1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SarfaslName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
         private System.Windows.Forms.Label lblSumBedTitle;
         private System.Windows.Forms.Label lblSumBed;
         private System.Windows.Forms.Label lblSumBesTitle;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using jalneTix.App_Data;
 
 namespace View.Sanad
@@ -13,6 +14,7 @@ namespace View.Sanad
         {
             ByKol = true;
             Text = "تراز معین";
+            dgvTaraz.Columns.Add(new DataGridViewTextBoxColumn { Name = "MoeenCode", DataPropertyName = "MoeenCode", HeaderText = "معین", ReadOnly = true });
         }
 
         protected override DataTable ShowTaraz(int fromSCode, int toSCode, DateTime fromDate, DateTime toDate)
