@@ -29,7 +29,10 @@ namespace View.Sanad
         private void InitializeComponent()
         {
             this.dgvSanad = new System.Windows.Forms.DataGridView();
+            this.SCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvSanadList = new System.Windows.Forms.DataGridView();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSanad)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSanadList)).BeginInit();
@@ -41,6 +44,8 @@ namespace View.Sanad
             this.dgvSanad.AllowUserToDeleteRows = false;
             this.dgvSanad.BackgroundColor = System.Drawing.Color.White;
             this.dgvSanad.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvSanad.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SCode});
             this.dgvSanad.Location = new System.Drawing.Point(12, 12);
             this.dgvSanad.Name = "dgvSanad";
             this.dgvSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -54,12 +59,22 @@ namespace View.Sanad
             this.dgvSanad.TabIndex = 0;
             this.dgvSanad.SelectionChanged += new System.EventHandler(this.dgvSanad_SelectionChanged);
             // 
+            // SCode
+            // 
+            this.SCode.DataPropertyName = "SCode";
+            this.SCode.HeaderText = "ش.سند";
+            this.SCode.Name = "SCode";
+            this.SCode.ReadOnly = true;
+            // 
             // dgvSanadList
             // 
             this.dgvSanadList.AllowUserToAddRows = false;
             this.dgvSanadList.AllowUserToDeleteRows = false;
             this.dgvSanadList.BackgroundColor = System.Drawing.Color.White;
             this.dgvSanadList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvSanadList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Bed,
+            this.Bes});
             this.dgvSanadList.Location = new System.Drawing.Point(12, 270);
             this.dgvSanadList.Name = "dgvSanadList";
             this.dgvSanadList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -70,6 +85,20 @@ namespace View.Sanad
             this.dgvSanadList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSanadList.Size = new System.Drawing.Size(856, 234);
             this.dgvSanadList.TabIndex = 1;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکاری";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکاری";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
             // 
             // btnReturn
             // 
@@ -109,7 +138,10 @@ namespace View.Sanad
         #endregion
 
         private System.Windows.Forms.DataGridView dgvSanad;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SCode;
         private System.Windows.Forms.DataGridView dgvSanadList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
         private System.Windows.Forms.MyButton btnReturn;
     }
 }

@@ -32,6 +32,7 @@ namespace View.Sanad
             this.txtComment = new System.Windows.Forms.TextBox();
             this.btnNew = new System.Windows.Forms.MyButton();
             this.dgvComment = new System.Windows.Forms.DataGridView();
+            this.Comment = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnSelect = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvComment)).BeginInit();
@@ -69,6 +70,8 @@ namespace View.Sanad
             this.dgvComment.AllowUserToDeleteRows = false;
             this.dgvComment.BackgroundColor = System.Drawing.Color.White;
             this.dgvComment.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvComment.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Comment});
             this.dgvComment.Location = new System.Drawing.Point(12, 46);
             this.dgvComment.Name = "dgvComment";
             this.dgvComment.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -80,6 +83,13 @@ namespace View.Sanad
             this.dgvComment.Size = new System.Drawing.Size(536, 318);
             this.dgvComment.TabIndex = 3;
             this.dgvComment.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvComment_CellDoubleClick);
+            // 
+            // Comment
+            // 
+            this.Comment.DataPropertyName = "Comment";
+            this.Comment.HeaderText = "شرح";
+            this.Comment.Name = "Comment";
+            this.Comment.ReadOnly = true;
             // 
             // btnSelect
             // 
@@ -135,6 +145,7 @@ namespace View.Sanad
         private System.Windows.Forms.TextBox txtComment;
         private System.Windows.Forms.MyButton btnNew;
         private System.Windows.Forms.DataGridView dgvComment;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Comment;
         private System.Windows.Forms.MyButton btnSelect;
         private System.Windows.Forms.MyButton btnReturn;
     }

@@ -31,6 +31,8 @@ namespace View.Sanad
             this.lblSCodeTitle = new System.Windows.Forms.Label();
             this.lblSCode = new System.Windows.Forms.Label();
             this.dgvSanadList = new System.Windows.Forms.DataGridView();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblSumBedTitle = new System.Windows.Forms.Label();
             this.lblSumBed = new System.Windows.Forms.Label();
             this.lblSumBesTitle = new System.Windows.Forms.Label();
@@ -63,6 +65,9 @@ namespace View.Sanad
             this.dgvSanadList.AllowUserToDeleteRows = false;
             this.dgvSanadList.BackgroundColor = System.Drawing.Color.White;
             this.dgvSanadList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvSanadList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Bed,
+            this.Bes});
             this.dgvSanadList.Location = new System.Drawing.Point(12, 42);
             this.dgvSanadList.Name = "dgvSanadList";
             this.dgvSanadList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -73,6 +78,20 @@ namespace View.Sanad
             this.dgvSanadList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSanadList.Size = new System.Drawing.Size(796, 362);
             this.dgvSanadList.TabIndex = 2;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکاری";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکاری";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
             // 
             // lblSumBedTitle
             // 
@@ -158,6 +177,8 @@ namespace View.Sanad
         private System.Windows.Forms.Label lblSCodeTitle;
         private System.Windows.Forms.Label lblSCode;
         private System.Windows.Forms.DataGridView dgvSanadList;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
         private System.Windows.Forms.Label lblSumBedTitle;
         private System.Windows.Forms.Label lblSumBed;
         private System.Windows.Forms.Label lblSumBesTitle;

@@ -38,6 +38,15 @@ namespace View.Sanad
             this.txtToDate = new System.Windows.Forms.MyMaskedTextBox();
             this.btnShow = new System.Windows.Forms.MyButton();
             this.dgvSanad = new System.Windows.Forms.DataGridView();
+            this.SCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bed = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Bes = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FacMaliCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChequeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ChStateCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FacMaliCodeManual = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnNew = new System.Windows.Forms.MyButton();
             this.btnEdit = new System.Windows.Forms.MyButton();
             this.btnDel = new System.Windows.Forms.MyButton();
@@ -130,6 +139,16 @@ namespace View.Sanad
             this.dgvSanad.AllowUserToDeleteRows = false;
             this.dgvSanad.BackgroundColor = System.Drawing.Color.White;
             this.dgvSanad.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvSanad.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SCode,
+            this.SType,
+            this.Date,
+            this.Bed,
+            this.Bes,
+            this.FacMaliCode,
+            this.ChequeCode,
+            this.ChStateCode,
+            this.FacMaliCodeManual});
             this.dgvSanad.Location = new System.Drawing.Point(12, 48);
             this.dgvSanad.Name = "dgvSanad";
             this.dgvSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -141,6 +160,73 @@ namespace View.Sanad
             this.dgvSanad.Size = new System.Drawing.Size(876, 416);
             this.dgvSanad.TabIndex = 9;
             this.dgvSanad.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSanad_CellDoubleClick);
+            // 
+            // SCode
+            // 
+            this.SCode.DataPropertyName = "SCode";
+            this.SCode.HeaderText = "ش.سند";
+            this.SCode.Name = "SCode";
+            this.SCode.ReadOnly = true;
+            // 
+            // SType
+            // 
+            this.SType.DataPropertyName = "SType";
+            this.SType.HeaderText = "SType";
+            this.SType.Name = "SType";
+            this.SType.ReadOnly = true;
+            this.SType.Visible = false;
+            // 
+            // Date
+            // 
+            this.Date.DataPropertyName = "Date";
+            this.Date.HeaderText = "تاریخ";
+            this.Date.Name = "Date";
+            this.Date.ReadOnly = true;
+            // 
+            // Bed
+            // 
+            this.Bed.DataPropertyName = "Bed";
+            this.Bed.HeaderText = "بدهکاری";
+            this.Bed.Name = "Bed";
+            this.Bed.ReadOnly = true;
+            // 
+            // Bes
+            // 
+            this.Bes.DataPropertyName = "Bes";
+            this.Bes.HeaderText = "بستانکاری";
+            this.Bes.Name = "Bes";
+            this.Bes.ReadOnly = true;
+            // 
+            // FacMaliCode
+            // 
+            this.FacMaliCode.DataPropertyName = "FacMaliCode";
+            this.FacMaliCode.HeaderText = "FacMaliCode";
+            this.FacMaliCode.Name = "FacMaliCode";
+            this.FacMaliCode.ReadOnly = true;
+            this.FacMaliCode.Visible = false;
+            // 
+            // ChequeCode
+            // 
+            this.ChequeCode.DataPropertyName = "ChequeCode";
+            this.ChequeCode.HeaderText = "ChequeCode";
+            this.ChequeCode.Name = "ChequeCode";
+            this.ChequeCode.ReadOnly = true;
+            this.ChequeCode.Visible = false;
+            // 
+            // ChStateCode
+            // 
+            this.ChStateCode.DataPropertyName = "ChStateCode";
+            this.ChStateCode.HeaderText = "ChStateCode";
+            this.ChStateCode.Name = "ChStateCode";
+            this.ChStateCode.ReadOnly = true;
+            this.ChStateCode.Visible = false;
+            // 
+            // FacMaliCodeManual
+            // 
+            this.FacMaliCodeManual.DataPropertyName = "FacMaliCodeManual";
+            this.FacMaliCodeManual.HeaderText = "ش.فاکتور";
+            this.FacMaliCodeManual.Name = "FacMaliCodeManual";
+            this.FacMaliCodeManual.ReadOnly = true;
             // 
             // btnNew
             // 
@@ -232,6 +318,15 @@ namespace View.Sanad
         private System.Windows.Forms.MyMaskedTextBox txtToDate;
         private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.DataGridView dgvSanad;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Date;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bed;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Bes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChequeCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ChStateCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual;
         private System.Windows.Forms.MyButton btnNew;
         private System.Windows.Forms.MyButton btnEdit;
         private System.Windows.Forms.MyButton btnDel;
