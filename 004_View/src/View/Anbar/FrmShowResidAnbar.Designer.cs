@@ -35,6 +35,7 @@ namespace View.Anbar
             this.btnDel = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.dgvResid = new System.Windows.Forms.DataGridView();
+            this.Type = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvResid)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -122,6 +123,8 @@ namespace View.Anbar
             this.dgvResid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvResid.BackgroundColor = System.Drawing.Color.White;
             this.dgvResid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvResid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Type});
             this.dgvResid.AllowUserToAddRows = false;
             this.dgvResid.AllowUserToDeleteRows = false;
             this.dgvResid.AllowUserToResizeRows = false;
@@ -134,6 +137,13 @@ namespace View.Anbar
             this.dgvResid.Size = new System.Drawing.Size(800, 436);
             this.dgvResid.TabIndex = 6;
             this.dgvResid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResid_CellDoubleClick);
+            // 
+            // Type
+            // 
+            this.Type.DataPropertyName = "Type";
+            this.Type.HeaderText = "نوع";
+            this.Type.Name = "Type";
+            this.Type.Visible = false;
             // 
             // FrmShowResidAnbar
             // 
@@ -173,5 +183,6 @@ namespace View.Anbar
         private System.Windows.Forms.MyButton btnDel;
         private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView dgvResid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Type;
     }
 }

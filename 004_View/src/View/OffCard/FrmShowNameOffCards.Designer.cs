@@ -36,6 +36,10 @@ namespace View.OffCard
             this.btnCards = new System.Windows.Forms.MyButton();
             this.btnReturn = new System.Windows.Forms.MyButton();
             this.dgvOffCard = new System.Windows.Forms.DataGridView();
+            this.OffCardCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IsActive = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.StartDatePersian = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PishCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvOffCard)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -136,6 +140,11 @@ namespace View.OffCard
             this.dgvOffCard.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvOffCard.BackgroundColor = System.Drawing.Color.White;
             this.dgvOffCard.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvOffCard.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.OffCardCode,
+            this.IsActive,
+            this.StartDatePersian,
+            this.PishCode});
             this.dgvOffCard.AllowUserToAddRows = false;
             this.dgvOffCard.AllowUserToDeleteRows = false;
             this.dgvOffCard.AllowUserToResizeRows = false;
@@ -148,6 +157,32 @@ namespace View.OffCard
             this.dgvOffCard.Size = new System.Drawing.Size(760, 416);
             this.dgvOffCard.TabIndex = 7;
             this.dgvOffCard.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvOffCard_CellDoubleClick);
+            // 
+            // OffCardCode
+            // 
+            this.OffCardCode.DataPropertyName = "OffCardCode";
+            this.OffCardCode.HeaderText = "OffCardCode";
+            this.OffCardCode.Name = "OffCardCode";
+            this.OffCardCode.Visible = false;
+            // 
+            // IsActive
+            // 
+            this.IsActive.DataPropertyName = "IsActive";
+            this.IsActive.HeaderText = "فعال";
+            this.IsActive.Name = "IsActive";
+            // 
+            // StartDatePersian
+            // 
+            this.StartDatePersian.DataPropertyName = "StartDatePersian";
+            this.StartDatePersian.HeaderText = "تاریخ شروع ";
+            this.StartDatePersian.Name = "StartDatePersian";
+            // 
+            // PishCode
+            // 
+            this.PishCode.DataPropertyName = "PishCode";
+            this.PishCode.HeaderText = "PishCode";
+            this.PishCode.Name = "PishCode";
+            this.PishCode.Visible = false;
             // 
             // FrmShowNameOffCards
             // 
@@ -189,5 +224,9 @@ namespace View.OffCard
         private System.Windows.Forms.MyButton btnCards;
         private System.Windows.Forms.MyButton btnReturn;
         private System.Windows.Forms.DataGridView dgvOffCard;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OffCardCode;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn IsActive;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StartDatePersian;
+        private System.Windows.Forms.DataGridViewTextBoxColumn PishCode;
     }
 }

@@ -188,7 +188,7 @@ namespace View.Personnel
         private System.Windows.Forms.ComboBox cmbTahvildar;
         private System.Windows.Forms.MyButton btnShow;
         private System.Windows.Forms.MyButton btnReturn;
-        private System.Windows.Forms.DataGridView gridReport;
+        protected System.Windows.Forms.DataGridView gridReport;
     }
 }
 

@@ -85,6 +85,11 @@ namespace View.Personnel
         public FrmReportPartVistor_Tahvildar()
         {
             Text = LblHeader.Text = "گزارش کالاهای تحویلدار";
+            gridReport.Columns.AddRange(new DataGridViewColumn[] {
+                new DataGridViewTextBoxColumn { Name = "PCode", DataPropertyName = "PCode", HeaderText = "کد کالا", ReadOnly = true, Visible = false },
+                new DataGridViewTextBoxColumn { Name = "PartName", DataPropertyName = "PartName", HeaderText = "نام کالا", ReadOnly = true },
+                new DataGridViewTextBoxColumn { Name = "Count", DataPropertyName = "Count", HeaderText = "تعداد", ReadOnly = true },
+                new DataGridViewTextBoxColumn { Name = "FMTypeCode", DataPropertyName = "FMTypeCode", HeaderText = "FMTypeCode", ReadOnly = true, Visible = false } });
         }
 
         protected override DataTable GetReport(DateTime date, int? visitor, int? tahvildar)
