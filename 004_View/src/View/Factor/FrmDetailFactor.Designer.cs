@@ -287,8 +287,8 @@ namespace View.Factor
         }
 
         private System.Windows.Forms.Panel pnlTop;
-        private System.Windows.Forms.Label lblTitle;
-        private System.Windows.Forms.DataGridView gridList;
+        protected System.Windows.Forms.Label lblTitle;
+        protected System.Windows.Forms.DataGridView gridList;
         private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCode;
         private System.Windows.Forms.DataGridViewTextBoxColumn FacMaliCodeManual;
         private System.Windows.Forms.DataGridViewTextBoxColumn FMTypeCode;

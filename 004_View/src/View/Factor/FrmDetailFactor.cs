@@ -21,9 +21,16 @@ namespace View.Factor
         #endregion
 
         #region Contructor
-        public FrmDetailFactor(int UserCode, DateTime Date, bool Shift, TimeSpan FromTime, TimeSpan ToTime)
+        /// <summary>
+        /// The invoice list alone, for the lists that show other invoices in it.
+        /// </summary>
+        protected FrmDetailFactor()
         {
             InitializeComponent();
+        }
+
+        public FrmDetailFactor(int UserCode, DateTime Date, bool Shift, TimeSpan FromTime, TimeSpan ToTime) : this()
+        {
             _UserCode = UserCode;
             _Date = Date.Date;
             _Shift = Shift;
@@ -36,11 +43,31 @@ namespace View.Factor
         #region Events
         private void FrmDetailFactor_Load(object sender, EventArgs e)
         {
+            gridList.DataSource = ShowFactors();
+        }
+
+        /// <summary>
+        /// A double click opens the invoice for viewing, where a list wires it.
+        /// </summary>
+        protected void gridList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            ShowForms.FactorFolder.FrmFactorDialog(Convert.ToInt32(gridList.Rows[e.RowIndex].Cells["FacMaliCode"].Value), false, false, false, this);
+        }
+        #endregion
+
+        #region Functions
+        /// <summary>
+        /// The invoices the list shows.
+        /// </summary>
+        protected virtual DataTable ShowFactors()
+        {
             DataTable dt = FacCls.ShowInGrid((int)Enums.FacType.Forosh);
             var rows = dt.Rows.OfType<DataRow>().Where(p => p["UserInsCode"] != DBNull.Value && Convert.ToInt32(p["UserInsCode"]) == _UserCode
                 && p["CreationDate"] != DBNull.Value && Convert.ToDateTime(p["CreationDate"]).Date == _Date
                 && (!_Shift || (Convert.ToDateTime(p["CreationDate"]).TimeOfDay >= _FromTime && Convert.ToDateTime(p["CreationDate"]).TimeOfDay <= _ToTime)));
-            gridList.DataSource = rows.Any() ? rows.CopyToDataTable() : dt.Clone();
+            return rows.Any() ? rows.CopyToDataTable() : dt.Clone();
         }
         #endregion
     }

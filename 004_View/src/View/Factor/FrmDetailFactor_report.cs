@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using Controller;
 using jalneTix.App_Data;
 
@@ -12,7 +11,7 @@ namespace View.Factor
     /// registered on a day; PayKind "Naghd" or "Cart" keeps only those with a cash or card part,
     /// an empty PayKind keeps all.
     /// </summary>
-    public partial class FrmDetailFactor_report : Form
+    public class FrmDetailFactor_report : FrmDetailFactor
     {
         #region Fields
         private readonly int _UserCode;
@@ -24,7 +23,7 @@ namespace View.Factor
         #region Contructor
         public FrmDetailFactor_report(int UserCode, DateTime Date, int FMTypeCode, string PayKind)
         {
-            InitializeComponent();
+            Text = "ریز فاکتورها";
             _UserCode = UserCode;
             _Date = Date.Date;
             _FMTypeCode = FMTypeCode;
@@ -33,14 +32,14 @@ namespace View.Factor
         }
         #endregion
 
-        #region Events
-        private void FrmDetailFactor_report_Load(object sender, EventArgs e)
+        #region Functions
+        protected override DataTable ShowFactors()
         {
             DataTable dt = FacCls.ShowInGrid(_FMTypeCode);
             var rows = dt.Rows.OfType<DataRow>().Where(p => p["UserInsCode"] != DBNull.Value && Convert.ToInt32(p["UserInsCode"]) == _UserCode
                 && p["CreationDate"] != DBNull.Value && Convert.ToDateTime(p["CreationDate"]).Date == _Date
                 && (_PayKind == "" || Utility.ConvertCommaToPrice(p[_PayKind].ToString()) > 0));
-            gridList.DataSource = rows.Any() ? rows.CopyToDataTable() : dt.Clone();
+            return rows.Any() ? rows.CopyToDataTable() : dt.Clone();
         }
         #endregion
     }
