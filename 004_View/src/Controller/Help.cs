@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
+using View;
 
 namespace Controller
 {
@@ -9,16 +10,34 @@ namespace Controller
       
         #region StartShowing
         /// <summary>
-        /// This is the thread body for T. It is empty, so the thread ends as soon as it starts.
+        /// This is the thread body for T: while loop holds, it shows the queued texts one by one.
+        /// A text stays on the queue until its message is closed, so it is not queued twice.
         /// </summary>
         static void StartShowing()
         {
-            
+            while (loop)
+            {
+                string Msg = null;
+                lock (frmQueue)
+                    if (frmQueue.Count > 0)
+                        Msg = frmQueue.Peek();
+                if (Msg == null)
+                {
+                    Thread.Sleep(500);
+                    continue;
+                }
+                MyMessageBox.Show(Msg);
+                lock (frmQueue)
+                    frmQueue.Dequeue();
+            }
         }
         #endregion
         #region ShowMessage
         public static void ShowMessage(string Msg)
         {
+            lock (frmQueue)
+                if (!frmQueue.Contains(Msg))
+                    frmQueue.Enqueue(Msg);
         }
         #endregion
         #region ShowHelp

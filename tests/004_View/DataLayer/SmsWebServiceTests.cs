@@ -19,13 +19,12 @@ namespace Tests.View.DataLayer
     [Collection(DevicesOnLoopback.Name)]
     public class SmsWebServiceTests
     {
-        [Fact]
-        public void SendMessage_RequestCarriesRecipientAndText_AndCreditIsReadBack()
+        /// <summary>The panel on loopback: each request is kept, and answered by answer.</summary>
+        static HttpListener Panel(System.Collections.Generic.List<XmlDocument> requests, Func<XmlDocument, string> answer)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:8736/");
             listener.Start();
-            var requests = new System.Collections.Generic.List<XmlDocument>();
             var thread = new Thread(() =>
             {
                 try
@@ -38,12 +37,9 @@ namespace Tests.View.DataLayer
                         var request = new XmlDocument();
                         request.LoadXml(envelope.GetElementsByTagName("xml", "http://tempuri.org/")[0].InnerText);
                         lock (requests) requests.Add(request);
-                        string answer = request.SelectSingleNode("xmlrequest/action").InnerText == "credit"
-                            ? "<xmlresponse><body>120000</body></xmlresponse>"
-                            : "<xmlresponse><usergroupid>1</usergroupid></xmlresponse>";
                         byte[] body = Encoding.UTF8.GetBytes(
                             "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                            "<getxmlResponse xmlns=\"http://tempuri.org/\"><getxmlResult>" + SecurityElement.Escape(answer) +
+                            "<getxmlResponse xmlns=\"http://tempuri.org/\"><getxmlResult>" + SecurityElement.Escape(answer(request)) +
                             "</getxmlResult></getxmlResponse></soap:Body></soap:Envelope>");
                         context.Response.ContentType = "text/xml; charset=utf-8";
                         context.Response.OutputStream.Write(body, 0, body.Length);
@@ -53,6 +49,16 @@ namespace Tests.View.DataLayer
                 catch (Exception) { }
             }) { IsBackground = true };
             thread.Start();
+            return listener;
+        }
+
+        [Fact]
+        public void SendMessage_RequestCarriesRecipientAndText_AndCreditIsReadBack()
+        {
+            var requests = new System.Collections.Generic.List<XmlDocument>();
+            HttpListener listener = Panel(requests, request => request.SelectSingleNode("xmlrequest/action").InnerText == "credit"
+                ? "<xmlresponse><body>120000</body></xmlresponse>"
+                : "<xmlresponse><usergroupid>1</usergroupid></xmlresponse>");
             Settings settings = Settings.Default;
             var old = Tuple.Create(settings.UseWebServiceForSms, settings.SmsWebServiceUser, settings.SmsWebServiceNumber);
             try
@@ -77,6 +83,41 @@ namespace Tests.View.DataLayer
                 settings.UseWebServiceForSms = old.Item1;
                 settings.SmsWebServiceUser = old.Item2;
                 settings.SmsWebServiceNumber = old.Item3;
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void SendMessage_RefusedNumber_PutsItsTextOnHelpsQueueOnce()
+        {
+            const string refusal = "شماره وارد شده جهت ارسال پیامک اشتباه است";
+            var requests = new System.Collections.Generic.List<XmlDocument>();
+            HttpListener listener = Panel(requests, request => request.SelectSingleNode("xmlrequest/action").InnerText == "credit"
+                ? "<xmlresponse><body>120000</body></xmlresponse>"
+                : "<xmlresponse><code>464</code></xmlresponse>");
+            Settings settings = Settings.Default;
+            bool oldUseWebService = settings.UseWebServiceForSms;
+            string[] oldQueue;
+            lock (Help.frmQueue) oldQueue = Help.frmQueue.ToArray();
+            try
+            {
+                settings.UseWebServiceForSms = true;
+                string credit = "";
+
+                Assert.False(SendSMS.SendMessage("0912", "از خرید شما متشکریم.", ref credit));
+                Assert.False(SendSMS.SendMessage("0912", "از خرید شما متشکریم.", ref credit));
+
+                lock (Help.frmQueue)
+                    Assert.Single(Help.frmQueue, text => text == refusal);
+            }
+            finally
+            {
+                settings.UseWebServiceForSms = oldUseWebService;
+                lock (Help.frmQueue)
+                {
+                    Help.frmQueue.Clear();
+                    foreach (string text in oldQueue) Help.frmQueue.Enqueue(text);
+                }
                 listener.Stop();
             }
         }

@@ -1587,6 +1587,7 @@ namespace View.Global
             // 
             this.tsmshoraka.Name = "tsmshoraka";
             this.tsmshoraka.Text = "شرکا";
+            this.tsmshoraka.Click += new System.EventHandler(this.tsmshoraka_Click_1);
             // 
             // تعاریفاولیهمویرگیToolStripMenuItem
             // 
