@@ -246,6 +246,7 @@ namespace View.Cheque
             this.dgvCheque.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCheque.Size = new System.Drawing.Size(776, 362);
             this.dgvCheque.TabIndex = 15;
+            this.dgvCheque.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvCheque_CellFormatting);
             // 
             // ChCode
             // 

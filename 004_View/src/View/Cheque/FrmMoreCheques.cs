@@ -90,6 +90,15 @@ namespace View.Cheque
             }
         }
 
+        private void dgvCheque_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == dgvCheque.Columns["CreationDate"].Index || e.ColumnIndex == dgvCheque.Columns["SarResidDate"].Index)
+            {
+                if (e.Value != DBNull.Value)
+                    e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            }
+        }
+
         private void btnDel_Click(object sender, EventArgs e)
         {
             DataRowView r = dgvCheque.CurrentRow == null ? null : dgvCheque.CurrentRow.DataBoundItem as DataRowView;

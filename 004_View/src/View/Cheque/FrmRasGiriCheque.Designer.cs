@@ -132,6 +132,7 @@ namespace View.Cheque
             this.dgvCheque.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCheque.Size = new System.Drawing.Size(736, 376);
             this.dgvCheque.TabIndex = 5;
+            this.dgvCheque.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvCheque_CellFormatting);
             // 
             // Value
             // 

@@ -40,6 +40,15 @@ namespace View.Cheque
             ShowRas();
         }
 
+        private void dgvCheque_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == dgvCheque.Columns["SarResidDate"].Index)
+            {
+                if (e.Value != DBNull.Value)
+                    e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            }
+        }
+
         private void btnRas_Click(object sender, EventArgs e)
         {
             ShowRas();

@@ -33,6 +33,13 @@ namespace View.Cheque
             Close();
         }
 
+        private void dgvCheque_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            string name = dgvCheque.Columns[e.ColumnIndex].Name;
+            if ((name == "CreationDate" || name == "SarResidDate" || name == "DateState") && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+        }
+
         private void ShowReport()
         {
             DateTime date = Utility.ConvertPersianToDateTime(txtDate.Text);

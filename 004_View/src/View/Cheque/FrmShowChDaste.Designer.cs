@@ -53,6 +53,7 @@ namespace View.Cheque
             this.dgvChDaste.Size = new System.Drawing.Size(676, 372);
             this.dgvChDaste.TabIndex = 0;
             this.dgvChDaste.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvChDaste_CellDoubleClick);
+            this.dgvChDaste.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvChDaste_CellFormatting);
             // 
             // btnNew
             // 

@@ -30,6 +30,12 @@ namespace View.Cheque
                 btnEdit.PerformClick();
         }
 
+        private void dgvChDaste_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dgvChDaste.Columns[e.ColumnIndex].Name == "CreationDate" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+        }
+
         private void btnNew_Click(object sender, EventArgs e)
         {
             ChequeFolder.FrmChDasteDialog(0, false);

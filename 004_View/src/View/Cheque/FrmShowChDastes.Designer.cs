@@ -52,6 +52,7 @@ namespace View.Cheque
             this.dgvChDaste.Size = new System.Drawing.Size(676, 372);
             this.dgvChDaste.TabIndex = 0;
             this.dgvChDaste.SelectionChanged += new System.EventHandler(this.dgvChDaste_SelectionChanged);
+            this.dgvChDaste.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvChDaste_CellFormatting);
             // 
             // lblMaxSerialTitle
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Cheque
@@ -26,6 +27,12 @@ namespace View.Cheque
             DataRowView r = dgvChDaste.CurrentRow == null ? null : dgvChDaste.CurrentRow.DataBoundItem as DataRowView;
             if (r != null && r.Row.Table.Columns.Contains("ChDasteCode"))
                 lblMaxSerial.Text = ChDasteCls.ShowMaxSerialChequeP(Convert.ToInt32(r["ChDasteCode"])).ToString();
+        }
+
+        private void dgvChDaste_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dgvChDaste.Columns[e.ColumnIndex].Name == "CreationDate" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)

@@ -133,6 +133,7 @@ namespace View.Cheque
             this.dgvCheque.MultiSelect = true;
             this.dgvCheque.Size = new System.Drawing.Size(796, 398);
             this.dgvCheque.TabIndex = 3;
+            this.dgvCheque.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvCheque_CellFormatting);
             // 
             // ChequeCode
             // 

@@ -52,6 +52,16 @@ namespace View.Cheque
                 dtCheque.DefaultView.RowFilter = string.Format("DaryaftAz LIKE '%{0}%' OR CONVERT(Serial, 'System.String') LIKE '%{0}%'", txtSearch.Text.Replace("'", "''"));
         }
 
+        private void dgvCheque_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == dgvCheque.Columns["CreationDate"].Index || e.ColumnIndex == dgvCheque.Columns["SarResidDate"].Index
+                || e.ColumnIndex == dgvCheque.Columns["DateState"].Index)
+            {
+                if (e.Value != DBNull.Value)
+                    e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            }
+        }
+
         private void btnState_Click(object sender, EventArgs e)
         {
             try

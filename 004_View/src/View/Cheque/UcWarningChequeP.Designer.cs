@@ -86,6 +86,7 @@ namespace View.Cheque
             this.gridChequeP.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridChequeP.Size = new System.Drawing.Size(749, 204);
             this.gridChequeP.TabIndex = 2;
+            this.gridChequeP.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.gridChequeP_CellFormatting);
             // 
             // ChequeCode3
             // 

@@ -33,6 +33,15 @@ namespace View.Cheque
                 lblSumP.Text = Utility.ConvertToPrice(dtChequeP.Rows.OfType<DataRow>().Sum(p => Utility.ConvertCommaToPrice(p["Value"])));
         }
 
+        private void gridChequeP_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == gridChequeP.Columns["SarResidDate3"].Index)
+            {
+                if (e.Value != DBNull.Value)
+                    e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            }
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             Dispose();

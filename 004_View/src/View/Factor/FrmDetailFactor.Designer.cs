@@ -96,6 +96,7 @@ namespace View.Factor
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 0;
+            this.gridList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.gridList_CellFormatting);
             // 
             // FacMaliCode
             // 

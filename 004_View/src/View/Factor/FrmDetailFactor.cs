@@ -46,6 +46,15 @@ namespace View.Factor
             gridList.DataSource = ShowFactors();
         }
 
+        private void gridList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == gridList.Columns["CreationDate"].Index)
+            {
+                if (e.Value != DBNull.Value)
+                    e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            }
+        }
+
         /// <summary>
         /// A double click opens the invoice for viewing, where a list wires it.
         /// </summary>

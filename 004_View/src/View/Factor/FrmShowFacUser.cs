@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Factor
@@ -17,6 +18,12 @@ namespace View.Factor
         private void FrmShowFacUser_Load(object sender, EventArgs e)
         {
             gridList.DataSource = FacCls.ShowListFacUser(AutenticationCls.usercode);
+        }
+
+        private void gridList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (gridList.Columns[e.ColumnIndex].Name == "CreationDate" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
     }
 }

@@ -47,6 +47,7 @@ namespace View.Factor
             this.gridList.RowHeadersVisible = false;
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.gridList_CellFormatting);
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 0;
             // 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Factor
@@ -31,6 +32,12 @@ namespace View.Factor
         private void FrmShowListPart_Load(object sender, EventArgs e)
         {
             gridList.DataSource = FacCls.ShowListPartInFactor(_CCode, _PCode, _FMTypeCode);
+        }
+
+        private void gridList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (gridList.Columns[e.ColumnIndex].Name == "CreationDate" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
         #endregion
     }

@@ -82,6 +82,7 @@ namespace View.Factor
             this.gridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridList.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridList_CellDoubleClick);
+            this.gridList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.gridList_CellFormatting);
             this.gridList.Name = "gridList";
             this.gridList.TabIndex = 1;
             // 

@@ -25,6 +25,15 @@ namespace View.Factor
             gridList.DataSource = PreFacCls.ShowPreFacKharids();
         }
 
+        private void gridList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == gridList.Columns["CreationDate"].Index)
+            {
+                if (e.Value != DBNull.Value)
+                    e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            }
+        }
+
         private void gridList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0)

@@ -79,6 +79,7 @@ namespace View.Global
             this.dgvHistory.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvHistory.Size = new System.Drawing.Size(600, 298);
             this.dgvHistory.TabIndex = 1;
+            this.dgvHistory.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvHistory_CellFormatting);
             this.dgvHistory.Name = "dgvHistory";
             // 
             // FrmShowHistoryPrint

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Global
@@ -22,6 +23,12 @@ namespace View.Global
             Interfaces.GlobalInterface(this);
             dgvHistory.AutoGenerateColumns = true;
             dgvHistory.DataSource = HistoryPrintCls.ShowHistoryByFacMaliCode(_FacMaliCode);
+        }
+
+        private void dgvHistory_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dgvHistory.Columns[e.ColumnIndex].Name == "Date" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)

@@ -97,6 +97,7 @@ namespace View.Global
             this.dgvKasriEzafat.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvKasriEzafat.Size = new System.Drawing.Size(760, 368);
             this.dgvKasriEzafat.TabIndex = 2;
+            this.dgvKasriEzafat.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvKasriEzafat_CellFormatting);
             this.dgvKasriEzafat.Name = "dgvKasriEzafat";
             // 
             // FrmShowKasriEzafat

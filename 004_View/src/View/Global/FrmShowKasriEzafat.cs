@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Global
@@ -20,6 +21,12 @@ namespace View.Global
             Interfaces.GlobalInterface(this);
             dgvKasriEzafat.AutoGenerateColumns = true;
             RefreshGrid();
+        }
+
+        private void dgvKasriEzafat_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dgvKasriEzafat.Columns[e.ColumnIndex].Name == "CreationDate" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
 
         private void btnDel_Click(object sender, EventArgs e)

@@ -49,6 +49,7 @@ namespace View.Sanad
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(836, 432);
             this.dgvReport.TabIndex = 0;
+            this.dgvReport.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvReport_CellFormatting);
             // 
             // btnReturn
             // 

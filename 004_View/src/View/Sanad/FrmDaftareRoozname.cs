@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Controller;
 using jalneTix.App_Data;
 
 namespace View.Sanad
@@ -18,6 +19,12 @@ namespace View.Sanad
         {
             Interfaces.GlobalInterface(this);
             dgvReport.DataSource = ReportSanadCls.ShowDaftareRooz();
+        }
+
+        private void dgvReport_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dgvReport.Columns[e.ColumnIndex].Name == "Date" && e.Value != DBNull.Value)
+                e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)

@@ -69,6 +69,7 @@ namespace View.Sanad
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(836, 398);
             this.dgvReport.TabIndex = 2;
+            this.dgvReport.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvReport_CellFormatting);
             // 
             // btnReturn
             // 

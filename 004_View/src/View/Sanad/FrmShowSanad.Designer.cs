@@ -160,6 +160,7 @@ namespace View.Sanad
             this.dgvSanad.Size = new System.Drawing.Size(876, 416);
             this.dgvSanad.TabIndex = 9;
             this.dgvSanad.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSanad_CellDoubleClick);
+            this.dgvSanad.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvSanad_CellFormatting);
             // 
             // SCode
             // 
