@@ -144,9 +144,9 @@ namespace DrabeRix
                         // received data. A payload holding a NUL byte would be cut short there.
                         temp = Encoding.GetEncoding(1256).GetString(buffer);
                         // CR and LF are dropped so a reply split across reads joins into one line.
-                        // If no NUL is found (a full 1024-byte read), IndexOf gives -1, Substring
-                        // throws, and the catch below discards everything buffered so far.
-                        BufferData += temp.Substring(0, temp.IndexOf("\0")).Replace("\r", "").Replace("\n", "");
+                        // If no NUL is found (a full 1024-byte read), the whole decoded text is
+                        // kept.
+                        BufferData += (temp.IndexOf("\0") < 0 ? temp : temp.Substring(0, temp.IndexOf("\0"))).Replace("\r", "").Replace("\n", "");
                         // A reply counts as complete once '$' has arrived anywhere in the
                         // accumulated text. Everything received up to that point, including bytes
                         // after the '$', is handed out as one message. With no
@@ -196,6 +196,7 @@ namespace DrabeRix
             // Code page 1256 matches the decoding used when reading, so text goes out and comes
             // back in the same encoding.
             byte[] bytes = System.Text.Encoding.GetEncoding(1256).GetBytes(data);
+            this.Delivered = false;
             Client.Client.BeginSend(bytes, 0, bytes.Length, 0, new AsyncCallback(this.SendData), this.Client.Client);
 
         }
@@ -203,14 +204,20 @@ namespace DrabeRix
         private void SendData(IAsyncResult iar)
         {
             Socket remote = (Socket)iar.AsyncState;
-            int sent = remote.EndSend(iar);
+            try
+            {
+                int sent = remote.EndSend(iar);
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>
         /// Polls Delivered every 100 ms, so the default count of 60 waits about 6 seconds and 200
         /// waits about 20. It returns false on timeout and leaves Delivered untouched. Delivered is
-        /// cleared only on success, so a reply arriving after a timeout will satisfy the next wait
-        /// instead.
+        /// cleared on success and before each send, so a late reply that arrives before the next
+        /// send does not satisfy the next wait.
         /// </summary>
         private bool WaitForResponce(int count = 60)
         {

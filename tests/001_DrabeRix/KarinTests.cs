@@ -109,6 +109,27 @@ namespace Tests.DrabeRix
         }
 
         [Fact]
+        public void SaleFactorLongerThanOneRead_ArrivesWithAllItsItems()
+        {
+            using (var scale = ConnectScale("127.0.0.5"))
+            {
+                FactorModel factor = null;
+                var got = new ManualResetEventSlim();
+                Server.OnGetFactorFromScale += (name, ip, f) => { if (ip == "127.0.0.5") { factor = f; got.Set(); } };
+
+                // 60 items make about 1500 bytes, more than the server's 1024-byte read.
+                var sale = new StringBuilder("@17,1435,020815,1,2,9,900000,60,0,0,900000,60,");
+                for (int i = 0; i < 60; i++)
+                    sale.Append("5,1.250,12000,15000,123,");
+                Write(scale, sale + "$");
+
+                Assert.True(got.Wait(10000));
+                Assert.Equal("17", factor.MemoryNumber);
+                Assert.Equal(60, factor.Items.Count);
+            }
+        }
+
+        [Fact]
         public void ScaleDroppingTheLink_RaisesDisconnectForThatScale()
         {
             string droppedPort = null;
