@@ -167,6 +167,8 @@ namespace SolriVel
                     current2time = (DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second) * 1000 +
                 DateTime.Now.Millisecond;
                     difference = current2time - currenttime;
+                    if (difference < -43200000)
+                        difference += 86400000;
                     if (difference > 2)
                         waitFinished = false;
                 }
@@ -349,6 +351,10 @@ namespace SolriVel
 
                 current2time = (DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second) * 1000 + DateTime.Now.Millisecond;
                 difference =  current2time - currenttime;
+                // Only a fall of over half a day is the clock passing midnight. The clock is read
+                // in four parts, so a second turning between them gives a small fall for one pass.
+                if (difference < -43200000)
+                    difference += 86400000;
                 // safety checks so we don't lock up - read thread will timeout 
                 bytesRead2 = 0;
                 if (!ActivationBusy && !WaitingAck)
@@ -381,6 +387,8 @@ namespace SolriVel
                 {
                     Wtime2 = (DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second) * 1000 + DateTime.Now.Millisecond;
                     Wdifference = Wtime2 - Wtime;
+                    if (Wdifference < -43200000)
+                        Wdifference += 86400000;
                     if (Wdifference > 100)
                         waitFinished = false;
                 }                
