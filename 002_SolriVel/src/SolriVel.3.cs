@@ -217,6 +217,9 @@ namespace SolriVel
                 if (!WaitingAck) ItIsWaiting = false;
 
                 WaitingLoop = CurrentLoop - FirstLoop;  
+                // Only a fall of over half a day is the clock passing midnight. The clock is read
+                // in four parts, so a second turning between them gives a small fall for one pass.
+                if (WaitingLoop < -43200000) WaitingLoop += 86400000;
                 
                 if (WaitingLoop > 4000)
                 {
@@ -260,6 +263,7 @@ namespace SolriVel
                 if (!ActivationBusy) ItIsWaiting = false;
 
                 WaitingLoop = CurrentLoop - FirstLoop;
+                if (WaitingLoop < -43200000) WaitingLoop += 86400000;
 
                 if (WaitingLoop > 4000)
                 {
@@ -418,9 +422,7 @@ namespace SolriVel
                 else Error = false;
 
                 CurrTime = DateTime.Now;
-                timeDiff = (((CurrTime.Hour * 3600) + (CurrTime.Minute * 60) + CurrTime.Second) * 1000 +
-                    CurrTime.Millisecond) - (((PrevTime.Hour * 3600) + (PrevTime.Minute * 60) +
-                    PrevTime.Second) * 1000 + PrevTime.Millisecond);
+                timeDiff = (CurrTime - PrevTime).TotalMilliseconds;
 
                 if (Error && timeDiff > allowedTimeDiff)
                 {
@@ -985,9 +987,7 @@ namespace SolriVel
                 if (SAnswered || SBusy || WrongAck || SValid) continueLoop = false;
 
                 endTime = DateTime.Now;
-                timeDiff = (((endTime.Hour * 3600) + (endTime.Minute * 60) + endTime.Second) * 1000 +
-                    endTime.Millisecond) - (((startTime.Hour * 3600) + (startTime.Minute * 60) +
-                    startTime.Second) * 1000 + startTime.Millisecond);
+                timeDiff = (endTime - startTime).TotalMilliseconds;
 
                 if (continueLoop)
                 {
@@ -1273,8 +1273,10 @@ namespace SolriVel
                     if (_isAcceptBarcode)
                     {
                         // Each pair of barcode digits is parsed as a decimal byte and then
-                        // converted. A barcode containing non-digits throws a FormatException
-                        // here.
+                        // converted. A barcode containing non-digits is reported as error 5 and
+                        // nothing is sent.
+                        try
+                        {
                         result[41] = ConvertHexToDecimal(byte.Parse(barcode.Substring(0,2)));
                         result[42] = ConvertHexToDecimal(byte.Parse(barcode.Substring(2,2)));
                         result[43] = ConvertHexToDecimal(byte.Parse(barcode.Substring(4,2)));
@@ -1282,6 +1284,12 @@ namespace SolriVel
                         result[45] = ConvertHexToDecimal(byte.Parse(barcode.Substring(6,2)));
                         result[46] = ConvertHexToDecimal(byte.Parse(barcode.Substring(8,2)));
                         result[47] = ConvertHexToDecimal(byte.Parse(barcode.Substring(10,2)));
+                        }
+                        catch (Exception)
+                        {
+                            SetErrComment("WriteDirectMemory", 5);
+                            return TeminatingSendCommand(false);
+                        }
                         result[48] = 0;
                         result[49] = CRC(result[45], result[46], result[47], result[48]);
                         packetlength = 50;
