@@ -621,11 +621,11 @@ namespace SolriVel
         public bool WriteClockDate(byte CurrentMin, byte CurrentHour, byte CurrentDay, byte CurrentMonth , UInt16 CurrentYear)
         {
             bool b = false;
-            // && binds tighter than ||, so the year and month-length checks apply only to the
-            // second alternative, which is minute 0.
-            if ((CurrentMin > 0 && CurrentMin < 60 && (CurrentHour >= 0 || CurrentHour < 24)) ||
-                (CurrentMin == 0 && (CurrentHour > 0 || CurrentHour <= 24)) &&
-                (CurrentDay <= Month2Day(CurrentMonth, CurrentYear)&& CurrentMonth < 13 && CurrentYear < 1402)&&CurrentYear>=1386)
+            // The month-length checks apply to both alternatives, nonzero minute and minute 0;
+            // the year range only to minute 0.
+            if (((CurrentMin > 0 && CurrentMin < 60 && (CurrentHour >= 0 && CurrentHour < 24)) ||
+                (CurrentMin == 0 && (CurrentHour >= 0 && CurrentHour <= 24) && CurrentYear < 1402 && CurrentYear >= 1386)) &&
+                (CurrentDay <= Month2Day(CurrentMonth, CurrentYear)&& CurrentMonth < 13))
             {
                 if (isReadyForSendCommand())
                     InitializForSendCommand(_CommandWriteClockDate);
@@ -948,9 +948,10 @@ namespace SolriVel
         byte var = 0;
         for (int i = 0; i < list.Length; i++)
         {
+        var = 32;
         for (byte j = 0; j < 255; j++)
         {
-        if (list[i] == codelist[j])
+        if (list[i] == codelist[j] && (codelist[j] != 44 || j == 32))
         var = j;
         }
         list[i] = var;
