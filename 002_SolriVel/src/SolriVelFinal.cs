@@ -404,7 +404,7 @@ namespace SolriVel
                                                                     if (saleSize == 11)
                                                                     {
                                                                         if (ModelName == "MDS13000" && Version1 >= 26)
-                                                                            tempSale.weigth = tempSale.weigth * 11;
+                                                                            tempSale.weigth = tempSale.weigth * 10;
                                                                     }                                                                
                                                                     if (saleValid)
                                                                     {
@@ -494,6 +494,7 @@ namespace SolriVel
                                                             tmpStr = convertPByteToString(dataPacket) + convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(answerStr)) + recReadVersion + "222";
                                                             tmpStr = convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(answerStr)) + recReadVersion;
                                                             SetErrComment(tmpStr, 26);
+                                                            strTemp = strTemp.Substring(SaleMemorySizeBuffer);
                                                         }
                                                         else
                                                         {
@@ -503,6 +504,7 @@ namespace SolriVel
                                                             tmpStr = convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(recPacket1)) + recReadVersion;
                                                             dataPacket = System.Text.Encoding.ASCII.GetBytes(recPacket1);
                                                             SetErrComment(tmpStr, 26);
+                                                            strTemp = "";
                                                         }
                                                     }
                                                 }
@@ -520,7 +522,7 @@ namespace SolriVel
                                                                 recPacket1 += strTemp.Substring(0, 5);
                                                                 answerStr = strTemp.Substring(0, 5);
                                                                 tmpStr = convertPByteToString(dataPacket) + convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(answerStr)) + recReadVersion;
-                                                                dataPacket = System.Text.Encoding.ASCII.GetBytes(recPacket1);
+                                                                dataPacket = System.Text.Encoding.GetEncoding(1256).GetBytes(recPacket1);
                                                                 SetErrComment(tmpStr, 17);
                                                                 Answer.Clear();
                                                                 Answer.Add(dataPacket[5] * 256 * 256 + dataPacket[6] * 256 + dataPacket[7]);
@@ -1057,7 +1059,7 @@ namespace SolriVel
                                                                     Answer.Add((byte)(Math.Floor((double)((dataPacket[18] & 0x02) / 0x02))));
                                                                     Answer.Add((byte)(dataPacket[18] & 0x01));
                                                                     by = dataPacket[20];
-                                                                    Answer.Add((byte)(by * 256 + dataPacket[21]));
+                                                                    Answer.Add((UInt16)(by * 256 + dataPacket[21]));
                                                                     // تا اینجا عملا آرایه ای از صفرو یک ساخته شد از مقادیر برگشتی رم مجازی
                                                                 }
                                                                 catch (Exception)

@@ -26,6 +26,8 @@ namespace Tests.MahakScale
         public readonly Dictionary<int, byte[]> Memory = new Dictionary<int, byte[]>();
         public readonly List<byte[]> Received = new List<byte[]>();
         public byte[] Sales = new byte[0];
+        /// <summary>The answer to 45: version (low, high) and model (low, high); 60 and 14 (MDS14000).</summary>
+        public byte[] VersionModel = { 60, 0, 14, 0 };
         public bool AllCrcValid = true;
 
         public MahakScaleOnLoopback(bool answers = true)
@@ -73,7 +75,7 @@ namespace Tests.MahakScale
         {
             switch (command)
             {
-                case 45: return Packet(0, 0x2E, 60, 0, 14, 0);    // version 60, model 14 (MDS14000)
+                case 45: return Packet(0, 0x2E, VersionModel);
                 case 37: return Packet(0, 0x26, 0, 0, 0, 0, 0, 6); // version 60
                 case 21: Memory[data[0] * 256 + data[1]] = data; break;
                 case 22:

@@ -112,6 +112,19 @@ namespace Tests.MahakScale
         }
 
         [Fact]
+        public void SaleOfAnMDS13000WithElevenByteRecords_HasItsWeightTimesTen()
+        {
+            using (var sim = new MahakScaleOnLoopback { VersionModel = new byte[] { 70, 0, 12, 0 } })
+            {
+                Scale scale = sim.Connect();
+                sim.Sales = Sale(300, 10, 25, 1234, 70000, 1250, false).Concat(new byte[] { 0 }).ToArray();
+
+                Assert.True(scale.ActivateScale(true));
+                Assert.Equal(12500u, scale.SalesArray[6]);
+            }
+        }
+
+        [Fact]
         public void ClearMemory_LeavesSlotsThatReadAsUnused()
         {
             using (var sim = new MahakScaleOnLoopback())
