@@ -54,7 +54,7 @@ namespace VeltaLio
         string InsertFactorKharid(string ServiceUser, string ServicePass, string Request);
         [OperationContract(Action="InsertPardakht"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
         string InsertPardakht(string ServiceUser, string ServicePass, string Request);
-        [OperationContract(Action="Login"), WebInvoke(Method="POST", ResponseFormat=WebMessageFormat.Json)]
+        [OperationContract(Action="Login"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.WrappedRequest, ResponseFormat=WebMessageFormat.Json)]
         string Login(string ServiceUser, string ServicePass, string User, string Password);
         [OperationContract(Action="UpdateFactor"), WebInvoke(Method="POST", BodyStyle=WebMessageBodyStyle.Wrapped, ResponseFormat=WebMessageFormat.Json)]
         bool UpdateFactor(string ServiceUser, string ServicePass, string Request);
