@@ -50,8 +50,8 @@ namespace Controller
 				var value = fieldInfo.GetValue(source);
 				ConstructorInfo constructor = null;
 				// Class-typed field values with a parameterless constructor are copied recursively
-				// into a new instance. That instance is not assigned back to destination. All
-				// other values are copied by reference.
+				// into a new instance, which is then assigned to destination. All other values
+				// are copied by reference.
 				if (value != null && value.GetType().IsClass)
 				{
 					constructor = value.GetType().GetConstructor(Type.EmptyTypes);
@@ -61,6 +61,7 @@ namespace Controller
 				{
 					var source_value = constructor.Invoke(null);
 					DeepCopy(source_value, value, visited);
+					fieldInfo.SetValue(destination, source_value);
 				}
 				else
 				{
@@ -686,6 +687,7 @@ namespace Controller
 					return;
 				grid.Rows[index].Selected = true;
 				grid.Rows[index].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible).Selected = true;
+				grid.CurrentCell = grid.Rows[index].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
 
 				var gridsel = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
 
@@ -716,6 +718,7 @@ namespace Controller
 				if (!(index < grid.RowCount)) return;
 				grid.Rows[index].Selected = true;
 				grid.Rows[index].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible).Selected = true;
+				grid.CurrentCell = grid.Rows[index].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
 				var gridsel = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
 
 				RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid,
