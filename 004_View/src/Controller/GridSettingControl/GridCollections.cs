@@ -226,6 +226,7 @@ namespace Controller.GridSettingControl
             }
             catch (Exception)
             {
+                _IsRiseEvent = true;
             }
         }
         /// <summary>
@@ -349,9 +350,9 @@ namespace Controller.GridSettingControl
         private static void SetChanges(DataGridViewColumn Column)
         {
             if (_IsRiseEvent == false) return;
-            // Grids are matched by name, so grids with the same name on different forms resolve to
-            // the first entry in the list.
-            var GridCollections = GridSetting.GridCollections.FirstOrDefault(p => p.DataGridViewName == Column.DataGridView.Name);
+            // Entries are matched by the live grid instance, so each form's grid resolves to its
+            // own entry.
+            var GridCollections = GridSetting.GridCollections.FirstOrDefault(p => p.DataGridView == Column.DataGridView);
             if (GridCollections != null)
             {
                 var Settings = GridCollections.GridViewModels.FirstOrDefault(p => p.ColName == Column.Name);
