@@ -142,6 +142,7 @@ namespace Controller
 
             StreamWriter sw;
             string i = "log.log";
+            string tempFile = null;
 
             try
             {
@@ -151,7 +152,7 @@ namespace Controller
                     {
                         // The kept lines go to a temporary file first, and log.log is replaced
                         // only after that file is fully written and closed.
-                        string tempFile = Path.GetTempFileName();
+                        tempFile = Path.GetTempFileName();
                         string line2;
 
                         using (StreamReader reader = new StreamReader(i))
@@ -199,6 +200,17 @@ namespace Controller
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                try
+                {
+                    if (tempFile != null && File.Exists(tempFile))
+                        File.Delete(tempFile);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
