@@ -175,7 +175,7 @@ namespace Controller
         /// </summary>
         public void AddNewPartToXml(DataRow dtSelectedPart, object Obj)
         {
-            var p = _XParts.FirstOrDefault(s => s.Value == dtSelectedPart["PCodeManual"].ToString());
+            var p = _XParts.FirstOrDefault(s => s.FirstNode.ToString() == dtSelectedPart["PCodeManual"].ToString());
             if (p == null)
             {
                 if (_fmType == FMType.SellFactor)
