@@ -1534,11 +1534,10 @@ namespace Controller
                 }
                 else
                 {
-                    // Unlike the show path, there is no fallback context here: with no current
-                    // context, for example on a worker thread, the close is never posted and the
-                    // wait form stays open.
+                    // With no current context, for example on a worker thread, the close is
+                    // queued through an open form so it still runs on the UI thread.
                     var context = System.Threading.SynchronizationContext.Current;
-                    context?.Post(state =>
+                    System.Threading.SendOrPostCallback closeCallback = state =>
                     {
                         if (Application.OpenForms.OfType<View.Global.PleaseWait>().Any())
                         {
@@ -1547,8 +1546,14 @@ namespace Controller
                             if ((NewFrmPleaseWait != null) && !NewFrmPleaseWait.IsDisposed)
                                 NewFrmPleaseWait.Close();
                         }
-                    },
-                    null);
+                    };
+                    if (context != null)
+                        context.Post(closeCallback, null);
+                    else
+                    {
+                        Form uiForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
+                        uiForm?.BeginInvoke(closeCallback, new object[] { null });
+                    }
                 }
                 // This runs at once, before the queued close, so the owner is enabled while the
                 // wait form may still be visible for a moment. It also assumes callers disabled
@@ -1867,14 +1872,17 @@ namespace Controller
                 return obj;
             }
             /// <summary>
-            /// The form is created and shown inside a Task.Factory.StartNew delegate. With the
-            /// default scheduler this runs on a thread-pool thread rather than the UI thread.
+            /// The form is created and shown inside a Task.Factory.StartNew delegate. When called
+            /// with a current context, such as the UI thread, the delegate runs on that context.
             /// </summary>
             public static async Task FrmShowPersonnelRequestAsyncDialog(IWin32Window owner = null)
             {
                 View.Personnel.FrmShowPersonnelOrders obj = null;
                 if (CheckPermission(Enums.PermissionType.ShowPersonnelOrders))
                 {
+                    TaskScheduler scheduler = System.Threading.SynchronizationContext.Current != null
+                        ? TaskScheduler.FromCurrentSynchronizationContext()
+                        : TaskScheduler.Current;
                     await Task.Factory.StartNew(() =>
                     {
                         obj = new View.Personnel.FrmShowPersonnelOrders();
@@ -1886,7 +1894,7 @@ namespace Controller
                                 obj.Show(owner);
                             obj.BringToFront();
                         }
-                    });
+                    }, System.Threading.CancellationToken.None, TaskCreationOptions.None, scheduler);
                 }
             }
         }
