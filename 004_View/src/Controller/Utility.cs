@@ -41,6 +41,7 @@ namespace Controller
 		internal static extern IntPtr GetFocus();
 		public static bool isShobehSending = false;
 		public static DispatcherTimer disTimerSendShobeh;
+		private static readonly List<System.Threading.Timer> delayTimers = new List<System.Threading.Timer>();
 		public static void GetpPicCircle(PictureBox Pb)
 		{
 			GraphicsPath path = new GraphicsPath();
@@ -678,12 +679,25 @@ namespace Controller
 			return timer;
 		}
 
+		// A timer held only by a local can be collected before it fires; it is kept until then.
+		private static System.Threading.Timer NewDelayTimer(TimerCallback tcb)
+		{
+			System.Threading.Timer stateTimer = null;
+			stateTimer = new System.Threading.Timer(s =>
+			{
+				lock (delayTimers) delayTimers.Remove(stateTimer);
+				stateTimer.Dispose();
+				tcb(s);
+			});
+			lock (delayTimers) delayTimers.Add(stateTimer);
+			return stateTimer;
+		}
 		public static void CreateDealyCallBack(Action<object> target, int Minutes)
 		{
 			Thread t = new Thread(() =>
 			{
 				TimerCallback tcb = new TimerCallback(target);
-				System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 				var scheduleTime = DateTime.Now.AddMinutes(Minutes);
 				var timeToGo = scheduleTime - DateTime.Now;
 				stateTimer.Change((int)timeToGo.TotalMilliseconds, -1);
@@ -695,7 +709,7 @@ namespace Controller
 			Thread t = new Thread(() =>
 			{
 				TimerCallback tcb = new TimerCallback(target);
-				System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 				var scheduleTime = DateTime.Now.AddSeconds(Seconds);
 				var timeToGo = scheduleTime - DateTime.Now;
 				stateTimer.Change((int)timeToGo.TotalMilliseconds, -1);
@@ -709,7 +723,7 @@ namespace Controller
 			Thread t = new Thread(() =>
 			{
 				TimerCallback tcb = new TimerCallback(target);
-				System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 				var ss = 100;
 				stateTimer.Change(ss, -1);
 			});
@@ -725,7 +739,7 @@ namespace Controller
 				Thread t = new Thread(() =>
 				{
 					TimerCallback tcb = new TimerCallback(target);
-					System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+					System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 					var ss = 100;
 					stateTimer.Change(ss, -1);
 				});
@@ -738,7 +752,7 @@ namespace Controller
 			Thread t = new Thread(() =>
 			{
 				TimerCallback tcb = new TimerCallback(target);
-				System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 				var ss = MiliSecond;
 				stateTimer.Change(ss, -1);
 			});
@@ -750,7 +764,7 @@ namespace Controller
 			Thread t = new Thread(() =>
 			{
 				TimerCallback tcb = new TimerCallback(target);
-				System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 				var scheduleTime = DateTime.Now.AddSeconds(Seconds);
 				var timeToGo = scheduleTime - DateTime.Now;
 				stateTimer.Change((int)timeToGo.TotalMilliseconds, -1);
@@ -763,7 +777,7 @@ namespace Controller
 			Thread t = new Thread(() =>
 			{
 				TimerCallback tcb = new TimerCallback(target);
-				System.Threading.Timer stateTimer = new System.Threading.Timer(tcb);
+				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
 				var scheduleTime = DateTime.Now.AddMinutes(Minutes);
 				var timeToGo = scheduleTime - DateTime.Now;
 
@@ -1265,6 +1279,8 @@ namespace Controller
 				pdfFilePath = GetExecutingAssemblyPath() + "\\HistoryPrint\\FactorL" + fileName;
 				savePath = @"\HistoryPrint\FactorL" + fileName;
 			}
+			if (string.IsNullOrEmpty(pdfFilePath))
+				return;
 			var exportOptions = new Stimulsoft.Report.Export.StiPdfExportSettings();
 			exportOptions.ImageQuality = 1f;
 			exportOptions.ImageResolution = 300f;
