@@ -34,7 +34,8 @@ namespace SocketControl
             if (!match.Success)
                 IP = "127.0.0.1";
 
-            IPAddress.TryParse(IP, out ipaddress);
+            if (!IPAddress.TryParse(IP, out ipaddress))
+                return false;
 
             IPEndPoint remoteEP = new IPEndPoint(ipaddress, Port);
 
@@ -271,8 +272,15 @@ namespace SocketControl
 
             byte[] senddata = Encoding.ASCII.GetBytes("This is a test");
 
-            testSocket.SendTo(senddata, RemoteIpEndPoint);
-            testSocket.Close();
+            try
+            {
+                testSocket.EnableBroadcast = true;
+                testSocket.SendTo(senddata, RemoteIpEndPoint);
+            }
+            finally
+            {
+                testSocket.Close();
+            }
         }
 
         /// <summary>
