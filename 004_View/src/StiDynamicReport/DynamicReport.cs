@@ -23,33 +23,32 @@ namespace StiDynamicReport
             
             List<object> newlist = new List<object>();
 
-            // The row with the most cells defines the shape of the generated type; rows with fewer
-            // cells leave the missing properties at their default. An empty source makes
-            // FirstOrDefault return null and this line throws.
-            List<MyObject> myobjectlist = MyDataSource.FirstOrDefault(p => p.MyObjects.Count == MyDataSource.Max(j => j.MyObjects.Count)).MyObjects;
+            // The cells of all rows define the shape of the generated type; each column takes the
+            // first cell found for it, and rows missing a cell leave that property at its default.
+            List<MyObject> myobjectlist = MyDataSource.SelectMany(p => p.MyObjects).GroupBy(p => p.Name).Select(g => g.First()).ToList();
             
             List<string> newNameProperties = myobjectlist.Select(p => p.Name).ToList();
              
             foreach (MyObject myObject in myobjectlist)
             {
 
-                // A property's type is taken from the runtime type of the value in that widest
-                // row, so the same column holding a different type in another row fails in
-                // SetValue below.
-                FieldBuilder fieldBuilder = tb.DefineField("m_" + myObject.Name, myObject.Value.GetType(), FieldAttributes.Private);
+                // A property's type is taken from the runtime type of that first value; a column
+                // that holds values of another type in other rows gets an object property.
+                Type valueType = MyDataSource.SelectMany(p => p.MyObjects).Any(p => p.Name == myObject.Name && p.Value.GetType() != myObject.Value.GetType()) ? typeof(object) : myObject.Value.GetType();
+                FieldBuilder fieldBuilder = tb.DefineField("m_" + myObject.Name, valueType, FieldAttributes.Private);
 
-                PropertyBuilder propertyBuilder = tb.DefineProperty(myObject.Name, PropertyAttributes.HasDefault, myObject.Value.GetType(), null);
+                PropertyBuilder propertyBuilder = tb.DefineProperty(myObject.Name, PropertyAttributes.HasDefault, valueType, null);
 
                 MethodAttributes GetSetAttr = MethodAttributes.Public | MethodAttributes.SpecialName | MethodAttributes.HideBySig;
 
-                MethodBuilder custNameGetPropMthdBldr = tb.DefineMethod("get_" + myObject.Name, GetSetAttr, myObject.Value.GetType(), Type.EmptyTypes);
+                MethodBuilder custNameGetPropMthdBldr = tb.DefineMethod("get_" + myObject.Name, GetSetAttr, valueType, Type.EmptyTypes);
                                 
                 ILGenerator custNameGetIL = custNameGetPropMthdBldr.GetILGenerator();
                 custNameGetIL.Emit(OpCodes.Ldarg_0);
                 custNameGetIL.Emit(OpCodes.Ldfld, fieldBuilder);
                 custNameGetIL.Emit(OpCodes.Ret);
 
-                MethodBuilder custNameSetPropMthdBldr = tb.DefineMethod("set_" + myObject.Name, GetSetAttr, null, new Type[] { myObject.Value.GetType() });
+                MethodBuilder custNameSetPropMthdBldr = tb.DefineMethod("set_" + myObject.Name, GetSetAttr, null, new Type[] { valueType });
 
                 ILGenerator custNameSetIL = custNameSetPropMthdBldr.GetILGenerator();
                 custNameSetIL.Emit(OpCodes.Ldarg_0);
@@ -181,8 +180,8 @@ namespace StiDynamicReport
                 string HeadertText = gv.HeaderText;
                 string DataName = gv.Name;
                 // Property lookup uses the first generated object; since all objects share one
-                // type this matches every row, but an empty grid makes this throw.
-                var columnProperty = dataSource.FirstOrDefault().GetType().GetProperty(DataName);
+                // type this matches every row; an empty grid yields no columns.
+                var columnProperty = dataSource.Count == 0 ? null : dataSource.FirstOrDefault().GetType().GetProperty(DataName);
 
                 if (columnProperty != null)
                 {
