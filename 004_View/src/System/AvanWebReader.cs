@@ -246,8 +246,8 @@ namespace System
                                                         "," + Convert.ToInt32(item["group_id"]) +
                                                         ",GETDATE()" +
                                                         ",'" + 0 + "'" +
-                                                        "," + mojodi1 +
-                                                        "," + mojodi1 +
+                                                        "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                                        "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                                         ",'" + 4 + "'" +
                                                         ",'" + 1 + "'" +
                                                     "," + Convert.ToInt64(item["price"]) +
@@ -256,7 +256,7 @@ namespace System
                                                     ",'" + 0 + "'" +
                                                     "," + Convert.ToInt64(item["price"]) +
                                                     ",'" + 1 + "'" +
-                                                    "," + darsadTakhfif +
+                                                    "," + darsadTakhfif.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                                     ",'" + 0 + "'" +
                                                     ",'" + 0 + "'" +
                                                     ",'" + 0 + "'" +
@@ -295,8 +295,8 @@ namespace System
                                                         "(" +
                                                         "'1'"+
                                                         "," + Convert.ToInt64(item["id"]) +
-                                                        "," + mojodi1 +
-                                                        "," + mojodi1 +
+                                                        "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                                        "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                                         ",'1'" +
                                                         "," + Convert.ToInt64(item["price"]) +
                                                         "," + Convert.ToInt64(item["price"]) +
@@ -488,8 +488,8 @@ namespace System
                                                             "," + Convert.ToInt32(item["group_id"]) +
                                                             ",GETDATE()" +
                                                             ",'" + 0 + "'" +
-                                                            "," + mojodi1 +
-                                                        "," + mojodi1 +
+                                                            "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                                        "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                                          ",'" + 4 + "'" +
                                                          ",'" + 1 + "'" +
                                                         "," + Convert.ToInt64(item["price"]) +
@@ -498,7 +498,7 @@ namespace System
                                                         ",'" + 0 + "'" +
                                                         "," + Convert.ToInt64(item["price"]) +
                                                         ",'" + 1 + "'" +
-                                                        "," + darsadTakhfif +
+                                                        "," + darsadTakhfif.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                                         ",'" + 0 + "'" +
                                                         ",'" + 0 + "'" +
                                                         ",'" + 0 + "'" +
@@ -537,8 +537,8 @@ namespace System
                                                             "(" +
                                                             "'1'"+
                                                             "," + Convert.ToInt64(item["id"]) +
-                                                            "," + mojodi1 +
-                                                        "," + mojodi1 +
+                                                            "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                                        "," + mojodi1.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                                          ",'1'" +
                                                         "," + Convert.ToInt64(item["price"]) +
                                                         "," + Convert.ToInt64(item["price"]) +
@@ -836,8 +836,8 @@ namespace System
                                         List<DataRow> Myitemmoje = PreFacMoje.AsEnumerable().ToList();
                                         int i = 0;
                                         // Customer code 1 is the fallback when no local customer
-                                        // matches. The value also carries over from the previous
-                                        // order, because it is declared outside the loop.
+                                        // matches. The value is reset to it at the start of each
+                                        // order.
                                         Int64 _CCodeWeb = 1;
 
 
@@ -855,6 +855,7 @@ namespace System
                                             // PreFactor row stores the order's price field.
                                             Int64 sumkol = pricekol - takkol;
 
+                                            _CCodeWeb = 1;
                                             // Adds the loop index to the running number, as with
                                             // customer codes. For example, starting at 5, the
                                             // numbers are 5, 6, 8.
@@ -986,8 +987,8 @@ namespace System
                                     var PreFacMoje = dtPreFac.Rows.OfType<DataRow>().ToList();
                                     List<DataRow> Myitemmoje = PreFacMoje.AsEnumerable().ToList();
                                     int i = 0;
-                                    // Customer code 1 is the fallback, and the value carries over
-                                    // between orders.
+                                    // Customer code 1 is the fallback, and the value is reset for
+                                    // each order.
                                     Int64 _CCodeWeb = 1;
 
 
@@ -1003,6 +1004,7 @@ namespace System
                                         Int64 takkol = Convert.ToInt64(item["off_price"]);
                                         Int64 sumkol = pricekol - takkol;
 
+                                        _CCodeWeb = 1;
                                         // The same cumulative stepping of numbers as in the branch
                                         // above.
                                         _PreFacMaliCodeManual = i + _PreFacMaliCodeManual;
