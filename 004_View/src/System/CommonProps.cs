@@ -59,7 +59,19 @@ namespace System
             {
                 _GetConnection.Release();
                 _TarazooFactor.WaitOne();
-                return ConnetionModels.FirstOrDefault(p => p.IsOpen == false).con;
+                while (true)
+                {
+                    _GetConnection.WaitOne();
+                    con = ConnetionModels.FirstOrDefault(p => p.IsOpen == false);
+                    if (con != null)
+                    {
+                        con.IsOpen = true;
+                        _GetConnection.Release();
+                        return con.con;
+                    }
+                    _GetConnection.Release();
+                    Thread.Sleep(1);
+                }
             }
         }
         /// <summary>
