@@ -122,7 +122,7 @@ namespace System
                     _talaDetails.SekeGeramy = Utility.ConvertToPrice(Convert.ToInt64(items[15].Value) * 10); 
                 }
                 _talaDetails.OnlineTime = DateCls.GetDateNow();
-                if (_LastTalaDetails == null || IsNotEqual(_LastTalaDetails, _talaDetails))
+                if (items.Count > 0 && (_LastTalaDetails == null || IsNotEqual(_LastTalaDetails, _talaDetails)))
                 {
                     _LastTalaDetails = _talaDetails;
                     InsertNewOnline(_talaDetails);
@@ -458,6 +458,8 @@ namespace System
         {
             var Btn = (Control)sender;
             DataRow dr = (Btn.Tag as DataRow);
+            if (dr == null)
+                return;
             ClickANDComment?.Invoke(this, Convert.ToInt32(dr["CommentShefCode"]), dr["Name"].ToString());
         }
 
