@@ -69,17 +69,17 @@ namespace System
             // other value updates the existing row by user code.
             if (SetCode == -1)
             {
-                // TimeTypeID and SubjectID are written with ToString and no quotes, so a null
-                // leaves an empty slot in the VALUES list.
+                // TimeTypeID and SubjectID are written with ToString and no quotes, and a null
+                // is written as NULL.
                 var query1 = "INSERT INTO[dbo].[BackOnlineSettings] \n( \n[UserCode] \n,[IsActive] \n,[Every] \n,[TimeTypeID] \n,[SubjectID] \n,[IsChangeSubject] \n,[IsAlways] \n) \n VALUES \n( \n" + Usercode + "\n," +
-                    (IsActive ? 1 : 0) + "\n,'" + SqlText(Every) + "'\n," + TimeTypeID + "\n," + SubjectID + "\n," + (IsChangeSubject ? 1 : 0) + "\n," + (IsAlways ? 1 : 0) + "\n) \n";
+                    (IsActive ? 1 : 0) + "\n,'" + SqlText(Every) + "'\n," + (TimeTypeID ?? "NULL") + "\n," + (SubjectID ?? "NULL") + "\n," + (IsChangeSubject ? 1 : 0) + "\n," + (IsAlways ? 1 : 0) + "\n) \n";
                 // Passes a null connection here, unlike the background methods that pass _Con.
                 Connection.ExecuteMyQuery(query1, null, true, "SaveImageSetting");
             }
             else
             {
                 var query = "UPDATE[dbo].[BackOnlineSettings] \nSET \n  [IsActive] =" + (IsActive ? 1 : 0)  +
-                    "\n  ,[Every] ='" + SqlText(Every) + "'\n  ,[TimeTypeID] =" + TimeTypeID + "\n  ,[SubjectID] =" + SubjectID + "\n  ,[IsChangeSubject] = " + (IsChangeSubject ? 1 : 0) + "\n  ,[IsAlways] = " + (IsAlways ? 1 : 0) + "\nWHERE Usercode = " + Usercode + "\n";
+                    "\n  ,[Every] ='" + SqlText(Every) + "'\n  ,[TimeTypeID] =" + (TimeTypeID ?? "NULL") + "\n  ,[SubjectID] =" + (SubjectID ?? "NULL") + "\n  ,[IsChangeSubject] = " + (IsChangeSubject ? 1 : 0) + "\n  ,[IsAlways] = " + (IsAlways ? 1 : 0) + "\nWHERE Usercode = " + Usercode + "\n";
                 Connection.ExecuteMyQuery(query, null, true, "SaveImageSetting");
             }
         }
