@@ -701,6 +701,7 @@ namespace System
             // same line is never removed twice.
             foreach (var v in Main.Lines) {
                 this.PanelMain.Controls.Remove(v);
+                v.Dispose();
             }
             GC.SuppressFinalize(Main.Lines);
             Main.Lines = new List<MyPanel>();
@@ -806,13 +807,13 @@ namespace System
                     object dt = Data;
                     foreach (var item in Memb)
                     {
-                        if (!dt.GetType().GetProperties().Any(p => p.Name == item))
+                        if (dt == null || !dt.GetType().GetProperties().Any(p => p.Name == item))
                         {
                             break;
                         }
                         dt = dt.GetType().GetProperty(item).GetValue(dt, null);
                     }
-                    _Person += dt.ToString() + " ";
+                    _Person += Convert.ToString(dt) + " ";
                 }
             }
             Main.PersonLabel.Text = _Person;
@@ -830,13 +831,13 @@ namespace System
                     object dt = Data;
                     foreach (var item in Memb)
                     {
-                        if (!dt.GetType().GetProperties().Any(p => p.Name == item))
+                        if (dt == null || !dt.GetType().GetProperties().Any(p => p.Name == item))
                         {
                             break;
                         }
                         dt = dt.GetType().GetProperty(item).GetValue(dt, null);
                     }
-                    _Position += dt.ToString() + " ";
+                    _Position += Convert.ToString(dt) + " ";
                 }
             }
             Main.PostitonLabel.Text = _Position;
