@@ -122,8 +122,8 @@ namespace System
 
                             //ارائه عکس قبلی دانلود شده
                             string _Loc = Utility.GetExecutingAssemblyPath() + dt.Rows[0]["Local"].ToString();
-                            // When the saved file is missing, nothing is shown and no new photo is
-                            // fetched on this pass.
+                            // When the saved file is missing, a new photo is fetched on this pass
+                            // instead.
                             if (File.Exists(_Loc))
                             {
                                 // Image.FromFile keeps the file locked while the image is in use.
@@ -154,9 +154,15 @@ namespace System
                                     }
                                 }
                             }
+                            else
+                            {
+                                _LastSubject = Convert.ToInt32(_Settings.Rows[0]["SubjectID"].ToString());
+                                GetNewImage();
+                            }
                         }
                         else //اگر قبلا تصویر دانلود نشده باشد
                         {
+                            _LastSubject = Convert.ToInt32(_Settings.Rows[0]["SubjectID"].ToString());
                             GetNewImage();
                         }
                     }
