@@ -84,7 +84,7 @@ namespace System
             double dist =
                 Math.Sin(rlat1) * Math.Sin(rlat2) + Math.Cos(rlat1) *
                 Math.Cos(rlat2) * Math.Cos(rtheta);
-            dist = Math.Acos(dist);
+            dist = Math.Acos(Math.Max(-1.0, Math.Min(1.0, dist)));
             dist = dist * 180 / Math.PI;
             // Degrees of arc to statute miles: 60 nautical miles per degree times 1.1515. For
             // example, one degree is 69.09 mi, which is about 111.19 km.
