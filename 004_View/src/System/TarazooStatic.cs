@@ -187,10 +187,11 @@ namespace System
         {
             try
             {
-                // JHMAProcess is not set back to null after the kill.
+                // JHMAProcess is set back to null after the kill.
                 if (JHMAProcess!=null)
                 {
                     JHMAProcess.Kill();
+                    JHMAProcess = null;
                     if (System.IO.File.Exists((Controller.Utility.GetExecutingAssemblyPath() + "\\Tarazoo\\JHMA\\JHMA_REP.txt")))
                         System.IO.File.Delete((Controller.Utility.GetExecutingAssemblyPath() + "\\Tarazoo\\JHMA\\JHMA_REP.txt"));
                 }
