@@ -64,8 +64,9 @@ namespace System.Windows.Forms
                     String ss = String.Empty;
                     // Characters 5-6 are the month, e.g. "1402/14/05" gives "14".
                     ss = mtxt.Text.Substring(5, 2);
+                    int month, day;
                     if (ss.Trim() != String.Empty)
-                        if (Convert.ToInt32(ss) > 12)
+                        if (int.TryParse(ss, out month) && month > 12)
                         {
                             // Replaces "/14/" with "12", dropping both slashes; the regex check
                             // below then rejects that text and restores Last.
@@ -73,14 +74,12 @@ namespace System.Windows.Forms
                         }
                     ss = String.Empty;
                     ss = mtxt.Text.Substring(8, 2);
-                    if (ss.Trim() != String.Empty)
+                    if (ss.Trim() != String.Empty && int.TryParse(mtxt.Text.Substring(5, 2), out month) && int.TryParse(ss, out day))
                     {
                         // Months 1-6 have 31 days, 7-12 have at most 30.
-                        int month = Convert.ToInt32(mtxt.Text.Substring(5, 2));
-                        int day = Convert.ToInt32(ss);
                         if (month <= 6)
                         {
-                            if (day >= 31)
+                            if (day > 31)
                             {
                                 mtxt.Text = mtxt.Text.Replace("/" + ss, "31");
                             }
@@ -91,8 +90,8 @@ namespace System.Windows.Forms
                         }
                     }
 
-                    // Convert.ToInt32 above runs outside this try, so a non-digit pair there
-                    // throws out of the handler rather than landing here.
+                    // The parsing above runs outside this try; a non-digit pair there skips
+                    // the caps and is rejected by the check here.
                     try
                     {
                         if (!Regex.IsMatch(mtxt.Text, PersianDateRegex))
@@ -215,20 +214,19 @@ namespace System.Windows.Forms
                 {
                     String ss = String.Empty;
                     ss = mtxt.Text.Substring(5, 2);
+                    int month, day;
                     if (ss.Trim() != String.Empty)
-                        if (Convert.ToInt32(ss) > 12)
+                        if (int.TryParse(ss, out month) && month > 12)
                         {
                             mtxt.Text = mtxt.Text.Replace("/" + ss + "/", "12");
                         }
                     ss = String.Empty;
                     ss = mtxt.Text.Substring(8, 2);
-                    if (ss.Trim() != String.Empty)
+                    if (ss.Trim() != String.Empty && int.TryParse(mtxt.Text.Substring(5, 2), out month) && int.TryParse(ss, out day))
                     {
-                        int month = Convert.ToInt32(mtxt.Text.Substring(5, 2));
-                        int day = Convert.ToInt32(ss);
                         if (month <= 6)
                         {
-                            if (day >= 31)
+                            if (day > 31)
                             {
                                 mtxt.Text = mtxt.Text.Replace("/" + ss, "31");
                             }
