@@ -91,9 +91,12 @@ namespace View.Anbar
                     result = AnbarCls.Insert(Controller.Utility.CheckTxtString(txtName.Text.Trim()), AutenticationCls.usercode, txtAddress.Text.Trim(), txtTel.Text.Trim());
                 else
                     result = AnbarCls.Update(_AnbarCode, Controller.Utility.CheckTxtString(txtName.Text.Trim()), AutenticationCls.usercode, txtAddress.Text.Trim(), txtTel.Text.Trim());
-                // The dialog closes only after the required-field check passes; otherwise it stays
-                // open for correction.
-                this.Close();
+                // The dialog closes only after the required-field check passes and the save
+                // succeeds; otherwise it stays open for correction.
+                if (result)
+                    this.Close();
+                else
+                    MessageBox.Show("ذخیره اطلاعات انجام نشد.", "انبار", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             }
         }
 
