@@ -137,5 +137,23 @@ namespace Tests.View.Inventory
             return Get<IEnumerable>(frm, "_SelectedItems").Cast<object>()
                 .Select(p => (string)p.GetType().GetProperty("BarCode").GetValue(p)).ToArray();
         }
+
+        [Fact]
+        public void OpeningStock_OfAPartHeldOnlyInWarehouseTwo_StillOpens()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("AnbarCode");
+            dt.Columns.Add("AnbarName");
+            dt.Columns.Add("Exist", typeof(double));
+            dt.Columns.Add("ExistFirst", typeof(double));
+            dt.Columns.Add("ExistFirstPrice", typeof(long));
+            dt.Rows.Add("2", "ضایعات", 5.0, 5.0, 1000L);
+            using (var frm = new global::View.Anbar.FrmChandAnbar(dt, true, "7"))
+            {
+                frm.Show();
+                Assert.Equal("0", Get<TextBox>(frm, "txtSum").Text);
+                frm.Hide();
+            }
+        }
     }
 }

@@ -59,14 +59,19 @@ namespace View.Anbar
             {
                 // Rows whose AnbarCode is 2 are dropped before binding, and CalculateSum also
                 // skips code 2, so that warehouse never enters the grid or the total.
-                dtRes = _dt.Rows.OfType<DataRow>()
-                    .Where(p => !(Convert.ToUInt32(p[AnbarCode.Name]) == Convert.ToUInt32(2))).CopyToDataTable();
+                var keptRows = _dt.Rows.OfType<DataRow>()
+                    .Where(p => !(Convert.ToUInt32(p[AnbarCode.Name]) == Convert.ToUInt32(2))).ToList();
+                dtRes = keptRows.Any() ? keptRows.CopyToDataTable() : _dt.Clone();
                 dtRes = dtRes.Copy();
                 gridAnbar.DataSource = dtRes;
             }
             else
-                dtRes = AnbarCls.ShowAnbarsWithPart(_PCode).Rows.OfType<DataRow>().DistinctBy(p => p["AnbarCode"])
-                    .Where(p => !(Convert.ToUInt32(p["AnbarCode"]) == Convert.ToUInt32(2))).CopyToDataTable();
+            {
+                DataTable dtSource = AnbarCls.ShowAnbarsWithPart(_PCode);
+                var sourceRows = dtSource.Rows.OfType<DataRow>().DistinctBy(p => p["AnbarCode"])
+                    .Where(p => !(Convert.ToUInt32(p["AnbarCode"]) == Convert.ToUInt32(2))).ToList();
+                dtRes = sourceRows.Any() ? sourceRows.CopyToDataTable() : dtSource.Clone();
+            }
 
             CalculateSum();
             gridAnbar.Focus();
@@ -105,7 +110,8 @@ namespace View.Anbar
             switch (keyData)
             {
                 case Keys.Delete:
-                    DeleteRow();
+                    if (!gridAnbar.IsCurrentCellInEditMode)
+                        DeleteRow();
                     break;
                 // Ctrl+N is marked handled so the grid does not also act on it.
                 case Keys.Control | Keys.N:
@@ -141,6 +147,7 @@ namespace View.Anbar
                     gridAnbar.Rows[SelectedRow].Cells[AnbarName.Name])
                 {
                     e.Control.Name = AnbarName.Name;
+                    e.Control.KeyPress -= gridAnbar_KeyPress;
                     e.Control.KeyPress += new KeyPressEventHandler(gridAnbar_KeyPress);
                 }
                 else if (gridAnbar.CurrentCell.ColumnIndex == gridAnbar.Rows[index].Cells["ExistFirst"].ColumnIndex)
@@ -247,10 +254,6 @@ namespace View.Anbar
                     dtAnbar.Columns.Add("CreationDate", typeof(DateTime));
                     dtAnbar.Columns.Add("FMTypeCode", typeof(int));
                 }
-                // i counts only the rows that pass the filter below, not every grid row, so it
-                // stays aligned with _dt only while the grid keeps the same filled rows in the
-                // same order as _dt.
-                int i = 0;
                 for (int row = 0; row < gridAnbar.Rows.Count; row++)
                 {
                     if (gridAnbar.Rows[row].Cells["ExistFirst"].Value != null &&
@@ -266,14 +269,15 @@ namespace View.Anbar
                         {
                             // On update, the new stock is the old stock shifted by the change in
                             // opening quantity. For example, old ExistFirst 10 and Exist 7 with a
-                            // new ExistFirst of 15 gives 15 - 10 + 7 = 12. Rows of _dt are taken
-                            // in order with i, so the nth saved grid row is paired with the nth
-                            // row of _dt.
-                            exist = ExistFirst - Convert.ToDouble(_dt.Rows[i]["ExistFirst"]) + Convert.ToDouble(_dt.Rows[i]["Exist"]);
+                            // new ExistFirst of 15 gives 15 - 10 + 7 = 12. The row of _dt with the
+                            // same AnbarCode is used; a warehouse not in _dt counts its old values
+                            // as 0.
+                            DataRow oldRow = _dt.Rows.OfType<DataRow>().FirstOrDefault(p =>
+                                Convert.ToString(p[AnbarCode.Name]) == Convert.ToString(gridAnbar.Rows[row].Cells[AnbarCode.Name].Value));
+                            exist = oldRow == null ? ExistFirst : ExistFirst - Convert.ToDouble(oldRow["ExistFirst"]) + Convert.ToDouble(oldRow["Exist"]);
                         }
                         dtAnbar.Rows.Add(gridAnbar.Rows[row].Cells[AnbarCode.Name].Value, 
                         gridAnbar.Rows[row].Cells[AnbarName.Name].Value, exist,ExistFirst,existFirstPrice,dateTime,FMType);
-                        i++;
                     }
                 }
             }
@@ -356,7 +360,7 @@ namespace View.Anbar
         {
             // The first activation puts the first row's warehouse name cell in edit mode; later
             // activations leave the focus where it is.
-            if (_isFirst)
+            if (_isFirst && gridAnbar.Rows.Count > 0)
             {
                 gridAnbar.Rows[0].Cells["AnbarName"].Selected = true;
                 gridAnbar.CurrentCell = gridAnbar.Rows[0].Cells["AnbarName"];
