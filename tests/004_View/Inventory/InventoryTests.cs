@@ -155,5 +155,19 @@ namespace Tests.View.Inventory
                 frm.Hide();
             }
         }
+
+        [Fact]
+        public void StockVoucher_ACountOfTwoAndAHalf_IsPricedAsSuch()
+        {
+            using (var frm = new global::View.Anbar.FrmResidAnbar())
+            {
+                var grid = Get<DataGridView>(frm, "gridAnbar");
+                int i = grid.Rows.Add();
+                grid.Rows[i].Cells["Price"].Value = "10,000";
+                grid.Rows[i].Cells["Count"].Value = "2.5";
+                Call(frm, "gridAnbar_CellValueChanged", grid, new DataGridViewCellEventArgs(0, i));
+                Assert.Equal("25,000", Get<TextBox>(frm, "txtPrice").Text);
+            }
+        }
     }
 }

@@ -35,7 +35,6 @@ namespace View.Anbar
         int SelectedRow = -1;
         /// <summary>
         /// ReportType chosen on the last part pick: buy for input vouchers, output otherwise.
-        /// Printing reads it to pick the title.
         /// </summary>
         int Type = 0;
         /// <summary>
@@ -566,27 +565,32 @@ namespace View.Anbar
                 var cell =
                     gridAnbar.Rows.OfType<DataGridViewRow>()
                              .FirstOrDefault(
-                                 p => p.Cells["PCodeManual"].Value.ToString() == EnterdCode.ToString())
+                                 p => p.Cells["PCodeManual"].Value != null
+                                      && p.Cells["PCodeManual"].Value.ToString() == EnterdCode.ToString()
+                                      && (p.Cells["PName"].Value != null || p.Index != SelectedRow))
                              .Cells["Count"];
                 // Adds one to the existing row's count. The scratch code in the current empty row
                 // is then cleared, so it is not saved as an extra line.
-                cell.Value = Convert.ToInt32(cell.Value) + 1;
+                cell.Value = Convert.ToDouble(cell.Value) + 1;
                 if (cell.RowIndex != SelectedRow && gridAnbar.Rows[SelectedRow].Cells["PName"].Value == null)
                     gridAnbar.Rows[SelectedRow].Cells["PCodeManual"].Value = string.Empty;
                 gridAnbar.Rows[SelectedRow].Cells["PCodeManual"].Selected = true;
             }
             else
             {
-                // Not in the grid yet: load it. A hit fills the row with count 1 and moves on to
-                // the next row.
+                // Not in the grid yet: load it. A hit fills the row with count 1, or the count
+                // chosen in the unit picker, and moves on to the next row.
                 DataTable dt = PartCls.ShowPartWithPManual(EnterdCode, 1);
                 if (dt.Rows.Count != 0)
                 {
                     ShowPartInGrid(dt.Rows[0]);
-                    gridAnbar.Rows[SelectedRow].Cells["Count"].Value = 1;
+                    if (gridAnbar.Rows[SelectedRow].Cells["Count"].Value == null)
+                        gridAnbar.Rows[SelectedRow].Cells["Count"].Value = 1;
+                    int nextRow = SelectedRow + 1;
                     AddNewRowWithCondition();
                     // SelectedRow moves to the row AddNewRowWithCondition added or selected.
-                    gridAnbar.Rows[++SelectedRow].Cells["PCodeManual"].Selected = true;
+                    SelectedRow = nextRow;
+                    gridAnbar.Rows[SelectedRow].Cells["PCodeManual"].Selected = true;
                 }
                 else
                 {
@@ -743,10 +747,11 @@ namespace View.Anbar
                 Dic.Variables["Date"].Value = txtDate.Text;
                 Dic.Variables["FacNum"].Value = txtRCode.Text;
 
-                // Picks the printed title from Type.
-                if (1 == Type)
+                // Picks the printed title from the voucher type.
+                int voucherType = Convert.ToInt32(cmbType.SelectedValue);
+                if (1 == voucherType)
                     Dic.Variables["Type"].Value = "حواله خروج کالا از انبار";
-                else if (3 == Type)
+                else if (3 == voucherType)
                     Dic.Variables["Type"].Value = "مرجوعی کالا به انبار";
                 else Dic.Variables["Type"].Value = "رسید انبار";
 
@@ -838,7 +843,7 @@ namespace View.Anbar
                 {
                     if (x.Cells["Price"].Value != null && x.Cells["Price"].Value.ToString() != string.Empty && x.Cells["Count"].Value != null && x.Cells["Count"].Value.ToString() != string.Empty)
                     {
-                        TotalPrice += Utility.ConvertCommaToPrice(x.Cells["Price"].Value.ToString()) * Convert.ToInt64(x.Cells["Count"].Value);
+                        TotalPrice += (long)Math.Round(Utility.ConvertCommaToPrice(x.Cells["Price"].Value.ToString()) * Convert.ToDouble(x.Cells["Count"].Value));
                     }
                 });
                 txtPrice.Text = Utility.ConvertToPrice(TotalPrice);
