@@ -15,6 +15,7 @@ namespace View.Anbar
         public FrmSelectAnbar()
         {
             InitializeComponent();
+            Name = string.Empty;
             UISetting();
         }
 
