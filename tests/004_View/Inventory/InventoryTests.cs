@@ -169,5 +169,25 @@ namespace Tests.View.Inventory
                 Assert.Equal("25,000", Get<TextBox>(frm, "txtPrice").Text);
             }
         }
+
+        [Fact]
+        public void StockDocument_AFractionalCountAndATypedBuyPrice_ReachTheSavedLine()
+        {
+            using (var frm = new global::View.Anbar.ResidHavaleh.FrmAddNewDoc(global::Controller.Enums.DocType.EnterPart, pIsComplete: true))
+            {
+                Set(frm, "_IsRiseEvent", false);
+                Set(frm, "_ListPartModel", new System.Collections.Generic.List<global::View.Anbar.PartModel>());
+                var grid = Get<DataGridView>(frm, "dgvPart");
+                var row = grid.Rows[grid.Rows.Add()];
+                foreach (var cell in new[] { "PCode=5", "PartName=قند", "PCodeManual=5", "PUnitCode=1", "PUnitName=کیلو", "PUnitName1=", "PUnitName2=",
+                                             "Zarib=1", "Zarib1=1", "Zarib2=1", "UnitPrice=1,000", "Sum=2500", "PUnitCount=2.5", "BuyPrice=12,000" })
+                    row.Cells[cell.Split('=')[0]].Value = cell.Split('=')[1];
+                Call(frm, "FillNewPart");
+
+                var line = Get<System.Collections.Generic.List<global::View.Anbar.PartModel>>(frm, "_ListPartModel").Single();
+                Assert.Equal(2.5f, line.CountMain);
+                Assert.Equal(12000L, line.BuyPrice);
+            }
+        }
     }
 }

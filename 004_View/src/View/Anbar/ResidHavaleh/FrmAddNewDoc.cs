@@ -177,6 +177,12 @@ namespace View.Anbar.ResidHavaleh
                     dgvPart.Rows[selectedRow].Cells[PUnitName.Index].Value = row["PUnitName"];
                     dgvPart.Rows[selectedRow].Cells[PUnitName1.Index].Value = row["PUnitName1"];
                     dgvPart.Rows[selectedRow].Cells[PUnitName2.Index].Value = row["PUnitName2"];
+                    dgvPart.Rows[selectedRow].Cells[PUnitCode.Index].Value = row["PUnitCode"];
+                    dgvPart.Rows[selectedRow].Cells[PUnitCode1.Index].Value = row["PUnitCode1"];
+                    dgvPart.Rows[selectedRow].Cells[PUnitCode2.Index].Value = row["PUnitCode2"];
+                    dgvPart.Rows[selectedRow].Cells[Zarib.Index].Value = row["Zarib"];
+                    dgvPart.Rows[selectedRow].Cells[Zarib1.Index].Value = row["Zarib1"] != DBNull.Value ? Convert.ToInt32(row["Zarib1"].ToString()) : 1;
+                    dgvPart.Rows[selectedRow].Cells[Zarib2.Index].Value = row["Zarib2"] != DBNull.Value ? Convert.ToInt32(row["Zarib2"].ToString()) : 1;
                     dgvPart.Rows[selectedRow].Cells[PUnitCount.Index].Value = row["Count"];
                     dgvPart.Rows[selectedRow].Cells[PUnitCount1.Index].Value = row["Count1"];
                     dgvPart.Rows[selectedRow].Cells[PUnitCount2.Index].Value = row["Count2"];
@@ -260,7 +266,7 @@ namespace View.Anbar.ResidHavaleh
             _IsRiseEvent = false;
 
             cmbCustomer.DisplayMember = "LNameFName";
-            cmbCustomer.ValueMember = "CCodeManual";
+            cmbCustomer.ValueMember = "CCode";
             cmbCustomer.DataSource = CustomerCls.ShowCustomerInCombo();
             // Clearing the selection while the flag is off means the lookup in
             // cmbCustomer_SelectedIndexChanged does not run during binding.
@@ -299,9 +305,9 @@ namespace View.Anbar.ResidHavaleh
         }
         private void SaveDoc()
         {
-            // A branch is required in every case. With the checkbox unchecked the save stops, so
-            // the branch test below only runs when the box is checked.
-            if (!chIsbranch.Checked)
+            // A branch is required only when the checkbox is checked. With the box checked and no
+            // branch chosen the save stops.
+            if (chIsbranch.Checked && cmbBranch.SelectedIndex == -1)
             {
                 MyMessageBox.Show("ابتدا شعبه را انتخاب کنید");
                 return;
@@ -531,22 +537,30 @@ namespace View.Anbar.ResidHavaleh
                                        : 0;
                 pmodel.Sum = dgvPart.Rows[i].Cells[Sum.Index].Value != DBNull.Value ? Convert.ToInt64(dgvPart.Rows[i].Cells[Sum.Index].Value.ToString())
                                        : 0;
-                pmodel.PUnitCount = dgvPart.Rows[i].Cells[PUnitCount.Index].Value != DBNull.Value ? Convert.ToInt64(dgvPart.Rows[i].Cells[PUnitCount.Index].Value.ToString())
+                pmodel.PUnitCount = dgvPart.Rows[i].Cells[PUnitCount.Index].Value != DBNull.Value ? CountToInt64(dgvPart.Rows[i].Cells[PUnitCount.Index].Value)
                                        : 0;
 
                 // When a level-1 or level-2 count cell is empty, it defaults to 1 in the model.
                 // ComputeCountMainGrid treats the same empty cell as 0.
-                pmodel.PUnitCount1 = dgvPart.Rows[i].Cells[PUnitCount1.Index].Value != DBNull.Value && dgvPart.Rows[i].Cells[PUnitCount1.Index].Value != null ? Convert.ToInt64(dgvPart.Rows[i].Cells[PUnitCount1.Index].Value.ToString())
+                pmodel.PUnitCount1 = dgvPart.Rows[i].Cells[PUnitCount1.Index].Value != DBNull.Value && dgvPart.Rows[i].Cells[PUnitCount1.Index].Value != null ? CountToInt64(dgvPart.Rows[i].Cells[PUnitCount1.Index].Value)
                                        : 1;
 
-                pmodel.PUnitCount2 = dgvPart.Rows[i].Cells[PUnitCount2.Index].Value != DBNull.Value && dgvPart.Rows[i].Cells[PUnitCount2.Index].Value != null ? Convert.ToInt64(dgvPart.Rows[i].Cells[PUnitCount2.Index].Value.ToString())
+                pmodel.PUnitCount2 = dgvPart.Rows[i].Cells[PUnitCount2.Index].Value != DBNull.Value && dgvPart.Rows[i].Cells[PUnitCount2.Index].Value != null ? CountToInt64(dgvPart.Rows[i].Cells[PUnitCount2.Index].Value)
                                        : 1;
                 // CountMain and Count both hold the base-unit total. SaveDoc rejects a row whose
                 // total is 0.
                 pmodel.CountMain = ComputeCountMainGrid(i);
                 pmodel.Count = ComputeCountMainGrid(i);
+                pmodel.BuyPrice = dgvPart.Rows[i].Cells[BuyPrice.Index].Value != null && dgvPart.Rows[i].Cells[BuyPrice.Index].Value != DBNull.Value ? Utility.ConvertCommaToPrice(dgvPart.Rows[i].Cells[BuyPrice.Index].Value.ToString())
+                                       : 0;
                 _ListPartModel.Add(pmodel);
             }
+        }
+        private static long CountToInt64(object value)
+        {
+            return AutenticationCls.IsWin10
+                ? Convert.ToInt64(Convert.ToDouble(value, CultureInfo.InvariantCulture))
+                : Convert.ToInt64(Convert.ToDouble(value));
         }
         private void dgvPart_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -1063,8 +1077,9 @@ namespace View.Anbar.ResidHavaleh
             CmbAnbarDestination.DisplayMember = "AnbarName";
             CmbAnbarDestination.ValueMember = "AnbarCode";
             // The destination choices are every warehouse except the chosen source.
-            // CopyToDataTable throws when no other warehouse exists.
-            CmbAnbarDestination.DataSource = _DtAnbar.Rows.OfType<DataRow>().Where(p => p["AnbarCode"].ToString() != CmbAnbarSource.SelectedValue.ToString()).CopyToDataTable();
+            // When no other warehouse exists, the list is empty.
+            List<DataRow> destinationRows = _DtAnbar.Rows.OfType<DataRow>().Where(p => p["AnbarCode"].ToString() != CmbAnbarSource.SelectedValue.ToString()).ToList();
+            CmbAnbarDestination.DataSource = destinationRows.Count > 0 ? destinationRows.CopyToDataTable() : _DtAnbar.Clone();
             CmbAnbarDestination.SelectedIndex = -1;
 
             _LastAnbarSourceID = Convert.ToInt32(CmbAnbarSource.SelectedValue);
