@@ -726,7 +726,7 @@ namespace View.Anbar.ResidHavaleh
                             dtLisT.Rows[j]["Zarib"] = 1;
                             dtLisT.Rows[j]["Count"] = float.Parse(residhavalelist.Rows[j]["Count"].ToString());
                             dtLisT.Rows[j]["UnitPrice"] = Convert.ToInt64(residhavalelist.Rows[j]["UnitPrice"].ToString());
-                            dtLisT.Rows[j]["Sum"] = _Cost;
+                            dtLisT.Rows[j]["Sum"] = Utility.ConvertCommaToPrice(residhavalelist.Rows[j]["Sum"].ToString());
                             dtLisT.Rows[j]["DarsadTakhfif"] = 0;
                             dtLisT.Rows[j]["Maliat"] = 0;
                             dtLisT.Rows[j]["Avarez"] = 0;
