@@ -143,9 +143,9 @@ namespace View.BankAcc
         }
         void SelectRow()
         {
-            // Throws when the grid has no current row, for example after a search that matches
-            // nothing.
-            row = dgvBank.CurrentRow.Index;
+            // Sets row to -1 when the grid has no current row, for example after a search that
+            // matches nothing.
+            row = dgvBank.CurrentRow != null ? dgvBank.CurrentRow.Index : -1;
             if (row != -1)
             {
                 // The hidden Code column is bound to BankCode; parsing as short throws if a code
@@ -156,6 +156,7 @@ namespace View.BankAcc
         }
         void DeleteRow()
         {
+            if (dgvBank.CurrentRow == null) return;
             SelectRow();
             if (MyMessageBox.Show("آیا این بانک حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
@@ -173,6 +174,7 @@ namespace View.BankAcc
             // When opened with flagUp or owned by a cheque or bank-account form, the chosen code
             // is returned in SelectedBank and the form closes; otherwise the bank is opened for
             // editing.
+            if (dgvBank.CurrentRow == null) return;
             if (_flagUp || (Owner != null && (Owner.GetType() == typeof(Cheque.FrmChequeAval) || Owner.GetType() == typeof(FrmBankAcc) || Owner.GetType() == typeof(Cheque.FrmCheque))))
             {
                 SelectedBank = Convert.ToInt32(dgvBank.CurrentRow.Cells["Code"].Value);
