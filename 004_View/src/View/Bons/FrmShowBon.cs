@@ -219,7 +219,7 @@ namespace View.Bons
                 bonList.Bon.IsActive = MyConvert.toBoolean(dgvBon.CurrentRow.Cells["IsActive"].Value);
                 bonList.Bon.PishCode = MyConvert.toInt32(dgvBon.CurrentRow.Cells["PishCode"].Value);
                 bonList.Bon.BonType = MyConvert.toInt32(dgvBon.CurrentRow.Cells["BonType"].Value);
-                bonList.Bon.Description = dgvBon.CurrentRow.Cells["Description"].Value.ToString();
+                bonList.Bon.Description = Convert.ToString(dgvBon.CurrentRow.Cells["Description"].Value);
                 FrmRegisterBon frmBon = new FrmRegisterBon(false,bonList);
                 frmBon.ShowDialog();
                 if (frmBon._Save)
@@ -571,6 +571,7 @@ namespace View.Bons
             // 
             // Description
             // 
+            this.Description.DataPropertyName = "Description";
             this.Description.HeaderText = "Description";
             this.Description.Name = "Description";
             this.Description.ReadOnly = true;
