@@ -60,6 +60,8 @@ namespace View.Branch
         /// </summary>
         private void Show_cash()
         {
+            if (SelectedRow < 0)
+                return;
             DataTable dt = new DataTable();
             var sqq = "select sum(bed) as CashIn ,sum(bes) as CashOut,COUNT(*) as CountFac,min(cash.sarfaslcode) as SarfaslCode from SanadList " +
                                     "join Cash on Cash.SarfaslCode = SanadList.SarfaslCode " +
@@ -474,7 +476,7 @@ namespace View.Branch
             {
                 // On the separator row the cell holds DBNull, which Convert.ToInt32 rejects; the
                 // catch turns that into 0 so the row is skipped like the totals row.
-                usercodee = Convert.ToInt32(gridBranch.CurrentRow.Cells["UserCode"].Value);
+                usercodee = Convert.ToInt32(gridBranch.Rows[SelectedRow].Cells["UserCode"].Value);
             }
             catch (Exception)
             {
