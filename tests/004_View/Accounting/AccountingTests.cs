@@ -123,5 +123,24 @@ namespace Tests.View.Accounting
             var codes = new[] { global::jalneTix.App_Data.SPType.ShowReportCash, global::jalneTix.App_Data.SPType.ShowSarfasl, global::jalneTix.App_Data.SPType.ShowSarfaslD };
             Assert.Equal(new[] { 12, 11, 13 }, Array.ConvertAll(codes, c => (int)c));
         }
+
+        [Fact]
+        public void CardReply_AFailureAfterASuccessWithoutTerminal_DoesNotSettleThePayment()
+        {
+            using (var frm = new global::View.Cart.FrmChandDaryaft(new DataTable(), 1, 0, 1000000, 0))
+            using (var semaphore = new System.Threading.Semaphore(0, 1))
+            {
+                // A handle lets the reply queue its UI work instead of failing on BeginInvoke.
+                Assert.NotEqual(IntPtr.Zero, frm.Handle);
+                Set(frm, "_ResultList", new List<global::jalneTix.App_Data.ResultList>());
+                Set(frm, "_currentCartID", 5UL);
+                var pos = global::jalneTix.App_Data.POSManager.FactoryMethod(global::Controller.Enums.PosSoftwareType.Pec);
+                pos.POSObjectID = 5;
+                MethodInfo reply = frm.GetType().GetMethod("POSM_NewResult", Any);
+                reply.Invoke(frm, new object[] { null, Tuple.Create(true, "", (object)null), semaphore });
+                reply.Invoke(frm, new object[] { pos, Tuple.Create(false, "declined", (object)new global::Controller.PosCartResult { TraceNo = "0" }), semaphore });
+                Assert.False(Get<bool>(frm, "_isRecivesCartResult"));
+            }
+        }
     }
 }

@@ -364,8 +364,8 @@ namespace View.Cart
                     if (successresult != null)
                     {
                         // A success with no terminal attached is recorded but does not end the
-                        // wait, so a later reply from a real terminal can still complete it.
-                        if (POS == null)
+                        // wait, so a later success from a real terminal can still complete it.
+                        if (POS == null || !result.Item1)
                             return;
                         _isRecivesCartResult = true;
                         // Updating the row touches controls, so it is marshalled to the UI thread.
