@@ -784,6 +784,8 @@ namespace View.Cheque
                         _BankAccCode = Convert.ToInt32(dtchbank.AsEnumerable().Where(p => Convert.ToInt32(p["ChDasteCode"]) == Convert.ToInt32(cmbChBank.SelectedValue)).FirstOrDefault()["BankAccCode"]);
                     }
                     #endregion
+                    if (txtSerial.Text.Trim() != FirstSerial)
+                        chs = CheckSerial(show);
                     if (chs == true)
                     {
                         if (cmbCash.SelectedIndex != -1)
