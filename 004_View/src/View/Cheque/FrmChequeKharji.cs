@@ -135,9 +135,9 @@ namespace View.Cheque
                     if (dt.Rows.Count == 0)
                         return;
 
-                    // row indexes the bound table, which is the filtered copy or the entry table,
-                    // not dtKharji itself.
-                    int chequeCode = Convert.ToInt32(dt.Rows[row]["ChequeCode"]);
+                    // row is the grid's display index; the bound item is read through the grid row,
+                    // which comes from the filtered copy or the entry table, not dtKharji itself.
+                    int chequeCode = Convert.ToInt32(((DataRowView)gridCheque.Rows[row].DataBoundItem)["ChequeCode"]);
 
                     var dtCh = ChequeCls.ShowChByChequeCode(chequeCode);
                     string ChState = dtCh.Rows[0]["ChStateCode"].ToString();
@@ -152,17 +152,12 @@ namespace View.Cheque
                     {
                         var k = dtKharji.Rows[i];
 
-                        if (Convert.ToInt32(k["ChequeCode"]) == chequeCode)
+                        if (k.RowState != DataRowState.Deleted && Convert.ToInt32(k["ChequeCode"]) == chequeCode)
                         {
-                            if (k.RowState != DataRowState.Deleted)
-                                k.Delete();
+                            k.Delete();
                         }
-
-                        // Accepting changes inside the loop removes a deleted row at once, so the
-                        // next index may skip the following row.
-                        dtKharji.AcceptChanges();                       
-                        
                     }
+                    dtKharji.AcceptChanges();
                     // Rebinding rebuilds the filtered view from the entry table after the removal.
                     DataSourceGrid();
                 }
