@@ -795,6 +795,8 @@ namespace View.Cheque
                         // throws.
                         _BankAccCode = Convert.ToInt32(dtchbank.AsEnumerable().Where(p => Convert.ToInt32(p["ChDasteCode"]) == Convert.ToInt32(cmbChBank.SelectedValue)).FirstOrDefault()["BankAccCode"]);
                     }
+                    if (txtSerial.Text.Trim() != FirstSerial)
+                        chs = CheckSerial(show);
                     if (chs)
                     {
                         if (cmbCash.SelectedIndex != -1)
