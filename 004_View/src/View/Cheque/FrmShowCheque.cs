@@ -52,7 +52,7 @@ namespace View.Cheque
         DataTable dtkharjiinfo = new DataTable();
         /// <summary>
         /// ChCode values of ticked rows. They are kept across DataSource changes so the ticks can
-        /// be put back. The list only grows; StorSelecteds adds to it and never removes.
+        /// be put back. StorSelecteds adds ticked rows and removes codes of shown rows left unticked.
         /// </summary>
         List<int> _Selecteds = new List<int>();
         DataTable dtRas = new DataTable();
@@ -163,7 +163,7 @@ namespace View.Cheque
                         gridCheque.CurrentCell = gridCheque["Vajh", row + 1];
                 }
             }
-            else if(SelectedRow != -1 && keyData == Keys.Space)
+            else if(_Kharji && SelectedRow != -1 && keyData == Keys.Space)
             {
                 SelectChequeKharji();
                 RasSelected();
@@ -346,7 +346,7 @@ namespace View.Cheque
         {
             if (SelectedRow != -1 && e.KeyCode == Keys.Enter)
                 ShowEditState();
-            if(SelectedRow != -1 && e.KeyCode == Keys.Space)
+            if(_Kharji && SelectedRow != -1 && e.KeyCode == Keys.Space)
             {
                 SelectChequeKharji();
                 RasSelected();
@@ -445,6 +445,8 @@ namespace View.Cheque
         private void StorSelecteds()
         {
             List<int> selecteds = gridCheque.Rows.OfType<DataGridViewRow>().Where(p => Convert.ToBoolean(p.Cells["Select2"].Value)).Select(p => Convert.ToInt32(p.Cells["ChCode"].Value)).ToList();
+            List<int> unselecteds = gridCheque.Rows.OfType<DataGridViewRow>().Where(p => !Convert.ToBoolean(p.Cells["Select2"].Value)).Select(p => Convert.ToInt32(p.Cells["ChCode"].Value)).ToList();
+            this._Selecteds.RemoveAll(p => unselecteds.Contains(p));
             this._Selecteds.AddRange(selecteds);
             this._Selecteds = _Selecteds.Distinct().ToList();
         }
@@ -582,6 +584,7 @@ namespace View.Cheque
                 {
                     for (int i = 0; i < dtkharji.Rows.Count; i++)
                     {
+                        flag = true;
                         for (int j = 0; j < dtavekharj.Rows.Count; j++)
                         {
                             if (Convert.ToInt32(dtkharji.Rows[i]["ChequeCode"]) == Convert.ToInt32(dtavekharj.Rows[j]["ChequeCode"]))
@@ -752,7 +755,11 @@ namespace View.Cheque
                         MyMessageBox.Show("چک  قابل حذف نمی باشد", "خطا", MyMessageBox.Icon.Warning);
                     else if (!_Kharji)
                     {
-                        dtch.Rows[SelectedRow].Delete();
+                        DataRow dr = ((DataRowView)gridCheque.Rows[SelectedRow].DataBoundItem).Row;
+                        if (dr.Table != dtch)
+                            dr = dtch.Rows.OfType<DataRow>().FirstOrDefault(p => Convert.ToInt32(p["ChCode"]) == chequecode);
+                        if (dr != null)
+                            dr.Delete();
                         // AcceptChanges removes the deleted row, so row indexes and the count
                         // shown by ShowCheques match the grid again.
                         dtch.AcceptChanges();
@@ -771,6 +778,8 @@ namespace View.Cheque
             if (_Kharji)
             {
                 txtSearch.Text = string.Empty;
+                StorSelecteds();
+                gridCheque.DataSource = dtavekharj;
                 count = dtkharji.Rows.Count;
                 for (int i = 0; i < count; i++)
                 {
