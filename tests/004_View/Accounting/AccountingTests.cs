@@ -142,5 +142,26 @@ namespace Tests.View.Accounting
                 Assert.False(Get<bool>(frm, "_isRecivesCartResult"));
             }
         }
+
+        [Fact]
+        public void ChequeReturn_AnUnavailableTickedChequeIsKeptOutOfTheUpdate()
+        {
+            using (var frm = new global::View.Cheque.FrmShowChequeAmanati(false))
+            {
+                var dt = new DataTable();
+                foreach (var c in new[] { "ChequeCode", "Value", "SCodeState", "ChStateCode", "IsAvailable", "Serial" })
+                    dt.Columns.Add(c);
+                dt.Rows.Add(7, "1,500,000", 40, 13, true, 1001);
+                dt.Rows.Add(8, "2,000,000", 41, 13, false, 1002);
+                Set(frm, "dt", dt);
+                Get<Dictionary<int, long>>(frm, "ChequeSelectedList").Add(7, 0);
+                Get<Dictionary<int, long>>(frm, "ChequeSelectedList").Add(8, 0);
+                Call(frm, "CreateDtUpdate");
+                Call(frm, "FillDtUpdate");
+
+                Assert.Equal("7", ((DataRow)Assert.Single(Get<DataTable>(frm, "dtupdate").Rows))[0]);
+                Assert.Equal("1002", ((DataRow)Assert.Single(Get<DataTable>(frm, "dtnotupdate").Rows))[0]);
+            }
+        }
     }
 }

@@ -121,9 +121,10 @@ namespace View.Cheque
                     newDt = from p in dt.AsEnumerable() where Convert.ToInt32(p["ChTypeCode"]) == 2 select p;
                 else
                     newDt = from p in dt.AsEnumerable() where Convert.ToInt32(p["ChTypeCode"]) == 1 select p;
-                // Unlike BindGrid, this does not refresh the field dt or the ticks, so a later
-                // return works on the rows from the last BindGrid.
+                // Unlike BindGrid, this does not refresh the field dt, so a later return works on
+                // the rows from the last BindGrid.
                 gridCheque.DataSource = CheckRows(newDt);
+                FillChequeSelected(gridCheque.DataSource as DataTable);
             }
             catch (Exception ex)
             {
@@ -209,7 +210,7 @@ namespace View.Cheque
 
         private void DeleteRow()
         {
-            if (row > -1)
+            if (row > -1 && row < gridCheque.Rows.Count)
             {
                 // The state is read again from the database, not from the grid, so a change made
                 // elsewhere since the last bind is caught.
@@ -268,7 +269,8 @@ namespace View.Cheque
         {
             // Only mouse clicks set row, so moving with the keyboard does not change which cheque
             // Delete or F12 acts on.
-            row = gridCheque.CurrentRow.Index;
+            if (gridCheque.CurrentRow != null)
+                row = gridCheque.CurrentRow.Index;
         }
 
         private void gridCheque_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -447,12 +449,14 @@ namespace View.Cheque
                     DataRow dr = (from p in dt.AsEnumerable()
                                   where p["ChequeCode"].ToString() == item.Key.ToString()
                                   select p).FirstOrDefault();
+                    if (dr == null)
+                        continue;
                     ave = Convert.ToBoolean(dr["IsAvailable"].ToString());
                     ExCType = (Controller.Enums.ChequeType)Convert.ToInt32(dr["ChStateCode"].ToString());
 
 
 
-                    if (ave) available = true;
+                    available = ave;
                     if (available)
                     {
                         count = dtupdate.Rows.Count;
@@ -475,6 +479,7 @@ namespace View.Cheque
             }
             catch (Exception ex)
             {
+                up = false;
                 ErrorHandler.ShowError("خطا", ex, true, "FillDtUpdate");
             }
 
