@@ -109,6 +109,7 @@ namespace View.Cheque
                     query = dt.AsEnumerable().Where(p => Convert.ToInt32(p["ChTypeCode"]) == 1);
 
                 gridCheque.DataSource = CheckRows(query);
+                FillChequeSelected(gridCheque.DataSource as DataTable);
             }
             catch (Exception ex)
             {
@@ -218,7 +219,10 @@ namespace View.Cheque
                 else if (MyMessageBox.Show("آیا سطر انتخابی حذف شود ؟", "", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo, false, false, "") == MyMessageBox.Result.Yes)
                 {
                     if (ChequeCls.Delete(code))
+                    {
                         BindGrid();
+                        row = -1;
+                    }
 
                 }
 
@@ -463,10 +467,11 @@ namespace View.Cheque
                     // Cheques are matched by comparing codes as strings against the rows now
                     // bound.
                     DataRow dd = dt.AsEnumerable().Where(p => p["ChequeCode"].ToString() == item.Key.ToString()).FirstOrDefault();
+                    if (dd == null)
+                        continue;
                     ave = Convert.ToBoolean(dd["IsAvailable"].ToString());
                     ExCType = (ChequeType)(Convert.ToInt32(dd["ChStateCode"].ToString()));
-                    if (ave)
-                        varaize = true;
+                    varaize = ave;
                     if (varaize)
                     {
                         // Cells are written by position, in the column order set in
@@ -490,7 +495,10 @@ namespace View.Cheque
                 }
             }
             catch (Exception ex)
-            { ErrorHandler.ShowError("خطا", ex, true, "FillDtUpdate"); }
+            {
+                up = false;
+                ErrorHandler.ShowError("خطا", ex, true, "FillDtUpdate");
+            }
         }
 
     }
