@@ -131,6 +131,29 @@ namespace Tests.View.People
         }
 
         [Fact]
+        public void ContractGrid_DescriptionAfterAValue_KeepsTheTextAsTyped()
+        {
+            using (var frm = new global::View.Contract.FrmContract())
+            {
+                var grid = Get<DataGridView>(frm, "gridParametr");
+                grid.Rows.Add();
+                // The grid hands the same editing control to every cell.
+                var editor = new DataGridViewTextBoxEditingControl();
+                foreach (var cell in new[] { "ParametrValue", "Description" })
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells[cell];
+                    Call(frm, "gridParametr_EditingControlShowing", grid, new DataGridViewEditingControlShowingEventArgs(editor, new DataGridViewCellStyle()));
+                }
+                var key = new KeyPressEventArgs('a');
+                typeof(Control).GetMethod("OnKeyPress", Any).Invoke(editor, new object[] { key });
+                editor.Text = "1234";
+
+                Assert.False(key.Handled);
+                Assert.Equal("1234", editor.Text);
+            }
+        }
+
+        [Fact]
         public void MonthPay_ProratesTheBaseByDaysWorked_AndTakesPercentsAndInsuranceOfIt()
         {
             using (var frm = new global::View.Contract.FrmOperationPersonnel())

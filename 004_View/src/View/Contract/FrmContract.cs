@@ -235,6 +235,8 @@ namespace View.Contract
             dt = PayTypeCls.ShowContractByCode(_contractCode);
             if (dt.Rows.Count != 0)
             {
+                if (dt.Rows[0]["year"] != null && dt.Rows[0]["year"] != (object)DBNull.Value)
+                    cmbYear.SelectedValue =Convert.ToInt32( dt.Rows[0]["year"].ToString());
                 txtPCManual.Text = dt.Rows[0]["PersonnelCodeManual"].ToString();
                 // Zero amounts are left blank instead of showing "0", and the same applies to the
                 // other salary fields below.
@@ -243,6 +245,8 @@ namespace View.Contract
                 txtDate.Text = Utility.ConvertToPersianDate(Convert.ToDateTime(dt.Rows[0]["EmploymentDate"], CultureInfo.GetCultureInfo("en-US")), false);
                 if (Convert.ToInt32(dt.Rows[0]["HourBase"]) != -1 )
                     txtHourBase.Text = dt.Rows[0]["HourBase"].ToString();
+                else
+                    txtHourBase.Text = "";
                 txtDescription.Text = dt.Rows[0]["Description"].ToString();
                 LblEndDate.Text = Utility.ConvertToPersianDate(Convert.ToDateTime(dt.Rows[0]["EndDate"], CultureInfo.GetCultureInfo("en-US")), false);
                 txtCountChild.Text = dt.Rows[0]["CountChildren"].ToString();
@@ -254,8 +258,6 @@ namespace View.Contract
                 txttravel2.Text = dt.Rows[0]["travel2"].ToString();
                 txtInsu.Text = dt.Rows[0]["insurancePayed"].ToString();
                 txtDayInMonth.Text = dt.Rows[0]["DayInMonth"].ToString();
-                if (dt.Rows[0]["year"] == null && dt.Rows[0]["year"] == (object)DBNull.Value)
-                    cmbYear.SelectedValue =Convert.ToInt32( dt.Rows[0]["year"].ToString());
                 cmbPayTypeCode.SelectedValue = dt.Rows[0]["PayTypeCode"].ToString();
                 txtcountMonth.Text = dt.Rows[0]["TimeContract"].ToString();
                 cmbContractType.SelectedValue = dt.Rows[0]["ContractTypeCode"].ToString();
@@ -263,10 +265,16 @@ namespace View.Contract
                     txtSalaryDay.Text = dt.Rows[0]["SalaryDay"].ToString();
                 if (Convert.ToInt64(dt.Rows[0]["Salaryezafe"]) != 0)
                     txtSalaryezafe.Text = dt.Rows[0]["Salaryezafe"].ToString();
+                else
+                    txtSalaryezafe.Text = "";
                 if (Convert.ToInt32(dt.Rows[0]["Salaryabsent"]) != 0)
                     txtSalaryabsent.Text = dt.Rows[0]["Salaryabsent"].ToString();
+                else
+                    txtSalaryabsent.Text = "";
                 if (Convert.ToInt32(dt.Rows[0]["Salarymission"]) != 0)
                     txtSalarymission.Text = dt.Rows[0]["Salarymission"].ToString();
+                else
+                    txtSalarymission.Text = "";
                 if (Convert.ToInt64(dt.Rows[0]["SalaryHourly"]) != 0)
                     txtSalaryHourly.Text = dt.Rows[0]["SalaryHourly"].ToString();
 
@@ -452,8 +460,7 @@ namespace View.Contract
 
             #region Set Variable 
 
-            // If a field fails to parse, the message is shown but execution continues. The fields
-            // parsed before the failure keep their values and the rest stay at their defaults.
+            // If a field fails to parse, the message is shown and nothing is saved.
             try
             {
                 if (txttravel2.Text != "")
@@ -501,6 +508,7 @@ namespace View.Contract
             catch (Exception)
             {
                 MyMessageBox.Show("خارج از محدوده");
+                return;
             }
 
             #endregion
@@ -531,6 +539,7 @@ namespace View.Contract
                 {
                     txtcountMonth.Text = "1";
                     CalculateDate();
+                    return;
                 }
                 else
                 {
@@ -558,8 +567,8 @@ namespace View.Contract
                         MyMessageBox.Show(ex.ToString());
                     }
                 }
-                // The form is disposed after this step whatever the outcome, including when
-                // SaveContract threw and its error was shown.
+                // Once a save was attempted, the form is disposed whatever the outcome, including
+                // when SaveContract threw and its error was shown.
                 Dispose();
             }
             catch (Exception ex)
@@ -919,14 +928,20 @@ namespace View.Contract
         }
 
         /// <summary>
-        /// The handler is removed before it is added because the grid reuses its editing control.
-        /// This keeps each control to a single formatting handler.
+        /// The handlers are removed before they are added because the grid reuses its editing
+        /// control. This keeps each control to a single formatting handler and digit filter.
         /// </summary>
         void PriceTxt(DataGridViewEditingControlShowingEventArgs e)
         {
             e.Control.TextChanged -= Control_Price_TextChanged;
-            (e.Control as TextBox).TxtNumeric();
+            e.Control.KeyPress -= Control_Numeric_KeyPress;
+            e.Control.KeyPress += Control_Numeric_KeyPress;
             e.Control.TextChanged += Control_Price_TextChanged;
+        }
+
+        private void Control_Numeric_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar));
         }
 
         private void Control_Price_TextChanged(object sender, EventArgs e)
@@ -1059,7 +1074,14 @@ namespace View.Contract
                 PriceTxt(e);
                 TextBox textBox = (TextBox)e.Control;
 
+                textBox.TextChanged -= txtGrid_TextChanged;
                 textBox.TextChanged += txtGrid_TextChanged;
+            }
+            else
+            {
+                e.Control.TextChanged -= Control_Price_TextChanged;
+                e.Control.KeyPress -= Control_Numeric_KeyPress;
+                e.Control.TextChanged -= txtGrid_TextChanged;
             }
         }
 
