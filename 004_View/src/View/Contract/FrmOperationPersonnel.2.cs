@@ -87,7 +87,7 @@ namespace View.Contract
                 }
             }
 
-            if (dtContract.Rows.Count != 0)
+            if (dt.Rows.Count != 0)
             {
 
                 // A nonzero hourly salary switches the form to hourly mode, where the mission,
@@ -158,12 +158,14 @@ namespace View.Contract
                 if (Convert.ToBoolean(dtContract.Rows[0]["IsMarried"]))
                 {
                     LblIsMarried.Text = "متأهل";
-                    // Married is only ever set to true here. A single contract leaves it
-                    // unchanged.
+                    // Married follows the marital status of the loaded contract.
                     Married = true;
                 }
                 else
+                {
                     LblIsMarried.Text = "مجرد";
+                    Married = false;
+                }
 
                 txtSalaryBase.TextChanged += txtSalaryBase_TextChanged;
 
