@@ -154,6 +154,16 @@ namespace Tests.View.People
         }
 
         [Fact]
+        public void MonthPay_EnterOnEmptyHoursOrDays_MovesOnWithoutThrowing()
+        {
+            using (var frm = new global::View.Contract.FrmOperationPersonnel())
+            {
+                Call(frm, "txtOperationHour_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Call(frm, "txtKarkard_KeyDown", null, new KeyEventArgs(Keys.Enter));
+            }
+        }
+
+        [Fact]
         public void MonthPay_ProratesTheBaseByDaysWorked_AndTakesPercentsAndInsuranceOfIt()
         {
             using (var frm = new global::View.Contract.FrmOperationPersonnel())

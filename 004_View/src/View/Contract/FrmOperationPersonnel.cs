@@ -367,7 +367,8 @@ namespace View.Contract
             {
                 // Worked hours above the base hours shown in LblHourBase keep the focus here, with
                 // a message.
-                if (int.Parse(txtOperationHour.Text) > int.Parse(LblHourBase.Text))
+                int hour, hourBase;
+                if (int.TryParse(txtOperationHour.Text, out hour) && int.TryParse(LblHourBase.Text, out hourBase) && hour > hourBase)
                     MyMessageBox.Show("ساعات وارده از موظف کاری بیشتر است"
                             , "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                 else
@@ -435,7 +436,7 @@ namespace View.Contract
 
                     // A full date in the masked box is exactly 10 characters; a shorter text means
                     // the date was not filled in completely.
-                    if (txtDate.Text.Length != 10)
+                    if (txtDate.Text.Length != 10 && dt.Rows[i]["DateRegister"] == DBNull.Value)
                     {
                         MyMessageBox.Show("لطفا تاریخ را صحیح وارد کنید"
                             , "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
@@ -758,7 +759,8 @@ namespace View.Contract
             {
                 // Worked days above the expected days of the month block moving on to the accept
                 // button.
-                if (int.Parse(txtKarkard.Text) > int.Parse(lblDayInMonth.Text))
+                int days, dayInMonth;
+                if (int.TryParse(txtKarkard.Text, out days) && int.TryParse(lblDayInMonth.Text, out dayInMonth) && days > dayInMonth)
                     MyMessageBox.Show("روز وارده از موظفی بیشتر است"
                             , "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                 else
