@@ -164,6 +164,13 @@ namespace Tests.View.People
         }
 
         [Fact]
+        public void FixedParameterPick_EnterOnAnEmptyList_DoesNotThrow()
+        {
+            using (var frm = new global::View.Contract.FrmShowFixedParametr(true))
+                Call(frm, "gridParametr_KeyDown", null, new KeyEventArgs(Keys.Enter));
+        }
+
+        [Fact]
         public void MonthPay_ProratesTheBaseByDaysWorked_AndTakesPercentsAndInsuranceOfIt()
         {
             using (var frm = new global::View.Contract.FrmOperationPersonnel())

@@ -119,7 +119,7 @@ namespace View.Contract
 
         private void btnDel_Click_1(object sender, EventArgs e)
         {
-            if (Row != -1)
+            if (Row != -1 && gridParametr.CurrentRow != null)
             {
                 int code = Convert.ToInt32(gridParametr.CurrentRow.Cells["Id"].Value);
                 if (MyMessageBox.Show("آیا مورد انتخابی حذف شود ؟", string.Empty, MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
@@ -190,7 +190,7 @@ namespace View.Contract
             if (!_FalgSelect)
                 return;
 
-            if (e.KeyData == Keys.Enter)
+            if (e.KeyData == Keys.Enter && gridParametr.CurrentRow != null)
             {
                 pcod=  Convert.ToInt32(gridParametr.Rows[gridParametr.CurrentRow.Index].Cells["Id"].Value);
 
@@ -255,8 +255,8 @@ namespace View.Contract
 
                 SelectRow = Row;
 
-                // Passes the Id saved by the last cell click. Until a click happens it is -1, the
-                // same value btnAdd passes.
+                // Passes the Id of the current row.
+                _ParametrCode = Convert.ToInt32(gridParametr.CurrentRow.Cells["Id"].Value);
                 FrmFixedParameter frm = new FrmFixedParameter(_ParametrCode);
                 frm.ShowDialog();
 
