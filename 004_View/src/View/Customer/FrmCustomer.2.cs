@@ -32,14 +32,6 @@ namespace View.Customer
         private void InsertProcess()
         {
             var codeList = new List<int>();
-            // In edit mode the old price-scheme links are deleted before validation runs. If
-            // validation then fails, the party is left with no price schemes until a save
-            // succeeds.
-            if (_CCodeUpdate != -1)
-            {
-                Connection.ExecuteMyQuery(
-                    "delete from Customer_SchemeSellPrice where " + "ccode=" + _CCodeUpdate);
-            }
             var dt = new DataTable();
             dt.Columns.Add("Code", typeof(int));
             // Every control in flowLayoutPanel1 must be a UCPriceCustomer. Any other control type
@@ -161,6 +153,13 @@ namespace View.Customer
                         txtFirstBed.Text.Trim()).ToString();
                     var firstBes = txtFirstBes.Text == null ? "0" : Utility.ConvertCommaToPrice(
                        txtFirstBes.Text.Trim()).ToString();
+                    // In edit mode the old price-scheme links are deleted only once validation has
+                    // passed, just before the update.
+                    if (_CCodeUpdate != -1)
+                    {
+                        Connection.ExecuteMyQuery(
+                            "delete from Customer_SchemeSellPrice where " + "ccode=" + _CCodeUpdate);
+                    }
                     var result = CustomerCls.Update(_CCodeUpdate.ToString(),
                                                     txtCCodeManual.Text.Trim(),
                                                     txtLName.Text.Trim(), txtFName.Text.Trim(),
@@ -386,8 +385,8 @@ namespace View.Customer
 
         private void ComboGroupDataSource()
         {
-            // The old index is restored after rebinding. This assumes the list did not shrink
-            // below it, otherwise setting SelectedIndex throws.
+            // The old index is restored after rebinding; if the list shrank below it, nothing is
+            // selected.
             var ind = 0;
             if (cmbGroup.SelectedIndex != -1)
             {
@@ -400,7 +399,7 @@ namespace View.Customer
             // CopyToDataTable throws on an empty sequence, so an empty filter result binds null
             // instead.
             cmbGroup.DataSource = exeptOwner.Any() ? exeptOwner.CopyToDataTable() : null;
-            cmbGroup.SelectedIndex = ind;
+            cmbGroup.SelectedIndex = ind < cmbGroup.Items.Count ? ind : -1;
         }
 
         private void ShowDirections()
