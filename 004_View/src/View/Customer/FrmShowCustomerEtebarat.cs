@@ -78,9 +78,9 @@ namespace View.Customer
             {
                 for (int i = 0; i < DT.Rows.Count; i++)
                 {
-                    // The IsActive column has no DataPropertyName, so its check state is copied
-                    // from the table by hand. Only true values are set; other cells stay null,
-                    // which UpActived reads as inactive.
+                    // The IsActive column is bound through DataPropertyName, so its check state
+                    // follows the table through sorting and filtering. True values are also set
+                    // here; other cells keep the table value, which UpActived reads as inactive.
                     if (Convert.ToBoolean(DT.Rows[i]["IsActive"].ToString()))
                     {
                         gridAnbar.Rows[i].Cells[IsActive.Index].Value = true;
@@ -363,6 +363,7 @@ namespace View.Customer
             // 
             // IsActive
             // 
+            this.IsActive.DataPropertyName = "IsActive";
             this.IsActive.FillWeight = 4.143141F;
             this.IsActive.HeaderText = "فعال";
             this.IsActive.Name = "IsActive";
