@@ -171,6 +171,13 @@ namespace Tests.View.People
         }
 
         [Fact]
+        public void SubgroupEdit_OnAnEmptyList_DoesNotThrow()
+        {
+            using (var frm = new global::View.Customer.FrmShowGroupfarii())
+                Call(frm, "btnUp_Save_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
         public void MonthPay_ProratesTheBaseByDaysWorked_AndTakesPercentsAndInsuranceOfIt()
         {
             using (var frm = new global::View.Contract.FrmOperationPersonnel())

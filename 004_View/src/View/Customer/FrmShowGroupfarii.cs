@@ -176,6 +176,8 @@ namespace View.Customer
 
         private void DeleteGroup()
         {
+            if (SelectedIndex == -1)
+                return;
             // Answering No does not abort silently. It shows a message pointing the user to
             // another screen.
             if (MyMessageBox.Show("آیا این مورد حذف شود ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo, false, false, "") == MyMessageBox.Result.Yes)
@@ -212,6 +214,7 @@ namespace View.Customer
                     "   begin " +
                     "   raiserror('حذف به دلیل وجود طرف حساب در این گروه مجاز نمی باشد', 16, 1) " +
                     "   set @bit = 0 " +
+                    "   return " +
                     "   end " +
                     "   delete from CGroupFari where CGroupFariCode = @CGroupCodefari " +
                     "   set @bit = 1 " +
@@ -292,6 +295,8 @@ namespace View.Customer
         /// </summary>
         private void btnUp_Save_Click(object sender, EventArgs e)
         {
+            if (gridGroup.CurrentRow == null)
+                return;
             SelectedRow = gridGroup.CurrentRow.Index;
             FrmGroupFari frmEdit = new FrmGroupFari(Convert.ToInt32(gridGroup.Rows[SelectedRow].Cells[CGroupFariCode.Index].Value.ToString()),
                gridGroup.Rows[SelectedRow].Cells[Name.Index].Value.ToString());
