@@ -64,7 +64,7 @@ namespace View.Eshation
                 my.txtCountGspart.Text = dt.Rows[i]["CountGs"].ToString();
                 // A GSPartCode of -1, produced by isnull in the query for a missing group, or of 0
                 // means the row has no group. Only other values switch the row to group mode.
-                if (my.cmbGsPart.SelectedValue != "0" && my.cmbGsPart.SelectedValue != "-1" && my.cmbGsPart.SelectedValue!=null)
+                if (Convert.ToString(my.cmbGsPart.SelectedValue, CultureInfo.InvariantCulture) != "0" && Convert.ToString(my.cmbGsPart.SelectedValue, CultureInfo.InvariantCulture) != "-1" && my.cmbGsPart.SelectedValue!=null)
                 {
                     // The product-combo handlers are detached while rbGsPartGroup is checked, so
                     // events raised by that change do not reach them. They are attached again
@@ -89,7 +89,7 @@ namespace View.Eshation
                 my.cmbUnitProduct.SelectedValue = Convert.ToInt64(dtFinal.Rows[i]["PunitCode"].ToString());
                 my.cmbGsPart.SelectedValue = Convert.ToInt64(dtFinal.Rows[i]["GSPartCode"].ToString());
                 my.txtCountGspart.Text = dtFinal.Rows[i]["CountGs"].ToString();
-                if (my.cmbGsPart.SelectedValue != "0" && my.cmbGsPart.SelectedValue != "-1" && my.cmbGsPart.SelectedValue != null)
+                if (Convert.ToString(my.cmbGsPart.SelectedValue, CultureInfo.InvariantCulture) != "0" && Convert.ToString(my.cmbGsPart.SelectedValue, CultureInfo.InvariantCulture) != "-1" && my.cmbGsPart.SelectedValue != null)
                 {
                     my.cmbPrimProduct.KeyDown -= new KeyEventHandler(my.cmbPrimProduct_KeyDown);
                     my.cmbPrimProduct.TextChanged -= new EventHandler(my.cmbPrimProduct_TextChanged);
@@ -112,13 +112,6 @@ namespace View.Eshation
         /// </summary>
         private void btnAccept_Click(object sender, EventArgs e)
         {
-            // When editing, the stored formula rows are deleted before anything is validated, and
-            // the remaining rows are then inserted again. An early return further down happens
-            // after this delete has already run.
-            if (_EshantionCode != -1 && FlagUpdate)
-            {
-                ProductCls.DeleteEshantionFormul(_EshantionCode);
-            }
             long Eshcode = ProductCls.GetMaxEshantionCode();
             DataTable dt = new DataTable();
             DataTable dtfinal = new DataTable();
@@ -238,6 +231,12 @@ namespace View.Eshation
                 // one row.
                 if (dtfinal != null && dtfinal.Rows.Count > 0 && dt != null && dt.Rows.Count > 0)
                 {
+                    // When editing, the stored formula rows are deleted only after every row has
+                    // been validated, and the current rows are then inserted again.
+                    if (_EshantionCode != -1 && FlagUpdate)
+                    {
+                        ProductCls.DeleteEshantionFormul(_EshantionCode);
+                    }
                     ProductCls.SaveEshantionFormul(dt, dtfinal);
                     if(!FlagUpdate)
                     MyMessageBox.Show("ثبت با موفقیت انجام شد!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false);
