@@ -226,5 +226,27 @@ namespace Tests.View.Invoices
                     Assert.Equal(name, ((DataRow)Assert.Single(list.Rows))["LNameFName"]);
                 }
         }
+
+        [Fact]
+        public void DeletedInvoice_EnterAfterTypingNarrowsTheList_TakesTheTypedNumber()
+        {
+            using (var frm = new global::View.Factor.FacMaliDeleted((int)Enums.FacType.Forosh))
+            {
+                var deleted = new DataTable();
+                deleted.Columns.Add("Id");
+                deleted.Columns.Add("FacMaliCode");
+                deleted.Columns.Add("FacMaliCodeManual");
+                deleted.Rows.Add("1", "301", "12");
+                deleted.Rows.Add("2", "305", "15");
+                Set(frm, "dt", deleted);
+                var grid = Get<DataGridView>(frm, "gridFacDel");
+                // The second row was clicked, then typing left one row in the list.
+                Set(frm, "SelectedRow", 1);
+                Get<TextBox>(frm, "txtFacMaliCode").Text = "12";
+                Call(frm, "gridFacDel_KeyDown", grid, new KeyEventArgs(Keys.Enter));
+                Assert.True(frm.Allow);
+                Assert.Equal("12", frm.Value);
+            }
+        }
     }
 }

@@ -117,9 +117,9 @@ namespace View.Factor
             if (e.KeyData == Keys.Enter)
             {
                 // SelectedRow can point past the rows now shown after typing has narrowed the grid
-                // to a filtered copy; Enter reads that index from whatever the grid currently
-                // holds.
-                if (SelectedRow != -1)
+                // to a filtered copy; Enter reads that index only while it is within the rows the
+                // grid currently holds.
+                if (SelectedRow != -1 && SelectedRow < gridFacDel.Rows.Count)
                     txtFacMaliCode.Text = gridFacDel.Rows[SelectedRow].Cells["FacMaliCodeManual"].Value.ToString();
                 var zone = SetChange();
                 if (zone)
@@ -165,9 +165,9 @@ namespace View.Factor
         {
             if (keyData == Keys.F3)
             {
-                // The row count is checked because a failed filter leaves the grid with no rows,
-                // so indexing the old SelectedRow could throw.
-                if (SelectedRow != -1 && gridFacDel.Rows.Count != 0)
+                // SelectedRow is checked against the row count because a filter leaves fewer rows
+                // (none when it fails), so indexing the old SelectedRow could throw.
+                if (SelectedRow != -1 && SelectedRow < gridFacDel.Rows.Count)
                     txtFacMaliCode.Text = gridFacDel.Rows[SelectedRow].Cells["FacMaliCodeManual"].Value.ToString();
                 var zone = SetChange();
                 if (zone)
