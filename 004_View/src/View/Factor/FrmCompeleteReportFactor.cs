@@ -201,7 +201,7 @@ namespace View.Factor
 
         private void cmbPCodeManual_SelectedIndexChanged(object sender, EventArgs e)
         {
-            check = true;
+            check = chPart.Checked;
 
             FillInGrid();
         }
@@ -449,8 +449,8 @@ namespace View.Factor
             }
             else
             {
-                // Setting -1 raises the combo handler, and that handler refreshes the grid. It
-                // does not reset PersonnelCode, though, so FillInGrid keeps the old visitor value.
+                // Setting -1 raises the combo handler, and that handler refreshes the grid.
+                // FillInGrid resets PersonnelCode because the box is unchecked.
                 cmbVisitor.SelectedIndex = -1;
                 cmbVisitor.Enabled = false;
                 txtVisitor.Enabled = false;
@@ -523,6 +523,8 @@ namespace View.Factor
             gridFactor.AutoGenerateColumns = false;
             Interfaces.GlobalInterface(this);
             txtCustomer.TxtNumeric();
+            txtVisitor.TxtNumeric();
+            txtTahvildar.TxtNumeric();
             txtPriceFrom.TxtPriceWithZero();
             txtPriceTo.TxtPriceWithZero();
 
@@ -541,16 +543,16 @@ namespace View.Factor
         }
         /// <summary>
         /// Reads every filter control into fields, queries one of four data sources, then refreshes
-        /// the count and sum labels. Filter fields are only overwritten, never cleared, so a filter
-        /// whose box is unchecked keeps its last value. Unchecking the part filter is the one
-        /// exception, because that handler resets Pcode to 0 first.
+        /// the count and sum labels. The visitor, delivery-person and user codes are reset to 0 when
+        /// their box is unchecked, and an empty or "0" price text resets its bound to 0. The part
+        /// filter is reset by its own handler, which sets Pcode to 0 first.
         /// </summary>
         private void FillInGrid()
         {
-            if (chTahvildar.Checked && cmbTahvildar.SelectedValue != DBNull.Value) TahvildarCode = Convert.ToInt32(cmbTahvildar.SelectedValue);
+            if (chTahvildar.Checked && cmbTahvildar.SelectedValue != DBNull.Value) TahvildarCode = Convert.ToInt32(cmbTahvildar.SelectedValue); else if (!chTahvildar.Checked) TahvildarCode = 0;
             if (chPart.Checked && cmbPart.SelectedValue != DBNull.Value) Pcode = Convert.ToInt32(cmbPart.SelectedValue);
-            if (chVisitor.Checked && cmbVisitor.SelectedValue != DBNull.Value) PersonnelCode = Convert.ToInt32(cmbVisitor.SelectedValue);
-            if (ChUser.Checked && cmbUser.SelectedValue != DBNull.Value) UserCode = Convert.ToInt32(cmbUser.SelectedValue);
+            if (chVisitor.Checked && cmbVisitor.SelectedValue != DBNull.Value) PersonnelCode = Convert.ToInt32(cmbVisitor.SelectedValue); else if (!chVisitor.Checked) PersonnelCode = 0;
+            if (ChUser.Checked && cmbUser.SelectedValue != DBNull.Value) UserCode = Convert.ToInt32(cmbUser.SelectedValue); else if (!ChUser.Checked) UserCode = 0;
             if (cmbCustomer.SelectedValue != DBNull.Value) CCode = Convert.ToInt32(cmbCustomer.SelectedValue);
             // The codes 15 to 19 map one to one onto the five invoice type radio buttons. If no
             // button is checked, the previous FMtypecode stays in place.
@@ -567,12 +569,12 @@ namespace View.Factor
                 FromDate = Controller.Utility.ConvertPersianToDateTime(txtFromDate.Text);
                 ToDate = Controller.Utility.ConvertPersianToDateTime(txtToDate.Text);
             }
-            // A text of "0" counts as no bound, so the earlier PriceFrom or PriceTo value stays in
-            // place. Unchecking the price box writes "0" into both fields for this reason.
-            if (txtPriceFrom.Text != string.Empty && txtPriceFrom.Text != "0" && txtPriceFrom.Text != "")
-                PriceFrom = Controller.Utility.ConvertCommaToPrice(txtPriceFrom.Text);
-            if (txtPriceTo.Text != string.Empty && txtPriceTo.Text != "0" && txtPriceTo.Text != "")
-                PriceTo = Controller.Utility.ConvertCommaToPrice(txtPriceTo.Text);
+            // A text of "0" counts as no bound, so PriceFrom or PriceTo is set to 0. Unchecking
+            // the price box writes "0" into both fields for this reason.
+            PriceFrom = txtPriceFrom.Text != string.Empty && txtPriceFrom.Text != "0" && txtPriceFrom.Text != ""
+                ? Controller.Utility.ConvertCommaToPrice(txtPriceFrom.Text) : 0;
+            PriceTo = txtPriceTo.Text != string.Empty && txtPriceTo.Text != "0" && txtPriceTo.Text != ""
+                ? Controller.Utility.ConvertCommaToPrice(txtPriceTo.Text) : 0;
 
 
             dt = new DataTable();
@@ -632,12 +634,12 @@ namespace View.Factor
                     p["PriceKol"] = (Price + SumAvarez + SumMaliat - Takhfif).ConvertToPrice();
                 });
                 // The official-only filter runs here in memory on IsRiz rows. When no row matches,
-                // dt becomes null and the grid shows nothing.
+                // dt becomes an empty copy of the table and the grid shows nothing.
                 if (rbtnOfficial.Checked)
                 {
                     IEnumerable<DataRow> dt1 = null;
                     dt1 = dt.AsEnumerable().Where(p => Convert.ToBoolean(p["IsRasmi"]));
-                    dt = dt1.Any() ? dt1.CopyToDataTable() : null;
+                    dt = dt1.Any() ? dt1.CopyToDataTable() : dt.Clone();
                 }
                 gridFactor.DataSource = dt;
             }
@@ -705,7 +707,7 @@ namespace View.Factor
                 {
                     IEnumerable<DataRow> dt1 = null;
                     dt1 = dt.AsEnumerable().Where(p => Convert.ToBoolean(p["IsRasmi"]));
-                    dt = dt1.Any() ? dt1.CopyToDataTable() : null;
+                    dt = dt1.Any() ? dt1.CopyToDataTable() : dt.Clone();
                 }
                 gridFactor.DataSource = dt;
             }
