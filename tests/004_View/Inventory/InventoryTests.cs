@@ -189,5 +189,22 @@ namespace Tests.View.Inventory
                 Assert.Equal(12000L, line.BuyPrice);
             }
         }
+
+        [Fact]
+        public void InvoiceColumnSettings_ARowStoredWithNoPlace_TakesAClickInItsRow()
+        {
+            using (var frm = new global::View.Factor.FrmConfigGrid_FrmShowFactor())
+            {
+                // FillDataSource writes an empty string for a null DisplayIndex.
+                var grid = Get<DataGridView>(frm, "gridCustomer");
+                int rowUp = Get<DataGridViewColumn>(frm, "RowUp").Index;
+                grid.Rows.Add();
+                grid.Rows[0].Cells["DisplayIndex"].Value = "";
+                grid.Rows[0].Cells["Name"].Value = "FactorCode";
+                grid.CurrentCell = grid.Rows[0].Cells[rowUp];
+                Call(frm, "gridCustomer_CellContentClick", grid, new DataGridViewCellEventArgs(rowUp, 0));
+                Assert.Equal("FactorCode", grid.Rows[0].Cells["Name"].Value);
+            }
+        }
     }
 }

@@ -73,7 +73,7 @@ namespace View.Factor
             // first.
             int newIndex = gridCustomer.CurrentRow.Index;
 
-            int oldPriority = gridCustomer.Rows[newIndex].Cells["DisplayIndex"].Value != DBNull.Value ? Convert.ToInt32(gridCustomer.Rows[newIndex].Cells["DisplayIndex"].Value) : 0;
+            int oldPriority = !string.IsNullOrEmpty(Convert.ToString(gridCustomer.Rows[newIndex].Cells["DisplayIndex"].Value)) ? Convert.ToInt32(gridCustomer.Rows[newIndex].Cells["DisplayIndex"].Value) : 0;
             int oldIndex;
             int desnextPriority = 0;
             string desNameName;
@@ -173,7 +173,8 @@ namespace View.Factor
 
                 // The check toggles the stored state. Null, DBNull or anything other than True
                 // counts as hidden and becomes visible.
-                if (gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value != null && gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value != DBNull.Value && Convert.ToBoolean(gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value).ToString() == "True")
+                bool isVisible;
+                if (gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value != null && gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value != DBNull.Value && bool.TryParse(gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value.ToString(), out isVisible) && isVisible)
                     ChangeSelected(rowIndex, false);
                 else
                     ChangeSelected(rowIndex, true);
