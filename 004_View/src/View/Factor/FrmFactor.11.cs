@@ -65,16 +65,16 @@ namespace View.Factor
                                 // A customer-specific last price wins; when the stored value is
                                 // DBNull the general last sell price of the row is used instead.
                                 gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value =
-                                    dt.Rows[0]["UnitPrice"] != DBNull.Value ? dt.Rows[0]["UnitPrice"] : Utility.ConvertToPrice(gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value.ToString());
+                                    dt.Rows[0]["UnitPrice"] != DBNull.Value ? dt.Rows[0]["UnitPrice"] : Utility.ConvertToPrice((gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value ?? gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value).ToString());
                             }
                             else
                             {
-                                gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value.ToString());
+                                gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value ?? gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value).ToString());
                             }
                         }
                     }
                     else if (jalneTix.Properties.Settings.Default.UseLastSellPriceFactor)
-                        gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value.ToString());
+                        gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value ?? gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value).ToString());
                     else
                         gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value.ToString());
 
@@ -389,7 +389,7 @@ namespace View.Factor
                         {
                             Counts.Value = Convert.ToInt32(Counts.Value) + 1;
                             gridFactor.Rows[SelectedRow].Cells["PName"].Selected = true;
-                            ShowPrice(SelectedRow);
+                            ShowPrice(dr.Index);
                         }
                         return;
                     }
