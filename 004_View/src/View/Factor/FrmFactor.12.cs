@@ -508,15 +508,15 @@ namespace View.Factor
                     // update on, this check is skipped.
                     if (!_isPartUpdate && gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value != null && (p.Cells["PCode"].Value.ToString() == PCodeLong.ToString() && (p.Cells["PName"].Value != null || p.Index != SelectedRow))))
                     {
-                        // Mode A reuses the existing row instead of adding a duplicate. It reloads
-                        // that row's Count as an integer and then reprices the selected row.
+                        // Mode A reuses the existing row instead of adding a duplicate. It adds one
+                        // to that row's Count as an integer and then reprices that row.
                         if (Settings.Default.DuplicateRowsFactor == 'A')
                         {
                             var row = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value.ToString() == PCodeLong.ToString());
                             var cell = row.Cells["Count"];
-                            cell.Value = Convert.ToInt32(cell.Value);
+                            cell.Value = Convert.ToInt32(cell.Value) + 1;
                             EmptyPCodeManual(cell.RowIndex);
-                            ShowPrice(SelectedRow);
+                            ShowPrice(row.Index);
                             return;
                         }
 
