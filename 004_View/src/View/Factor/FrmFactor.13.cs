@@ -481,6 +481,7 @@ namespace View.Factor {
 
 						gridFactor.CurrentCell = gridFactor.Rows[SelectedRow].Cells["Sum"];
 
+						gridFactor.CellLeave += gridFactor_CellLeave;
 						SelectCountCell();
 						return false;
 					}
@@ -515,6 +516,9 @@ namespace View.Factor {
 			}
 			catch (Exception ex) {
 				ErrorHandler.ShowError("خطا", ex, true, "CheckCountCell");
+				gridFactor.CellLeave -= gridFactor_CellLeave;
+				gridFactor.CellLeave += gridFactor_CellLeave;
+				return false;
 			}
 
 			return true;
