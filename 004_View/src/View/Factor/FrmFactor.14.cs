@@ -123,6 +123,11 @@ namespace View.Factor
                             lblLastUnitPriceKharid.Text = "به مبلغ :" + UnitPrice.ToString();
                             lblLastUnitPriceKharid.Visible = true;
                         }
+                        else
+                        {
+                            LblBuyDate.Visible = false;
+                            lblLastBuyLNameFName.Visible = false;
+                        }
                         // The customer's last price is shown only for sales invoices, and only
                         // once a customer is chosen; -1 means none is chosen.
                         if (_CCode != -1 && (FType == Controller.Enums.FacType.Forosh || FType == Controller.Enums.FacType.UnSaveForosh))
@@ -248,8 +253,9 @@ namespace View.Factor
                                 TotalAvarez += Convert.ToInt64(Convert.ToDouble(x.Cells["Avarez"].Value) * Jam) / 100;
                             if (x.Cells["Maliat"].Value != DBNull.Value && x.Cells["Maliat"].Value != "")
                                 TotalMaliat += (Convert.ToInt64(Convert.ToDouble(x.Cells["Maliat"].Value) * Jam) / 100);
-                            TotalTakhfif += Utility.ConvertCommaToPrice(x.Cells["SabetTakhfif"].Value.ToString());
-                            if (x.Cells["DarsadTakhfif"].Value != DBNull.Value && x.Cells["NewSellPrice"].Value != null && x.Cells["NewSellPrice"].Value != DBNull.Value && jalneTix.Properties.Settings.Default.chShowSumDarsadTakhfif)
+                            if (x.Cells["SabetTakhfif"].Value != null)
+                                TotalTakhfif += Utility.ConvertCommaToPrice(x.Cells["SabetTakhfif"].Value.ToString());
+                            if (x.Cells["DarsadTakhfif"].Value != null && x.Cells["DarsadTakhfif"].Value != DBNull.Value && x.Cells["NewSellPrice"].Value != null && x.Cells["NewSellPrice"].Value != DBNull.Value && jalneTix.Properties.Settings.Default.chShowSumDarsadTakhfif)
                             {
                                 double Temp = (Utility.ConvertCommaToPrice(x.Cells["NewSellPrice"].Value.ToString()) * float.Parse(x.Cells["DarsadTakhfif"].Value.ToString()));
                                 TotaldarsadTakhfif += Convert.ToInt64(Temp);
