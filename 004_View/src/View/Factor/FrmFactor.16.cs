@@ -121,7 +121,7 @@ namespace View.Factor
                      ((Stimulsoft.Report.Components.StiExpression)(Dictionary.Variables["Tahvilgirande"])).Value = girande;
                      if (Controller.Enums.FacType.Tolid == FType)
                         ((Stimulsoft.Report.Components.StiExpression)(Dictionary.Variables["Type"])).Value = "فاکتور تولید";
-                     if (Controller.Enums.FacType.Forosh == FType)
+                     else if (Controller.Enums.FacType.Forosh == FType)
                          ((Stimulsoft.Report.Components.StiExpression)(Dictionary.Variables["Type"])).Value = "فاکتور فروش";
                      else if (Controller.Enums.FacType.Kharid == FType)
                          ((Stimulsoft.Report.Components.StiExpression)(Dictionary.Variables["Type"])).Value = "فاکتور خرید";
@@ -539,11 +539,11 @@ namespace View.Factor
                  {
                      // Each product counts once (by PCode), using the first row's Count, at the
                      // customer price. Profit is that figure minus the net total, floored at "0".
-                     float sumTotalCustomer =
+                     double sumTotalCustomer =
                          ExtentionFunctions.DistinctBy(dt1.Rows.OfType<DataRow>(), p => p["PCode"]).Sum(
                              p =>
                              Utility.ConvertCommaToPrice(p["CustomerPrice"].ToString()) *
-                             Convert.ToSingle(p["Count"]));
+                             Convert.ToDouble(p["Count"]));
                      ((Stimulsoft.Report.Components.StiExpression)(Dictionary1.Variables["Profit"])).Value = (sumTotalCustomer - total) > 0 ? Utility.ConvertToPrice((long)sumTotalCustomer - total) : "0";
                      ((Stimulsoft.Report.Components.StiExpression)(Dictionary1.Variables["TotalCustomer"])).Value = Utility.ConvertToPrice((long)sumTotalCustomer);
                      // On 8Cm sales the Naghd variable is replaced by a settlement note. Cash
