@@ -73,7 +73,7 @@ namespace View.Factor
         /// <summary>
         /// Validates the grid before saving. It returns false and shows a message on the first row
         /// with a product but no unit, no count, or a missing price. It also returns false when no
-        /// row has a product. When an exception occurs, it shows the error and still returns true.
+        /// row has a product. When an exception occurs, it shows the error and returns false.
         /// </summary>
         private bool CheckGrid()
         {
@@ -131,12 +131,13 @@ namespace View.Factor
             catch (Exception Exc)
             {
                 ErrorHandler.ShowError("خطا", Exc, true, "CheckGrid");
+                return false;
             }
             return true;
         }
         /// <summary>
-        /// Copies every grid row whose PCode cell is non-null into a new table of string-typed
-        /// columns, numbering them from 1 in PIndex. Rows with a null PCode are skipped, so PIndex
+        /// Copies every grid row whose PCode cell is non-null and non-empty into a new table of string-typed
+        /// columns, numbering them from 1 in PIndex. Rows with a null or empty PCode are skipped, so PIndex
         /// stays dense even when blank rows sit between filled ones.
         /// </summary>
         private DataTable FillDataTable()
@@ -150,15 +151,13 @@ namespace View.Factor
                 table.Columns.Add(item);
             }
             int index = 0;
-            // CustomerPrice is declared outside the loop and is not reset per row. When
-            // _FacMaliCode is -1, the first lookup is skipped and the previous row's value carries
-            // over. The fallback lookup then runs only while that carried value is 0.
+            // CustomerPrice is declared outside the loop and is reset to 0 for each row. When
+            // _FacMaliCode is -1, the first lookup is skipped and the fallback lookup runs.
             Int64 CustomerPrice = 0;
-            // A PCode holding an empty string is not skipped here, unlike in CheckGrid. Such a row
-            // still reaches Convert.ToInt64 and the other conversions below.
+            // A PCode holding an empty string is skipped here, as in CheckGrid.
             for (int i = 0; i < gridFactor.Rows.Count; i++)
             {
-                if (gridFactor.Rows[i].Cells["PCode"].Value != null)
+                if (gridFactor.Rows[i].Cells["PCode"].Value != null && gridFactor.Rows[i].Cells["PCode"].Value.ToString() != string.Empty)
                 {
                     table.Rows.Add();
                     table.Rows[index]["PIndex"] = index + 1;
@@ -167,6 +166,7 @@ namespace View.Factor
                     // The per-invoice customer price is tried first. The price lookup that takes
                     // only the product code is used when the first one yields 0, or when no
                     // invoice exists yet.
+                    CustomerPrice = 0;
                     if (_FacMaliCode != -1)
                         CustomerPrice = Convert.ToInt64(FacCls.GetCustomerprice(_FacMaliCode, Convert.ToInt64(gridFactor.Rows[i].Cells["PCode"].Value)));
                     if (CustomerPrice == 0)
