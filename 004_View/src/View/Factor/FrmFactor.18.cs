@@ -184,9 +184,8 @@ namespace View.Factor
         {
             try
             {
-                // dtch is a parameter, so the new table built here is assigned only to that local
-                // copy; the caller's variable keeps the table it passed in.
-                dtch = new DataTable();
+                // The new table is assigned both to the parameter and to the form's dtch field.
+                dtch = this.dtch = new DataTable();
                 dtch.Columns.Add("ChequeCode", typeof(int));
                 dtch.Columns.Add("ChType", typeof(byte));
                 dtch.Columns.Add("ChBank", typeof(int));
@@ -390,14 +389,15 @@ namespace View.Factor
         private void txtTableNumber_TextChanged(object sender, EventArgs e)
         {
             // The table number is checked only for sales, unsaved sales and pre-invoices served in
-            // the salon. Convert.ToInt32 throws on text that is not numeric.
+            // the salon. Text that is not numeric counts as a wrong table number.
             if(txtTableNumber.Visible && txtTableNumber.Text != "" && txtTableNumber.Text.Trim() != null&&(FType == Controller.Enums.FacType.Forosh ||FType==Controller.Enums.FacType.UnSaveForosh
                 || FType == Controller.Enums.FacType.PreFac)
                 && rbtnSalon.Checked)
             {
                 // The valid range is the inclusive span from BeginTableNumber to EndTableNumber in
                 // the settings. Out-of-range numbers only trigger a warning and are not cleared.
-                if(Convert.ToInt32(txtTableNumber.Text) > Properties.Settings.Default.EndTableNumber || Convert.ToInt32(txtTableNumber.Text) < Properties.Settings.Default.BeginTableNumber)
+                int tableNumber;
+                if(!int.TryParse(txtTableNumber.Text, out tableNumber) || tableNumber > Properties.Settings.Default.EndTableNumber || tableNumber < Properties.Settings.Default.BeginTableNumber)
                 {
                     MyMessageBox.Show("شماره ی میز اشتباه است ", "", MyMessageBox.Icon.Info,
                         MyMessageBox.MessageType.OK);
@@ -436,11 +436,10 @@ namespace View.Factor
                 f.ShowDialog();
                 barlist = f.FacListCodeList;
                 _facmalicode100 = f._Facmalicode100;
-                // The grid is cleared even if the returns dialog is closed without a choice, so
-                // any lines already entered are lost.
-                gridFactor.Rows.Clear();
-                if (barlist != null)
+                // The grid is cleared only when the returns dialog gives back lines to load.
+                if (barlist != null && barlist.Count > 0)
                 {
+                    gridFactor.Rows.Clear();
                     for (int i = 0; i < barlist.Count; i++)
                     {
                         // Each selected returned line gets its own row at index i, and its query
@@ -546,8 +545,9 @@ namespace View.Factor
                     for (Int32 i = 0; i < gridFactor.Rows.Count; i++)
                     {
 
-                        // Every row touched here must have a PCode value, since ToString is called
-                        // on it directly.
+                        // Rows without a PCode value, such as the new-entry row, are skipped.
+                        if (gridFactor.Rows[i].Cells[this.PCode.Index].Value == null || gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString() == string.Empty)
+                            continue;
                         string pCode = Convert.ToString(gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString());
                         // The same value is written to both SellPrice and UnitPrice; the date text
                         // is passed so the price formula can depend on it.
@@ -559,7 +559,7 @@ namespace View.Factor
                 else
                 {
                     // Unsaved invoices skip the last grid row, which is taken to be the empty
-                    // new-entry row; saved invoices re-price every row.
+                    // new-entry row; saved invoices re-price every row that holds a product.
                     for (Int32 i = 0; i < gridFactor.Rows.Count - 1; i++)
                     {
 
