@@ -191,18 +191,16 @@ namespace View.Factor
                             if (TarazooStatic.CurrentType == TarazooType.KarinPC100WIFI)
                             {
                                 ScaleBySystemCode = ScaleCls.GetScaleBySystemCode(AutenticationCls.SystemCode, WifiScaleType.Karin);
-                                // With no Karin scale registered for this system, the load handler
-                                // returns here. All handlers attached after this point stay
-                                // unattached, including save, print and the ones re-attached to
-                                // the customer box. The settings, barcode and lock steps below are
-                                // also skipped.
+                                // With no Karin scale registered for this system, no scale is used
+                                // and the rest of the load continues.
                                 if (ScaleBySystemCode.Rows.Count == 0)
                                 {
                                     MyMessageBox.Show("ترازو برای این سیستم تعریف نشده است");
-                                    return;
+                                    tarazoo = null;
                                 }
-                                (tarazoo as KarinScale).StartNewScale(ScaleBySystemCode.Rows[0]["ScaleNumber"].ToString(), ScaleBySystemCode.Rows[0]["IP"].ToString(),
-                                    Convert.ToInt32(ScaleBySystemCode.Rows[0]["Port"]), ScaleBySystemCode.Rows[0]);
+                                else
+                                    (tarazoo as KarinScale).StartNewScale(ScaleBySystemCode.Rows[0]["ScaleNumber"].ToString(), ScaleBySystemCode.Rows[0]["IP"].ToString(),
+                                        Convert.ToInt32(ScaleBySystemCode.Rows[0]["Port"]), ScaleBySystemCode.Rows[0]);
                             }
                             else if (TarazooStatic.CurrentType == TarazooType.Radin8800WIFI)
                             {
