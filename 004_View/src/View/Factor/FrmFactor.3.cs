@@ -67,13 +67,13 @@ namespace View.Factor
                         // here.
                         double FinalPrice = (AutenticationCls.IsWin10 == true) ? Convert.ToDouble(diList1[i].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDouble(diList1[i].Value.ToString());
 
+                        DtMain = new DataTable();
                         DataTable DtSzeAsli = Connection.ExecuteMyQuery("select EshantionCode,[Count] from Eshantion where PCode=" + _PCode + "", null, true, "calcEshantion");
 
                         if (DtSzeAsli != null && DtSzeAsli.Rows.Count > 0)
                         {
-                            // DtMain is declared outside the loop. If this product has no
-                            // Eshantion row, the formula from an earlier gift is checked again. It
-                            // is only empty when the first gift has none.
+                            // DtMain is cleared for each gift. If this product has no
+                            // Eshantion row, it stays empty.
                             DtMain = Connection.ExecuteMyQuery("select * from EshantionFormul where EshantionCode=" + DtSzeAsli.Rows[0]["EshantionCode"] + "  ", null, true, "calcEshantion");
                             _count = (AutenticationCls.IsWin10 == true) ? Convert.ToDouble((DtSzeAsli.Rows[0]["Count"]).ToString(), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDouble((DtSzeAsli.Rows[0]["Count"]).ToString());
                         }
@@ -87,7 +87,7 @@ namespace View.Factor
                                 // Counts grid rows holding the required product with at least the
                                 // formula's base quantity. This result is used as it stands only
                                 // when Zarib is not positive.
-                                int isEshantion = gridFactor.Rows.OfType<DataGridViewRow>().Where(p => Convert.ToInt64(p.Cells["PCode"].Value.ToString()) == _PCode1
+                                int isEshantion = gridFactor.Rows.OfType<DataGridViewRow>().Where(p => p.Cells["PCode"].Value != null && Convert.ToInt64(p.Cells["PCode"].Value.ToString()) == _PCode1
                                     && ((AutenticationCls.IsWin10 == true) ?
                                     Convert.ToDouble(p.Cells["Count"].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture) :
                                     Convert.ToDouble(p.Cells["Count"].Value.ToString())) >= _Count).Count();
@@ -102,7 +102,7 @@ namespace View.Factor
                                 if (Zarib > 0)
                                 {
                                     double zaribsahih = Zarib * _Count;
-                                    isEshantion = gridFactor.Rows.OfType<DataGridViewRow>().Where(p => Convert.ToInt64(p.Cells["PCode"].Value.ToString()) == _PCode1
+                                    isEshantion = gridFactor.Rows.OfType<DataGridViewRow>().Where(p => p.Cells["PCode"].Value != null && Convert.ToInt64(p.Cells["PCode"].Value.ToString()) == _PCode1
                              && ((AutenticationCls.IsWin10 == true) ?
                                     Convert.ToDouble(p.Cells["Count"].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture) :
                                     Convert.ToDouble(p.Cells["Count"].Value.ToString())) >= zaribsahih).Count();
@@ -334,7 +334,7 @@ namespace View.Factor
                 if (gridFactor.Rows[SelectedRow].Cells["PCode"].Value != null &&
                     !string.IsNullOrEmpty(gridFactor.Rows[SelectedRow].Cells["PCode"].Value.ToString()))
                 {
-                    var SellPrice = Utility.ConvertCommaToPrice(gridFactor.Rows[SelectedRow].Cells[UnitPrice.Index].Value.ToString());
+                    var SellPrice = Utility.ConvertCommaToPrice((gridFactor.Rows[SelectedRow].Cells[UnitPrice.Index].Value ?? 0).ToString());
                     var PCode = gridFactor.Rows[SelectedRow].Cells["PCode"].Value.ToString();
                     jalneTix.View.Part.FrmShowPrice frm = new jalneTix.View.Part.FrmShowPrice(PCode, FType, SellPrice);
                     frm.ShowDialog();
