@@ -116,14 +116,14 @@ namespace View.Factor
         private void btnAccept_Click(object sender, EventArgs e)
         {
             // The credit check runs only when the formula setting is on and the invoice type is
-            // Forosh or UnSaveForosh. For every other type the save goes ahead unchecked.
-            if (Settings.Default.chActiveFormulpart && (FType == FacType.Forosh || FType == FacType.UnSaveForosh))
+            // Forosh, UnSaveForosh or BargashtAzForosh. For every other type the save goes ahead unchecked.
+            if (Settings.Default.chActiveFormulpart && (FType == FacType.Forosh || FType == FacType.UnSaveForosh || FType == FacType.BargashtAzForosh))
             {
                 flagCloseMsg = true;
                 long customerCode;
                 // A code that does not parse leaves customerCode at 0, and the query still runs
                 // with that value.
-                long.TryParse(txtCode.Text.Trim(), out customerCode);
+                long.TryParse(Convert.ToString(cmbCustomer.SelectedValue), out customerCode);
                 string queryExec = @"select isnull(MaxFacValue,0) as MaxFacValue ,isnull(MaxBarFac,0) as MaxBarFac from CustomerEtebar 
 left join SchemeSellPrice on SchemeSellPrice.EtebarCode=CustomerEtebar.EtebarCode 
 left join Customer_SchemeSellPrice on Customer_SchemeSellPrice.CodePrice=SchemeSellPrice.Code 
@@ -294,9 +294,11 @@ where CCode=" + customerCode + " order by Code desc \n";
                 flagCloseMsg = true;
                 // The customer is found by matching txtCCode against CCodeManual in the bound
                 // table, not through SelectedValue.
-                int CCode = Convert.ToInt32((from DataRow p in (cmbCustomer.DataSource as DataTable).Rows
-                                             where p["CCodeManual"].ToString() == txtCCode.Text.Trim()
-                                             select p).FirstOrDefault()["CCode"]);
+                DataRow custRow = (from DataRow p in (cmbCustomer.DataSource as DataTable).Rows
+                                   where p["CCodeManual"].ToString() == txtCCode.Text.Trim()
+                                   select p).FirstOrDefault();
+                if (custRow == null) return;
+                int CCode = Convert.ToInt32(custRow["CCode"]);
                 ShowForms.CustomerFolder.FrmSabegheCustomerDialog(CCode, null);
             }
         }
