@@ -248,5 +248,56 @@ namespace Tests.View.Invoices
                 Assert.Equal("12", frm.Value);
             }
         }
+
+        [Fact]
+        public void Invoice_EditedLine_IsPricedWithItsOwnAreaAndDiscount()
+        {
+            var settings = Settings.Default;
+            settings.chMetrazh = true;
+            try
+            {
+                using (var frm = NewFactor(Enums.FacType.Forosh))
+                {
+                    var grid = Get<DataGridView>(frm, "gridFactor");
+                    grid.Columns["PurePrice"].Visible = true;
+                    var tiles = AddRow(grid, ("Count", "2"), ("UnitPrice", "10,000"), ("Zarib", 1), ("Metrazh", 3), ("SabetTakhfif", "0"));
+                    var pieces = AddRow(grid, ("Count", "1"), ("UnitPrice", "5,000"), ("Zarib", 1), ("DarsadTakhfif", "10"), ("SabetTakhfif", "0"));
+                    Set(frm, "_isValueChanging", false);
+                    // The tiles' row stays selected while the second row's count is edited.
+                    Set(frm, "SelectedRow", tiles.Index);
+                    foreach (var row in new[] { tiles, pieces })
+                        Call(frm, "gridFactor_CellValueChanged", grid, new DataGridViewCellEventArgs(grid.Columns["Count"].Index, row.Index));
+
+                    Assert.Equal("60,000", tiles.Cells["Sum"].Value);
+                    Assert.Equal("5,000", pieces.Cells["Sum"].Value);
+                    Assert.Equal("500", pieces.Cells["SabetTakhfif"].Value);
+                    Assert.Equal("0", tiles.Cells["SabetTakhfif"].Value);
+                }
+            }
+            finally
+            {
+                settings.chMetrazh = false;
+            }
+        }
+
+        [Fact]
+        public void Invoice_FixedDiscountAboveTheLineTotal_IsCappedAtTheTotal()
+        {
+            using (var frm = NewFactor(Enums.FacType.Forosh))
+            {
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmFactor_Load"));
+                frm.Show();
+                Get<DataGridViewColumn>(frm, "PurePrice").Visible = true;
+                var grid = Get<DataGridView>(frm, "gridFactor");
+                var row = AddRow(grid, ("PCode", 7L), ("Count", "2"), ("UnitPrice", "10,000"), ("Sum", "20,000"), ("SabetTakhfif", "0"));
+                grid.CurrentCell = row.Cells["SabetTakhfif"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "50000";
+                // The net price, saved as the line's base price, is worked out from the capped
+                // discount: (20,000 - 20,000) / 2.
+                Assert.Equal(20000L, Utility.ConvertCommaToPrice(row.Cells["SabetTakhfif"].Value.ToString()));
+                Assert.Equal("0", row.Cells["PurePrice"].Value);
+            }
+        }
     }
 }

@@ -259,20 +259,20 @@ namespace View.Factor
                         return;
                     long sabetTakhfif = Utility.ConvertCommaToPrice(txtTakhfif.Text);
                     var jameKol = Utility.ConvertCommaToPrice(gridFactor.Rows[SelectedRow].Cells["Sum"].Value);
-                    // A fixed discount is capped at the line Sum; the cell is written back and
-                    // editing ended so the grid shows the capped value.
+                    // A fixed discount is capped at the line Sum; editing is ended and the cell is
+                    // then written back, so the grid shows the capped value.
                     if (sabetTakhfif > jameKol)
                     {
                         sabetTakhfif = jameKol;
-                        gridFactor.Rows[SelectedRow].Cells["SabetTakhfif"].Value = jameKol;
                         gridFactor.EndEdit();
+                        gridFactor.Rows[SelectedRow].Cells["SabetTakhfif"].Value = jameKol;
                     }
                     // Percent is derived from the fixed amount, to 2 places. Example: 2,500 off
                     // 10,000 gives 25. A zero Sum divides as double and gives NaN or infinity, not
                     // an exception.
                     gridFactor.Rows[SelectedRow].Cells["DarsadTakhfif"].Value = Math.Round((sabetTakhfif * 100) / (double)jameKol, 2);
                     SetPrice(sender);
-                    ShowPurePrice(SelectedRow, txtTakhfif.Text);
+                    ShowPurePrice(SelectedRow, sabetTakhfif.ToString());
                 }
                 else
                 {
@@ -405,9 +405,10 @@ namespace View.Factor
                     }
                     else
                     {
-                        // _Metrazh keeps its last value when this row's Metrazh is empty, so an
-                        // earlier row's value can still scale this Sum.
+                        // _Metrazh is set to 1 when this row's Metrazh is empty, so only this
+                        // row's value can scale this Sum.
                         if (Settings.Default.chMetrazh && gridFactor.Rows[e.RowIndex].Cells["Metrazh"].Value != null && gridFactor.Rows[e.RowIndex].Cells["Metrazh"].Value.ToString() != string.Empty) _Metrazh = Convert.ToInt32(gridFactor.Rows[e.RowIndex].Cells["Metrazh"].Value);
+                        else if (Settings.Default.chMetrazh) _Metrazh = 1;
                         // Sum = Count × UnitPrice × Zarib, then × _Metrazh. Example: Count 2.5,
                         // UnitPrice 10,000, Zarib 1, _Metrazh 1 gives 25,000. On Windows 10 Count
                         // is parsed with the invariant culture, so the decimal point must be '.'.
@@ -434,7 +435,12 @@ namespace View.Factor
                     if (PurePrice.Visible)
                     {
                         if (gridFactor.Rows[e.RowIndex].Cells["DarsadTakhfif"].Value != null)
+                        {
+                            var previousSelectedRow = SelectedRow;
+                            SelectedRow = e.RowIndex;
                             ShowForDarsad(gridFactor.Rows[e.RowIndex].Cells["DarsadTakhfif"].Value.ToString());
+                            SelectedRow = previousSelectedRow;
+                        }
                     }
 
                     if (Settings.Default.SodFactorSatri)
