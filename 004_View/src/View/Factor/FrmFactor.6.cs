@@ -420,19 +420,17 @@ namespace View.Factor
                         var Name = string.Format("{0} {1} {2} {3} {4} {5} {6} {7}", zarbegh, PUnitName2, "و", baghimondegh, PUnitName1, "و", baghimondeh, PUnitName);
 
                         var _temp = Name;
-                        // The label is split on the same joining letter that was placed between
-                        // the parts, so each piece holds one number and its unit name. Only pieces
+                        // The label is split on the same " و " that was placed between the
+                        // parts, so each piece holds one number and its unit name. Only pieces
                         // whose digits are non-zero are kept, which drops parts such as "0 <unit>"
                         // from the text.
-                        var array = _temp.Split('و');
+                        var array = _temp.Split(new[] { " و " }, StringSplitOptions.None);
                         var charToRemove = "";
                         foreach (var itemstring in array)
                         {
                             var eachItem = itemstring;
                             var numbers = eachItem.Where(char.IsDigit).ToList();
                             var numberToString = String.Join("", numbers);
-                            // Convert.ToInt32 throws on an empty string. A piece with no digits
-                            // would therefore end in the catch below.
                             bool result = Convert.ToInt32(numberToString) != 0;
                             if (result)
                             {
