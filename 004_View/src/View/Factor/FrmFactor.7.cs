@@ -116,7 +116,7 @@ namespace View.Factor
                 }
 
                 double temp;
-                if (double.TryParse(TxtPart.Text, out temp))
+                if (AutenticationCls.IsWin10 ? double.TryParse(TxtPart.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out temp) : double.TryParse(TxtPart.Text, out temp))
                 {
                     if (gridFactor.CurrentCell.ColumnIndex == gridFactor.Columns["Count"].Index && gridFactor.CurrentCell.Value != null)
                     {
@@ -182,10 +182,10 @@ namespace View.Factor
                                 // can be dropped.
                                 string MyStr = string.Format("{0} {1} {2} {3} {4} {5} {6} {7}", BigPUnit2, this.PUnitName2, "و", MidlePUnit2, this.PUnitName1, "و", SmallPUnit2, this.PUnitName);
 
-                                // Splitting on that single character also splits any unit name
-                                // that contains it. Each piece is then judged by all the digits it
-                                // holds.
-                                string[] Values = MyStr.Split('و');
+                                // Splitting on the conjunction with its spaces keeps a unit name
+                                // that contains the letter whole. Each piece is then judged by all
+                                // the digits it holds.
+                                string[] Values = MyStr.Split(new[] { " و " }, StringSplitOptions.None);
                                 string result = "";
 
                                 foreach (string str in Values)
@@ -196,8 +196,6 @@ namespace View.Factor
                                     List<Char> mychar = delStr.Where(c => char.IsNumber(c)).ToList();
                                     string num = string.Join("", mychar);
 
-                                    // A piece with no digits makes Convert.ToInt32 throw on an
-                                    // empty string, and the catch below shows that as an error.
                                     if (Convert.ToInt32(num) != 0)
                                         result += str + " و ";
                                 }
@@ -480,11 +478,11 @@ namespace View.Factor
                     decimal val;
                     if (decimal.TryParse(MyTxt.Text, out val))
                     {
-                        // The caret is moved to the end before the formatted text is set, because
-                        // the added thousands separators would otherwise move it.
-                        MyTxt.SelectionStart = MyTxt.Text.Length;
+                        // The caret is moved to the end after the formatted text is set, because
+                        // setting the text would otherwise move it.
                         NewPrice = val.ToString("#,###");
                         MyTxt.Text = NewPrice;
+                        MyTxt.SelectionStart = MyTxt.Text.Length;
                     }
                 }
 
