@@ -150,7 +150,7 @@ namespace View.Factor
                     int CCode = frm.dtSelectedCustomer["CCode"] != null ? Convert.ToInt32(frm.dtSelectedCustomer["CCode"]) : 0;
                     ComboCustomerDataSource();
                     cmbCustomer.SelectedValue = CCode;
-                    BindSchemeSellPrice(_CCode);
+                    BindSchemeSellPrice(CCode);
                     cmbCustomer.TextChanged += new EventHandler(cmbCustomer_TextChanged);
                 }
             }
@@ -302,8 +302,9 @@ namespace View.Factor
                             if (part.PartCode != "")
                             {
                                 // Only the first row with that PCode is updated; a code with no
-                                // row in the grid is ignored.
-                                DataGridViewRow exists_Row = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value.ToString() == part.PartCode);
+                                // row in the grid is ignored, and rows with a null PCode, such as
+                                // a blank new row, are skipped.
+                                DataGridViewRow exists_Row = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == part.PartCode);
                                 if (exists_Row != null)
                                 {
                                     exists_Row.Cells["Count"].Value = part.Weight;
@@ -329,7 +330,7 @@ namespace View.Factor
 
         private void BindSchemeSellPrice(int CCode)
         {
-            string query = @"select * from v_Customer_SchemeSellPrice where ccode = " + _CCode;
+            string query = @"select * from v_Customer_SchemeSellPrice where ccode = " + CCode;
             DataTable dt = App_Data.Connection.ExecuteMyQuery(query, null, true, "BindSchemeSellPrice");
 
             // A customer with exactly one price scheme gets it selected directly; otherwise a
