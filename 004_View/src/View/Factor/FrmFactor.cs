@@ -75,7 +75,7 @@ left join SchemeSellPrice on SchemeSellPrice.EtebarCode=CustomerEtebar.EtebarCod
 left join Customer_SchemeSellPrice on Customer_SchemeSellPrice.CodePrice=SchemeSellPrice.Code 
 where CCode={0} order by Code desc 
 ";
-                            q = string.Format(q, 16);
+                            q = string.Format(q, Convert.ToInt32(cmbCustomer.SelectedValue));
                             DataTable dt = jalneTix.App_Data.Connection.ExecuteMyQuery(q, null, true, "ProcessCmdKey");
                             if (dt != null && dt.Rows.Count > 0)
                             {
@@ -204,7 +204,7 @@ where CCode={0} order by Code desc
                     else if (Settings.Default.UsePunit == 2)
                         des = "PUnitCode2";
 
-                    if ((ctrl is DataGridViewTextBoxEditingControl || ctrl is DataGridView) && gridFactor.CurrentCell == gridFactor.CurrentRow.Cells["Count"] && (Convert.ToInt32(gridFactor.CurrentRow.Cells[des].Value) == 2 || Convert.ToInt32(gridFactor.CurrentRow.Cells[des].Value) == 3))
+                    if ((ctrl is DataGridViewTextBoxEditingControl || ctrl is DataGridView) && gridFactor.CurrentRow != null && gridFactor.CurrentCell == gridFactor.CurrentRow.Cells["Count"] && (Convert.ToInt32(gridFactor.CurrentRow.Cells[des].Value) == 2 || Convert.ToInt32(gridFactor.CurrentRow.Cells[des].Value) == 3))
                     {
                         SetWeightFromScale(gridFactor.CurrentRow);
                     }
@@ -263,6 +263,8 @@ where CCode={0} order by Code desc
             }
             catch (Exception ex)
             {
+                MyMessageBox.Show(ex.Message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+                return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
