@@ -12,6 +12,7 @@ namespace View.Factor
     public partial class FrmFactorBargashti : Form
     {
         int _CCode;
+        long _LoadedFacMaliCode;
 
         public List<long> FacListCodeList;
         public long _Facmalicode100;
@@ -65,10 +66,9 @@ namespace View.Factor
             if (gridFactor != null && gridFactor.Rows.Count > 0 &&
                gridFactorList != null && gridFactorList.Rows.Count > 0)
             {
-                // The invoice id is read from whichever gridFactor row is current now, not from
-                // the row whose items were loaded. The ticked items can belong to a different
-                // invoice if the current row moves without a click.
-                _Facmalicode100 = Convert.ToInt64(gridFactor.Rows[gridFactor.CurrentRow.Index].Cells[FacMaliCode.Index].Value.ToString());
+                // The invoice id is the one whose items were last loaded into gridFactorList, so it
+                // matches the ticked items even if the current row moves without a click.
+                _Facmalicode100 = _LoadedFacMaliCode;
                 // Only rows whose Checked cell holds true count; Checked is unbound, so rows never
                 // ticked hold null, which Convert.ToBoolean turns into false. The ids come from
                 // the hidden FacListCode column, bound to FacList.FacListCode.
@@ -148,6 +148,7 @@ namespace View.Factor
                 // Binding a new table replaces the rows, so every tick made for the last invoice
                 // is cleared.
                 gridFactorList.DataSource = table;
+                _LoadedFacMaliCode = FacMaliCode;
             }
         }
 
