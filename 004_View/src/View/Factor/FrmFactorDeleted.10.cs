@@ -73,10 +73,12 @@ namespace View.Factor
         private void txtAvarezSum_TextChanged(object sender, EventArgs e)
         {
             // The grand total is the sum, plus tolls and tax, minus the discount, for example
-            // 100,000 + 3,000 + 6,000 - 5,000 = 104,000. It is only recomputed when tolls or tax
-            // is filled in.
+            // 100,000 + 3,000 + 6,000 - 5,000 = 104,000. When both tolls and tax are empty it is
+            // the sum minus the discount.
             if (txtAvarezSum.Text != string.Empty || txtMaliatSum.Text != string.Empty)
                 txtSumKoli.Text = Utility.ConvertToPrice(Utility.ConvertCommaToPrice(txtSum.Text) + Utility.ConvertCommaToPrice(txtAvarezSum.Text) + Utility.ConvertCommaToPrice(txtMaliatSum.Text) - Utility.ConvertCommaToPrice(txtTakhfifSum.Text));
+            else
+                txtSumKoli.Text = Utility.ConvertToPrice(Utility.ConvertCommaToPrice(txtSum.Text) - Utility.ConvertCommaToPrice(txtTakhfifSum.Text));
         }
         private bool CartRegisterProcess()
         {
@@ -85,6 +87,7 @@ namespace View.Factor
                 if (FType == Enums.FacType.Forosh && Settings.Default.IsPosConnected)
                 {
                     _isRecivesCartResult = false;
+                    _CartResult = false;
                     _isShowErrors = false;
                     _ResultList = new List<ResultList>();
 
@@ -131,8 +134,8 @@ namespace View.Factor
                     else
                         _CartResult = false;
                 }
-                // For the card reader path this value is set inside the BeginInvoke callback, so
-                // it may still hold the value from an earlier call when returned here.
+                // For the card reader path this value is set inside the BeginInvoke callback; it
+                // is reset at the start of the request, so it is false unless that callback ran.
                 return _CartResult;
             }
             catch (Exception ex)
@@ -163,8 +166,9 @@ namespace View.Factor
                     if (Success != null)
                     {
                         // A success entry with no device attached cannot supply a bank account or
-                        // trace number, so it is kept in the list but does not finish the payment.
-                        if (POS == null)
+                        // trace number, so it is kept in the list but does not finish the payment;
+                        // only a success from a real device does.
+                        if (POS == null || !result.Item1)
                             return;
 
                         _isRecivesCartResult = true;
@@ -474,6 +478,7 @@ namespace View.Factor
                 // The scale is only read when Enter is pressed in the Count cell of the current
                 // row.
                 if ((ct is DataGridViewTextBoxEditingControl || ct is DataGridView) &&
+                    gridFactor.CurrentRow != null &&
                     gridFactor.CurrentCell == gridFactor.CurrentRow.Cells["Count"] &&
                     (Convert.ToInt32(gridFactor.CurrentRow.Cells[db].Value) == 2 || Convert.ToInt32(gridFactor.CurrentRow.Cells[db].Value) == 3))
                 {
