@@ -299,5 +299,23 @@ namespace Tests.View.Invoices
                 Assert.Equal("0", row.Cells["PurePrice"].Value);
             }
         }
+
+        [Fact]
+        public void DeletedInvoice_EditedLine_TakesItsOwnDiscount()
+        {
+            using (var frm = new global::View.Factor.FrmFactorDeleted(Enums.FacType.Forosh))
+            {
+                var grid = Get<DataGridView>(frm, "gridFactor");
+                grid.Columns["PurePrice"].Visible = true;
+                var selected = AddRow(grid, ("Count", "2"), ("UnitPrice", "10,000"), ("Zarib", 1), ("Sum", "20,000"), ("SabetTakhfif", "0"));
+                var edited = AddRow(grid, ("Count", "1"), ("UnitPrice", "5,000"), ("Zarib", 1), ("DarsadTakhfif", "10"), ("SabetTakhfif", "0"));
+                Set(frm, "_isValueChanging", false);
+                Set(frm, "SelectedRow", selected.Index);
+                Call(frm, "gridFactor_CellValueChanged", grid, new DataGridViewCellEventArgs(grid.Columns["Count"].Index, edited.Index));
+                Assert.Equal("500", edited.Cells["SabetTakhfif"].Value);
+                Assert.Equal("0", selected.Cells["SabetTakhfif"].Value);
+            }
+        }
+
     }
 }

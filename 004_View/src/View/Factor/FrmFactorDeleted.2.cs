@@ -253,14 +253,14 @@ namespace View.Factor
                     if (abs > total)
                     {
                         abs = total;
-                        gridFactor.Rows[SelectedRow].Cells["SabetTakhfif"].Value = total;
                         gridFactor.EndEdit();
+                        gridFactor.Rows[SelectedRow].Cells["SabetTakhfif"].Value = total;
                     }
                     // The percentage is derived from the fixed amount and rounded to two places.
                     // Example: 2,500 off a total of 10,000 gives 25.
                     gridFactor.Rows[SelectedRow].Cells["DarsadTakhfif"].Value = Math.Round(((double)(abs * 100) / total), 2);
                     SetPrice(sender);
-                    ShowPurePrice(SelectedRow, txtPrice.Text);
+                    ShowPurePrice(SelectedRow, abs.ToString());
                 }
                 else
                 {
@@ -419,7 +419,12 @@ namespace View.Factor
                             if (PurePrice.Visible)
                             {
                                 if (gridFactor.Rows[e.RowIndex].Cells["DarsadTakhfif"].Value != null)
+                                {
+                                    var previousSelectedRow = SelectedRow;
+                                    SelectedRow = e.RowIndex;
                                     ShowForDarsad(gridFactor.Rows[e.RowIndex].Cells["DarsadTakhfif"].Value.ToString());
+                                    SelectedRow = previousSelectedRow;
+                                }
                             }
 
                             // When a factor is being restored, the edited row is also written to
@@ -430,6 +435,7 @@ namespace View.Factor
                         catch (Exception er)
                         {
                             MyMessageBox.Show(er.Message, "", MyMessageBox.Icon.Info);
+                            _isValueChanging = false;
                             return;
                         }
                     }
@@ -443,6 +449,7 @@ namespace View.Factor
             }
             catch (Exception er)
             {
+                _isValueChanging = false;
                 ErrorHandler.ShowError("خطا", er, true, "gridFactor_CellValueChanged");
             }
         }
