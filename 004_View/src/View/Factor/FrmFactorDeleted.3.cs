@@ -115,7 +115,7 @@ namespace View.Factor
                             // "و" separates the three parts, so splitting on it gives one segment
                             // per unit level.
                             string Kol5 = string.Format("{0} {1} {2} {3} {4} {5} {6} {7}", Kol2, PUnitName2, "و", Kol3, PUnitName1, "و", Kol4, PUnitName);
-                            string[] pr = Kol5.Split('و');
+                            string[] pr = Kol5.Split(new[] { " و " }, StringSplitOptions.None);
                             string pr2 = "";
                             foreach (var item in pr)
                             {
@@ -314,7 +314,7 @@ namespace View.Factor
                                     int Pun2 = Convert.ToInt32(Convert.ToInt32(Count % Kol) % Convert.ToInt32(gridFactor.Rows[SelectedRow].Cells["Zarib1"].Value));
 
                                     string Kol2 = string.Format("{0} {1} {2} {3} {4} {5} {6} {7}", Pun1, PUnitName2, "و", Kol1, PUnitName1, "و", Pun2, PUnitName);
-                                    string[] pr = Kol2.Split('و');
+                                    string[] pr = Kol2.Split(new[] { " و " }, StringSplitOptions.None);
                                     string pr2 = "";
                                     foreach (var item in pr)
                                     {
