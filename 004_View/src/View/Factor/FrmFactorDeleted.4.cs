@@ -131,9 +131,9 @@ namespace View.Factor
                             if (part.PartCode != "")
                             {
                                 // Matches a grid row to the scale item by part code.
-                                // Value.ToString() throws on a null PCode, which includes the
-                                // grid's blank new row, and the catch below reports it.
-                                var row = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value.ToString() == part.PartCode);
+                                // Rows with a null PCode, such as the grid's blank new row, are
+                                // skipped.
+                                var row = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == part.PartCode);
                                 if (row != null)
                                 {
                                     row.Cells["Count"].Value = part.Weight;
@@ -350,12 +350,11 @@ namespace View.Factor
                 gridFactor.Rows[SelectedRow].Cells["Description"].Value = item["Comment"];
 
                 // The if/else below binds to the inner setting test. When UseLastSellPriceFactor
-                // is on, LastSellPrice is read even if only SellPrice was non-null, and a null
-                // there throws into the catch.
+                // is on and LastSellPrice is null, SellPrice is used instead.
                 if ((FType == FacType.Kharid && gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value != null)
                     || gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value != null)
                     if (Properties.Settings.Default.UseLastSellPriceFactor)
-                        gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value.ToString());
+                        gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value ?? gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value).ToString());
                     else
                         gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value.ToString());
 
@@ -576,7 +575,7 @@ namespace View.Factor
 
                             gridFactor.Rows[SelectedRow].Cells["PName"].Selected = true;
 
-                            ShowPrice(SelectedRow);
+                            ShowPrice(row.Index);
 
                             if (_RestoreFactor)
                                 Sxf.SetValueBackUpParts(row, dgvCell);
