@@ -91,9 +91,8 @@ namespace View.Factor
                             var dgvCellEx = dgvRowEx.Cells["Count"];
                             dgvCellEx.Value = Convert.ToInt32(dgvCellEx.Value) + 1;
                             EmptyPCodeManual(dgvCellEx.RowIndex);
-                            // Prices are recomputed for SelectedRow, which may be a different row
-                            // from the one whose Count was just raised.
-                            ShowPrice(SelectedRow);
+                            // Prices are recomputed for the row whose Count was just raised.
+                            ShowPrice(dgvCellEx.RowIndex);
                             if (_RestoreFactor)
                                 Sxf.SetValueBackUpParts(dgvRowEx, dgvCellEx);
                             return;
@@ -452,12 +451,13 @@ namespace View.Factor
 
                     gridFactor.Rows[SelectedRow].Cells["Sum"].Selected = true;
                     gridFactor.CurrentCell = gridFactor.Rows[SelectedRow].Cells["Sum"];
+                    gridFactor.CellLeave += gridFactor_CellLeave;
                     SelectCountCell();
                     return false;
                 }
                 // This runs only for a sale or a return from purchase. float.Parse throws if Count
                 // or Exist is not numeric, and this method does not catch it.
-                if (Properties.Settings.Default.WarningPartCountFactor && (FType == Enums.FacType.Forosh || FType == Enums.FacType.BargashtAzKharid) && float.Parse(gridFactor.Rows[SelectedRow].Cells["Count"].Value.ToString()) > float.Parse(gridFactor.Rows[SelectedRow].Cells["Exist"].Value.ToString()))
+                if (Properties.Settings.Default.WarningPartCountFactor && (FType == Enums.FacType.Forosh || FType == Enums.FacType.BargashtAzKharid) && !CountIsEmpty && float.Parse(gridFactor.Rows[SelectedRow].Cells["Count"].Value.ToString()) > float.Parse(gridFactor.Rows[SelectedRow].Cells["Exist"].Value.ToString()))
                 {
                     if (MyMessageBox.Show("مقدار موجودی کالا کمتر از مقدار وارد شده می باشد " + "\n" + "\n" + " آیا می خواهید ادامه دهید ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo, false, false, "") == MyMessageBox.Result.No)
                     {
