@@ -73,11 +73,16 @@ namespace View.Factor
                         LblBuyDate.Visible = true;
                         lblLastBuyLNameFName.Text = "آخرین خرید از : " + LastKh.Rows[0]["LNameFName"].ToString();
                         lblLastBuyLNameFName.Visible = true;
-                        // Unit price is derived as the stored line total divided by its count in
-                        // integer arithmetic, so 1000 over 3 shows 333. A zero count throws
+                        // Unit price is derived as the stored line total divided by its count and
+                        // rounded to a whole amount, so 1000 over 3 shows 333. A zero count throws
                         // DivideByZeroException, which nothing in this method catches.
-                        lblLastUnitPriceKharid.Text = "به مبلغ :" + Utility.ConvertToPrice(Convert.ToInt64(LastKh.Rows[0]["TotalPrice"]) / Convert.ToInt64(LastKh.Rows[0]["Count"]));
+                        lblLastUnitPriceKharid.Text = "به مبلغ :" + Utility.ConvertToPrice(Convert.ToInt64(Convert.ToDecimal(LastKh.Rows[0]["TotalPrice"]) / Convert.ToDecimal(LastKh.Rows[0]["Count"])));
                         lblLastUnitPriceKharid.Visible = true;
+                    }
+                    else
+                    {
+                        LblBuyDate.Visible = false;
+                        lblLastBuyLNameFName.Visible = false;
                     }
                     // The customer's last price is looked up only on a sale with a chosen account.
                     // _CCode -1 means no account has been chosen.
