@@ -317,5 +317,14 @@ namespace Tests.View.Invoices
             }
         }
 
+        [Fact]
+        public void CashSettlement_BuildsTheChequeTableThatIsSaved()
+        {
+            using (var frm = new global::View.Factor.FrmFactorDeleted(Enums.FacType.Forosh))
+            {
+                Call(frm, "CreateDtCheque", new object[] { null });
+                Assert.NotNull(Get<DataTable>(frm, "dtch")?.Columns["ChequeCode"]);
+            }
+        }
     }
 }

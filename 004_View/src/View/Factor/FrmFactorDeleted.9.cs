@@ -395,7 +395,7 @@ namespace View.Factor
 
         private void CreateDtCheque(DataTable dtch)
         {
-            // Assigning the parameter builds a new table that is not stored in the dtch field.
+            // The new table is built in the parameter and then stored in the dtch field.
             dtch = new DataTable();
             dtch.Columns.Add("ChequeCode", typeof(int));
             dtch.Columns.Add("ChType", typeof(byte));
@@ -417,6 +417,7 @@ namespace View.Factor
             dtch.Columns.Add("BankAccOther", typeof(string));
             dtch.Columns.Add("DPName", typeof(string));
             dtch.Columns.Add("IndexCh", typeof(int));
+            this.dtch = dtch;
         }
 
         private void cmbCustomer_TextChanged(object sender, EventArgs e)
