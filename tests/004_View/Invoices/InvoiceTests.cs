@@ -326,5 +326,39 @@ namespace Tests.View.Invoices
                 Assert.NotNull(Get<DataTable>(frm, "dtch")?.Columns["ChequeCode"]);
             }
         }
+
+        [Fact]
+        public void NetPrice_IsDividedByTheCountOfItsOwnRow()
+        {
+            using (var frm = NewFactor(Enums.FacType.Forosh))
+            {
+                Get<DataGridViewColumn>(frm, "PurePrice").Visible = true;
+                var grid = Get<DataGridView>(frm, "gridFactor");
+                AddRow(grid, ("Count", "2"), ("UnitPrice", "10,000"), ("Sum", "20,000"));
+                var row = AddRow(grid, ("Count", "4"), ("UnitPrice", "10,000"), ("Sum", "40,000"));
+                Set(frm, "SelectedRow", 0);
+                Call(frm, "ShowPurePrice", row.Index, "4,000");
+                Assert.Equal("9,000", row.Cells["PurePrice"].Value);
+            }
+        }
+        [Fact]
+        public void Invoice_PartWithoutLastSellPrice_TakesItsSellPrice()
+        {
+            Settings.Default.UseLastSellPriceFactor = true;
+            try
+            {
+                using (var frm = NewFactor(Enums.FacType.Forosh))
+                {
+                    var row = AddRow(Get<DataGridView>(frm, "gridFactor"), ("PCode", 7L), ("SellPrice", "12000"));
+                    Call(frm, "ShowSellPrice", row.Index);
+                    Assert.Equal("12,000", row.Cells["UnitPrice"].Value);
+                }
+            }
+            finally
+            {
+                Settings.Default.UseLastSellPriceFactor = false;
+            }
+        }
+
     }
 }

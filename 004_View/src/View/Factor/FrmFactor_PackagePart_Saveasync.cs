@@ -427,7 +427,7 @@ namespace View.Factor
                     // a value, as ShowPartInGrid sets it.
                     if (Takhfif == null) Takhfif = gridFactor.Rows[Row].Cells["SabetTakhfif"].Value.ToString();
                     string total = gridFactor.Rows[Row].Cells["Sum"].Value.ToString();
-                    float count = AutenticationCls.IsWin10 ? Convert.ToSingle(gridFactor.Rows[SelectedRow].Cells["Count"].Value, CultureInfo.InvariantCulture) : Convert.ToSingle(gridFactor.Rows[SelectedRow].Cells["Count"].Value);
+                    float count = AutenticationCls.IsWin10 ? Convert.ToSingle(gridFactor.Rows[Row].Cells["Count"].Value, CultureInfo.InvariantCulture) : Convert.ToSingle(gridFactor.Rows[Row].Cells["Count"].Value);
                     if (!string.IsNullOrEmpty(total) && Takhfif != "0" && Takhfif != "")
                     {
                         // Net unit price is (row sum − fixed discount) / count, cut toward zero.
@@ -464,15 +464,15 @@ namespace View.Factor
                         DataTable dt = Connection.ExecuteMyQuery("select (TotalPrice/[Count]) as UnitPrice,PCode,CCode,FacMaliCode from v_faclist where PCode=" + Pcode + " and CCode=" + _CCode + " and FMTypeCode=16 order by FacMaliCode desc", null, true);
                         if (dt.Rows.Count > 0)
                         {
-                            gridFactor.Rows[Row].Cells["UnitPrice"].Value = dt.Rows[0]["UnitPrice"] != DBNull.Value ? dt.Rows[0]["UnitPrice"].ToString() : Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                            gridFactor.Rows[Row].Cells["UnitPrice"].Value = dt.Rows[0]["UnitPrice"] != DBNull.Value ? dt.Rows[0]["UnitPrice"].ToString() : Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                         }
                         else
                         {
-                            gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                            gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                         }
                     }
                     else if (Settings.Default.UseLastSellPriceFactor)
-                        gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                        gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                     else
                         gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["SellPrice"].Value.ToString());
         }
@@ -513,7 +513,7 @@ namespace View.Factor
                     if (gridFactor.Rows[Row].Cells["LastSellPrice"].Value != null
                     || gridFactor.Rows[Row].Cells["SellPrice"].Value != null)
                         if (Settings.Default.UseLastSellPriceFactor)
-                            gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                            gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                         else
                             gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["SellPrice"].Value.ToString());
 
