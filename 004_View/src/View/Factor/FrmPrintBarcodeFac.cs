@@ -144,7 +144,7 @@ namespace View.Factor
                 dgvPart.Rows[i].Cells[PCode.Index].Value = dt.Rows[i]["PCode"].ToString();
                 dgvPart.Rows[i].Cells[PartNameFac.Index].Value = dt.Rows[i]["PartNameFac"].ToString();
                 // In the stock listing the value is rounded to 2 decimals, so it can be
-                // fractional. That later makes the integer conversion at print time throw.
+                // fractional; printing rounds it to a whole number of labels.
                 dgvPart.Rows[i].Cells[PUnitCount.Index].Value = dt.Rows[i]["PUnitCount"].ToString();
                 dgvPart.Rows[i].Cells[PCodeManual.Index].Value = dt.Rows[i]["PCodeManual"].ToString();
             }
@@ -156,8 +156,8 @@ namespace View.Factor
         {
             Control ctrl = Utility.GetFocusedControl();
             // While a cell editor in another grid has focus, keys go to the normal handling unless
-            // they are default shortcuts. Every other key is swallowed here, since this method
-            // returns true.
+            // they are default shortcuts. Every key but Escape and Enter goes on to the normal
+            // handling as well.
             if ((ctrl.Name != this.dgvPart.Name) && (ctrl is DataGridViewTextBoxEditingControl) && !keyData.DefaultShortCuts())
             {
                 return base.ProcessCmdKey(ref msg, keyData);
@@ -165,13 +165,15 @@ namespace View.Factor
             if (keyData == Keys.Escape)
             {
                 base.Close();
+                return true;
             }
             else if (keyData == Keys.Return)
             {
                 // Enter starts editing the current cell instead of moving to the next row.
                 this.dgvPart.BeginEdit(true);
+                return true;
             }
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void ShowFacDeleted()
@@ -379,10 +381,10 @@ namespace View.Factor
                     {
                         // The cell value is converted to an int once per loop iteration, so each
                         // row adds that many identical label rows to the table. For example, a
-                        // count of 3 adds three rows with the same barcode. Convert.ToInt32 on a
-                        // string throws on a fractional value such as "2.5", and a zero or
+                        // count of 3 adds three rows with the same barcode. A fractional value
+                        // such as "2.5" is read as a decimal and rounded, and a zero or
                         // negative count adds no rows for that item.
-                        for (int j = 0; j < Convert.ToInt32(dgvPart.Rows[i].Cells[PUnitCount.Index].Value.ToString()); j++)
+                        for (int j = 0; j < Convert.ToInt32(Convert.ToDecimal(dgvPart.Rows[i].Cells[PUnitCount.Index].Value.ToString())); j++)
                         {
                             // The index ind runs across all grid rows, so it always points at the
                             // row just added. It must be incremented once per added row, or later
