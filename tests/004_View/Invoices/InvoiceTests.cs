@@ -360,5 +360,21 @@ namespace Tests.View.Invoices
             }
         }
 
+        [Fact]
+        public void InvoiceReport_TakesALetterInACodeBox_AndEnterOnAnEmptiedGrid()
+        {
+            using (var frm = new global::View.Factor.FrmReportFactor())
+            {
+                Get<TextBox>(frm, "txtTahvildar").Text = "a";
+                Call(frm, "txtTahvildar_TextChanged", frm, EventArgs.Empty);
+                Get<TextBox>(frm, "txtVisitor").Text = "b";
+                Call(frm, "txtVisitor_TextChanged", frm, EventArgs.Empty);
+                Assert.Equal(-1, Get<ComboBox>(frm, "cmbTahvildar").SelectedIndex);
+
+                // A row was selected before the filter left the grid empty.
+                Set(frm, "SelectedRow", 2);
+                Call(frm, "gridFactor_KeyDown", frm, new KeyEventArgs(Keys.Enter));
+            }
+        }
     }
 }

@@ -254,9 +254,9 @@ namespace View.Factor
             // Only the combo is synced here. Its handler is detached, so typing a code does not
             // refresh the grid.
             cmbVisitor.SelectedIndexChanged -= cmbVisitor_SelectedIndexChanged;
-            if (txtVisitor.Text != string.Empty)
+            int Visitor;
+            if (int.TryParse(txtVisitor.Text, out Visitor))
             {
-                int Visitor = Convert.ToInt32(txtVisitor.Text);
                 DataTable Info = PersonnelCls.SelectByPersonnelCodeManual(Visitor);
                 if (Info.Rows.Count > 0)
                     cmbVisitor.SelectedValue = Convert.ToInt32(Info.Rows[0]["PersonnelCode"]);
@@ -272,9 +272,9 @@ namespace View.Factor
         private void txtTahvildar_TextChanged(object sender, EventArgs e)
         {
             cmbTahvildar.SelectedIndexChanged -= cmbTahvildar_SelectedIndexChanged;
-            if (txtTahvildar.Text != string.Empty)
+            int Tahvildar;
+            if (int.TryParse(txtTahvildar.Text, out Tahvildar))
             {
-                int Tahvildar = Convert.ToInt32(txtTahvildar.Text);
                 DataTable Info = PersonnelCls.SelectByPersonnelCodeManual(Tahvildar);
                 if (Info.Rows.Count > 0)
                     cmbTahvildar.SelectedValue = Convert.ToInt32(Info.Rows[0]["PersonnelCode"]);
@@ -359,13 +359,13 @@ namespace View.Factor
             }
             else
             {
-                // Setting check to 0 makes FillInGrid reload the full invoice list before the part
-                // selection is cleared.
+                // The part selection is cleared first. Setting check to 0 afterwards makes
+                // FillInGrid reload the full invoice list.
+                cmbPart.SelectedIndex = -1;
                 check = 0;
                 FillInGrid();
                 RefreshGrid();
                 cmbPart.Enabled = false;
-                cmbPart.SelectedIndex = -1;
             }
         }
 
@@ -437,7 +437,7 @@ namespace View.Factor
             if (e.KeyCode == Keys.Enter)
             {
                 // SelectedRow is -1 until the grid's selection has changed at least once.
-                if (SelectedRow == -1) return;
+                if (SelectedRow == -1 || SelectedRow >= gridFactor.Rows.Count) return;
                 Controller.ShowForms.FactorFolder.FrmFactorDialog(Convert.ToInt32(gridFactor.Rows[SelectedRow].Cells["FacCode"].Value));
             }
         }
