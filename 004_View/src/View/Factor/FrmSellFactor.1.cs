@@ -307,13 +307,13 @@ namespace View.Factor
                         if (Convert.ToInt32(txtTableNumber.Text) > Properties.Settings.Default.EndTableNumber || Convert.ToInt32(txtTableNumber.Text) < Properties.Settings.Default.BeginTableNumber)
                         {
                             MyMessageBox.Show("شماره میز وارد شده اشتباه است", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK,false,false,"");
-                            return true;
+                            return false;
                         }
                     }
                     else if (txtTableNumber.Visible && rbtnSalon.Checked && (txtTableNumber.Text == "" || txtTableNumber.Text == null))
                     {
                         MyMessageBox.Show("شماره میز را وارد کنید", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK,false,false,"");
-                        return true;
+                        return false;
                     }
 
                     if (txtTableNumber.Text.Trim() != "")
@@ -387,6 +387,7 @@ namespace View.Factor
                         lstItems.ForEach(p =>
                         {
                             var rowFactor = Rows.FirstOrDefault(k =>
+                                k.Cells[PCode.Name].Value != null &&
                                 k.Cells[PCode.Name].Value.ToString() == p[PCode.Name].ToString());
                             if (rowFactor != null && rowFactor.Cells[Description.Name].Value != null)
                                 p["CommentDescription"] = rowFactor.Cells[Description.Name].Value.ToString();
@@ -511,12 +512,12 @@ namespace View.Factor
                 });
                 // Profit is summed once per product code and compared with the net invoice amount.
                 // A negative result prints as "0".
-                float GetSumCustomerPriceForprofit =
+                double GetSumCustomerPriceForprofit =
                     items.Rows.OfType<DataRow>().DistinctBy(p => p["PCode"])
                         .Sum(
                             p =>
                             Utility.ConvertCommaToPrice(p["CustomerPrice"].ToString()) *
-                            System.Convert.ToSingle(p["Count"]));
+                            System.Convert.ToDouble(p["Count"]));
 
                 ((Stimulsoft.Report.Components.StiExpression) dict.Variables["Profit"]).Value =
                     GetSumCustomerPriceForprofit - factorPrice > 0
@@ -705,6 +706,7 @@ namespace View.Factor
             catch (Exception exception)
             {
                 ErrorHandler.ShowError("خطا", exception, true, "CheckGrid");
+                return false;
             }
             #endregion
             return true;
