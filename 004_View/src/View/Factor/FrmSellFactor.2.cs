@@ -233,7 +233,8 @@ namespace View.Factor
             // If permission row 98 is missing, the ?. operator gives null, and
             // Convert.ToBoolean(null) returns false, so the form stays closed. Permission 99 in
             // ShiftC follows the same rule.
-            bool permission = Convert.ToBoolean(AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == 98).FirstOrDefault()?["Show"]);
+            object showValue = AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == 98).FirstOrDefault()?["Show"];
+            bool permission = showValue != DBNull.Value && Convert.ToBoolean(showValue);
             if (permission)
             {
                 Form frm = new FrmShowFacUser();
@@ -242,7 +243,8 @@ namespace View.Factor
         }
         private static void ShiftC()
         {
-            bool permission = Convert.ToBoolean(AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == 99).FirstOrDefault()?["Show"]);
+            object showValue = AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == 99).FirstOrDefault()?["Show"];
+            bool permission = showValue != DBNull.Value && Convert.ToBoolean(showValue);
             if (permission)
             {
                 Form frm = new FrmShowInfoCasher();
@@ -530,6 +532,9 @@ namespace View.Factor
                         Enabled = false;
                         FrmShowProgressSimple fsp = null;
                         var ks = _Tarazoo as KarinScale;
+                        bool scaleStopped = false;
+                        try
+                        {
                         Utility.CreateDealyCallBack(x =>
                         {
                             ks.GetWeightFromScales(ScaleBySystemCode.Rows[0]["ScaleCode"].ToString(), ScaleBySystemCode.Rows[0]["IP"].ToString());
@@ -543,11 +548,18 @@ namespace View.Factor
                         // regular polling is paused only for the invoice request. The handler is
                         // removed afterwards, so later events do not add rows again.
                         ks.TogleTemperoryStop();
+                        scaleStopped = true;
                         ks.GetFactor(N, M);
-                        ks.TogleTemperoryStop();
-                        ks.OnGetFactorFromScale -= Ks_OnGetFactorFromScale;
-                        Enabled = true;
-                        CloseFsp(fsp);
+                        }
+                        finally
+                        {
+                            Enabled = true;
+                            CloseFsp(fsp);
+                            if (scaleStopped)
+                                ks.TogleTemperoryStop();
+                            if (ks != null)
+                                ks.OnGetFactorFromScale -= Ks_OnGetFactorFromScale;
+                        }
                         txtPCodeManual.Text = "";
                         return;
                     }
@@ -666,9 +678,14 @@ namespace View.Factor
                     if (!gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value.ToString() == dt.Rows[i]["PCode"].ToString()))
                     {
 
-                        // The scale sends a two-digit Persian year, so "13" is put in front. For
-                        // example, "020815" becomes "13020815".
-                        var dateTimeFac = Utility.ConvertPersianToDateTime("13" + factor.Date);
+                        // The scale sends a two-digit Persian year, so the century of the current
+                        // Persian year is put in front, one century earlier if that would be in
+                        // the future. For example, "02/08/15" becomes "1402/08/15".
+                        int nowYear = new System.Globalization.PersianCalendar().GetYear(DateTime.Now);
+                        int facYear = nowYear / 100 * 100 + Convert.ToInt32(factor.Date.Substring(0, 2));
+                        if (facYear > nowYear)
+                            facYear -= 100;
+                        var dateTimeFac = Utility.ConvertPersianToDateTime(facYear + factor.Date.Substring(2));
                         var time = factor.Time.Split(':');
                         _ScaleFactorDate = new DateTime(
                             dateTimeFac.Year, dateTimeFac.Month, dateTimeFac.Day,
