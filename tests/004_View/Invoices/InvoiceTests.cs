@@ -376,5 +376,16 @@ namespace Tests.View.Invoices
                 Call(frm, "gridFactor_KeyDown", frm, new KeyEventArgs(Keys.Enter));
             }
         }
+
+        [Fact]
+        public void SaleScreen_PlusWithNoSelectedRow_ChangesNothing()
+        {
+            using (var frm = NewSellFactor())
+            {
+                Set(frm, "SelectedRow", -1);
+                Call(frm, "AdditionalAction", 1);
+                Assert.Equal(0, Get<DataGridView>(frm, "gridFactor").Rows.Count);
+            }
+        }
     }
 }

@@ -301,6 +301,8 @@ namespace View.Factor
         public void AdditionalAction(int Sign)
         {
             long partCode;
+            if (SelectedRow == -1)
+                return;
             long.TryParse(Convert.ToString(gridFactor.Rows[SelectedRow].Cells[PCode.Index].Value, CultureInfo.InvariantCulture), out partCode);
             string pcode1 = "select Exist from Part where PCode=" + partCode;
 
@@ -369,9 +371,9 @@ namespace View.Factor
                                 Am = Convert.ToInt64(txtPCodeManual.Text);
                             long A = (Convert.ToInt64(row.Cells[Count.Name].Value));
                             // Whole-unit path. The new count is checked against Exist from the
-                            // Part table, and the row changes only when stock is strictly greater.
-                            // Example: Exist 5, Count 4, step +1 gives 5, which is refused with a
-                            // message.
+                            // Part table, and the row changes when stock covers it or the count
+                            // is lowered. Example: Exist 5, Count 5, step +1 gives 6, which is
+                            // refused with a message.
                             float b = Sign * Am + A;
                             // With no result or no Part row, the count is left as it was.
                             if (dt != null)
@@ -379,7 +381,7 @@ namespace View.Factor
                                 if (dt.Rows.Count > 0)
                                 {
                                     int ex = Convert.ToInt32(dt.Rows[0]["Exist"].ToString());
-                                    if (ex > b)
+                                    if (ex >= b || Sign < 0)
                                     {
                                         row.Cells[Count.Name].Value = b > 0 ? b : 1;
                                     }
@@ -543,7 +545,7 @@ namespace View.Factor
                 // NewSellPrice is filled only when a sell price or, on purchase invoices, a last
                 // sell price is present.
                 if ((FType == Enums.FacType.Kharid && gridFactor.Rows[(int)SelectedRow].Cells["LastSellPrice"].Value != null) || gridFactor.Rows[(int)SelectedRow].Cells["SellPrice"].Value != null)
-                    if (jalneTix.Properties.Settings.Default.UseLastSellPriceFactor)
+                    if (jalneTix.Properties.Settings.Default.UseLastSellPriceFactor && gridFactor.Rows[(int)SelectedRow].Cells["LastSellPrice"].Value != null)
                         gridFactor.Rows[(int)SelectedRow].Cells["NewSellPrice"].Value = gridFactor.Rows[(int)SelectedRow].Cells["LastSellPrice"].Value.ToString().ConvertToPrice();
                     else
                         gridFactor.Rows[(int)SelectedRow].Cells["NewSellPrice"].Value = gridFactor.Rows[(int)SelectedRow].Cells["SellPrice"].Value.ToString().ConvertToPrice();
