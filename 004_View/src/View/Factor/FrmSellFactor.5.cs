@@ -258,19 +258,19 @@ namespace View.Factor
             {
                 if (Row != -1)
                 {
-                    // Without braces, each else belongs to the inner settings check. The outer
-                    // null check allows one of the two cells to be null, and then ToString on the
-                    // other cell throws into the catch below.
-                    if (gridFactor.Rows[Row].Cells["LastBuyPrice"].Value != null || gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value != null)
+                    // Without braces, each else belongs to the inner settings check. The buy-price
+                    // check requires the cell that the setting picks to hold a value; a null sell
+                    // price cell falls back to the other one.
+                    if (Settings.Default.UseLastBuyPriceFactor ? gridFactor.Rows[Row].Cells["LastBuyPrice"].Value != null : gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value != null)
                         if (Settings.Default.UseLastBuyPriceFactor)
                             gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastBuyPrice"].Value.ToString());
                         else
                             gridFactor.Rows[Row].Cells["UnitPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value.ToString());
                     if (gridFactor.Rows[Row].Cells["LastSellPrice"].Value != null || gridFactor.Rows[Row].Cells["SellPrice"].Value != null)
                         if (Settings.Default.UseLastSellPriceFactor)
-                            gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                            gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                         else
-                            gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["SellPrice"].Value.ToString());
+                            gridFactor.Rows[Row].Cells["NewSellPrice"].Value = Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["SellPrice"].Value ?? gridFactor.Rows[Row].Cells["LastSellPrice"].Value).ToString());
                 }
             }
             catch (Exception x)
@@ -532,10 +532,17 @@ namespace View.Factor
                 new System.Threading.Thread(() =>
                 {
                     System.Threading.Thread.Sleep(sleepTime);
-                    BeginInvoke((MethodInvoker)delegate ()
+                    try
                     {
-                        LblNotPartFound.Visible = false;
-                    });
+                        if (!IsDisposed && IsHandleCreated)
+                            BeginInvoke((MethodInvoker)delegate ()
+                            {
+                                LblNotPartFound.Visible = false;
+                            });
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
                     System.Threading.Thread.CurrentThread.Abort();
                 }).Start();
             }
@@ -567,7 +574,7 @@ namespace View.Factor
                     }
                     // The stock check uses invariant-culture parsing, so a count written with a
                     // comma or in Persian digits throws and ends up in the catch, which returns
-                    // true.
+                    // false.
                     if (Settings.Default.WarningPartCountFactor && (FType == Enums.FacType.Forosh || FType == Enums.FacType.BargashtAzKharid) && (float.Parse(gridFactor.Rows[SelectedRow].Cells["Count"].Value.ToString(), CultureInfo.InvariantCulture) > float.Parse(gridFactor.Rows[SelectedRow].Cells["Exist"].Value.ToString(), CultureInfo.InvariantCulture)))
                     {
                         if (MyMessageBox.Show("مقدار موجودی کالا کمتر از مقدار وارد شده می باشد \n\n آیا می خواهید ادامه دهید ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.No)
@@ -580,6 +587,7 @@ namespace View.Factor
             catch (Exception x)
             {
                 ErrorHandler.ShowError("خطا", x);
+                return false;
             }
             return true;
         }
