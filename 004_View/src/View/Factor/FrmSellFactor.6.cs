@@ -167,7 +167,7 @@ namespace View.Factor
                     CreateDtCheque(dtch);
                     if (_FacMaliCode == -1)
                         InsertFac(0, _NaghdNew, 0, CashCode, null, _TakhfifNew);
-                    return true;
+                    return _FacMaliCode != -1;
                 }
             }
             catch (Exception ex)
@@ -195,7 +195,7 @@ namespace View.Factor
                         CreateDtCheque(dtch);
                         if (_FacMaliCode == -1)
                             InsertFac(0, _NaghdNew, _CartNew, CashCode, null, _TakhfifNew);
-                        return true;
+                        return _FacMaliCode != -1;
                     }
                     else
                         MyMessageBox.Show("بانک پیش فرض کاربر مشخص نیست", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
@@ -224,14 +224,13 @@ namespace View.Factor
             chandDt.Columns.Add("Comment", typeof(string));
         }
         /// <summary>
-        /// The parameter is reassigned inside the method, so the new table does not reach the
-        /// caller's dtch field.
+        /// The new table is assigned both to the parameter and to the form's dtch field.
         /// </summary>
         void CreateDtCheque(DataTable dtch)
         {
             try
             {
-                dtch = new DataTable();
+                dtch = this.dtch = new DataTable();
                 dtch.Columns.Add("ChequeCode", typeof(int));
                 dtch.Columns.Add("ChType", typeof(byte));
                 dtch.Columns.Add("ChBank", typeof(int));
@@ -426,7 +425,7 @@ namespace View.Factor
 
                         }
                         //چون یک پرداخت کارتی داریم این مورد مقدار دهی می شود
-                        _CartResult = true;
+                        _CartResult = _FacMaliCode != -1;
                     }
                     else
                         _CartResult = false;
@@ -438,6 +437,7 @@ namespace View.Factor
                     // fresh POSManageID is stamped on every terminal, so POSM_NewResult can ignore
                     // replies from earlier attempts.
                     _isRecivesCartResult = false;
+                    _CartResult = false;
                     _isShowErrors = false;
                     _ResultList = new List<jalneTix.App_Data.ResultList>();
                     var posManager = new jalneTix.App_Data.POSManager();
@@ -497,7 +497,7 @@ namespace View.Factor
 
                         // A success from a null POS is kept in the list, but the method returns
                         // here because the bank account and name below are read from POS.
-                        if (POS == null)
+                        if (POS == null || !result.Item1)
                             return;
                         _isRecivesCartResult = true;
                         // The invoice rows and the grid belong to the UI thread, so the work is
@@ -517,8 +517,8 @@ namespace View.Factor
                             int code = POS.BankAccCode;
 
                             // A terminal with BankAccCode 0 is only logged. The row is still added
-                            // and _CartResult is set to true at the end of this block, so the sale
-                            // is recorded anyway.
+                            // and _CartResult is set from the save at the end of this block, so the
+                            // sale is recorded anyway.
                             if (code == 0)
                             {
                                 Controller.Log.LogFile(null, "CartRegisterProcess", "", "FrmSellFactor", @"View\Factor", "حساب بانکی برای واریز به حساب تعریف نشده!");
@@ -543,7 +543,7 @@ namespace View.Factor
                             {
                                 InsertFac(0, 0, Controller.Utility.ConvertCommaToPrice(txtSumKoli.Text), null, null, 0);
                             }
-                            _CartResult = true;
+                            _CartResult = _FacMaliCode != -1;
                         }));
                     }
                     else if (_ResultList.Count >= jalneTix.App_Data.AutenticationCls.SystemPoS.Rows.Count)
@@ -594,7 +594,7 @@ namespace View.Factor
                 CreateDtCheque(dtch);
                 if (_FacMaliCode == -1)
                     InsertFac(Controller.Utility.ConvertCommaToPrice(txtSumKoli.Text), 0, 0, null, jalneTix.App_Data.DateCls.Now, 0);
-                return true;
+                return _FacMaliCode != -1;
             }
             else
             {
