@@ -131,6 +131,7 @@ namespace View.Factor
         {
             this.Enabled = false;
             FrmShowProgressSimple fsp = null;
+            ManualResetEvent fspShown = new ManualResetEvent(false);
             KarinScale Ks = _Tarazoo as KarinScale;
             btnLastFactor.Enabled = BtnUpFactor.Enabled = BtnDownFactor.Enabled = false;
             // Starts the 10-second watchdog that shows the refresh button if the buttons are still
@@ -142,6 +143,7 @@ namespace View.Factor
             {
 
                 fsp = new FrmShowProgressSimple("در حال دریافت فاکتور", Ks);
+                fsp.Shown += (s, e) => fspShown.Set();
                 fsp.ShowDialog();
                 try
                 {
@@ -156,9 +158,9 @@ namespace View.Factor
                 }
             });
 
-            // Gives the delayed callback time to create fsp before the scale request starts and
+            // Waits until the delayed callback has shown fsp before the scale request starts and
             // before CloseFsp may need it.
-            System.Threading.Thread.Sleep(200);
+            fspShown.WaitOne();
 
             string LastFactorKarin = "";
             int i = 0;
