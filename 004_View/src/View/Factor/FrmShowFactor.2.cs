@@ -227,10 +227,10 @@ namespace View.Factor
                             }
                             if (gridFactor.Rows.Count > 0 && SelectedRow != -1)
                             {
-                                // In this branch the discount cell is parsed as a plain number.
-                                // The unmarked branch below strips thousands separators first.
+                                // In this branch, as in the unmarked branch below, thousands
+                                // separators are stripped from the discount cell first.
                                 string NowTakhfif = (gridFactor.Rows[SelectedRow].Cells["Takhfif"] != null) ?
-                             Utility.ConvertToPrice(Convert.ToInt64(gridFactor.Rows[SelectedRow].Cells["Takhfif"].Value.ToString())) : "0";
+                             Utility.ConvertToPrice(Utility.ConvertCommaToPrice(gridFactor.Rows[SelectedRow].Cells["Takhfif"].Value.ToString())) : "0";
 
                                 ShowForms.FactorFolder.FrmFactorDialog(Convert.ToInt32(gridFactor.Rows[SelectedRow].Cells["FacMaliCode"].Value),
                                    NowTakhfif, true, false, null, false, _iskhadamat);
@@ -241,7 +241,7 @@ namespace View.Factor
                         {
                             isEditChequ = true;
                             string NowTakhfif = (gridFactor.Rows[SelectedRow].Cells["Takhfif"] != null) ?
-                                  Utility.ConvertToPrice(Convert.ToInt64(gridFactor.Rows[SelectedRow].Cells["Takhfif"].Value.ToString())) : "0";
+                                  Utility.ConvertToPrice(Utility.ConvertCommaToPrice(gridFactor.Rows[SelectedRow].Cells["Takhfif"].Value.ToString())) : "0";
                             FrmFactor frm = new FrmFactor(Convert.ToInt32(gridFactor.Rows[SelectedRow].Cells["FacMaliCode"].Value), NowTakhfif, true, false, _iskhadamat, isEditChequ);
                             // Show does not block, so this reload runs before the user has edited
                             // anything.
@@ -495,7 +495,7 @@ namespace View.Factor
                 float PreviousCount = 0;
                 // TempCount starts at the quantity on hand and counts down as each purchase row is
                 // consumed. existPart keeps the starting quantity for the final division.
-                float existPart = TempCount = PartCls.GetExistPart(PCode);
+                float existPart = TempCount = PreviousCount = PartCls.GetExistPart(PCode);
                 List<long> Kharid = new List<long>();
                 int r = 0;
                 if (dtKharid.Rows.Count > 0)
