@@ -362,9 +362,8 @@ namespace View
                 {
                     ErrorHandler.ShowError("خطا", exp, true, "CheckSaveValidation");
                 }
-                // Reached only after an exception inside the checks. Any check not yet run is
-                // skipped and the save goes ahead.
-                return true;
+                // Reached only after an exception inside the checks. The save does not go ahead.
+                return false;
             }
 
             /// <summary>
