@@ -80,6 +80,16 @@ namespace Tests.View.Global
         }
 
         [Fact]
+        public void AlarmEdit_SavedWithTheDaysBeforeBoxEmpty_DoesNotThrow()
+        {
+            using (var frm = new global::View.Global.FrmAlarm(5))
+            {
+                Field<TextBox>(frm, "txtbeforealarm").Text = "";
+                Call(frm, "btnAdd_Click", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
         public void SmsText_ForACustomer_ShowsItsLengthAndParts()
         {
             using (var frm = new global::View.SMS.FrmSmsText())
@@ -195,6 +205,17 @@ namespace Tests.View.Global
             {
                 AutenticationCls.POSDeviceIntancies = old;
                 terminal.Stop();
+            }
+        }
+
+        [Fact]
+        public void AlarmAdd_SavedWithLettersInTheDaysBeforeBox_DoesNotThrow()
+        {
+            // AlarmCode -1 takes the add path; the add constructor would ask the server for the date.
+            using (var frm = new global::View.Global.FrmAlarm(5) { AlarmCode = -1 })
+            {
+                Field<TextBox>(frm, "txtbeforealarm").Text = "ab";
+                Call(frm, "btnAdd_Click", null, EventArgs.Empty);
             }
         }
     }

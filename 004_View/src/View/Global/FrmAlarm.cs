@@ -19,6 +19,7 @@ namespace View.Global
         public string Bank;
         public int AlarmCode = -1;
         DataTable dtBank = new DataTable();
+        private static bool lastSaveFailed;
         /// <summary>
         /// Edit mode: fields are filled from the database in Load, so the designer's date text
         /// stays until then.
@@ -112,23 +113,31 @@ namespace View.Global
         private void btnAdd_Click(object sender, EventArgs e)
         {
 
-            // Insert checks required fields first; update does not, and an empty or non-numeric
-            // day count throws in Convert.ToInt32.
+            // Insert checks required fields first; both paths check that the day count is a
+            // number.
             if (AlarmCode == -1)
             {
                 InsertBank();
             }
             else
             {
+                int daybefore;
+                if (!int.TryParse(txtbeforealarm.Text, out daybefore))
+                    return;
                 var date = Controller.Utility.ConvertPersianToDateTime(txtDate.Text);
-                UpdateBank(txtDes.Text, AlarmCode, date, txtDate.Text, chTekrar.Checked, Convert.ToInt32(txtbeforealarm.Text));
+                UpdateBank(txtDes.Text, AlarmCode, date, txtDate.Text, chTekrar.Checked, daybefore);
+                if (lastSaveFailed)
+                {
+                    MyMessageBox.Show("ذخیره انجام نشد", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                    return;
+                }
                 // Update disposes the form, while insert calls Close.
                 Dispose();
             }
 
         }
         /// <summary>
-        /// Exceptions are logged and swallowed, so the caller closes the form even when nothing was
+        /// Exceptions are logged and swallowed; lastSaveFailed tells the caller whether the row was
         /// written.
         /// </summary>
         public static void UpdateBank(string Des, int AlarmCode, DateTime _date, string date, bool tekrar, int daybefore)
@@ -136,6 +145,7 @@ namespace View.Global
         {
             try
             {
+                lastSaveFailed = true;
                 string query = ("update Alarm set [Description]=@Des , [DateTime]=cast(@Date as datetime) , Date_ns=@DateNs  ,ChRepeatInMonth =" + (tekrar ? "1" : "0") + " ,  BeforeAlarm = " + daybefore + "  where AlarmCode= " + AlarmCode + " ");
                 SqlCommand cmd = new SqlCommand(query, Connection.con);
                 cmd.CommandType = CommandType.Text;
@@ -146,6 +156,7 @@ namespace View.Global
                 cmd.Parameters.AddWithValue("@DateNs", date ?? "");
                 Connection.con.Open();
                 cmd.ExecuteNonQuery();
+                lastSaveFailed = false;
             }
             catch (Exception ex)
             {
@@ -164,8 +175,16 @@ namespace View.Global
         {
             if (Interfaces.Checkrequirements(Controls))
             {
+                int daybefore;
+                if (!int.TryParse(txtbeforealarm.Text, out daybefore))
+                    return;
                 var date = Controller.Utility.ConvertPersianToDateTime(txtDate.Text);
-                InsertBank(txtDes.Text, AutenticationCls.usercode, txtDate.Text, date, Convert.ToInt32(txtbeforealarm.Text), chTekrar.Checked);
+                InsertBank(txtDes.Text, AutenticationCls.usercode, txtDate.Text, date, daybefore, chTekrar.Checked);
+                if (lastSaveFailed)
+                {
+                    MyMessageBox.Show("ذخیره انجام نشد", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                    return;
+                }
                 Close();
             }
         }
@@ -173,6 +192,7 @@ namespace View.Global
         {
             try
             {
+                lastSaveFailed = true;
                 // New reminders are always stored with IsActive set to 1 and owned by the given
                 // user code.
                 string query = (" insert into Alarm([DateTime], UserCode, Date_ns, ChRepeatInMonth, IsActive, [Description], BeforeAlarm)  values(cast( @Date as datetime) ," + UserCode + ",@DateNs," + (repeat ? "1" : "0") + "," + (1) + ",@Des," + daybefor + ") ");
@@ -183,6 +203,7 @@ namespace View.Global
                 cmd.Parameters.AddWithValue("@Des", Des ?? "");
                 Connection.con.Open();
                 cmd.ExecuteNonQuery();
+                lastSaveFailed = false;
             }
             catch (Exception ex)
             {
