@@ -330,6 +330,7 @@ namespace View.Global
             _isRiseEvent = true;
             if (cmbRole.Items.Count > 0)
                 cmbRole.SelectedIndex = 0;
+            cmbRole_SelectedIndexChanged(cmbRole, EventArgs.Empty);
         }
 
         private void CmbBindRole()
