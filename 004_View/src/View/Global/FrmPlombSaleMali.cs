@@ -39,12 +39,19 @@ namespace View.Global
             if (MyMessageBox.Show("آیا سال مالی پلمپ شود ؟", "سوال", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo, false, false, "") == MyMessageBox.Result.Yes)
             {
                 Timer timer = new Timer();
-                // The success text is shown before UpdateSaleMali runs, and UpdateSaleMali reports
-                // no failure back, so this message does not depend on the update's result.
+                try
+                {
+                    this.UpdateSaleMali();
+                }
+                catch (Exception exception)
+                {
+                    MyMessageBox.Show(exception.Message);
+                    return;
+                }
+                // The success text is shown only after UpdateSaleMali completes without an exception.
                 this.lblSucess.Text = "✓عملیات با موفقیت انجام شد";
                 this.lblSucess.Visible = true;
                 timer.Stop();
-                this.UpdateSaleMali();
             }
         }
 
@@ -260,6 +267,7 @@ namespace View.Global
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
