@@ -157,10 +157,10 @@ namespace View.Global
         {
             if (MyMessageBox.Show("با انتخاب این گزینه کلیه اطلاعات حساب های طرف حساب های ، صندوق ها ، انبار ها و ... به حالت اولیه ( سند افتتاحیه ) باز خواهد گشت \n آیا می خواهید ادامه دهید ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
-                var _FrmValidateEvent = Controller.ShowForms.GlobalFolder.FrmValidateEventDialog(1, null);
-                // Only a confirmed validation dialog leads to the exit; the reset leaves the
-                // running state stale, so the application is shut down.
-                if (_FrmValidateEvent.DialogResult == DialogResult.OK)
+                // Only a confirmed validation dialog, shown modally so that its result is known,
+                // leads to the exit; the reset leaves the running state stale, so the application
+                // is shut down.
+                if (new FrmValidateEvent(1).ShowDialog() == DialogResult.OK)
                 {
                     MyMessageBox.Show("عملیات با موفقیت انجام شد \n لطفا برنامه را مجددا اجرا کنید");
                     Application.Exit();
@@ -173,10 +173,10 @@ namespace View.Global
         {
             if (MyMessageBox.Show("با انتخاب این گزینه کلیه اطلاعات موجود در برنامه شامل طرف حساب ها ، کالا ها ، فاکتور ها ، حساب های بانکی و ... حذف خواهد شد \n آیا می خواهید ادامه دهید ؟", "هشدار", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
-                // The result of the validation dialog is not examined, so the success message
-                // appears even when that dialog is cancelled.
-                Controller.ShowForms.GlobalFolder.FrmValidateEventDialog(2, null);
-                MyMessageBox.Show("عملیات با موفقیت انجام شد");
+                // The validation form is shown modally so that its result is known; the success
+                // message appears only when it is confirmed.
+                if (new FrmValidateEvent(2).ShowDialog() == DialogResult.OK)
+                    MyMessageBox.Show("عملیات با موفقیت انجام شد");
             }
         }
 
