@@ -16,6 +16,7 @@ namespace View.Global
 {
     public partial class FrmSetting : Form
     {
+        private bool _loadingSetting;
        
         private void ShowSetting()
         {
@@ -29,7 +30,9 @@ namespace View.Global
             chShowMotafareghInF8.Checked = Setting.chShowMotafareghInF8;
             chSendSmsInFactor.Checked = Setting.chSendSmsInFactor;
             chPersonnelCodeService.Checked = Setting.chpersonnelCodeService;
+            _loadingSetting = true;
             chIsNet.Checked = Setting.IsNet;
+            _loadingSetting = false;
             chShowGarantyDate.Checked = Setting.chShowGarantyDate;
             chShowSumDarsadTakhfif.Checked = Setting.chShowSumDarsadTakhfif;
             chShowQucikInfoFactor.Checked = Setting.chShowQuickInfoFactor;
@@ -231,7 +234,9 @@ namespace View.Global
             chIsPosConnected.Checked = Setting.IsPosConnected;
             chDoubleClickOpenKeyBoard.Checked = Setting.DoubleClickOpenKeyBoard;
             chShowDesign.Checked = Setting.IsShowDesignReport;
+            _loadingSetting = true;
             ChIsUseMultiPrint.Checked = Setting.IsUseMultiPrint;
+            _loadingSetting = false;
             CbIsSelectPrinter.Checked = Setting.IsSelectPrinter;
             // The printer-select option is usable only while multi-printing is checked.
             CbIsSelectPrinter.Enabled = ChIsUseMultiPrint.Checked;
@@ -515,11 +520,14 @@ namespace View.Global
                 }
                 else
                 {
-                    // The image is read through a stream opened here, and the stream is closed as
-                    // soon as FromStream returns.
+                    // The file is copied into memory through a stream opened here, and that file
+                    // stream is closed once the image has been created from the copy.
                     using (var imgStream = System.IO.File.OpenRead(ofd.FileName))
                     {
-                        PicBoxLogo.BackgroundImage = Image.FromStream(imgStream);
+                        var memStream = new MemoryStream();
+                        imgStream.CopyTo(memStream);
+                        memStream.Position = 0;
+                        PicBoxLogo.BackgroundImage = Image.FromStream(memStream);
                     }
                 }
             }
@@ -545,7 +553,7 @@ namespace View.Global
         private void chIsNet_CheckedChanged(object sender, EventArgs e)
         {
             // Only turning the option on opens the folder setup. Turning it off does nothing else.
-            if (chIsNet.Checked)
+            if (chIsNet.Checked && !_loadingSetting)
             {
                 var frm = new FrmNetFolder();
                 frm.ShowDialog();
@@ -570,7 +578,7 @@ namespace View.Global
 
         private void ChIsUseMultiPrint_CheckedChanged(object sender, EventArgs e)
         {
-            if (ChIsUseMultiPrint.Checked)
+            if (ChIsUseMultiPrint.Checked && !_loadingSetting)
             {
                 var frm = new FrmMultiPrinter();
                 frm.ShowDialog();
