@@ -1210,7 +1210,7 @@ namespace View.Mali
             this.HourToTime.Font = new System.Drawing.Font("B Nazanin", 12f, FontStyle.Bold);
             this.HourToTime.Location = new System.Drawing.Point(30, 5);
             this.HourToTime.Maximum = new decimal(new int[] { 0x17, 0, 0, 0 });
-            this.HourToTime.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.HourToTime.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.HourToTime.Name = "HourToTime";
             this.HourToTime.Size = new Size(0x29, 0x21);
             this.HourToTime.TabIndex = 3;
@@ -1230,7 +1230,7 @@ namespace View.Mali
             this.HourFromTime.Font = new System.Drawing.Font("B Nazanin", 12f, FontStyle.Bold);
             this.HourFromTime.Location = new System.Drawing.Point(0x9e, 5);
             this.HourFromTime.Maximum = new decimal(new int[] { 0x17, 0, 0, 0 });
-            this.HourFromTime.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.HourFromTime.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.HourFromTime.Name = "HourFromTime";
             this.HourFromTime.Size = new Size(0x2a, 0x21);
             this.HourFromTime.TabIndex = 1;
@@ -1239,7 +1239,7 @@ namespace View.Mali
             this.HourFromTime.KeyDown += new KeyEventHandler(this.HourFromTime_KeyDown);
             this.MinFromTime.Font = new System.Drawing.Font("B Nazanin", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.MinFromTime.Location = new System.Drawing.Point(0xd8, 5);
-            this.MinFromTime.Maximum = new decimal(new int[] { 60, 0, 0, 0 });
+            this.MinFromTime.Maximum = new decimal(new int[] { 0x3b, 0, 0, 0 });
             this.MinFromTime.Name = "MinFromTime";
             this.MinFromTime.Size = new Size(0x2a, 0x21);
             this.MinFromTime.TabIndex = 0;
@@ -1247,7 +1247,7 @@ namespace View.Mali
             this.MinFromTime.KeyDown += new KeyEventHandler(this.MinFromTime_KeyDown);
             this.MinToTime.Font = new System.Drawing.Font("B Nazanin", 12f, FontStyle.Bold);
             this.MinToTime.Location = new System.Drawing.Point(0x56, 5);
-            this.MinToTime.Maximum = new decimal(new int[] { 60, 0, 0, 0 });
+            this.MinToTime.Maximum = new decimal(new int[] { 0x3b, 0, 0, 0 });
             this.MinToTime.Name = "MinToTime";
             this.MinToTime.Size = new Size(0x2a, 0x21);
             this.MinToTime.TabIndex = 2;
