@@ -171,7 +171,8 @@ namespace View.Mali
                     dt_forosh = App_Data.FacCls.ShowReportDailyAllUser(Utility.ConvertPersianToDateTime(txtDate.Text));
                 }
                 
-                dt_forosh = App_Data.FacCls.ShowReportDailyUser(Convert.ToInt32(cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(txtDate.Text));
+                else
+                    dt_forosh = App_Data.FacCls.ShowReportDailyUser(Convert.ToInt32(cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(txtDate.Text));
                 if (dt_forosh.Rows.Count > 0)
                 {
                     ChaneBankAccLabel();
@@ -346,9 +347,8 @@ namespace View.Mali
             dt_foroshB = App_Data.FacCls.Showdb(Convert.ToInt16(cmbUser.SelectedValue), sql, Utility.ConvertPersianToDateTime(txtDate.Text));
             if (dt_foroshB.Rows.Count > 0)
             {                                
-                // The amount shown is net of discount. It is converted to Int32, so a day's total
-                // above Int32.MaxValue throws.
-                int SumForosh = Convert.ToInt32(dt_foroshB.Rows[0]["SumForosh"]) - Convert.ToInt32(dt_foroshB.Rows[0]["SumTakhfif"]);
+                // The amount shown is net of discount. It is converted to Int64.
+                long SumForosh = Convert.ToInt64(dt_foroshB.Rows[0]["SumForosh"]) - Convert.ToInt64(dt_foroshB.Rows[0]["SumTakhfif"]);
                 lblSumFactorB.Text = Utility.ConvertToPrice(SumForosh.ToString());
                 // These two labels keep the raw database text without price formatting.
                 // ChangeUserInfo parses lblOutCash later.
@@ -369,7 +369,7 @@ namespace View.Mali
             {
                 // The net amount is price minus discount, for example 300,000 − 20,000 gives
                 // 280,000.
-                int SumForosh = Convert.ToInt32(dt_kharidB.Rows[0]["SumForosh"]) - Convert.ToInt32(dt_kharidB.Rows[0]["SumTakhfif"]);
+                long SumForosh = Convert.ToInt64(dt_kharidB.Rows[0]["SumForosh"]) - Convert.ToInt64(dt_kharidB.Rows[0]["SumTakhfif"]);
                 lblSumFactorkharidB.Text = Utility.ConvertToPrice(SumForosh.ToString());
                 lblSumNaghdkhariddar.Text = Utility.ConvertToPrice(dt_kharidB.Rows[0]["SumNaghd"].ToString());               
                 lblSumCartkhariddary.Text = Utility.ConvertToPrice(dt_kharidB.Rows[0]["SumCart"].ToString());
