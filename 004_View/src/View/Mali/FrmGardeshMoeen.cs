@@ -1856,14 +1856,7 @@ namespace View.Mali
                     Stimulsoft.Report.StiReport rpt = new Stimulsoft.Report.StiReport();
                     Controller.ExtentionFunctions.ResetReportMrt(rpt);
 
-                    if (rbtnMoeen.Checked == true)
-                    {
-                        if (Settings.Default.PrintOnA4MaliMoeen)
-                            rpt.Load(Utility.GetExecutingAssemblyPath() + @"\Report\Mali\ReportF8A4.mrt");
-                        else
-                            rpt.Load(Utility.GetExecutingAssemblyPath() + @"\Report\Mali\ReportA5.mrt");
-                    }
-                    else
+                    if (rbtnMoeen.Checked == false)
                     {
                         if (Settings.Default.PrintOnA4MaliMoeen)
                             rpt.Load(Utility.GetExecutingAssemblyPath() + @"\Report\Mali\FrmGardeshRizeHasb\ReportTafA4.mrt");
@@ -1872,22 +1865,24 @@ namespace View.Mali
 
                     }
 
-                    if (Settings.Default.PrintOnA4MaliMoeen)
+                    if (rbtnMoeen.Checked && Settings.Default.PrintOnA4MaliMoeen)
                     {
                         string filePath = Utility.GetExecutingAssemblyPath() + @"\Report\Mali\ReportF8A4.mrt";
                         if (!System.IO.File.Exists(filePath))
                         {
                             MyMessageBox.Show("فایل گزارش گردش حساب فرد پیدا نشد!", "خطا");
+                            return;
                         }
                         rpt.Load(filePath);
 
                     }
-                    else
+                    else if (rbtnMoeen.Checked)
                     {
                         string filePath = Utility.GetExecutingAssemblyPath() + @"\Report\Mali\ReportA5.mrt";
                         if (!System.IO.File.Exists(filePath))
                         {
                             MyMessageBox.Show("فایل گزارش گردش حساب فرد پیدا نشد!", "خطا");
+                            return;
                         }
                         rpt.Load(filePath);
                     }
@@ -1966,12 +1961,16 @@ namespace View.Mali
             if (MyMessageBox.Show("آیا پیامک ارسال گردد ؟", "پیغام", MyMessageBox.Icon.Question, MyMessageBox.MessageType.YesNo) == MyMessageBox.Result.Yes)
             {
                 string[] split = lblMobile.Text.Split(':');
+                if (split.Length < 2 || dgvGardesh.Rows.Count == 0 || cmbCustomer.SelectedIndex == -1 || txtCCode.Text == string.Empty)
+                    return;
                 string mobile = split[1];
                 object status = dgvGardesh.Rows[(dgvGardesh.Rows.Count - 1)].Cells["bb"].Value;
                 object remind = dgvGardesh.Rows[(dgvGardesh.Rows.Count - 1)].Cells["remind"].Value;
                 string text = Settings.Default.CompanyName + Environment.NewLine + " آقا/خانم " + cmbCustomer.Text + Environment.NewLine + " مانده حساب شما نزد ما " + remind.ToString() + " " + status + " است ";
 
                 System.Data.DataTable dt = CustomerCls.ShowInfoByCCodeManual(Convert.ToInt64(txtCCode.Text));
+                if (dt.Rows.Count == 0)
+                    return;
                 int CCode = Convert.ToInt32(dt.Rows[0]["CCode"]);
 
                 jalneTix.App_Data.SmsCls.Insert(CCode, cmbCustomer.Text, mobile, text, 1);
