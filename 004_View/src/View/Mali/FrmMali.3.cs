@@ -130,6 +130,7 @@ namespace View.Mali
 
                 btnMoreCheque.Visible = true;
                 // Opens the multi-cheque dialog for the selected customer.
+                btnMoreCheque.Click -= btnMoreCheque_Click;
                 btnMoreCheque.Click += btnMoreCheque_Click;
 
                 btnSabeghe.Visible = true;
