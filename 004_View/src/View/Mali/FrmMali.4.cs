@@ -294,7 +294,7 @@ namespace View.Mali
                 i = 1;
                 list.ForEach(x =>
                 {
-                    x["Date"] = Utility.ConvertToPersianDate(Convert.ToDateTime(x["Date"]), false);
+                    x["Date"] = Utility.ConvertToPersianDate(Convert.ToDateTime(x["Date"], CultureInfo.GetCultureInfo("en-US")), false);
                     x["Value_Comma"] = x["Value_Comma"];
                     x["Row"] = i++;
                 });
