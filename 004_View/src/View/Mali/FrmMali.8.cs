@@ -310,16 +310,16 @@ namespace View.Mali
                             }
                         }
                         {
-                            // This block always runs, so chandDt must be non-null here. When the
-                            // table is empty, and txtCart was blank while txtNaghd was empty, it
-                            // stays null and this throws.
-                            if (chandDt.Rows.Count == 1 || FacMaliCode != -1)
+                            // This block always runs. When the table is empty, and txtCart was
+                            // blank while txtNaghd was empty, chandDt stays null and is skipped.
+                            if (chandDt != null && (chandDt.Rows.Count == 1 || (FacMaliCode != -1 && txtCart.Enabled)))
                             {
-                                // In edit mode, or when there is a single row, that row is
-                                // replaced with the current bank and amount. Only four values are
-                                // given, so payedCode and Comment take their column defaults.
-                                if (chandDt.Rows.Count == 1)
-                                    chandDt.Rows.RemoveAt(0);
+                                // When there is a single row, or in edit mode while the single card
+                                // box is in use, the rows are replaced with the current bank and
+                                // amount. Several card rows with the box locked are kept. Only four
+                                // values are given, so payedCode and Comment take their column
+                                // defaults.
+                                chandDt.Rows.Clear();
                                 chandDt.Rows.Add(Convert.ToInt32(cmbBank.SelectedValue), Utility.ConvertCommaToPrice(txtCart.Text), 0, cmbBank.Text);
                             }
                             // After the row is replaced, an empty or "0" card amount still drops
