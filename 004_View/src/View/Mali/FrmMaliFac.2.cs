@@ -33,12 +33,8 @@ namespace View.Mali
             }
             if (keyData == Keys.F3)
             {
-                // F3 calls the insert or update path directly, so the credit-limit check in
-                // btnSave_Click does not run for this key.
-                if (this.FacMaliCodeMaliFac == -1)
-                    this.CheckAndInsert();
-                else
-                    this.CheckAndUpdate();
+                // F3 goes through btnSave_Click, so the credit-limit check also runs for this key.
+                this.btnSave_Click(this.btnSave, EventArgs.Empty);
                 return true;
             }
             if (keyData == Keys.F5)
@@ -414,7 +410,7 @@ namespace View.Mali
                         this.chandDt.Rows[0]["AccBank"] = this.CmbBankCart.Text;
                         this.chandDt.Rows[0]["BankAccCode"] = this.CmbBankCart.SelectedValue;
                     }
-                    else if (this.chandDt.Rows.Count == 1)
+                    else if (this.chandDt.Rows.Count == 1 && !this.txtCart.ReadOnly)
                     {
                         this.chandDt.Rows[0]["Value"] = Utility.ConvertCommaToPrice(this.txtCart.Text.Trim());
                         this.chandDt.Rows[0]["AccBank"] = this.CmbBankCart.Text;
