@@ -169,9 +169,9 @@ namespace View.Mali
                     type = 2;
                     chequedef = new FrmCheque(type, lblBedBesFactor.Text, Utility.ConvertCommaToPrice(txtNesie.Text), dt, CcodeManual, Utility.ConvertToPersianDate(_CreationDate));
                     chequedef.ShowDialog();
-                    // Here the form's result is always taken, even when it is null. In that case
-                    // SumDt treats the total as zero.
-                    dt = chequedef.dtch;
+                    // A null result keeps the cheques that were already entered.
+                    if (chequedef.dtch != null)
+                        dt = chequedef.dtch;
                 } else if (FType == FacType.Forosh || FType == FacType.BargashtAzKharid)
                 {
                     type = 1;
@@ -334,6 +334,7 @@ namespace View.Mali
                         if (_CCode != 1)
                         {
                             BedBes = BedBes + _KarmozdPrice - (naghd + cart + cheque + kharjCheque + takhfif + kharj + karmozd);
+                            lblBedBes.Text = "مانده حساب شما با احتساب این فاکتور" + Utility.ConvertToPrice(BedBes < 0 ? BedBes * -1 : BedBes) + (BedBes < 0 ? " بستانکار  " : " بدهکار   ");
                             GbBedBes.Visible = true;
                         }
                     } else if (FType == FacType.Kharid)
@@ -341,6 +342,7 @@ namespace View.Mali
                         if (_CCode != 1)
                         {
                             BedBes = BedBes - _KarmozdPrice + (naghd + cart + cheque + kharjCheque + takhfif + kharj + karmozd);
+                            lblBedBes.Text = "مانده حساب شما با احتساب این فاکتور" + Utility.ConvertToPrice(BedBes < 0 ? BedBes * -1 : BedBes) + (BedBes < 0 ? " بستانکار  " : " بدهکار   ");
                             GbBedBes.Visible = true;
                         }
                     } else
