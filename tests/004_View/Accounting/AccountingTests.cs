@@ -163,5 +163,32 @@ namespace Tests.View.Accounting
                 Assert.Equal("1002", ((DataRow)Assert.Single(Get<DataTable>(frm, "dtnotupdate").Rows))[0]);
             }
         }
+
+        [Fact]
+        public void InvoiceSettlement_ClearingAndRetypingTheTaxOrToll_PutsItOnCreditOnce()
+        {
+            // The constructor reads the database, so the form is built from its designer part only.
+            var frm = (global::View.Mali.FrmMaliFac)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(global::View.Mali.FrmMaliFac));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            using (frm)
+            {
+                Call(frm, "InitializeComponent");
+                Set(frm, "PriceFirst", 1000000L);
+                foreach (var kind in new[] { "Maliat", "Avarez" })
+                {
+                    // 9% of 1,000,000 is 90,000, all of it on credit.
+                    Set(frm, "_Current" + kind + "Kol", 90000L);
+                    var credit = Get<TextBox>(frm, "txtNesie");
+                    credit.Text = "1,090,000";
+                    var box = Get<TextBox>(frm, "Txt" + kind);
+                    foreach (var text in new[] { ".", "", "9" })
+                    {
+                        box.Text = text;
+                        frm.GetType().GetMethod("Txt" + kind + "_TextChanged", Any).Invoke(frm, new object[] { box, EventArgs.Empty });
+                    }
+                    Assert.Equal("1,090,000", credit.Text);
+                }
+            }
+        }
     }
 }

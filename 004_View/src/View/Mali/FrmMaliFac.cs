@@ -333,14 +333,14 @@ namespace View.Mali
                         _DarsadMaliat_MaliFac = Settings.Default.MaliatKol;
                         // Long integer division drops the remainder. Example: Price 1,234,567 at 9
                         // percent gives 11,111,103 / 100 = 111,111.
-                        _CurrentMaliatKol = Price * _DarsadMaliat_MaliFac / 100;
+                        _CurrentMaliatKol = PriceFirst * _DarsadMaliat_MaliFac / 100;
                         TxtMaliat.Text = Settings.Default.MaliatKol.ToString();
                     }
                     else
                     {
                         // For a stored invoice the percentage is a float, so the product is worked
                         // in floating point and then cut to a whole amount instead of rounded.
-                        _CurrentMaliatKol = (long)(Price * DarsadMaliatKol / 100);
+                        _CurrentMaliatKol = (long)(PriceFirst * DarsadMaliatKol / 100);
                         TxtMaliat.Text = DarsadMaliatKol.ToString();
                     }
                     txtMaliatKol.Text = Utility.ConvertToPrice(_CurrentMaliatKol);
@@ -357,13 +357,13 @@ namespace View.Mali
                     if (FacMaliCodeMaliFac == -1)
                     {
                         _DarsadAvarez_MaliFac = Settings.Default.AvarezKol;
-                        _CurrentAvarezKol = Price * _DarsadAvarez_MaliFac / 100;
+                        _CurrentAvarezKol = PriceFirst * _DarsadAvarez_MaliFac / 100;
                         TxtAvarez.Text = Settings.Default.AvarezKol.ToString();
 
                     }
                     else
                     {
-                        _CurrentAvarezKol = (long)(Price * DarsadAvarezKol / 100);
+                        _CurrentAvarezKol = (long)(PriceFirst * DarsadAvarezKol / 100);
                         TxtAvarez.Text = DarsadAvarezKol.ToString();
 
                     }
@@ -516,9 +516,11 @@ namespace View.Mali
         {
             if (TxtAvarez.Text.Trim() != "")
             {
-                // Convert.ToSingle uses the current culture and throws on text that is not a
-                // number. Clearing the box is handled by the else branch instead.
-                float _take = Convert.ToSingle(TxtAvarez.Text.Trim());
+                // The text is read with the current culture; text that is not yet a number leaves
+                // the amounts as they are. Clearing the box is handled by the else branch instead.
+                float _take;
+                if (!float.TryParse(TxtAvarez.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out _take))
+                    return;
                 long _prevAvarezColMaliFac = _CurrentAvarezKol;
                 // The new toll is the percentage of PriceFirst. Only the change from the previous
                 // amount is added to the credit amount, so the cash, card and cheque amounts
@@ -532,9 +534,10 @@ namespace View.Mali
             }
             else
             {
-                // An empty box sets the percentage and the shown amount to zero, but _SumAvarez
-                // and the credit amount keep their last values. So the total shown is worked from
-                // the earlier toll.
+                // An empty box sets the percentage and the shown amount to zero, and the earlier
+                // toll is taken out of the credit amount and the total shown.
+                txtNesie.Text = Utility.ConvertToPrice(Utility.ConvertCommaToPrice(txtNesie.Text) - _CurrentAvarezKol);
+                _SumAvarez = _CurrentAvarezKol = 0;
                 txtSumFactor.Text = Utility.ConvertToPrice(PriceFirst + _SumAvarez + _SumMaliat);
                 _DarsadAvarezForPishrafte = 0;
                 txtAvarezKol.Text = "0";
@@ -546,7 +549,9 @@ namespace View.Mali
         {
             if (TxtMaliat.Text.Trim() != "")
             {
-                float _take = Convert.ToSingle(TxtMaliat.Text.Trim());
+                float _take;
+                if (!float.TryParse(TxtMaliat.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out _take))
+                    return;
                 long _prevMaliatColMaliFac = _CurrentMaliatKol;
                 // This works the same way as the toll handler: the percentage is applied to
                 // PriceFirst and only the difference from the earlier tax is moved into the credit
@@ -559,6 +564,8 @@ namespace View.Mali
             }
             else
             {
+                txtNesie.Text = Utility.ConvertToPrice(Utility.ConvertCommaToPrice(txtNesie.Text) - _CurrentMaliatKol);
+                _SumMaliat = _CurrentMaliatKol = 0;
                 txtSumFactor.Text = Utility.ConvertToPrice(PriceFirst + _SumAvarez + _SumMaliat);
                 _DarsadMaliatForPishrafte = 0;
                 txtMaliatKol.Text = "0";
