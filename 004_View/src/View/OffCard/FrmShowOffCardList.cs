@@ -129,17 +129,17 @@ namespace View.OffCard
         }
         private void SelectAllRow()
         {
-            _SelectedItems = new List<SelectedItem>();
-
-            // Every row is ticked and listed, those ticked before this call too.
+            // Every row is ticked; rows not listed yet are added, and marks kept for rows outside
+            // the current grid stay listed.
             dgvOffCard.Rows.OfType<DataGridViewRow>().ToList().ForEach(p =>
             {
                 p.Cells[SelectRow.Name].Value = "✓";
-                _SelectedItems.Add(new SelectedItem()
-                {
-                    OffCardListCode = p.Cells[OffCardListCode.Name].Value.ToString(),
-                    BarCode = p.Cells[Barcode.Name].Value.ToString(),
-                });
+                if (!_SelectedItems.Any(k => k.OffCardListCode == p.Cells[OffCardListCode.Name].Value.ToString()))
+                    _SelectedItems.Add(new SelectedItem()
+                    {
+                        OffCardListCode = p.Cells[OffCardListCode.Name].Value.ToString(),
+                        BarCode = p.Cells[Barcode.Name].Value.ToString(),
+                    });
             });
         }
         private void SelectCurrentRow()
@@ -223,7 +223,7 @@ namespace View.OffCard
             // when used is "all", 3 when both are.
             if (cmbIsActive.SelectedIndex == 0) versionSearch = 1;
             if (cmbIsActive.SelectedIndex == 1) ofc.IsActive = true;
-            if (cmbIsActive.SelectedIndex == 2) ofc.IsUse = false;
+            if (cmbIsActive.SelectedIndex == 2) ofc.IsActive = false;
 
 
             if (cmbIsUse.SelectedIndex == 0) versionSearch = 2;
@@ -480,11 +480,11 @@ namespace View.OffCard
 
         private void dgvOffCard_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            // Returns only when both flags are set; otherwise the row of the last mouse click is
+            // Returns only when both flags are set; otherwise the edited row is
             // saved with its current active value.
             if (NoChange && NoChangeCellFormating) return;
             PocoClass.OffCardList _SaveOffCardList = new PocoClass.OffCardList();
-            DataGridViewRow dr = dgvOffCard.Rows[SelectedRow];
+            DataGridViewRow dr = dgvOffCard.Rows[e.RowIndex];
             _SaveOffCardList.OffCardListCode = dr.Cells["OffCardList_Code"].Value.toInt64();
             _SaveOffCardList.IsActive = dr.Cells["IsActive"].Value.toBoolean();
 
