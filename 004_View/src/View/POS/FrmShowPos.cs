@@ -111,7 +111,7 @@ namespace View.POS
             if (e.RowIndex!=(-1) && e.ColumnIndex == dgvPosPc.Columns["Select"].Index)
             {
                 SelectPos();
-                RefreshGrid();
+                dgvPosPc.InvalidateRow(e.RowIndex);
             }
         }
 
@@ -176,8 +176,8 @@ namespace View.POS
             var PosCode = -1;
             if (update && dgvPosPc.CurrentRow != null)
             {
-                PosCode = int.Parse(dataSource.Rows[dgvPosPc.CurrentRow.Index]["PosCode"].ToString());
-                PosType = int.Parse(dataSource.Rows[dgvPosPc.CurrentRow.Index]["PosSoftwareType"].ToString());
+                PosCode = int.Parse(((DataRowView)dgvPosPc.CurrentRow.DataBoundItem).Row["PosCode"].ToString());
+                PosType = int.Parse(((DataRowView)dgvPosPc.CurrentRow.DataBoundItem).Row["PosSoftwareType"].ToString());
             }
             else if (!update)
             {
