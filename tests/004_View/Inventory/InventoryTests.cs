@@ -206,5 +206,40 @@ namespace Tests.View.Inventory
                 Assert.Equal("FactorCode", grid.Rows[0].Cells["Name"].Value);
             }
         }
+
+        [Fact]
+        public void PriceChange_ATickedRow_CarriesItsPriceListPrices()
+        {
+            using (var frm = new global::View.Part.FrmChangePart())
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmChangePart_Load"));
+                frm.Show();
+                Get<RadioButton>(frm, "RbChoose").Checked = true;
+                var dt = new DataTable();
+                foreach (var c in new[] { "PCode", "AnbarCode", "AvgBuyPrice", "SellPrice", "CustomerPrice", "BasePrice", "Price1", "Price2", "Price3", "Price4", "Price5", "LastSellPrice", "FirstPlacePrice" })
+                    dt.Columns.Add(c, typeof(long));
+                dt.Rows.Add(7, 1, 900, 1000, 1100, 800, 1200, 1300, 1400, 1500, 1600, 1050, 1200);
+                var grid = Get<DataGridView>(frm, "DgvChangePrice");
+                grid.DataSource = dt;
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(p => p.Visible);
+                Call(frm, "SelectRowForChange");
+
+                var part = Get<System.Collections.Generic.List<global::View.Part.PartChangePrice>>(frm, "_PartChangePricies").Single();
+                Assert.Equal(new[] { 1200L, 1300L, 1400L, 1500L, 1600L, 1050L }, new[] { part.price1, part.price2, part.price3, part.price4, part.price5, part.LastSellPrice });
+                frm.Hide();
+            }
+        }
+
+        [Fact]
+        public void PriceChange_RoundingWithNoChangeValue_LeavesNothingToSave()
+        {
+            using (var frm = new global::View.Part.FrmChangePart())
+            {
+                Get<CheckBox>(frm, "ChRound").Checked = true;
+                Call(frm, "RoundPricies");
+                Assert.False(Get<bool>(frm, "_IsAnyChange"));
+            }
+        }
     }
 }

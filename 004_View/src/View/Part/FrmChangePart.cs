@@ -112,6 +112,12 @@ namespace View.Part
                         SellPrice = long.Parse(DgvChangePrice.CurrentRow.Cells["SellPrice"].Value.ToString()),
                         CustomerPrice = long.Parse(DgvChangePrice.CurrentRow.Cells["CustomerPrice"].Value.ToString()),
                         BasePrice = long.Parse(DgvChangePrice.CurrentRow.Cells["BasePrice"].Value.ToString()),
+                        price1 = DgvChangePrice.CurrentRow.Cells["Price1"].Value == DBNull.Value ? 0 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["Price1"].Value.ToString()),
+                        price2 = DgvChangePrice.CurrentRow.Cells["Price2"].Value == DBNull.Value ? 0 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["Price2"].Value.ToString()),
+                        price3 = DgvChangePrice.CurrentRow.Cells["Price3"].Value == DBNull.Value ? 0 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["Price3"].Value.ToString()),
+                        price4 = DgvChangePrice.CurrentRow.Cells["Price4"].Value == DBNull.Value ? 0 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["Price4"].Value.ToString()),
+                        price5 = DgvChangePrice.CurrentRow.Cells["Price5"].Value == DBNull.Value ? 0 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["Price5"].Value.ToString()),
+                        LastSellPrice = DgvChangePrice.CurrentRow.Cells["LastSellPrice"].Value == DBNull.Value ? 0 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["LastSellPrice"].Value.ToString()),
                         FirstPlacePrice = DgvChangePrice.CurrentRow.Cells["FirstPlacePrice"].Value == DBNull.Value ? -1 : Convert.ToInt64(DgvChangePrice.CurrentRow.Cells["FirstPlacePrice"].Value)
                     });
                     // When a preview is already shown, a newly ticked row gets its preview price
@@ -429,7 +435,8 @@ namespace View.Part
             btnUp_Save.Enabled = false;
             _TopSelect = 50;
             _isReload = true;
-            ShowParts();
+            if (rbtnPrice.Checked) ShowPartByPrice();
+            else ShowParts();
             _IsRiseEvent = true;
         }
 
@@ -438,7 +445,8 @@ namespace View.Part
             if (!_IsRiseEvent) return;
             _IsRiseEvent = false;
             SetDisable();
-            ShowParts();
+            if (rbtnPrice.Checked) ShowPartByPrice();
+            else ShowParts();
             _IsRiseEvent = true;
         }
 
@@ -447,7 +455,8 @@ namespace View.Part
             if (!_IsRiseEvent) return;
             _IsRiseEvent = false;
             SetDisable();
-            ShowParts();
+            if (rbtnPrice.Checked) ShowPartByPrice();
+            else ShowParts();
             _IsRiseEvent = true;
         }
 
@@ -624,7 +633,8 @@ namespace View.Part
         {
             SearchTimer.Stop();
             SetDisable();
-            ShowParts();
+            if (rbtnPrice.Checked) ShowPartByPrice();
+            else ShowParts();
         }
 
         /// <summary>
@@ -675,6 +685,7 @@ namespace View.Part
                 // SelectedValue is DBNull for the "all" row added in ShowGPart.
                 if (cmbGPart.SelectedIndex != -1 && cmbGPart.SelectedValue != DBNull.Value)
                 {
+                    SetDisable();
                     cmbGSPart.DisplayMember = "Name";
                     cmbGSPart.ValueMember = "GSPartCode";
                     int GPartCode = Convert.ToInt32(cmbGPart.SelectedValue.ToString());
@@ -692,7 +703,8 @@ namespace View.Part
                     cmbGSPart.DataSource = null;
                     cmbGSPart.Enabled = false;
                 }
-                ShowParts();
+                if (rbtnPrice.Checked) ShowPartByPrice();
+                else ShowParts();
                 _IsRiseEvent = true;
             }
         }
@@ -702,7 +714,8 @@ namespace View.Part
             if (!_IsRiseEvent) return;
             _IsRiseEvent = false;
             SetDisable();
-            ShowParts();
+            if (rbtnPrice.Checked) ShowPartByPrice();
+            else ShowParts();
             _IsRiseEvent = true;
         }
 
@@ -1092,7 +1105,7 @@ namespace View.Part
         {
             try
             {
-                if (ChRound.Checked)
+                if (ChRound.Checked && txtChangeValue.Text.Trim() != "")
                 {
                     _IsAnyChange = true;
                     long _Base = GetBase();
@@ -1191,6 +1204,7 @@ left join pprice on pprice.pcode=part.pcode where part.isupdate=1", null, true);
         /// </summary>
         private void rbtnPrice_CheckedChanged(object sender, EventArgs e)
         {
+            if (!rbtnPrice.Checked) return;
             CmbChangePrice.Enabled = false;
             cmbPrice.Enabled = true;
             rbtnChangePrice.Checked = false;
@@ -1204,6 +1218,7 @@ left join pprice on pprice.pcode=part.pcode where part.isupdate=1", null, true);
 
         private void rbtnChangePrice_CheckedChanged(object sender, EventArgs e)
         {
+            if (!rbtnChangePrice.Checked) return;
             CmbChangePrice.Enabled = true;
             cmbPrice.Enabled = false;
             rbtnPrice.Checked = false;
@@ -1221,7 +1236,7 @@ left join pprice on pprice.pcode=part.pcode where part.isupdate=1", null, true);
                 if (Convert.ToInt32(cmbPMaker.SelectedValue) == -1) return;
                 DataTable dt = new DataTable();
                 if (rbtnPrice.Checked) ShowPartByPrice();
-                else ShowChangePrice();
+                else ShowParts();
                 dt = (DgvChangePrice.DataSource as DataTable).AsEnumerable().Where(p => Convert.ToInt32(p["MadeIn"]) == Convert.ToInt32(cmbPMaker.SelectedValue)).CopyToDataTable();
                 if (dt != null && dt.Rows.Count > 0) DgvChangePrice.DataSource = dt;
                 else DgvChangePrice.Rows.Clear();
