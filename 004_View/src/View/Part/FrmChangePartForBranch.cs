@@ -120,6 +120,7 @@ namespace View.Part
             if (CmbChangePrice.SelectedValue != null)
             {
                 PanelMain1.Enabled = CmbChangePrice.SelectedValue != null;
+                GbSearch.Enabled = CmbChangePrice.SelectedValue != null;
                 // _SelectedChangePriceCode is passed to every query, and it stays -1 until a round
                 // is picked.
                 _SelectedChangePriceCode = Convert.ToInt64(CmbChangePrice.SelectedValue);
@@ -404,6 +405,7 @@ namespace View.Part
             // disabled, because subgroups depend on a single group.
             if (cmbGPart.SelectedIndex != -1 && cmbGPart.SelectedValue != DBNull.Value)
             {
+                SetDisable();
                 cmbGSPart.DisplayMember = "Name";
                 cmbGSPart.ValueMember = "GSPartCode";
                 int GPartCode = Convert.ToInt32(cmbGPart.SelectedValue.ToString());
