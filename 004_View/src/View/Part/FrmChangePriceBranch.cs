@@ -142,6 +142,7 @@ namespace View.Part
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
 
                 da.Fill(dt);
+                Conn.Close();
 
                 // An existing PCode on the branch means an update of code, name, base price,
                 // prices and barcodes only. Any other case inserts the full item, its warehouse
@@ -158,9 +159,8 @@ namespace View.Part
 
                     string sqlUpdate = " update Part set  PCodeManual=@PCodeManual,Name=@Name,BasePrice = @basePrice where PCode=@PCode;";
 
-                    // Each step opens a new connection in the same variable, and only the last one
-                    // is closed by the finally block. Any earlier connection left open when an
-                    // exception interrupts a step is not closed here.
+                    // Each step opens a new connection in the same variable once the one before is
+                    // closed, and the finally block closes the last one.
                     Conn = new SqlConnection(Connection);
                     cmd = new SqlCommand(sqlUpdate, Conn);
                     Conn.Open();
@@ -212,6 +212,7 @@ namespace View.Part
 
                     #endregion
                     #region "ثبت بارکد اصلی"
+                    Conn.Close();
                     dtBarCode = PartCls.ShowBarCode(Code);
                     string sqlInsertBarcode =
                         "delete from PBarCode where PCode=@PCode ;insert into PBarCode (PBarCode,PCode)values(@PBarCode,@PCode)";
@@ -323,6 +324,7 @@ namespace View.Part
                     #endregion
                     #region "ثبت قیمت"
 
+                    Conn.Close();
                     dtPrice = PartCls.ShowPPriceByPCode(Code, Convert.ToInt32(cmbBranch.SelectedValue));
                     string sqlInsertPrice =
                         "insert into PPrice (PCode,BranchCode,SellPrice,CustomerPrice,UserCodeIns)Values" +
