@@ -109,7 +109,7 @@ namespace View.Part {
             var rw = gridCustomer.CurrentRow.Index;
             // DisplayIndex is read before any branch, so both the Up and Down swaps use the
             // clicked row's value from before the move.
-            var CurrentDisplayIndex = gridCustomer.Rows[rw].Cells["DisplayIndex"].Value != DBNull.Value
+            var CurrentDisplayIndex = !string.IsNullOrEmpty(Convert.ToString(gridCustomer.Rows[rw].Cells["DisplayIndex"].Value))
                 ? Convert.ToInt32(gridCustomer.Rows[rw].Cells["DisplayIndex"].Value)
                 : 0;
             int PervDisplayIndex;
@@ -200,10 +200,11 @@ namespace View.Part {
             if (gridCustomer.CurrentRow != null) {
                 dr = gridCustomer.CurrentRow.Index;
                 // The Visible cell holds a string from FillDataSource, or a bool once
-                // ChangeSelected has set it. Convert.ToBoolean accepts both. A null or DBNull
-                // value counts as hidden, so clicking it makes the column visible.
+                // ChangeSelected has set it. Convert.ToBoolean accepts both. A null, DBNull or
+                // empty value counts as hidden, so clicking it makes the column visible.
                 if (gridCustomer.Rows[dr].Cells[Visible.Index].Value != null &&
                     gridCustomer.Rows[dr].Cells[Visible.Index].Value != DBNull.Value &&
+                    gridCustomer.Rows[dr].Cells[Visible.Index].Value.ToString() != "" &&
                     Convert.ToBoolean(gridCustomer.Rows[dr].Cells[Visible.Index].Value).ToString() == "True")
                     ChangeSelected(dr, false);
                 else
