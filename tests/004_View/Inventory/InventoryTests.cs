@@ -241,5 +241,23 @@ namespace Tests.View.Inventory
                 Assert.False(Get<bool>(frm, "_IsAnyChange"));
             }
         }
+
+        [Fact]
+        public void ColumnSettings_ARowStoredWithNoPlace_TakesAClickInItsRow()
+        {
+            foreach (Form frm in new Form[] { new global::View.Part.FrmConfigGrid_FrmShowPart(), new global::View.Part.FrmConfigGrid_FrmSelectPart() })
+                using (frm)
+                {
+                    // FillDataSource writes an empty string for a null DisplayIndex.
+                    var grid = Get<DataGridView>(frm, "gridCustomer");
+                    int rowUp = Get<DataGridViewColumn>(frm, "RowUp").Index;
+                    grid.Rows.Add();
+                    grid.Rows[0].Cells["DisplayIndex"].Value = "";
+                    grid.Rows[0].Cells["Name"].Value = "PartName";
+                    grid.CurrentCell = grid.Rows[0].Cells[rowUp];
+                    Call(frm, "gridCustomer_CellContentClick", grid, new DataGridViewCellEventArgs(rowUp, 0));
+                    Assert.Equal("PartName", grid.Rows[0].Cells["Name"].Value);
+                }
+        }
     }
 }

@@ -92,8 +92,8 @@ namespace View.Part {
 
         private void gridCustomer_CellContentClick(object sender, DataGridViewCellEventArgs e) {
             int rowIndex = gridCustomer.CurrentRow.Index;
-            // The clicked row's DisplayIndex falls back to 0 only when the cell holds DBNull.
-            var adi = gridCustomer.Rows[rowIndex].Cells["DisplayIndex"].Value != DBNull.Value ? Convert.ToInt32(gridCustomer.Rows[rowIndex].Cells["DisplayIndex"].Value) : 0;
+            // The clicked row's DisplayIndex falls back to 0 only when the cell holds DBNull or an empty string.
+            var adi = !string.IsNullOrEmpty(Convert.ToString(gridCustomer.Rows[rowIndex].Cells["DisplayIndex"].Value)) ? Convert.ToInt32(gridCustomer.Rows[rowIndex].Cells["DisplayIndex"].Value) : 0;
             int d0 = 0;
             int d1 = 0;
             string _n0;
@@ -181,6 +181,7 @@ namespace View.Part {
                 rowIndex = gridCustomer.CurrentRow.Index;
                 if (gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value != null &&
                     gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value != DBNull.Value &&
+                    gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value.ToString() != "" &&
                     Convert.ToBoolean(gridCustomer.Rows[rowIndex].Cells[Visible.Index].Value).ToString() == "True")
                     ChangeSelected(rowIndex, false);
                 else
