@@ -158,7 +158,7 @@ namespace View.Part
             }
             else if (keyData == Keys.Enter)
             {
-                if (Controller.Utility.GetFocusedControl().Name == gridPart.Name)
+                if (Controller.Utility.GetFocusedControl().Name == gridPart.Name && gridPart.CurrentRow != null)
                 {
                     SelectedRow = gridPart.CurrentRow.Index;
                     ShowFactor();
@@ -512,6 +512,8 @@ namespace View.Part
                 Existtest = SumVarede1 - SumSadere1;
                 Rows[0]["ExistFirst"] = Existtest;
             }
+            txtSumSadere.Text = (Rows.Count == 1 ? SumSadere1 : SumSadere).ToString();
+            txtSumVarede.Text = (Rows.Count == 1 ? SumVarede1 : SumVarede).ToString();
 
             // CheckRows returns null for an empty list, because CopyToDataTable throws on an empty
             // sequence. In that case the grid is left unbound.
