@@ -114,8 +114,10 @@ namespace View.Part
                 }
                 else
                 {
-                    // An empty search box leaves the grid as it is.
-                    if (txtSearch.Text != string.Empty)
+                    // An empty search box shows the full list again.
+                    if (txtSearch.Text == string.Empty)
+                        ShowPart();
+                    else
                     {
                         var dt = PartCls.ShowListPart();
 
@@ -203,9 +205,10 @@ namespace View.Part
         }
         private void chZeroSellPrice_CheckedChanged(object sender, EventArgs e)
         {
-            // Clearing the search restarts the timer, but Reload ignores empty text, so it cannot
+            // Clearing the search restarts the timer, so it is stopped here and cannot
             // overwrite the filter applied next.
             txtSearch.Text = "";
+            if (disTimerRefresh != null) disTimerRefresh.Stop();
             if (chZeroSellPrice.Checked) ZeroSellPrice(); else ShowPart();
 
         }
