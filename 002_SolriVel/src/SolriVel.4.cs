@@ -161,8 +161,10 @@ namespace SolriVel
                     if (isBakrcodeCommand)
                     {
                         // Each pair of barcode digits is packed into one byte with one digit per
-                        // nibble, so "45" is sent as 0x45. Byte.Parse throws on a pair that is not
-                        // numeric.
+                        // nibble, so "45" is sent as 0x45. A pair that is not numeric is reported
+                        // as error 5 and nothing is sent.
+                        try
+                        {
                         sndChar[41] = ConvertHexToDecimal(Byte.Parse(barcode.Substring(0, 2)));
                         sndChar[42] = ConvertHexToDecimal(Byte.Parse(barcode.Substring(2, 2)));
                         sndChar[43] = ConvertHexToDecimal(Byte.Parse(barcode.Substring(4, 2)));
@@ -170,6 +172,12 @@ namespace SolriVel
                         sndChar[45] = ConvertHexToDecimal(Byte.Parse(barcode.Substring(6, 2)));
                         sndChar[46] = ConvertHexToDecimal(Byte.Parse(barcode.Substring(8, 2)));
                         sndChar[47] = ConvertHexToDecimal(Byte.Parse(barcode.Substring(10, 2)));
+                        }
+                        catch (Exception)
+                        {
+                            SetErrComment("WriteDirectMemory", 5);
+                            return TeminatingSendCommand(false);
+                        }
                         sndChar[48] = 0;
                         sndChar[49] = CRC(sndChar[45], sndChar[46], sndChar[47], sndChar[48]);
                         len = 50;

@@ -63,6 +63,19 @@ namespace Tests.MahakScale
         }
 
         [Fact]
+        public void BarcodeWithALetter_IsRefused_AndTheNextPartStillGoes()
+        {
+            using (var sim = new MahakScaleOnLoopback())
+            {
+                Scale scale = sim.Connect();
+
+                Assert.False(scale.WriteDirectMemory(300, 0x01, "نان", 12000, 0, 0, false, "12A456"));
+                scale.WriteDirectMemory(301, 0x01, "نان", 12000, 0, 0, false, "123456");
+                Assert.Contains("OK Acknoledge", scale.ErrComment);
+            }
+        }
+
+        [Fact]
         public void ReadGoods_GivesBackNamePriceTypeAndCode()
         {
             using (var sim = new MahakScaleOnLoopback())
