@@ -863,8 +863,8 @@ namespace View.Cheque
                                             Convert.ToInt32(cmbChBank.SelectedValue)).FirstOrDefault()["BankAccCode"]);
                     }
 
-                    // chs is set to true a few lines above and never changed here, so update does
-                    // not go through CheckSerial.
+                    if (txtSerial.Text.Trim() != FirstSerial)
+                        chs = CheckSerial(show);
                     if (chs)
                     {
                         if (cmbCash.SelectedIndex != -1)
