@@ -256,7 +256,7 @@ namespace View.Factor
         /// <summary>
         /// A null Takhfif means read the fixed discount from the row. Net unit price = (Sum −
         /// discount) / Count, e.g. (100,000 − 10,000) / 3 = 30,000 after truncation. Count is read
-        /// from SelectedRow, not Row, so both must point at the same row.
+        /// from the same row.
         /// </summary>
         private void ShowPurePrice(int Row, string Takhfif)
         {
@@ -266,7 +266,7 @@ namespace View.Factor
                     Takhfif = gridFactor.Rows[Row].Cells["SabetTakhfif"].Value.ToString();
                 var Sum = gridFactor.Rows[Row].Cells["Sum"].Value.ToString();
 
-                var count = Convert.ToSingle(gridFactor.Rows[SelectedRow].Cells["Count"].Value);
+                var count = Convert.ToSingle(gridFactor.Rows[Row].Cells["Count"].Value);
                 if (!string.IsNullOrEmpty(Sum) && Takhfif != "0" && Takhfif != "")
                 {
                     long purePriceValue = (long)((Utility.ConvertCommaToPrice(Sum) - Utility.ConvertCommaToPrice(Takhfif)) / count);
@@ -286,16 +286,16 @@ namespace View.Factor
             if (Row == -1)
                 return;
 
-            // The check passes if either source cell is set, but only the chosen one is read, so a
-            // null chosen cell throws on ToString.
+            // The check passes if either source cell is set; a null chosen cell falls back to the
+            // other one.
             if (gridFactor.Rows[Row].Cells["LastSellPrice"].Value != null ||
                 gridFactor.Rows[Row].Cells["SellPrice"].Value != null)
                 if (Settings.Default.UseLastSellPriceFactor)
                     gridFactor.Rows[Row].Cells["UnitPrice"].Value =
-                        Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                        Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                 else
                     gridFactor.Rows[Row].Cells["UnitPrice"].Value =
-                        Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["SellPrice"].Value.ToString());
+                        Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["SellPrice"].Value ?? gridFactor.Rows[Row].Cells["LastSellPrice"].Value).ToString());
         }
 
         private void ShowBuyPrice(int Row)
@@ -306,19 +306,19 @@ namespace View.Factor
                 gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value != null)
                 if (Settings.Default.UseLastBuyPriceFactor)
                     gridFactor.Rows[Row].Cells["UnitPrice"].Value =
-                        Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastBuyPrice"].Value.ToString());
+                        Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastBuyPrice"].Value ?? gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value).ToString());
                 else
                     gridFactor.Rows[Row].Cells["UnitPrice"].Value =
-                        Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value.ToString());
+                        Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["AvgBuyPrice"].Value ?? gridFactor.Rows[Row].Cells["LastBuyPrice"].Value).ToString());
 
             if (gridFactor.Rows[Row].Cells["LastSellPrice"].Value != null ||
                 gridFactor.Rows[Row].Cells["SellPrice"].Value != null)
                 if (Settings.Default.UseLastSellPriceFactor)
                     gridFactor.Rows[Row].Cells["NewSellPrice"].Value =
-                        Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["LastSellPrice"].Value.ToString());
+                        Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["LastSellPrice"].Value ?? gridFactor.Rows[Row].Cells["SellPrice"].Value).ToString());
                 else
                     gridFactor.Rows[Row].Cells["NewSellPrice"].Value =
-                        Utility.ConvertToPrice(gridFactor.Rows[Row].Cells["SellPrice"].Value.ToString());
+                        Utility.ConvertToPrice((gridFactor.Rows[Row].Cells["SellPrice"].Value ?? gridFactor.Rows[Row].Cells["LastSellPrice"].Value).ToString());
 
             // The percent discount of the row above is repeated only for new rows, and never for
             // the first row.
