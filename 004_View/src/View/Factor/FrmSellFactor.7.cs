@@ -310,9 +310,8 @@ namespace View.Factor
                 {
                     if (part.PartCode != "")
                     {
-                        // This throws if any row has a null PCode cell. The error is caught below
-                        // and shown as a scale read error.
-                        DataGridViewRow Dr = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value.ToString() == part.PartCode);
+                        // Rows with a null PCode cell, such as an empty row, are skipped.
+                        DataGridViewRow Dr = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p => p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == part.PartCode);
                         if (Dr != null)
                         {
                             Dr.Cells["Count"].Value = part.Weight;
