@@ -34,6 +34,17 @@ namespace jalneTix.View.Part.KarinScale
         #endregion
 
         #region functions
+        /// <summary>
+        /// The scale keeps a two-digit Persian year, so the century of the current Persian year is
+        /// put in front, one century earlier if that would be in the future. For example,
+        /// "02/08/15" becomes 1402/08/15.
+        /// </summary>
+        static DateTime ScaleDate(string date)
+        {
+            int nowYear = new System.Globalization.PersianCalendar().GetYear(DateTime.Now);
+            int year = nowYear / 100 * 100 + Convert.ToInt32(date.Substring(0, 2));
+            return Utility.ConvertPersianToDateTime((year > nowYear ? year - 100 : year) + date.Substring(2));
+        }
         #region event functions
         private void FrmScaleKarinFactors_Load(object sender, EventArgs e)
         {
@@ -417,7 +428,7 @@ namespace jalneTix.View.Part.KarinScale
                 // match, so reading an overlapping range twice adds no duplicates. Invoice numbers
                 // repeat across days, which is why the date is part of the match.
                 List<MyFactorModel<FactorModel, FactorItemModel>> Faks = _KarinTempe.Where(p => !_KarinFactorModels.Any(k => k.Factor.Number == p.Factor.Number
-                && Utility.ConvertPersianToDateTime("13" + k.Factor.Date).Date == Utility.ConvertPersianToDateTime("13" + p.Factor.Date).Date)).ToList();
+                && ScaleDate(k.Factor.Date).Date == ScaleDate(p.Factor.Date).Date)).ToList();
                 _KarinFactorModels.AddRange(Faks);
                 ShowFactors();
             }
@@ -458,7 +469,7 @@ namespace jalneTix.View.Part.KarinScale
             // Grid change events are muted while the data source is replaced so handlers that
             // react to edits do not run on the rebuilt rows.
             _IsRiseEvent = false;
-            List<MyFactorModel<FactorModel, FactorItemModel>> NewDateKarinFactorModels = KarinFactorModels.Where(p => Utility.ConvertPersianToDateTime("13" + p.Factor.Date).Date == _SelectedDate.Date).ToList();
+            List<MyFactorModel<FactorModel, FactorItemModel>> NewDateKarinFactorModels = KarinFactorModels.Where(p => ScaleDate(p.Factor.Date).Date == _SelectedDate.Date).ToList();
             DataTable FactorStatus = ScaleCls.GetFactorStatus(NewDateKarinFactorModels, _SelectedScale["ScaleCode"].ToString(), null, null);
             List<DataRow> Rows = FactorStatus.Rows.OfType<DataRow>().ToList();
             NewDateKarinFactorModels.ForEach(p =>
@@ -507,9 +518,9 @@ namespace jalneTix.View.Part.KarinScale
                 var ScaleManage = _SelectedScaleManage;
                 if (_IsSecondTry)
                 {
-                    // The "13" prefix turns the scale's short Persian year into a full one before
-                    // conversion, e.g. "990907" becomes "13990907".
-                    if (Utility.ConvertPersianToDateTime("13" + factor.Date).Date == _SelectedDate.Date)
+                    // ScaleDate turns the scale's short Persian year into a full one before
+                    // conversion.
+                    if (ScaleDate(factor.Date).Date == _SelectedDate.Date)
                     {
                         var DFactor = _SelectedScaleManage.ScaleFactorDates.FirstOrDefault(p => p.DateFactors.Date == _SelectedDate.Date);
                         // A scale invoice number counts from 1 within its day, so memory slot
@@ -525,7 +536,7 @@ namespace jalneTix.View.Part.KarinScale
                 }
                 else
                 {
-                    if (Utility.ConvertPersianToDateTime("13" + factor.Date).Date == _SelectedDate.Date)
+                    if (ScaleDate(factor.Date).Date == _SelectedDate.Date)
                     {
                         var ScaleFactorDate = new ScaleFactorDate()
                         {
@@ -538,13 +549,13 @@ namespace jalneTix.View.Part.KarinScale
                         ScaleFactorDate.StartMemo = ScaleFactorDate.StartMemo > 0 ? ScaleFactorDate.StartMemo + 1 : 1;
                         ScaleManage.ScaleFactorDates.Add(ScaleFactorDate);
                     }
-                    else if (Utility.ConvertPersianToDateTime("13" + factor.Date).Date != _SelectedDate.Date)
+                    else if (ScaleDate(factor.Date).Date != _SelectedDate.Date)
                     {
                         // The scale's latest invoice is from another day than the one selected, so
                         // every day between them gets an entry with StartMemo one above EndMemo,
                         // an empty range; IsAnyFactor stays false for these.
                         DateTime TempDate = _SelectedDate.Date;
-                        DateTime RealDate = Utility.ConvertPersianToDateTime("13" + factor.Date).Date;
+                        DateTime RealDate = ScaleDate(factor.Date).Date;
 
                         // Example: selected day 3 days after the last invoice's day adds 3 empty
                         // entries, stepping back one day at a time from the selected date.
@@ -720,12 +731,14 @@ namespace jalneTix.View.Part.KarinScale
             Enabled = false;
             dgvFactors.DataSource = null;
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
 
             // The progress dialog's callback runs GetFactors only after the scan below closes it,
             // so the range dialog sees finished date entries.
             Utility.CreateDealyCallBack(obj =>
             {
                 fsp = new FrmShowProgressSimple("در حال ارتباط با ترازو", _KarinScale);
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
                 try
                 {
@@ -740,8 +753,8 @@ namespace jalneTix.View.Part.KarinScale
                 {
                 }
             });
-            // The short sleep lets the progress dialog open before the scan starts.
-            System.Threading.Thread.Sleep(200);
+            // Waits until the progress dialog is shown before the scan starts.
+            fspShown.WaitOne();
             #region runInthread
 
             Utility.CreateDealyCallBack(obj =>
@@ -830,7 +843,7 @@ namespace jalneTix.View.Part.KarinScale
         {
             try
             {
-                DateTime Date = Utility.ConvertPersianToDateTime("13" + factor.Date).Date;
+                DateTime Date = ScaleDate(factor.Date).Date;
                 if (_IsSecondTry)
                 {
                     if (Date == _SelectedDate.Date)
