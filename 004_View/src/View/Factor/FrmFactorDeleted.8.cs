@@ -339,7 +339,7 @@ namespace View.Factor
                     {
                         // Customer-price total counts each PCode once; repeated rows of the same
                         // product add nothing. Profit is shown as 0 when not positive.
-                        var CustomerPurchase = dtFac.Rows.OfType<DataRow>().DistinctBy(p => p["PCode"]).Sum(p => Utility.ConvertCommaToPrice(p["CustomerPrice"].ToString()) * Convert.ToSingle(p["Count"]));
+                        var CustomerPurchase = dtFac.Rows.OfType<DataRow>().DistinctBy(p => p["PCode"]).Sum(p => Utility.ConvertCommaToPrice(p["CustomerPrice"].ToString()) * Convert.ToDouble(p["Count"]));
                         dic.Variables["Profit"].Value = (CustomerPurchase - sumPrice) > 0 ? Utility.ConvertToPrice((long)CustomerPurchase - sumPrice) : "0";
                         dic.Variables["TotalCustomer"].Value = Utility.ConvertToPrice((long)CustomerPurchase);
                         // On 8Cm sales, Naghd is replaced by a settlement label: cash wins over
