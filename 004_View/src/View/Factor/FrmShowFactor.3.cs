@@ -422,7 +422,7 @@ namespace View.Factor
                     // counts once, at that line's customer price times its count. CustomerPrice is
                     // already formatted at this point, which is why it goes through
                     // ConvertCommaToPrice.
-                    float profit = dtFac.AsEnumerable().OfType<DataRow>().DistinctBy(p => p["PCode"]).Sum(p => Utility.ConvertCommaToPrice(p["CustomerPrice"].ToString()) * Convert.ToSingle(p["Count"]));
+                    double profit = dtFac.AsEnumerable().OfType<DataRow>().DistinctBy(p => p["PCode"]).Sum(p => Utility.ConvertCommaToPrice(p["CustomerPrice"].ToString()) * Convert.ToDouble(p["Count"]));
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["Profit"]).Value = (profit - price) > 0 ? Utility.ConvertToPrice((long)profit - price) : "0";
                     ((Stimulsoft.Report.Components.StiExpression)Dic.Variables["TotalCustomer"]).Value = Utility.ConvertToPrice((long)(profit));
                     if (Convert.ToInt64(dtFac.Rows[0]["Naghd"]) > 0)
