@@ -387,5 +387,27 @@ namespace Tests.View.Invoices
                 Assert.Equal(0, Get<DataGridView>(frm, "gridFactor").Rows.Count);
             }
         }
+        [Fact]
+        public void SaleScreen_RepeatedWeighedPart_LeavesTheSelectedRowsPrice()
+        {
+            Settings.Default.RepeatBarCodeVazni = 'A';
+            try
+            {
+                using (var frm = NewSellFactor())
+                {
+                    var grid = Get<DataGridView>(frm, "gridFactor");
+                    var cheese = AddRow(grid, ("PCode", 5L), ("PCodeManual", "12345"), ("PName", "پنیر"), ("Count", "1.5"), ("PUnitCode", 2), ("SellPrice", "320000"));
+                    var bread = AddRow(grid, ("PCode", 6L), ("PCodeManual", "77"), ("PName", "نان"), ("Count", "1"), ("PUnitCode", 1), ("SellPrice", "10000"), ("UnitPrice", "12,000"));
+                    Set(frm, "SelectedRow", bread.Index);
+                    Call(frm, "CheckExistance", true, 1.25f, "PCode", "5");
+                    Assert.Equal("2.75", cheese.Cells["Count"].Value);
+                    Assert.Equal("12,000", bread.Cells["UnitPrice"].Value);
+                }
+            }
+            finally
+            {
+                Settings.Default.RepeatBarCodeVazni = 'N';
+            }
+        }
     }
 }

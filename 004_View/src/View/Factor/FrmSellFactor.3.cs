@@ -227,7 +227,7 @@ namespace View.Factor
                         // The existing Count is parsed with the invariant culture, so it must hold
                         // '.' decimals, as the writers above do.
                         dgCount.Value = (float.Parse(gridFactor.Rows[dr.Index].Cells["Count"].Value.ToString(), CultureInfo.InvariantCulture) + Weight).ToString().Replace('/', '.');
-                        ShowPrice(SelectedRow);
+                        ShowPrice(dr.Index);
                         flag = true;
                     }
                     else if (jalneTix.Properties.Settings.Default.RepeatBarCodeVazni == 'D') //خروج و چیزی تغییر نمیکنه
