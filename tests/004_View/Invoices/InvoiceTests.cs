@@ -409,5 +409,23 @@ namespace Tests.View.Invoices
                 Settings.Default.RepeatBarCodeVazni = 'N';
             }
         }
+
+        [Fact]
+        public void Invoice_CardFailureAfterASuccessWithoutTerminal_DoesNotSettleTheInvoice()
+        {
+            using (var frm = NewFactor(Enums.FacType.Forosh))
+            using (var semaphore = new System.Threading.Semaphore(0, 1))
+            {
+                // A handle lets the reply queue its UI work instead of failing on BeginInvoke.
+                Assert.NotEqual(IntPtr.Zero, frm.Handle);
+                Set(frm, "_ResultList", new System.Collections.Generic.List<ResultList>());
+                Set(frm, "_currentCartID", 5UL);
+                var pos = POSManager.FactoryMethod(Enums.PosSoftwareType.Pec);
+                pos.POSObjectID = 5;
+                Call(frm, "POSM_NewResult", null, Tuple.Create(true, "", (object)null), semaphore);
+                Call(frm, "POSM_NewResult", pos, Tuple.Create(false, "declined", (object)new PosCartResult { TraceNo = "0" }), semaphore);
+                Assert.False(Get<bool>(frm, "_isRecivesCartResult"));
+            }
+        }
     }
 }

@@ -138,6 +138,7 @@ namespace View.Factor
                 if (FType == Enums.FacType.Forosh && Settings.Default.IsPosConnected)
                 {
                     _isRecivesCartResult = false;
+                    _CartResult = false;
                     _isShowErrors = false;
                     _ResultList = new List<ResultList>();
 
@@ -184,8 +185,8 @@ namespace View.Factor
                     else
                         _CartResult = false;
                 }
-                // For the card reader path this value is set inside the BeginInvoke callback, so
-                // it may still hold the value from an earlier call when returned here.
+                // For the card reader path this value is set inside the BeginInvoke callback; it
+                // is reset at the start of the request, so it is false unless that callback ran.
                 return _CartResult;
             }
             catch (Exception ex)
@@ -216,8 +217,9 @@ namespace View.Factor
                     if (Success != null)
                     {
                         // A success entry with no device attached cannot supply a bank account or
-                        // trace number, so it is kept in the list but does not finish the payment.
-                        if (POS == null)
+                        // trace number, so it is kept in the list but does not finish the payment;
+                        // only a success from a real device does.
+                        if (POS == null || !result.Item1)
                             return;
 
                         _isRecivesCartResult = true;
