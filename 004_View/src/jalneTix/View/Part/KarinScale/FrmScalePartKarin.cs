@@ -364,14 +364,15 @@ namespace jalneTix.View.Part.KarinScale
             List<ProductModel> listParts = null;
             this.Enabled = false;
             FrmShowProgress fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgress("ارسال کالا ها به ترازو", _KarinScale);
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            // Gives the delayed callback a moment, so that fsp is usually assigned before the list
-            // is built.
-            System.Threading.Thread.Sleep(100);
+            // Waits until the delayed callback has shown fsp before the list is built.
+            fspShown.WaitOne();
             if (isKey)
             {
                 listParts = FLMain.Controls.OfType<ScaleButtonKarin>().Where(p => p.Part1 != null).Select(p => p.Part1).ToList();
@@ -450,12 +451,14 @@ namespace jalneTix.View.Part.KarinScale
 
             this.Enabled = false;
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgressSimple("در حال حذف کالا ها");
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            System.Threading.Thread.Sleep(100);
+            fspShown.WaitOne();
             // _IsOk is reset before the call and set by _KarinScale_OnClearAllMemory. The check
             // below relies on that handler having run by the time ClearAllMemory returns.
             _IsOk = false;
@@ -572,12 +575,14 @@ namespace jalneTix.View.Part.KarinScale
         {
             this.Enabled = false;
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgressSimple("در حال دریافت کالا ها");
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            System.Threading.Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
 
             if (!isAll)
@@ -913,12 +918,14 @@ namespace jalneTix.View.Part.KarinScale
             this.Enabled = false;
             SendReviceManage _Srm = (sender as Button).Tag as SendReviceManage;
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgressSimple("در حال دریافت " + _Srm.Description);
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            System.Threading.Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
             _Current = _Srm;
             _KarinScale.OnGetHeaderLine += _KarinScale_OnGetHeaderLine;
@@ -957,12 +964,14 @@ namespace jalneTix.View.Part.KarinScale
             this.Enabled = false;
             SendReviceManage _Srm = (sender as Button).Tag as SendReviceManage;
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgressSimple("در حال ارسال " + _Srm.Description);
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            System.Threading.Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
             _Current = _Srm;
             _KarinScale.SetHeaderLine(_ScaleRow["IP"].ToString(),
@@ -976,12 +985,14 @@ namespace jalneTix.View.Part.KarinScale
             this.Enabled = false;
 
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgressSimple("در حال دریافت تاریخ و ساعت");
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            System.Threading.Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
             _KarinScale.OnGetDateTime += _KarinScale_OnGetDateTime;
             _KarinScale.GetDateTime(_ScaleRow["ScaleNumber"].ToString(), _ScaleRow["IP"].ToString());
@@ -1021,12 +1032,14 @@ namespace jalneTix.View.Part.KarinScale
             this.Enabled = false;
 
             FrmShowProgressSimple fsp = null;
+            System.Threading.ManualResetEvent fspShown = new System.Threading.ManualResetEvent(false);
             Utility.CreateDealyCallBack(_ =>
             {
                 fsp = new FrmShowProgressSimple("در حال ارسال تاریخ و ساعت");
+                fsp.Shown += (s, a) => fspShown.Set();
                 fsp.ShowDialog();
             });
-            System.Threading.Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
             // Hours and minutes are padded to two digits and joined to the date by "_". For
             // example, 9:05 gives txtDate.Text + "_09:05". Seconds are not sent.
