@@ -279,18 +279,20 @@ namespace jalneTix.View.Part.RadinScale
             this.Enabled = false;
 
             FrmShowProgress fsp = null;
+            ManualResetEvent fspShown = new ManualResetEvent(false);
             // The progress dialog is created on another callback and shown modally there. fsp
             // stays null until that callback runs.
             Utility.CreateDealyCallBack(obj =>
                     {
                         fsp = new FrmShowProgress("ارسال کالا ها به ترازو", _RadinScale);
+                        fsp.Shown += (s, a) => fspShown.Set();
                         fsp.ShowDialog();
                     }
             );
 
-            // The short sleep gives the progress dialog time to be created before the work below
-            // starts.
-            Thread.Sleep(100);
+            // Waits until the delayed callback has shown the progress dialog before the work
+            // below starts.
+            fspShown.WaitOne();
             if (isKey)
             {
                 listParts = FLMain.Controls.OfType<ScaleButtonRadin>().Where(p => p.Part1 != null).Select(p => p.Part1).ToList();
@@ -387,14 +389,16 @@ namespace jalneTix.View.Part.RadinScale
             this.Enabled = false;
 
             FrmShowProgressSimple fsp = null;
+            ManualResetEvent fspShown = new ManualResetEvent(false);
             Utility.CreateDealyCallBack(obj =>
                     {
                         fsp = new FrmShowProgressSimple("در حال حذف کالا ها", null);
+                        fsp.Shown += (s, a) => fspShown.Set();
                         fsp.ShowDialog();
                     }
             );
 
-            Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
 
             // The handler is attached only around this call. _IsOk is read right after it, so
@@ -486,14 +490,16 @@ namespace jalneTix.View.Part.RadinScale
             this.Enabled = false;
 
             FrmShowProgressSimple fsp = null;
+            ManualResetEvent fspShown = new ManualResetEvent(false);
             Utility.CreateDealyCallBack(obj =>
                     {
                         fsp = new FrmShowProgressSimple("در حال دریافت کالا ها", null);
+                        fsp.Shown += (s, a) => fspShown.Set();
                         fsp.ShowDialog();
                     }
             );
 
-            Thread.Sleep(100);
+            fspShown.WaitOne();
             _IsOk = false;
             _RadinScale.onRadinGetProductFromScale += onRadinGetProductFromScale;
             _RadinScale.GetProductListFromScale(_ScaleRow["ScaleNumber"].ToString(), _ScaleRow["IP"].ToString());
