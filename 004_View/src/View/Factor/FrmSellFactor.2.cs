@@ -678,14 +678,10 @@ namespace View.Factor
                     if (!gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value.ToString() == dt.Rows[i]["PCode"].ToString()))
                     {
 
-                        // The scale sends a two-digit Persian year, so the century of the current
-                        // Persian year is put in front, one century earlier if that would be in
-                        // the future. For example, "02/08/15" becomes "1402/08/15".
-                        int nowYear = new System.Globalization.PersianCalendar().GetYear(DateTime.Now);
-                        int facYear = nowYear / 100 * 100 + Convert.ToInt32(factor.Date.Substring(0, 2));
-                        if (facYear > nowYear)
-                            facYear -= 100;
-                        var dateTimeFac = Utility.ConvertPersianToDateTime(facYear + factor.Date.Substring(2));
+                        // The scale sends a two-digit Persian year, widened by its first digit as
+                        // FrmScalePartKarin does: "96/05/31" becomes "1396/05/31" and "02/08/15"
+                        // becomes "1402/08/15".
+                        var dateTimeFac = Utility.ConvertPersianToDateTime((factor.Date[0] == '9' ? "13" : "14") + factor.Date);
                         var time = factor.Time.Split(':');
                         _ScaleFactorDate = new DateTime(
                             dateTimeFac.Year, dateTimeFac.Month, dateTimeFac.Day,

@@ -35,15 +35,12 @@ namespace jalneTix.View.Part.KarinScale
 
         #region functions
         /// <summary>
-        /// The scale keeps a two-digit Persian year, so the century of the current Persian year is
-        /// put in front, one century earlier if that would be in the future. For example,
-        /// "02/08/15" becomes 1402/08/15.
+        /// The scale keeps a two-digit Persian year, widened by its first digit as FrmScalePartKarin
+        /// does: "96/05/31" becomes 1396/05/31 and "02/08/15" becomes 1402/08/15.
         /// </summary>
         static DateTime ScaleDate(string date)
         {
-            int nowYear = new System.Globalization.PersianCalendar().GetYear(DateTime.Now);
-            int year = nowYear / 100 * 100 + Convert.ToInt32(date.Substring(0, 2));
-            return Utility.ConvertPersianToDateTime((year > nowYear ? year - 100 : year) + date.Substring(2));
+            return Utility.ConvertPersianToDateTime((date[0] == '9' ? "13" : "14") + date);
         }
         #region event functions
         private void FrmScaleKarinFactors_Load(object sender, EventArgs e)
