@@ -75,11 +75,11 @@ namespace View.Part
                     {
                         // On machines flagged IsWin10 the opening stock is parsed with the
                         // invariant culture ("." as the decimal mark); elsewhere the current
-                        // culture is used. An empty or non-numeric value throws here.
+                        // culture is used. An empty value counts as zero; a non-numeric value throws here.
                         var sum = AutenticationCls.IsWin10
-                            ? Convert.ToDouble(txtExistFirst.Text,
+                            ? Convert.ToDouble(txtExistFirst.Text == string.Empty ? "0" : txtExistFirst.Text,
                                 System.Globalization.CultureInfo.InvariantCulture)
-                            : Convert.ToDouble(txtExistFirst.Text);
+                            : Convert.ToDouble(txtExistFirst.Text == string.Empty ? "0" : txtExistFirst.Text);
                         var priceAnbar = Controller.Utility.ConvertCommaToPrice(txtBuyPrice.Text);
                         var creationDate = DateCls.GetDateNow();
                         // A warehouse value of 0 is swapped for the second list item. The row
@@ -95,12 +95,13 @@ namespace View.Part
                         dtAnbar.Rows.Add(cmbAnbar.SelectedValue, cmbAnbar.Text, sum, sum, priceAnbar, creationDate, 32);
                     }
 
-                    // minprice stays empty when the user typed a minimum price, and the buy price
-                    // is used only when the box is blank. The typed txtMinPrice value itself is
-                    // not passed to Insert or Update.
+                    // minprice holds the typed minimum price, and the buy price is used only when
+                    // the box is blank.
                     var minprice = string.Empty;
                     if (txtMinPrice.Text == string.Empty)
                         minprice = Controller.Utility.ConvertCommaToPrice(txtBuyPrice.Text.Trim()).ToString();
+                    else
+                        minprice = Controller.Utility.ConvertCommaToPrice(txtMinPrice.Text.Trim()).ToString();
 
                     MakeDt();
 
@@ -214,7 +215,7 @@ namespace View.Part
                         // insert, so it belongs to this product only if nothing else inserted in
                         // between.
                         var getLastPcode = PartCls.GetMaxPCodeAfterInsert();
-                        if (Properties.Settings.Default.ShowPartPicShowPart)
+                        if (check == 1 && Properties.Settings.Default.ShowPartPicShowPart)
                         {
 
                             SaveImage(getLastPcode);
@@ -225,8 +226,7 @@ namespace View.Part
                     if (check == 1)
                     {
                         // The picture file is copied only after a successful save, under the name
-                        // GetPicAddress built. With no _dtPart row that name is empty, and the
-                        // copy would target the folder path itself.
+                        // GetPicAddress built from the picked file.
                         if (PicBoxLogo.Tag != null)
                         {
                             CopySelectedPic(Controller.Enums.PartPicPath + nameImage);
@@ -323,6 +323,8 @@ namespace View.Part
                 var minprice = string.Empty;
                 if (txtMinPrice.Text == string.Empty)
                     minprice = Controller.Utility.ConvertCommaToPrice(txtBuyPrice.Text.Trim()).ToString();
+                else
+                    minprice = Controller.Utility.ConvertCommaToPrice(txtMinPrice.Text.Trim()).ToString();
 
                 // A weight barcode is recognised only by its leading zeros. Any "00000000" prefix
                 // also starts with "000000", so the second test alone would match the same rows.
@@ -436,21 +438,23 @@ namespace View.Part
                 _isSave = check;
             }
             else
+            {
                 txtName.Focus();
+                return;
+            }
 
-            // Close is called on every path, so a failed check closes the form right after
-            // focusing the name box.
+            // Close is reached here only after a successful update.
             Close();
         }
 
         private string GetPicAddress()
         {
             var nameImage = "";
-            // A new name is built only when editing (_dtPart has rows) and a picture was picked:
+            // A new name is built whenever a picture was picked:
             // manual code plus year, month, day, minute and second, with no padding. For example,
             // code 12 on 2024-3-5 at minute 7, second 9 gives "1220243579.jpg". Different times
             // can produce the same name.
-            if (_dtPart != null && _dtPart.Rows.Count > 0)
+            if (PicBoxLogo.Tag != null || _dtPart != null && _dtPart.Rows.Count > 0)
             {
 
                 nameImage = "";
