@@ -622,8 +622,9 @@ where Part.PCode = '" + (PartCode ?? "").Replace("'", "''") + "'";
             // The stream is disposed once the using block ends, so the image keeps no handle open
             // on the picture file.
             using (Stream BitmapStream = File.OpenRead(path))
+            using (Image loaded = Image.FromStream(BitmapStream))
             {
-                PicBoxLogo.BackgroundImage = Image.FromStream(BitmapStream);
+                PicBoxLogo.BackgroundImage = new Bitmap(loaded);
             }
         }
     }
