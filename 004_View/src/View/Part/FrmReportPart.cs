@@ -127,15 +127,14 @@ namespace View.Part
             try
             {
                 // The timer is stopped first, so each burst of typing causes at most one refresh.
-                // Clearing the search box does not refresh the grid here.
+                // Clearing the search box refreshes the grid as well.
                 disTimerRefresh.Stop();
                 if (this.InvokeRequired)
                 {
                 }
                 else
                 {
-                    if (txtSearch.Text != string.Empty)
-                        RefreshGrid();
+                    RefreshGrid();
                 }
             }
             catch (Exception)
@@ -274,11 +273,14 @@ namespace View.Part
         private void ShowReport()
         {
             //-------row number-
-            if (!dt.Columns.Contains("Row"))
-                dt.Columns.Add("Row");
-            // Numbers dt's rows 1..n in their stored order. The column is added only once, so
-            // repeated prints just overwrite the numbers.
-            var query = dt.AsEnumerable().ToList();
+            var table = gridPart.DataSource as DataTable;
+            if (table == null)
+                return;
+            if (!table.Columns.Contains("Row"))
+                table.Columns.Add("Row");
+            // Numbers the shown table's rows 1..n in their stored order. The column is added only
+            // once, so repeated prints just overwrite the numbers.
+            var query = table.AsEnumerable().ToList();
             int i = 1;
             query.ForEach(x => x["Row"] = i++);
             //--------end row number-
@@ -360,10 +362,10 @@ namespace View.Part
 
         private void ShowFrmKardexPart()
         {
-            // The guard checks CurrentRow, but the cells are read from row, which is set only by
-            // the Enter key path in ProcessCmdKey.
+            // The guard checks CurrentRow, and row is taken from it before the cells are read.
             if (gridPart.CurrentRow != null && gridPart.CurrentRow.Index >= 0)
             {
+                row = gridPart.CurrentRow.Index;
                 Int64 PCode = 0;
                 int GPartcode = 0;
                 int GSPartCode = 0;
@@ -422,11 +424,11 @@ namespace View.Part
             {
                 grBoxType.Visible = true;
                 btnShowChart.Enabled = true;
-                // Setting Checked raises rdKharid_CheckedChanged. FillInGrid runs last, so the
-                // grid ends bound to dt as it was just reloaded.
+                // Setting Checked raises rdKharid_CheckedChanged. FillInGrid runs first, so the
+                // sales filter is applied to dt as it was just reloaded.
+                FillInGrid(false);
                 rdForoosh.Checked = true;
                 SetForoosh();
-                FillInGrid(false);
             }
             else if (rdKol.Checked)
             {
