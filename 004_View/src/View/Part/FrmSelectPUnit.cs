@@ -517,7 +517,7 @@ namespace View.Part
                     }
 
                     KolName += txtCount3.Text + " " + dt.Rows[2]["PUnitName"];
-                    MainCount += Convert.ToInt32(txtCount3.Text) * Convert.ToInt32(dt.Rows[2]["Zarib"]);
+                    MainCount += Convert.ToInt32(txtCount3.Text) * Convert.ToInt32(dt.Rows[1]["Zarib"]) * Convert.ToInt32(dt.Rows[2]["Zarib"]);
                 }
                 // When no count is entered, the description is one main unit.
                 if (KolName == string.Empty) KolName = 1 + " " + dt.Rows[0]["PUnitName"];
