@@ -419,13 +419,12 @@ namespace View.Part
                 });
 
             dgvPart.AutoGenerateColumns = false;
-            // The grid is rebound only when the row count changes. An equal count is taken to mean
-            // the scroll-driven paging reached the end of the data, so _isReload is cleared and
-            // dgvPart_Scroll stops asking for more rows. A search whose result has the same count
-            // as the rows on show will also leave the old rows bound.
-            if (dt.Rows.Count != dgvPart.RowCount)
-                dgvPart.DataSource = dt;
-            else _isReload = false;
+            // The grid is always rebound. When the limit has been raised by scrolling, an equal
+            // count is taken to mean the scroll-driven paging reached the end of the data, so
+            // _isReload is cleared and dgvPart_Scroll stops asking for more rows.
+            if (dt.Rows.Count == dgvPart.RowCount && _TopSelect > 10000)
+                _isReload = false;
+            dgvPart.DataSource = dt;
         }
 
 
@@ -602,7 +601,7 @@ namespace View.Part
             // The report numbers the rows that are on screen in a Radif column, starting at 1.
             // Because it adds that column to the grid's own table, the column stays there after
             // printing.
-            dtCase = dgvPart.DataSource as System.Data.DataTable;
+            dtCase = dgvPart.DataSource as System.Data.DataTable ?? dt;
             if (!dtCase.Columns.Contains("Radif"))
                 dtCase.Columns.Add("Radif");
 
@@ -633,13 +632,13 @@ namespace View.Part
         private void dgvPart_Scroll(object sender, ScrollEventArgs e)
         {
             var d = dgvPart.Rows[0].Height * dgvPart.RowCount;
-            if (d - dgvPart.Height < dgvPart.VerticalScrollingOffset && _isReload)
+            if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && d - dgvPart.Height < dgvPart.VerticalScrollingOffset && _isReload)
             {
                 _TopSelect += 50;
                 // Reselecting three rows above the old end keeps the user near the place they had
                 // scrolled to, because rebinding the DataSource resets the current row. This index
-                // is taken before the reload, so it needs the old row count to be at least 3.
-                var index = dgvPart.RowCount - 3;
+                // is taken before the reload; with fewer than 3 rows the first row is used.
+                var index = Math.Max(dgvPart.RowCount - 3, 0);
                 GridDataSource();
                 dgvPart.Rows[index].Selected = true;
                 dgvPart.CurrentCell = dgvPart.Rows[index].Cells.OfType<DataGridViewCell>()
