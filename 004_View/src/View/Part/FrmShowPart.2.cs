@@ -185,6 +185,10 @@ namespace View.Part
                 cmbGSPart.ValueMember = "GSPartCode";
                 cmbGSPart.DataSource = dt;
                 cmbGSPart.Enabled = true;
+                if (_Iskhadamat)
+                    GridDataSourceKhadamat(true);
+                else
+                    GridDataSource(true);
             }
             else
                 if (cmbGPart.SelectedIndex == 0 && !_Iskhadamat)
