@@ -78,6 +78,22 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void PartList_AnEmptyListSortedTwice_KeepsItsTable()
+        {
+            using (var frm = new global::View.Part.FrmShowPart())
+            {
+                var dt = new DataTable();
+                dt.Columns.Add("PCode", typeof(long));
+                dt.Columns.Add("PartName");
+                dt.Columns.Add("LastDateForosh", typeof(DateTime));
+                frm.dt = dt;
+                Call(frm, "cmbSort_SelectedIndexChanged", frm, EventArgs.Empty);
+                Call(frm, "cmbSort_SelectedIndexChanged", frm, EventArgs.Empty);
+                Assert.Same(dt, frm.dt);
+            }
+        }
+
+        [Fact]
         public void OpeningStock_IsSummedOverTheWarehouses_ButWarehouseTwo()
         {
             var dt = new DataTable();

@@ -66,9 +66,9 @@ namespace View.Part
             else
                 dtResult = dt.Rows.OfType<DataRow>().Take(_TopSelect).OrderBy(p => Convert.ToDateTime(p["LastDateForosh"]));
 
-            // An empty result gives a null table, which clears the grid and leaves dt null for the
-            // next sort.
-            dt = CheckRows(dtResult);
+            // An empty result keeps the current (empty) table, so dt is never null for the next
+            // sort.
+            dt = CheckRows(dtResult) ?? dt;
             dgvPart.DataSource = dt;
         }
 
@@ -129,13 +129,13 @@ namespace View.Part
             // Reload fires only once the scroll offset passes the total row height minus the
             // visible height, meaning the last screen of rows is showing. Row 0 is read unguarded,
             // so the grid must hold at least one row when scrolling.
-            if ((granTotal - dgvPart.Height < dgvPart.VerticalScrollingOffset) && _isReload)
+            if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && (granTotal - dgvPart.Height < dgvPart.VerticalScrollingOffset) && _isReload)
             {
                 // Each reload widens the fetch by 500 rows and rebinds the whole grid; the row
                 // index is captured first so the selection can be restored near where the user
                 // was, three rows above the old end.
                 _TopSelect += 500;
-                int LastRowIndex = dgvPart.RowCount - 3;
+                int LastRowIndex = Math.Max(dgvPart.RowCount - 3, 0);
                 if (!_Iskhadamat)
                     GridDataSource(true);
                 else if (_Iskhadamat)
@@ -213,15 +213,21 @@ namespace View.Part
                     int _Index = dgvPart.CurrentRow.Index;
                     // Permission code 122 decides whether the price button is enabled. When no
                     // such permission row exists, every user type except 2 is allowed. This check
-                    // runs only after the button has already been clicked.
+                    // runs on click and stops here when the permission is missing.
                     var dr = AutenticationCls.dtPermission.Rows.OfType<DataRow>().Where(p => Convert.ToInt32(p["PermissionTypeCode"]) == 122).FirstOrDefault();
                     if (dr != null)
                     {
                         if (dr["Show"] != DBNull.Value && Convert.ToBoolean(dr["Show"]))
                             myButton1.Enabled = true;
+                        else
+                            return;
                     }
                     else
+                    {
                         myButton1.Enabled = AutenticationCls.userTypeCode != 2;
+                        if (!myButton1.Enabled)
+                            return;
+                    }
 
                     // A DBNull PCode gives an empty string here, so no price screen opens for that
                     // row.
@@ -369,7 +375,7 @@ namespace View.Part
         {
             // Right-click selects the row under the cursor and remembers it, so the menu items act
             // on that row rather than on the previous selection.
-            if (e.Button == System.Windows.Forms.MouseButtons.Right) // if mouse button is right
+            if (e.Button == System.Windows.Forms.MouseButtons.Right && e.RowIndex >= 0) // if mouse button is right
             {
                 dgvPart.Rows[e.RowIndex].Selected = true;
                 SelectedRow = e.RowIndex;
