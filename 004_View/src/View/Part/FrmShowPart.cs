@@ -155,8 +155,8 @@ namespace View.Part
             BranchName.Visible = Properties.Settings.Default.chBranch;
             BtnBranch.Visible = Properties.Settings.Default.chBranch;
             // This handler is attached after the designer has set the checkbox, so setting it
-            // during load does not reload the grid. It always reloads through GridDataSource, even
-            // in services mode.
+            // during load does not reload the grid. It reloads through GridDataSourceKhadamat in
+            // services mode and through GridDataSource otherwise.
             chDontShowZero.CheckedChanged += ChDontShowZero_CheckedChanged;
             try
             {
@@ -256,7 +256,8 @@ namespace View.Part
                     // Both price headers come from the same label table: row 0 names Price1 and
                     // row 1 names Price2. A count above zero only proves row 0 exists, so this
                     // line also needs a second row.
-                    this.Price2.HeaderText = tbl.Rows[1]["LabelName"].ToString();
+                    if (tbl.Rows.Count > 1)
+                        this.Price2.HeaderText = tbl.Rows[1]["LabelName"].ToString();
                 }
 
             }
@@ -280,7 +281,8 @@ namespace View.Part
                 {
                     // Price2 reads row 1 even when Price1 is hidden, so the label table must hold
                     // at least two rows for this branch.
-                    this.Price2.HeaderText = tbl.Rows[1]["LabelName"].ToString();
+                    if (tbl.Rows.Count > 1)
+                        this.Price2.HeaderText = tbl.Rows[1]["LabelName"].ToString();
                 }
 
             }
@@ -293,7 +295,10 @@ namespace View.Part
 
         private void ChDontShowZero_CheckedChanged(object sender, EventArgs e)
         {
-            GridDataSource(true);
+            if (_Iskhadamat)
+                GridDataSourceKhadamat(true);
+            else
+                GridDataSource(true);
         }
 
         private void DgvPart_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
@@ -305,7 +310,9 @@ namespace View.Part
         {
 
             // This uses CurrentCell rather than e. A click on a header row still finds the current
-            // data row; a null CurrentCell would throw.
+            // data row; with no current cell there is nothing to show.
+            if (dgvPart.CurrentCell == null)
+                return;
             int RowIndex = dgvPart.CurrentCell.RowIndex;
             int ColumnIndex = this.dgvPart.CurrentCell.ColumnIndex;
             if (ColumnIndex == this.dgvPart.Columns["PartName"].Index &&
@@ -320,7 +327,14 @@ namespace View.Part
                 {
 
                     adresspic = Controller.Enums.PartPicPath + adresspic;
-                    Image img = Image.FromFile(adresspic);
+                    Image img = null;
+                    try
+                    {
+                        img = Image.FromFile(adresspic);
+                    }
+                    catch (Exception)
+                    {
+                    }
 
                     if (img != null)
                     {
@@ -531,16 +545,16 @@ namespace View.Part
         private void btnUp_Save_Click(object sender, EventArgs e)
         {
             int branchCode = -1;
-            // CurrentRow is read before the empty-grid check below, so an empty grid with no
-            // current row throws here.
-            int SelectedIndex = dgvPart.CurrentRow.Index;
+            // CurrentRow is read before the empty-grid check below; with no current row the
+            // index is -1 and the branch lookup is skipped.
+            int SelectedIndex = dgvPart.CurrentRow != null ? dgvPart.CurrentRow.Index : -1;
             if (_Iskhadamat)
             {
                 UpdateKhadamat();
                 GridDataSourceKhadamat(true);
                 return;
             }
-            if (dgvPart != null && dgvPart.Rows.Count > 0)
+            if (dgvPart != null && dgvPart.Rows.Count > 0 && SelectedIndex >= 0)
             {
                 // A null branch cell gives 0; with no rows, branchCode stays -1.
                 branchCode = dgvPart.Rows[SelectedIndex].Cells[BranchCode.Index].Value != null ? Convert.ToInt32(dgvPart.Rows[SelectedIndex].Cells[BranchCode.Index].Value.ToString().Trim()) : 0;
