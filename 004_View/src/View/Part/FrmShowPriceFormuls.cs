@@ -25,6 +25,7 @@ namespace View.Part
             InitializeComponent();
             _PCode = PCode;
             _part = true;
+            Utility.CheckPermission(Enums.PermissionType.PriceFormul, (Control)btn, (Control)btnUp, (object)btnDel, (Control)this, false);
         }
 
         public FrmShowPriceFormuls()
@@ -105,7 +106,8 @@ namespace View.Part
                 "left join LabelPrice on  LabelPrice.LabelCode=PriceFormul.LabelCode where (1=1) " + gsPartFilter + " " + gPartFilter + " " + branchFilter + "\n" +
                 "and PriceFormul.IsActive = 1/* and ((date_FromDate <='" + D + "' and date_ToDate >= '" + D + "')or(ChDate = 0))*/ order by HIndex";
                 dt2 = Connection.ExecuteMyQuery(query);
-                // With no matching formulas the grid is left as it was and not cleared.
+                // With no matching formulas the grid is cleared and left empty.
+                gridAnbar.Rows.Clear();
                 if (dt2.Rows.Count > 0)
                 {
                     gridAnbar.AutoGenerateColumns = false;
@@ -238,9 +240,8 @@ and (@str2 = ''  or FormulName like '%'+@str2+'%') and
                         string Query = "delete from PriceFormul where Formulcode=" + gridAnbar.Rows[row].Cells[FormulCode.Index].Value.ToString();
 
                         Connection.ExecuteMyQuery(Query);
-                        // Reload is done in search mode (Pcode 0) whichever way the window was
-                        // opened.
-                        showFormuls(txtSearch.Text.Trim(), txtSearchSecond.Text.Trim(), txtSearchThird.Text.Trim(), 0);
+                        // Reload is done in the same mode the window was opened in.
+                        showFormuls(txtSearch.Text.Trim(), txtSearchSecond.Text.Trim(), txtSearchThird.Text.Trim(), _PCode);
                     }
                 }
             }
@@ -261,7 +262,7 @@ and (@str2 = ''  or FormulName like '%'+@str2+'%') and
 
         /// <summary>
         /// Code 0 opens the editor for a new formula. Otherwise the editor opens the formula in the
-        /// current row. The list is reloaded in search mode after the dialog closes.
+        /// current row. The list is reloaded after the dialog closes.
         /// </summary>
         private void ShowAnbar(bool update)
         {
@@ -273,7 +274,7 @@ and (@str2 = ''  or FormulName like '%'+@str2+'%') and
             else if (!update) code = 0;
             FrmChangePartPriceFormul f = new FrmChangePartPriceFormul(code);
             f.ShowDialog();
-            showFormuls(txtSearch.Text.Trim(), txtSearchSecond.Text.Trim(), txtSearchThird.Text.Trim(), 0);
+            showFormuls(txtSearch.Text.Trim(), txtSearchSecond.Text.Trim(), txtSearchThird.Text.Trim(), _PCode);
 
 
         }
@@ -325,7 +326,7 @@ and (@str2 = ''  or FormulName like '%'+@str2+'%') and
         /// <summary>
         /// Moves a row one step up (Sign = -1) or down (Sign = 1) and saves the new position. A
         /// move past the first or last row does nothing. For example, Index 3 with Sign -1 takes
-        /// the row out, puts it back at 2, and stores 2 as its order.
+        /// the row out, puts it back at 2, and swaps its stored order with the row now at 3.
         /// </summary>
         void ChangeOrder(int Index, int Sign)
         {
@@ -337,7 +338,7 @@ and (@str2 = ''  or FormulName like '%'+@str2+'%') and
             gridAnbar.Rows.Insert(Index, p);
             gridAnbar.Rows[Index].Selected = true;
             gridAnbar.CurrentCell = gridAnbar.Rows[Index].Cells[FormulName.Name];
-            UpdateOrder(Convert.ToInt64(gridAnbar.Rows[Index].Cells[FormulCode.Name].Value), Index);
+            SwapOrder(Convert.ToInt64(gridAnbar.Rows[Index].Cells[FormulCode.Name].Value), Convert.ToInt64(gridAnbar.Rows[Index - Sign].Cells[FormulCode.Name].Value));
             Rectangle rc = gridAnbar.GetCellDisplayRectangle(Sign > 0 ? OrderDown.Index : OrderUp.Index, gridAnbar.CurrentCell.RowIndex, false);
             // The cursor is moved onto the same arrow in the row's new position, so repeated
             // clicks keep moving the same formula.
@@ -357,6 +358,30 @@ WHERE FormulCode = " + FCode + @"
 ";
             Connection.ExecuteMyQuery(query);
         }
+        private static void SwapOrder(Int64 FCode, Int64 OtherCode)
+        {
+            SqlCommand comm = new SqlCommand(@" UPDATE[dbo].[PriceFormul] 
+SET[HIndex] = CASE WHEN FormulCode = @FCode 
+THEN (SELECT HIndex from PriceFormul where FormulCode = @OtherCode) 
+ELSE (SELECT HIndex from PriceFormul where FormulCode = @FCode) END 
+WHERE FormulCode IN (@FCode, @OtherCode) 
+", Connection.con);
+            comm.Parameters.AddWithValue("@FCode", FCode);
+            comm.Parameters.AddWithValue("@OtherCode", OtherCode);
+            try
+            {
+                Connection.con.Open();
+                comm.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                Log.LogFile(ex, "", "", "", "", ex.Message);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+        }
         private void BtnBranch_Click(object sender, EventArgs e)
         {
             ShowForms.GlobalFolder.FrmSelectBranchDialog(2);
@@ -364,7 +389,7 @@ WHERE FormulCode = " + FCode + @"
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            showFormuls(txtSearch.Text.Trim(), txtSearchSecond.Text.Trim(), txtSearchThird.Text.Trim(), 0);
+            showFormuls(txtSearch.Text.Trim(), txtSearchSecond.Text.Trim(), txtSearchThird.Text.Trim(), _PCode);
         }
 
         /// <summary>
