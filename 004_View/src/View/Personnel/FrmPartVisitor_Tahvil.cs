@@ -113,7 +113,8 @@ namespace View.Personnel
             // These names must match the data sources that the .mrt file uses.
             report.RegBusinessObject("PartsZayeaat", dtPartsZayeaat);
             report.RegBusinessObject("PartsSalem", dtPartsSalem);
-            report.Design(true);
+            if (jalneTix.Properties.Settings.Default.IsShowDesignReport)
+                report.Design(true);
             report.Show(true);
         }
 
