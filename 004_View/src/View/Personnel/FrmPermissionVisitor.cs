@@ -166,7 +166,8 @@ namespace View.Personnel
         private void txtSearchCN_TextChanged(object sender, EventArgs e)
         {
             // Reloads the full catalogue on every keystroke, so the search always starts from
-            // unfiltered data. Any blocked-only view and its ticks are not reapplied here.
+            // unfiltered data. Any blocked-only view is not reapplied here; the selected visitor's
+            // ticks are.
             dt = PartCls.ShowPartInGrid(-1, -1);
             DataTable dt1 = dt.Copy();
             if (dt1 != null)
@@ -183,6 +184,8 @@ namespace View.Personnel
                 }
                 else
                     gridPart.DataSource = dt;
+                if (cmbVisitor.SelectedIndex > -1)
+                    FilterVisitor();
             }
         }
         private bool CheckContain(DataRow p)
@@ -246,9 +249,9 @@ namespace View.Personnel
             if (FlagClick)
                 CheckAll.Checked = false;
 
-            // With the blocked-only view off, ticking CheckAll always counts as a user action and
-            // triggers the bulk write, even when Flag was set earlier.
-            if (chActive.Checked == false && CheckAll.Checked == true)
+            // With the blocked-only view off, ticking CheckAll while it has focus counts as a user
+            // action and triggers the bulk write, even when Flag was set earlier.
+            if (chActive.Checked == false && CheckAll.Checked == true && CheckAll.Focused)
                 Flag = false;
 
             // Flag false means the change came from the user, so every row visible in the grid is
@@ -296,9 +299,9 @@ namespace View.Personnel
         private void BindCmbVisitor()
         {
             cmbVisitor.DisplayMember = "LNameFName";
-            // The combo's value member is PersonnelCodeManual. The selected value that reaches
-            // _PersonnelCode is therefore the manual code, not PersonnelCode.
-            cmbVisitor.ValueMember = "PersonnelCodeManual";
+            // The combo's value member is PersonnelCode. The selected value that reaches
+            // _PersonnelCode is therefore PersonnelCode, not the manual code.
+            cmbVisitor.ValueMember = "PersonnelCode";
             cmbVisitor.DataSource = PersonnelCls.ShowVisitorInCombo();
         }
         private void BindDataSource()
