@@ -87,9 +87,8 @@ namespace View.Personnel
         /// <returns></returns>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Shortcuts the shared handler does not consume arrive here. In multi-select mode
-            // every key is swallowed (return true), including Enter and unmatched keys. Only
-            // single-select mode passes unmatched keys on to the base handler.
+            // Shortcuts the shared handler does not consume arrive here. Keys that neither mode
+            // handles are passed on to the base handler.
             if (!Interfaces.DefaultShortCuts(keyData))
                 if (_SelectMulti)
                 {
@@ -111,13 +110,15 @@ namespace View.Personnel
                         DeSelectAll();
                         return true;
                     }
+                    return base.ProcessCmdKey(ref msg, keyData);
                 }
                
                 else
                 {
                     if (keyData == Keys.Enter)
                     {
-                        SelectPersonnel();
+                        if (_isOwner || _FlagSelect) SelectPerosonel();
+                        else SelectPersonnel();
                         return true;
                     }
                     else
@@ -162,7 +163,7 @@ namespace View.Personnel
                         // stored instead. This keeps the rows in _SelectRows comparable by
                         // reference in Remove.
                         var g = dt.Rows.OfType<DataRow>().FirstOrDefault(p => p["PersonnelCode"].ToString() == PCode.ToString()); ;
-                        _SelectRows.Add(g);
+                        if (!_SelectRows.Contains(g)) _SelectRows.Add(g);
                         c.Cells["Select"].Value = "✓";
                     }
                 }
@@ -210,7 +211,7 @@ namespace View.Personnel
                 {
                     var PCode = Convert.ToInt64(dgvPersonnel.CurrentRow.Cells["PersonnelCode"].Value);
                     var g = dt.Rows.OfType<DataRow>().FirstOrDefault(p => p["PersonnelCode"].ToString() == PCode.ToString());
-                    _SelectRows.Add(g);
+                    if (!_SelectRows.Contains(g)) _SelectRows.Add(g);
                     dgvPersonnel.CurrentRow.Cells["Select"].Value = "✓";
                 }
             }
