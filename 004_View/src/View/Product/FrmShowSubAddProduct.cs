@@ -137,7 +137,7 @@ namespace View.Product
                 {
                     // The index is reused after the reload, so it only lines up if the record
                     // stays at the same position.
-                    if (Row != -1)
+                    if (SelectedRow < gridSubAddProduct.Rows.Count)
                         gridSubAddProduct.Rows[SelectedRow].Selected = true;
                 }
             }
@@ -158,7 +158,7 @@ namespace View.Product
 
             if (Row != -1)
             {
-                if (Row != -1)
+                if (SelectedRow < gridSubAddProduct.Rows.Count)
                     gridSubAddProduct.Rows[SelectedRow].Selected = true;
             }
         }
@@ -235,7 +235,7 @@ namespace View.Product
         {
             UpdateSubAdd();
 
-            if (Row != -1)
+            if (Row != -1 && Row < gridSubAddProduct.Rows.Count)
             gridSubAddProduct.Rows[Row].Selected = true;
         }
 
