@@ -155,6 +155,29 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void ProductFormulas_ARowReachedByKeyboard_IsTheOneEditedOrDeleted()
+        {
+            using (var frm = new global::View.Product.FrmShowUseFormul())
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmShowUseFormul_Load"));
+                frm.Show();
+                var grid = Get<DataGridView>(frm, "gridProduct");
+                var dt = new DataTable();
+                dt.Columns.Add("PCodeProduct", typeof(long));
+                dt.Columns.Add("UseFormulId", typeof(int));
+                dt.Columns.Add("ProductName");
+                dt.Columns.Add("Formula");
+                dt.Rows.Add(101L, 1, "رب", "گوجه");
+                dt.Rows.Add(102L, 2, "سس", "روغن");
+                grid.DataSource = dt;
+                grid.CurrentCell = grid.Rows[1].Cells["ProductName"];
+                Assert.Equal(102L, Get<long>(frm, "_PCodeProduct"));
+                frm.Hide();
+            }
+        }
+
+        [Fact]
         public void OpeningStock_OfAPartHeldOnlyInWarehouseTwo_StillOpens()
         {
             var dt = new DataTable();

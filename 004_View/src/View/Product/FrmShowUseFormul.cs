@@ -127,7 +127,7 @@ namespace View.Product
             FrmUseageFormul frm = new FrmUseageFormul(this._PCodeProduct);
             frm.ShowDialog();
             this.ShowGrid();
-            if (!(this.Row == -1))
+            if (this.RowSelect < this.gridProduct.Rows.Count)
                 this.gridProduct.Rows[this.RowSelect].Selected = true;
         }
 
@@ -136,7 +136,7 @@ namespace View.Product
             if( e.RowIndex == -1)
                 return;
             this.Row = e.RowIndex;
-            // _PCodeProduct is set only here, while Row also follows keyboard selection through
+            // _PCodeProduct is set here and, with Row, follows keyboard selection through
             // SelectionChanged. Edit and delete act on _PCodeProduct.
             this._PCodeProduct = Convert.ToInt64(this.gridProduct.Rows[this.Row].Cells["PCodeProduct"].Value);
         }
@@ -149,7 +149,7 @@ namespace View.Product
 		private void gridProduct_MouseDoubleClick(System.Object sender, MouseEventArgs e)
 		{
 			this.UpdateProductF();
-			if (!(this.Row == -1)) {
+			if (!(this.Row == -1) && this.Row < this.gridProduct.Rows.Count) {
 				this.gridProduct.Rows[this.Row].Selected = true;
 			}
 		}
@@ -191,6 +191,7 @@ namespace View.Product
             if (this.gridProduct.CurrentRow != null)
             {
                 this.Row = this.gridProduct.CurrentRow.Index;
+                this._PCodeProduct = Convert.ToInt64(this.gridProduct.CurrentRow.Cells["PCodeProduct"].Value);
             }
         }
 
@@ -216,6 +217,7 @@ namespace View.Product
             {
                 // Collects this product's formula ids, then checks whether any row from
                 // ShowLastFactors refers to one of them. A single match refuses the delete.
+                this.FlagDelete = true;
                 int i = 0;
                 DataTable dt1 = new DataTable();
                 dt1.Columns.Add("ProductFormulId", typeof(int));
