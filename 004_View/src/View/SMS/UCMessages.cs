@@ -99,9 +99,11 @@ namespace View.SMS
         /// </summary>
         public SizeF MyMesureText(string text)
         {
-            System.Drawing.Graphics MyGrahics = this.lblName.CreateGraphics();
-            System.Drawing.SizeF MesureText = MyGrahics.MeasureString(text, this.lblName.Font,this.lblName.Width);
-            return MesureText;
+            using (System.Drawing.Graphics MyGrahics = this.lblName.CreateGraphics())
+            {
+                System.Drawing.SizeF MesureText = MyGrahics.MeasureString(text, this.lblName.Font,this.lblName.Width);
+                return MesureText;
+            }
         }
 
         private void UCProduction_Load(object sender, EventArgs e)
