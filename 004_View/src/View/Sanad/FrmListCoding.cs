@@ -173,12 +173,12 @@ namespace View.Sanad
             DataTable dt = new DataTable();
             try
             {
-                // The inner join drops detail accounts that have no sanadlist rows. Only detail
-                // accounts with postings are returned and shown on double-click.
+                // The left join keeps detail accounts that have no sanadlist rows; their balance
+                // is treated as 0, so every detail account is shown on double-click.
                 String Sql =
-                   "select sarfasl.Kolcode,sarfasl,sarfasl.moeencode,tafsilicode,name +N'(مانده : '+(cast((case when mande<0 then mande*-1 else mande end)  as nvarchar(50)))+case when mande<0 then N'بس' else N'بد'  end+')-*'+Sarfasl+'*' as name ,Sarfasl. SarfaslCode " +
+                   "select sarfasl.Kolcode,sarfasl,sarfasl.moeencode,tafsilicode,name +N'(مانده : '+(cast((case when isnull(a.mande,0)<0 then isnull(a.mande,0)*-1 else isnull(a.mande,0) end)  as nvarchar(50)))+case when isnull(a.mande,0)<0 then N'بس' else N'بد'  end+')-*'+Sarfasl+'*' as name ,Sarfasl. SarfaslCode " +
                    "  from Sarfasl " +
-                   "join"+
+                   " left join"+
                    "("+
                    "    select sum(bed) - sum(bes) as mande, SarfaslCode"+
                    " from sanadlist" +
