@@ -257,7 +257,7 @@ namespace View.Sanad
         {
             // row stays -1 until a selection occurs, so a double-click on an empty grid opens
             // nothing.
-            if (row > -1)
+            if (row > -1 && row < gridRas.Rows.Count)
             {
                 // CCode is a hidden column kept only to identify the customer for the ledger form.
                 int ccode = Convert.ToInt32(gridRas.Rows[row].Cells["CCode"].Value);
