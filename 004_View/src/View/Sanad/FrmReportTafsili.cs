@@ -99,6 +99,7 @@ namespace View.Sanad
                 // Starts with no account selected, so BindDataSource returns early and the grid
                 // stays empty until the user picks one.
                 cmbMoeen.SelectedIndex = -1;
+                gridMoeen.DataSource = null;
                 // Hooked up only after the combo boxes are set up, so that first fill doesn't
                 // query rows through these handlers.
                 txtFromDate.TextChanged += TxtFromDate_TextChanged;
