@@ -85,6 +85,21 @@ namespace Tests.View.Accounting
             }
         }
 
+        [Fact]
+        public void Document_TheTrailingBlankRowDoesNotStopTheSave()
+        {
+            using (var frm = new global::View.Sanad.FrmSanad())
+            {
+                var grid = Get<DataGridView>(frm, "gridSanad");
+                Set(frm, "IsFillingFromRecent", true);
+                AddRow(grid, "11", "صندوق", "1,000,000", "");
+                AddRow(grid, "13", "مشتری", "", "1,000,000");
+                grid.Rows.Add();
+                Call(frm, "CalcTotal");
+                Assert.True((bool)Call(frm, "CheckSanad"));
+            }
+        }
+
         static void AddRow(DataGridView grid, string kol, string name, string bed, string bes)
         {
             int i = grid.Rows.Add();

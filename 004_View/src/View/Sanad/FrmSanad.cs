@@ -452,11 +452,11 @@ namespace View.Sanad
                 decimal PValue;
                 if (decimal.TryParse(txt.Text, out PValue))
                 {
-                    // The caret is moved to the end before the text is reformatted. Inserting
+                    // The caret is moved to the end after the text is reformatted. Inserting
                     // commas shifts the text, for example 1234567 becomes 1,234,567.
-                    txt.SelectionStart = txt.Text.Length;
                     string s = PValue.ToString("#,###");
                     txt.Text = s;
+                    txt.SelectionStart = txt.Text.Length;
                 }
             }
         }
@@ -1046,10 +1046,12 @@ namespace View.Sanad
             // and Kol code" message rather than the "not balanced" one.
             if (txtSumBed.Text != txtSumBes.Text)
                 IsCorrect = false;
-            // Every row, including a trailing blank one, must have both a Kol code and an account
+            // Every row except a trailing blank one must have both a Kol code and an account
             // name.
             for (int i = 0; i < gridSanad.Rows.Count; i++)
             {
+                if (i > 0 && i == gridSanad.Rows.Count - 1 && Convert.ToString(gridSanad.Rows[i].Cells["KolCode"].Value) == "" && Convert.ToString(gridSanad.Rows[i].Cells["SarfaslName"].Value) == "" && Convert.ToString(gridSanad.Rows[i].Cells["Bed"].Value) == "" && Convert.ToString(gridSanad.Rows[i].Cells["Bes"].Value) == "")
+                    continue;
                 if (gridSanad.Rows[i].Cells["KolCode"].Value == null || gridSanad.Rows[i].Cells["KolCode"].Value.ToString() == "")
                 {
                     IsCorrect = false;
