@@ -305,7 +305,7 @@ namespace View.Sanad
             {
                 string[] txtSp = txtSearch.Text.Split(' ');
 
-                DataTable newDt = dt.Copy();
+                DataTable newDt = (dt != null) ? dt.Copy() : null;
                 foreach (string item in txtSp)
                 {
                     if (newDt != null)
