@@ -311,10 +311,10 @@ namespace View.Sanad
         {
 
             int FromSCode = -1; int ToSCode = -1;
-            if (!String.IsNullOrEmpty(txtFromSCode.Text))
+            if (chScode.Checked && !String.IsNullOrEmpty(txtFromSCode.Text))
                 FromSCode = Convert.ToInt32(txtFromSCode.Text);
 
-            if (!String.IsNullOrEmpty(txtToSCode.Text))
+            if (chScode.Checked && !String.IsNullOrEmpty(txtToSCode.Text))
                 ToSCode = Convert.ToInt32(txtToSCode.Text);
             else
                 ToSCode = FromSCode;
@@ -398,12 +398,12 @@ namespace View.Sanad
         private void SetCalculationScope(StiReport Report)
         {
             calculationScope = string.Empty;
-            if (txtFromSCode.Text.Trim() != string.Empty)
+            if (chScode.Checked && txtFromSCode.Text.Trim() != string.Empty)
                 calculationScope = "از سند شماره " + txtFromSCode.Text + " ";
 
             // With only a start number, the text reads as "from number ... onward". With only an
             // end number, the text begins with "to number ...".
-            if (txtToSCode.Text.Trim() != string.Empty)
+            if (chScode.Checked && txtToSCode.Text.Trim() != string.Empty)
                 calculationScope = calculationScope + "تا سند شماره " + txtToSCode.Text + " - ";
             else if (!string.IsNullOrEmpty(calculationScope))
             {
@@ -438,8 +438,8 @@ namespace View.Sanad
                 MyMessageBox.Show("فایل گزارش تراز کل پیدا نشد!", "خطا", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
                 return;
             }
-            // The table is trimmed before Report.Load. The designer branch below registers dt,
-            // which at that point is the same trimmed table.
+            // The table is trimmed before Report.Load. The designer branch below registers
+            // that same trimmed table.
             DataTable dataTable = FillDtForPrint(gridTaraz.DataSource as DataTable);
             Report.Load(path);
             Report.ResetReportMrt();
@@ -447,7 +447,7 @@ namespace View.Sanad
             if (jalneTix.Properties.Settings.Default.IsShowDesignReport && UserTypeName == Enums.UserType.Admin)
             {
                 Report.BusinessObjectsStore.Clear();
-                Report.RegBusinessObject("SanadList", dt);
+                Report.RegBusinessObject("SanadList", dataTable);
                 Report.Design();
             }
             StiDictionary StiDictionary = Report.Dictionary;
@@ -475,7 +475,7 @@ namespace View.Sanad
             if (jalneTix.Properties.Settings.Default.PrintOnFactor == "8Cm")
             {
                 var page = Report.Pages[0];
-                page.Height += (dt.Rows.Count) * 0.5;
+                page.Height += (dataTable.Rows.Count) * 0.5;
             }
 
             if (jalneTix.Properties.Settings.Default.PrintPreviewFactor)
@@ -487,12 +487,13 @@ namespace View.Sanad
         /// <summary>
         /// Drops the last two rows, which are the total row and the blank row that SumBedBes added.
         /// The report shows its totals through the Sum variables instead. The rows are removed from
-        /// the table that is passed in, and that is the same table the grid is bound to.
+        /// a copy of the table that is passed in, so the table the grid is bound to keeps them.
         /// </summary>
         DataTable FillDtForPrint(DataTable dataTable)
         {
             if (dataTable != null && dataTable.Rows.Count > 0)
             {
+                dataTable = dataTable.Copy();
                 dataTable.Rows.RemoveAt(dataTable.Rows.Count - 1);
                 dataTable.Rows.RemoveAt(dataTable.Rows.Count - 1);
             }
@@ -550,6 +551,8 @@ namespace View.Sanad
         {
             if (row > -1)
             {
+                if (gridTaraz.Rows[row].Cells["SarfaslCode"].Value is DBNull)
+                    return;
                 var code = Convert.ToInt32(gridTaraz.Rows[row].Cells["SarfaslCode"].Value);
 
                 FrmReportBankAcc selectAccount = new FrmReportBankAcc(code);
