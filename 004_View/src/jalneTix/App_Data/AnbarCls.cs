@@ -325,7 +325,7 @@ namespace jalneTix.App_Data
 "join PUnit on PUnit.PUnitCode=Part.PUnitCode \n"+
 "join  gspart on part.gspartcode=gspart.gspartcode \n"+
 "join  gpart on gspart.gpartcode=gpart.gpartcode \n"+
-"join AnbarDari on anbardari.pcode=part.pcode \n"+
+"join AnbarDari on anbardari.pcode=part.pcode and AnbarDari.AnbarCode=a.AnbarCode \n"+
 "where AnbarDari.AnbarCode=@AnbarCode and (@GPartCode = -1 or gspart.GPartCode = @GPartCode)  \n"+
 "and (@GSPartCode = -1 or Part.GSPartCode = @GSPartCode) \n"+
 " and a.qty>0 \n";
