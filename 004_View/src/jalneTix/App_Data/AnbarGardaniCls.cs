@@ -176,7 +176,7 @@ namespace jalneTix.App_Data
             float NewExist = AutenticationCls.IsWin10 ? System.Convert.ToSingle(Connection.ExecuteScalerMyQuery(query, null, nameof(DeleteAnbarGardaniListByCode)), CultureInfo.InvariantCulture) : System.Convert.ToSingle(Connection.ExecuteScalerMyQuery(query, null, nameof(DeleteAnbarGardaniListByCode)));
 
 
-            query = "update Anbardari  set Exist = " + NewExist + " where Anbardari.pcode = " + pCode +
+            query = "update Anbardari  set Exist = " + NewExist.ToString(CultureInfo.InvariantCulture) + " where Anbardari.pcode = " + pCode +
                             " and Anbardari.AnbarCode = " + anbarCode + "\n\n";
             Connection.ExecuteMyQuery(query, null, true, nameof(DeleteAnbarGardaniListByCode));
 
@@ -325,7 +325,7 @@ namespace jalneTix.App_Data
             foreach (global::View.Anbar.AnbarGardaniModel agm in AnbarGardaniModels)
             {
                 query += "UPDATE[dbo].[AnbarGardaniList]" +
-                    "SET[PositiveCount] = " + agm.PositiveCount + ",[NegativeCount] = " + agm.NegativeCount + ",[Diffrent] =" + 0 +
+                    "SET[PositiveCount] = " + Convert.ToString(agm.PositiveCount, CultureInfo.InvariantCulture) + ",[NegativeCount] = " + Convert.ToString(agm.NegativeCount, CultureInfo.InvariantCulture) + ",[Diffrent] =" + 0 +
                     "WHERE AnbarGardaniListCode =" + agm.AnbarGardaniListCode;
 
                 query += "\n\nupdate Anbardari  set Exist = (select qty from v_qty_Part as v where v.pcode = " + agm.PCode + " and v.AnbarCode = " + agm.AnbarCode + ")" +
@@ -343,8 +343,8 @@ namespace jalneTix.App_Data
                 if (agl.IsFromDb)
                 {
                     SQLQuery += "UPDATE[dbo].[AnbarGardaniList]" +
-                   "SET[Exist] = " + agl.Exist + ",[Count] = " + agl.Count + ",[BuyPrice] = " + agl.BuyPrice + 
-                   ",[PositiveCount] = " + agl.PositiveCount + ",[NegativeCount] = " + agl.NegativeCount + ",[Diffrent] =" + agl.Diffrent +
+                   "SET[Exist] = " + Convert.ToString(agl.Exist, CultureInfo.InvariantCulture) + ",[Count] = " + Convert.ToString(agl.Count, CultureInfo.InvariantCulture) + ",[BuyPrice] = " + Convert.ToString(agl.BuyPrice, CultureInfo.InvariantCulture) + 
+                   ",[PositiveCount] = " + Convert.ToString(agl.PositiveCount, CultureInfo.InvariantCulture) + ",[NegativeCount] = " + Convert.ToString(agl.NegativeCount, CultureInfo.InvariantCulture) + ",[Diffrent] =" + Convert.ToString(agl.Diffrent, CultureInfo.InvariantCulture) +
                    "WHERE AnbarGardaniListCode =" + agl.AnbarGardaniListCode;
                 }
                 else
@@ -357,7 +357,7 @@ namespace jalneTix.App_Data
                         "(" +
                         "" + agl.AnbarGardaniCode + "," + agl.PCode + "," + agl.AnbarCode + ",'" +
                         agl.DateCount.Year + "-" + agl.DateCount.Month + "-" + agl.DateCount.Day + " " + agl.DateCount.Hour + ":" + agl.DateCount.Minute + ":00','" + SqlTextLiteral(agl.DateCountStr) + "'" +
-                        "," + agl.BuyPrice + "," + agl.Exist + "," + agl.Count + "," + agl.PositiveCount + "," + agl.NegativeCount + "," + agl.Diffrent + "," + agl.ExistFirst + "," + AutenticationCls.usercode + " )" +
+                        "," + Convert.ToString(agl.BuyPrice, CultureInfo.InvariantCulture) + "," + Convert.ToString(agl.Exist, CultureInfo.InvariantCulture) + "," + Convert.ToString(agl.Count, CultureInfo.InvariantCulture) + "," + Convert.ToString(agl.PositiveCount, CultureInfo.InvariantCulture) + "," + Convert.ToString(agl.NegativeCount, CultureInfo.InvariantCulture) + "," + Convert.ToString(agl.Diffrent, CultureInfo.InvariantCulture) + "," + Convert.ToString(agl.ExistFirst, CultureInfo.InvariantCulture) + "," + AutenticationCls.usercode + " )" +
                         "\n\n";
 
                 }
@@ -372,7 +372,7 @@ namespace jalneTix.App_Data
             //Return Unsaved parts in grid
             if (_AnbarGardaniList.Any(p => p.IsFromDb == false))
             {
-                SQLQuery += "\nselect Part.PCodeManual,Part.Name,Part.PCode, \n[User].LNameFName as LNameFName,AGL.DateCount,AGL.DateCountStr from Part \n join @PcodeTemp as Pt on Part.PCode = Pt.Pcode \n join AnbarGardaniList as AGL on AGL.PCode = Pt.Pcode \n left join[User] on[User].UserCode = AGL.UserIns \n";
+                SQLQuery += "\nselect Part.PCodeManual,Part.Name,Part.PCode, \n[User].LNameFName as LNameFName,AGL.DateCount,AGL.DateCountStr from Part \n join @PcodeTemp as Pt on Part.PCode = Pt.Pcode \n join AnbarGardaniList as AGL on AGL.PCode = Pt.Pcode and AGL.AnbarGardaniCode = " + _AnbarGardaniList.First(p => p.IsFromDb == false).AnbarGardaniCode + " \n left join[User] on[User].UserCode = AGL.UserIns \n";
             }
 
             DataTable dt = Connection.ExecuteMyQuery(SQLQuery, null, true, nameof(InsertOrUpdateAnbarGardaniList));
