@@ -232,6 +232,7 @@ namespace jalneTix.App_Data
                         // matters against a file created in between.
                         if (!File.Exists(filepath))
                         {
+                            Directory.CreateDirectory(Path.GetDirectoryName(filepath));
                             File.CreateText(filepath).Close();
                             sp = Guid.NewGuid().ToString().Split('-').LastOrDefault();
                             File.WriteAllLines(filepath, new[] { sp });
