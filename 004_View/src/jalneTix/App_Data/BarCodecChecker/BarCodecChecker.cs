@@ -86,7 +86,7 @@ namespace jalneTix.App_Data.BarCodecChecker
                 Current.Start();
                 if (SendBarcode != null && SendBarcode.IsEnabled)
                     SendBarcode.Stop();
-                if (_isRun)
+                if (!_isRun)
                     isBarCodeIsFilling?.Invoke(this, new BarCodecCheckerEventArgs());
                 if (SendBarcode != null)
                     SendBarcode.Start();
