@@ -15,8 +15,7 @@ namespace jalneTix.App_Data
     {
         /// <summary>
         /// Shared result table for the sp_Bon list methods. Each call replaces it only after Open
-        /// succeeds. If an earlier step throws, the method returns whatever table the previous
-        /// successful call left here.
+        /// succeeds. If an earlier step throws, the method returns a new empty table.
         /// </summary>
         static DataTable dt = new DataTable();
 
@@ -51,6 +50,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex);
+                dt = new DataTable();
             }
             finally
             {
@@ -84,6 +84,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex);
+                dt = new DataTable();
             }
             finally
             {
@@ -110,6 +111,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex);
+                dt = new DataTable();
             }
             finally
             {
@@ -134,6 +136,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex);
+                dt = new DataTable();
             }
             finally
             {
@@ -167,6 +170,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex);
+                dt = new DataTable();
             }
             finally
             {
