@@ -32,9 +32,10 @@ namespace jalneTix.App_Data
             }
             catch (Exception ex)
             {
-                // Failures are logged and swallowed, so the caller gets no sign that the insert
+                // Failures are logged and passed on, so the caller knows that the insert
                 // did not happen.
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
@@ -89,12 +90,12 @@ namespace jalneTix.App_Data
             DataTable dt = new DataTable();
             try
             {
-// The inner join on SanadList drops every cash box that has no ledger rows for its SarfaslCode, so
-// a newly added box does not appear until something is posted to it. Mojodi is total Bed minus
+// The left join on SanadList keeps every cash box, including one that has no ledger rows for its
+// SarfaslCode yet; such a box shows an empty Mojodi. Mojodi is total Bed minus
 // total Bes; for example, 500 - 200 gives "300". MIN over the per-cash columns just picks the
 // single value each group holds.
 string q = @"select Cash.CashCode, min(Cash.Name) as CashName,MIN( A.Name) as UserIns , min(B.Name) as UserUp, cast(SUM(SanadList.Bed) - Sum(SanadList.Bes) as varchar(50)) as Mojodi  ,cast( MIN(Cash.MojodiFirst) as varchar(50)) as MojodiFirst, min(cast(IsCash as int)) as IsCash from Cash
-        join SanadList on Cash.SarfaslCode = SanadList.SarfaslCode 
+        left join SanadList on Cash.SarfaslCode = SanadList.SarfaslCode 
         left join [User] A on A.UserCode = Cash.UserCodeIns 
         left join [User] B on B.UserCode = Cash.UserCodeUp 
  group by Cash.CashCode   order by CashCode";
@@ -291,6 +292,7 @@ string q = @"select Cash.CashCode, min(Cash.Name) as CashName,MIN( A.Name) as Us
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
