@@ -30,6 +30,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
@@ -60,6 +61,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
