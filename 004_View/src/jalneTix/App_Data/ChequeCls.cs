@@ -277,8 +277,8 @@ namespace jalneTix.App_Data
 
         /// <summary>
         /// Unlike the read methods, the insert methods build the command outside try, and only the
-        /// open and execute steps are guarded. A failed insert is logged and not reported back, so
-        /// the caller cannot tell it from a success.
+        /// open and execute steps are guarded. A failed insert is logged and then rethrown to the
+        /// caller.
         /// </summary>
         public static void InsertChAval(int UserCode, long Value, int BankAccCode, int CashCode, int CCode, long Serial, int ChBank, string BankAccOther, DateTime SarResiddate, int TypeCode, int IndexCh)
         {
@@ -306,6 +306,7 @@ namespace jalneTix.App_Data
             {
 
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
@@ -341,6 +342,7 @@ namespace jalneTix.App_Data
             {
 
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
@@ -375,6 +377,7 @@ namespace jalneTix.App_Data
             {
 
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
@@ -891,6 +894,7 @@ namespace jalneTix.App_Data
             catch (Exception e)
             {
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
@@ -930,6 +934,7 @@ namespace jalneTix.App_Data
             catch (Exception e)
             {
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
@@ -964,6 +969,7 @@ namespace jalneTix.App_Data
             catch (Exception e)
             {
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
@@ -998,6 +1004,7 @@ namespace jalneTix.App_Data
             catch (Exception e)
             {
                 Log.LogFile(e, "", "", "", "", e.Message);
+                throw;
             }
             finally
             {
