@@ -72,6 +72,7 @@ namespace jalneTix.App_Data
             com.Parameters.AddWithValue("@Ayar", Ayar);
             com.Parameters.AddWithValue("@IsAmanat", IsAmanat);
             com.Parameters.AddWithValue("@Garanty", Garanty);
+            com.Parameters.AddWithValue("@EtebarTala", EtebarTala);
             com.Parameters.AddWithValue("@NamaBar", Fax);
             com.Parameters.AddWithValue("@Des", Des);
             com.Parameters.AddWithValue("@CreationDate_str", DateStr);
@@ -124,7 +125,7 @@ namespace jalneTix.App_Data
             com.Parameters.AddWithValue("@PassWord", (Pass != "0" ? sitePass : ""));
             com.Parameters.AddWithValue("@IsAndroid", IsAndroid);
             com.Parameters.AddWithValue("@UserId",UserId);
-            com.Parameters.AddWithValue("@FirstBedBesWazn", float.Parse(FirstBedBesWazn.ToString()));
+            com.Parameters.AddWithValue("@FirstBedBesWazn", FirstBedBesWazn.HasValue ? (object)(float)FirstBedBesWazn.Value : DBNull.Value);
             //Output
             SqlParameter RetVal = com.Parameters.Add("RetVal", SqlDbType.Int);
             bool retval = true;
@@ -591,7 +592,7 @@ namespace jalneTix.App_Data
             com.Parameters.AddWithValue("@IsAndroid", IsAndroid);
             com.Parameters.AddWithValue("@UserId", UserId);
             com.Parameters.AddWithValue("@DefaultPriceCode", DefaultPriceCode);
-            float FirstBedBesW = float.Parse(FirstBedBesWazn.ToString());
+            object FirstBedBesW = FirstBedBesWazn.HasValue ? (object)(float)FirstBedBesWazn.Value : DBNull.Value;
             com.Parameters.AddWithValue("@FirstBedBesWazn", FirstBedBesW);
             bool retval = false;
             //Output
