@@ -72,7 +72,7 @@ namespace jalneTix.App_Data
         }
 
         /// <summary>
-        /// PersonnelCode is never sent. A null TahvildarCode would leave the parameter's value
+        /// PersonnelCode is sent as @PersonnelCode. A null TahvildarCode would leave the parameter's value
         /// null, which SqlClient does not send, so a procedure without a default for it would fail.
         /// </summary>
         public static DataTable ShowReportRialiVisitor(DateTime date, int? PersonnelCode, int? TahvildarCode)
@@ -86,6 +86,7 @@ namespace jalneTix.App_Data
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@Type", (int)13);
                 cmd.Parameters.AddWithValue("@Date", date);
+                cmd.Parameters.AddWithValue("@PersonnelCode", PersonnelCode);
                 cmd.Parameters.AddWithValue("@PersonnelCode_Tahvildar", TahvildarCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
