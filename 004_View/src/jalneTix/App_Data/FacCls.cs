@@ -138,7 +138,7 @@ WHERE(dbo.FacListdeleted.FacMaliCode = " + FacMaliCode + ")";
  ) 
 
 
-select IDENT_CURRENT('FactorPeik')";
+select SCOPE_IDENTITY()";
 
                 long NewPatCode = Convert.ToInt64(Connection.ExecuteScalerMyQuery(query, null, "InsertPeik"));
 
@@ -844,7 +844,7 @@ where PeikCode = " + _PeikCode + @"
                     com.Parameters.AddWithValue("@BonPrice", dtFacMali.Rows[0]["BonPrice"] == DBNull.Value ? 0 : Convert.ToInt64(dtFacMali.Rows[0]["BonPrice"]));
                     com.Parameters.AddWithValue("@CreationDate", Convert.ToDateTime(dtFacMali.Rows[0]["CreationDate"]));
                     com.Parameters.AddWithValue("@PeikPrice", dtFacMali.Rows[0]["PeikPrice"] == DBNull.Value ? 0 : Convert.ToInt64(dtFacMali.Rows[0]["PeikPrice"]));
-                    com.Parameters.AddWithValue("@TasvieDate", Convert.ToDateTime(dtFacMali.Rows[0]["TasvieDate"]));
+                    com.Parameters.AddWithValue("@TasvieDate", dtFacMali.Rows[0]["TasvieDate"] == DBNull.Value ? (object)DBNull.Value : Convert.ToDateTime(dtFacMali.Rows[0]["TasvieDate"]));
                     com.Parameters.AddWithValue("@PeikCode", dtFacMali.Rows[0]["PeikCode"] == DBNull.Value ? 0 : Convert.ToInt32(dtFacMali.Rows[0]["PeikCode"]));
                     com.Parameters.AddWithValue("@Price", Convert.ToInt64(dtFacMali.Rows[0]["Price"]));
                     com.Parameters.AddWithValue("@IsPeikSms", dtFacMali.Rows[0]["IsPeikSms"] != DBNull.Value ? Convert.ToBoolean(dtFacMali.Rows[0]["IsPeikSms"]) : false);
@@ -902,6 +902,8 @@ where PeikCode = " + _PeikCode + @"
                       ",@Count,@Amount,@Price,@TotalPrice ,@Comment ,@DarsadTakhfif ,@Maliat" +
                       ",@Avarez,@GarantyDate,@AnbarCode,@IsDel,@SabetTakhfif ,@PartNameFac" +
                       ",@CustomerPrice,@FinalPrice ,@Sod)";
+                    while (dt.Rows.Count > 0)
+                    {
                     com = new SqlCommand(Qury, Connection.con);
                     com.CommandType = CommandType.Text;
                     com.Parameters.AddWithValue("@FacListCode", Convert.ToInt32(dt.Rows[0]["FacListCode"]));
@@ -927,6 +929,8 @@ where PeikCode = " + _PeikCode + @"
                     com.Parameters.AddWithValue("@FinalPrice", (dt.Rows[0]["FinalPrice"] == DBNull.Value) ? 0 : Convert.ToInt64(dt.Rows[0]["FinalPrice"]));
                     com.Parameters.AddWithValue("@Sod", (dt.Rows[0]["Sod"] == DBNull.Value) ? 0 : Convert.ToInt64(dt.Rows[0]["Sod"]));
                     com.ExecuteNonQuery();
+                    dt.Rows.RemoveAt(0);
+                    }
 
                     com = new SqlCommand("sp_fac", Connection.con);
                     com.CommandType = CommandType.StoredProcedure;
