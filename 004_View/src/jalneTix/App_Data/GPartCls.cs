@@ -10,8 +10,8 @@ namespace jalneTix.App_Data
     {
         /// <summary>
         /// Type 20 adds a detail account stamped with the configured branch code. A null
-        /// DarsadTakhfif is passed as a null-valued parameter. Failures are logged and swallowed,
-        /// so the caller cannot tell whether the row was saved.
+        /// DarsadTakhfif is passed as a null-valued parameter. Failures are logged and then
+        /// rethrown to the caller.
         /// </summary>
         public  static void Insert(String Name,double? DarsadTakhfif,int UserCode,bool active=true) 
         {
@@ -36,6 +36,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
