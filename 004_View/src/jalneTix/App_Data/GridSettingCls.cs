@@ -54,7 +54,7 @@ namespace jalneTix.App_Data
                                 ",'" + (gridSet.GridViewModels[0].GridName ?? "").Replace("'", "''") + "'\n" +
                                 "," + AutenticationCls.usercode + "\n" +
                                 ")\n\n" +
-                                "select IDENT_CURRENT('[dbo].[GridSetting]')";
+                                "select SCOPE_IDENTITY()";
 
             // The new GridSetting key must be read before the column inserts are built, since
             // every GridCol row references it.
