@@ -59,6 +59,8 @@ namespace jalneTix.App_Data
                 cmd.Parameters.AddWithValue("@DaryaftiCart", DaryaftiCart);
                 cmd.Parameters.AddWithValue("@DaryaftiCash", DaryaftiCash);
                 cmd.Parameters.AddWithValue("@Ezafat", Ezafat);
+                cmd.Parameters.AddWithValue("@CashCode", pCashCode);
+                cmd.Parameters.AddWithValue("@CasherCode", pCasherCode);
                 Connection.con.Open();
                 cmd.ExecuteNonQuery();
 
