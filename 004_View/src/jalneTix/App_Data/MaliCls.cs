@@ -531,7 +531,7 @@ namespace jalneTix.App_Data
             // Otherwise it takes the DarHazType name, and then the comment if that is missing too.
             // DP gives the customer code or else the income/expense type code. Only rows with
             // IsFactor = 0 are listed.
-            string sqlStr = "select FacMaliCode,FacMaliCodeManual,FacMaliDeleted.FMTypeCode as FMTypeCode,FMType.Name as FMTypeName,FacMaliDeleted.DarHazTypeCode,SCode,FacMaliDeleted.CreationDate,Price,FacMaliDeleted.CCode,A.Name as UserIns,B.Name as UserUp,COALESCE(NULLIF(NULLIF(Customer.LNameFName, ''), DarHazType.Name), Comment) as DaryaftAz,COALESCE(NULLIF(Customer.CCode, ''), DarHazType.DarHazTypeCode) as DP from FacMaliDeleted "
+            string sqlStr = "select FacMaliCode,FacMaliCodeManual,FacMaliDeleted.FMTypeCode as FMTypeCode,FMType.Name as FMTypeName,FacMaliDeleted.DarHazTypeCode,SCode,FacMaliDeleted.CreationDate,Price,FacMaliDeleted.CCode,A.Name as UserIns,B.Name as UserUp,COALESCE(NULLIF(Customer.LNameFName, ''), DarHazType.Name, Comment) as DaryaftAz,COALESCE(NULLIF(Customer.CCode, ''), DarHazType.DarHazTypeCode) as DP from FacMaliDeleted "
                    + " join FMType on FMType.FMTypeCode = FacMaliDeleted.FMTypeCode "
                    + " left join DarHazType on DarHazType.DarHazTypeCode = FacMaliDeleted.DarHazTypeCode "
                    + " left  join Customer on Customer.CCode = FacMaliDeleted.CCode "
@@ -1392,8 +1392,8 @@ namespace jalneTix.App_Data
             return RetVal;
         }
         /// <summary>
-        /// Unlike UpdateDaryaft and UpdatePrdakht, this does not refresh the customer balance after
-        /// the update.
+        /// Like UpdateDaryaft and UpdatePrdakht, this refreshes the customer balance after the
+        /// update.
         /// </summary>
         public static bool UpdateHaS(int FacMaliCode, long Price, long? Naghd, int BankAccCode1,int CCode, long FacMaliCodeManual, int FMTypeCode, int UserCode, string Comment, DateTime CreatinoDate, DataTable dtCh,DataTable dtCart,DataTable dtKharji)
         {
@@ -1429,6 +1429,7 @@ namespace jalneTix.App_Data
             finally
             {
                 Connection.con.Close();
+                SanadCls.UpdateBedBesCustomerWithSanad(CCode);
             }
             RetVal = Convert.ToBoolean(returnParameter.Value);
             return RetVal;
@@ -1467,6 +1468,7 @@ namespace jalneTix.App_Data
             finally
             {
                 Connection.con.Close();
+                SanadCls.UpdateBedBesCustomerWithSanad(CCode);
             }
             RetVal = Convert.ToBoolean(returnParameter.Value);
             return RetVal;
