@@ -209,6 +209,29 @@ namespace Tests.View.Global
         }
 
         [Fact]
+        public void SendPriceToPos_WithPosSwitchedOff_ClosesTheWaitDialog()
+        {
+            var old = AutenticationCls.POSDeviceIntancies;
+            bool oldConnected = jalneTix.Properties.Settings.Default.IsPosConnected;
+            try
+            {
+                AutenticationCls.POSDeviceIntancies = new System.Collections.Generic.List<POSDeviceIntance>();
+                jalneTix.Properties.Settings.Default.IsPosConnected = false;
+                // The sale runs on a thread of its own, so a wait dialog left open fails the test
+                // instead of hanging the run.
+                var sale = new System.Threading.Thread(() => new POSManager().SendPriceToPosPcByAccBankCode("12,000")) { IsBackground = true };
+                sale.SetApartmentState(System.Threading.ApartmentState.STA);
+                sale.Start();
+                Assert.True(sale.Join(20000));
+            }
+            finally
+            {
+                AutenticationCls.POSDeviceIntancies = old;
+                jalneTix.Properties.Settings.Default.IsPosConnected = oldConnected;
+            }
+        }
+
+        [Fact]
         public void AlarmAdd_SavedWithLettersInTheDaysBeforeBox_DoesNotThrow()
         {
             // AlarmCode -1 takes the add path; the add constructor would ask the server for the date.

@@ -145,7 +145,10 @@ namespace jalneTix.App_Data
                 try
                 {
                     if (!Settings.Default.IsPosConnected)
+                    {
+                        ClosePleaseWait(pleaseWait);
                         return;
+                    }
                     if (AutenticationCls.SystemPoS == null || AutenticationCls.SystemPoS.Rows.Count == 0)
                     {
                         NewResult?.Invoke(null, new Tuple<bool, string, object>(false,
@@ -186,7 +189,8 @@ namespace jalneTix.App_Data
                                     SentToPOS(amount, pleaseWait, index);
                                     // Blocks this background callback until the sale result or the
                                     // timeout releases the semaphore.
-                                    Semaphore_Result.WaitOne();
+                                    if (CanSendToPOS(index))
+                                        Semaphore_Result.WaitOne();
                                 }
                                 else
                                 {
@@ -202,26 +206,25 @@ namespace jalneTix.App_Data
                         var _ResultList = new Tuple<bool, string, object>(false, "", null);
                         // Every terminal gets the sale, but the single WaitOne below returns after
                         // the first Release, not after all of them.
+                        var sent = false;
                         for (var i = 0; i < AutenticationCls.SystemPoS.Rows.Count; i++)
+                        {
                             SentToPOS(amount, pleaseWait, i);
-                        Semaphore_Result.WaitOne();
+                            sent |= CanSendToPOS(i);
+                        }
+                        if (sent)
+                            Semaphore_Result.WaitOne();
                     }
-                    // owner can be null or something other than a Form. The resulting exception is
-                    // swallowed, and the dialog then stays open.
+                    // The wait dialog is closed on its own UI thread once it is shown.
                     try
                     {
-                        (owner as System.Windows.Forms.Form).BeginInvoke(
-                            new Action(() =>
-                            {
-                                pleaseWait.Hide();
-                                pleaseWait.CloseForm();
-                            }));
+                        ClosePleaseWait(pleaseWait);
                     }
                     catch (Exception) { }
                 }
                 catch (Exception ex)
                 {
-                    MyMessageBox.Show("خطا در هنگام ارتباط با دستگاه کارت خوان\n" + ex.Message, "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
+                    ClosePleaseWait(pleaseWait, "خطا در هنگام ارتباط با دستگاه کارت خوان\n" + ex.Message);
                 }
 
             });
@@ -246,6 +249,41 @@ namespace jalneTix.App_Data
                 message += "قابل دسترس نیست\nدر صورت عدم نیاز آنرا در قسمت تنظیمات - دستگاه های کارت خوان غیر فعال کنید";
 
                 MyMessageBox.Show(message, "هشدار", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+            }
+        }
+
+        private static bool CanSendToPOS(int i)
+        {
+            try
+            {
+                var POSDevice = AutenticationCls.POSDeviceIntancies.FirstOrDefault(p => (p.Code == Convert.ToInt32(AutenticationCls.SystemPoS.Rows[i]["PosCode"])));
+                return POSDevice != null && POSDevice.isConnected;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        private static void ClosePleaseWait(PleaseWait pleaseWait, string message = null)
+        {
+            var done = 0;
+            Action close = () =>
+            {
+                if (Interlocked.Exchange(ref done, 1) != 0) return;
+                pleaseWait.Hide();
+                pleaseWait.CloseForm();
+                if (message != null)
+                    MyMessageBox.Show(message, "خطا", MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "");
+            };
+            pleaseWait.Shown += (s, e) => close();
+            if (pleaseWait.IsHandleCreated)
+            {
+                try
+                {
+                    pleaseWait.BeginInvoke(close);
+                }
+                catch (InvalidOperationException) { }
             }
         }
 
@@ -332,11 +370,17 @@ namespace jalneTix.App_Data
                         }
                         NewResult?.Invoke(TempPos, mbResult, Semaphore_Result);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         try
                         {
                             POS.Finish();
+                        }
+                        catch (Exception) { }
+                        try
+                        {
+                            NewResult?.Invoke(TempPos, new Tuple<bool, string, object>(false, ex.Message,
+                                new PosCartResult { TraceNo = "0" }), Semaphore_Result);
                         }
                         catch (Exception) { }
                     }
