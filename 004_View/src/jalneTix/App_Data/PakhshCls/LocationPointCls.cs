@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace jalneTix.App_Data.PakhshCls
 {
@@ -43,7 +44,7 @@ namespace jalneTix.App_Data.PakhshCls
         }
         /// <summary>
         /// Unlike the range version, null points are not skipped: a null entry throws. Lat and Lng
-        /// are written as culture-dependent text.
+        /// are written as culture-invariant text.
         /// </summary>
         private static string CreateInsertQuery(int CCode, List<LocationPoint> LoactionPoints)
         {
@@ -52,7 +53,7 @@ namespace jalneTix.App_Data.PakhshCls
             foreach (LocationPoint Lp in LoactionPoints)
             {
                 query += "INSERT INTO[dbo].[LocationPoint]([PointName],[Description],[LPointLat],[LPointLng],[RangeCode],[CustomerCode])VALUES('" + SqlText(Lp.PointName) + "','" + SqlText(Lp.Description) +
-                    "','" + Lp.LPointLat + "','" + Lp.LPointLng + "'," + (Lp.RangeCode != -1 ? Lp.RangeCode.ToString() : "'0'") + ",'" + CCode + "')\n\n";
+                    "','" + Convert.ToString(Lp.LPointLat, CultureInfo.InvariantCulture) + "','" + Convert.ToString(Lp.LPointLng, CultureInfo.InvariantCulture) + "'," + (Lp.RangeCode != -1 ? Lp.RangeCode.ToString() : "'0'") + ",'" + CCode + "')\n\n";
             }
             return query;
         }
