@@ -141,6 +141,7 @@ namespace jalneTix.App_Data.PakhshCls
             catch (Exception ex)
             {
                 global::Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
