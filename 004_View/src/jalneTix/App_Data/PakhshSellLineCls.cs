@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Controller;
 using System.Data;
+using System.Data.SqlClient;
 using jalneTix.View.Pakhsh;
 
 namespace jalneTix.App_Data
@@ -64,7 +65,7 @@ namespace jalneTix.App_Data
 , '" + ((IsActiveLine) ? 1 : 0) + @"' 
 ) 
 ";
-                Query += "Select @SellLineCode = IDENT_CURRENT('SellLine') \n\n";
+                Query += "Select @SellLineCode = SCOPE_IDENTITY() \n\n";
 
             }
             else
@@ -83,7 +84,7 @@ WHERE SellLineCode = " + _Root.LineCode + @"
 
             Query += string.Format(QmainChild, _Root.PersonnelTypeCode, _Root.PersonnelCode, SqlText(_Root.Location), _Root.NodeLevel, SqlText(_Root.PositionName), _Root.IsActiveNode ? 1 : 0, _Root.ParrentPercent, -1, -1);
             Query += "Declare  @RootNodeCode bigint = 0 \n";
-            Query += "Select @RootNodeCode = IDENT_CURRENT('SellLineNode') \n\n";
+            Query += "Select @RootNodeCode = SCOPE_IDENTITY() \n\n";
 
 
 
@@ -94,7 +95,7 @@ WHERE SellLineCode = " + _Root.LineCode + @"
                 {
                     string VarName = "@SarNodeCode" + sn.LineNodeCode;
                     Query += "Declare " + VarName + " bigint = 0 ";
-                    Query += "Select " + VarName + " = IDENT_CURRENT('SellLineNode') \n\n";
+                    Query += "Select " + VarName + " = SCOPE_IDENTITY() \n\n";
                     foreach (SellNode s in sn.ChildSellNodes)
                     {
                         Query += string.Format(QmainChild, s.PersonnelTypeCode, s.PersonnelCode, SqlText(s.Location), s.NodeLevel, SqlText(s.PositionName), s.IsActiveNode ? 1 : 0, s.ParrentPercent, s.OwnPercent, VarName);
@@ -148,8 +149,9 @@ OUTER APPLY
     FROM SellLineNode as Sln_L1 
     JOIN SellLineNode as Sln_L2 on Sln_L1.LineNodeCode = Sln_L2.ParrentLineNodeCode 
     JOIN SellLineNode as Sln_L3 on Sln_L2.LineNodeCode = Sln_L3.ParrentLineNodeCode 
-    JOIN SellLineFactor as Slf on Slf.SellLineCode = Sl.SellLineCode 
+    JOIN SellLineFactor as Slf on Slf.SellLineCode = Sl.SellLineCode and Slf.PersonnelBazarYab = Sln_L3.PersonnelCode 
     JOIN FacMali on FacMali.FacMaliCode = Slf.FacMaliCode 
+    WHERE Sln_L1.SellLineCode = Sl.SellLineCode AND Sln_L1.NodeLevel = 1 
 ) as TotalLine 
 ";
             return Connection.ExecuteMyQuery(Query, null, true, "ShowTotalSellForLine");
@@ -215,12 +217,12 @@ OUTER APPLY
     left join Personnel as P_L3 on P_L3.PersonnelCode = Sln_L3.PersonnelCode 
     join FacMali on FacMali.PersonnelCode = Sln_L3.PersonnelCode 
     join SellLineFactor on FacMali.FacMaliCode = SellLineFactor.FacMaliCode 
-    WHERE Sln_L2.LineNodeCode = Sln_L3.ParrentLineNodeCode 
+    WHERE Sln_L2.LineNodeCode = Sln_L3.ParrentLineNodeCode " + ((LastCheckout.Rows.Count > 0) ? "AND FacMali.CreationDate > @CheckoutDate " : "") + @"
 ) as Sln_Bazar 
 where Sln_L1.NodeLevel = 1 AND Sln_L1.PersonnelCode = " + PersonnelCode + @" 
 ";
 
-            return Connection.ExecuteMyQuery(Query, null, true, "ShowTotalSellForCEO");
+            return ExecuteSinceCheckout(Query, DtForShow, "ShowTotalSellForCEO");
         }
         public static DataTable ShowTotalSellForSarparast(DataTable LastCheckout, long PersonnelCode)
         {
@@ -246,12 +248,34 @@ OUTER APPLY
     MAX(FacMali.CreationDate) as UnitlDate 
     FROM FacMali 
     join SellLineFactor on FacMali.FacMaliCode = SellLineFactor.FacMaliCode 
-    WHERE FacMali.PersonnelCode = Sln_L3.PersonnelCode 
+    WHERE FacMali.PersonnelCode = Sln_L3.PersonnelCode " + ((LastCheckout.Rows.Count > 0) ? "AND FacMali.CreationDate > @CheckoutDate " : "") + @"
 ) as Sln_Bazar 
 where Sln_L2.NodeLevel = 2 And Sln_L2.PersonnelCode = " + PersonnelCode + @"
 ";
 
-            return Connection.ExecuteMyQuery(Query, null, true, "ShowTotalSellForSarparast");
+            return ExecuteSinceCheckout(Query, DtForShow, "ShowTotalSellForSarparast");
+        }
+
+        // Runs a total whose last checkout date is sent as @CheckoutDate.
+        static DataTable ExecuteSinceCheckout(string Query, DateTime CheckoutDate, string callerName)
+        {
+            DataTable dt = new DataTable();
+            SqlCommand cmd = new SqlCommand(Query, Connection.con);
+            cmd.Parameters.AddWithValue("@CheckoutDate", CheckoutDate);
+            try
+            {
+                Connection.con.Open();
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                Controller.Log.LogFile(ex, message: ex.Message + "callerName : " + callerName);
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
+            return dt;
         }
 
         public static DataTable GetLastCheckout(long PersonnelCode)
