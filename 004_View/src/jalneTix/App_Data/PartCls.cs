@@ -1888,7 +1888,7 @@ namespace jalneTix.App_Data
 "(select pcode,sum(CountSadere) as Countsadere,sum(CountVarede) as CountVarede" +
 "  from v_kardex group by pcode) as a" +
 "         on a.pcode = part.pcode  join anbardari on AnbarDari.pcode = part.pcode  join gspart on GSPart.GSPartCode = Part.GSPartCode " +
-" join GPart on GPart.GPartCode = GSPart.GSPartCode  where anbardari.anbarcode =" + AnbarCode.ToString();
+" join GPart on GPart.GPartCode = GSPart.GPartCode  where anbardari.anbarcode =" + AnbarCode.ToString();
 
                 SqlCommand cmd = new SqlCommand(str, Connection.con);
                 cmd.CommandType = CommandType.Text;
@@ -1924,7 +1924,7 @@ namespace jalneTix.App_Data
 "  from v_kardex group by pcode) as a" +
 "  on a.pcode = part.pcode " +
 " join anbardari on AnbarDari.pcode = part.pcode join gspart on GSPart.GSPartCode = Part.GSPartCode " +
-"    join GPart on GPart.GPartCode = GSPart.GSPartCode";
+"    join GPart on GPart.GPartCode = GSPart.GPartCode";
 
                 SqlCommand cmd = new SqlCommand(str, Connection.con);
                 cmd.CommandType = CommandType.Text;
