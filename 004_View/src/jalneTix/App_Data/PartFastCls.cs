@@ -72,6 +72,7 @@ namespace jalneTix.App_Data
             string qry = " declare @Index int= 0 \n set @Index = (SELECT MAX(HIndex) \n from PartFastHeadGroup) INSERT  \n INTO[dbo].[PartFastHeadGroup] \n ([HName],[HIndex],PicAddress)  VALUES \n (@Name, ISNULL(@Index,-1) + 1,@PicAddress)  \n";
 
             bool retVal = true;
+            int rows = 0;
             SqlCommand myCommand = new SqlCommand(qry, Connection.con);
             myCommand.CommandType = CommandType.Text;
             myCommand.Parameters.AddWithValue("@Name", Name);
@@ -83,7 +84,7 @@ namespace jalneTix.App_Data
             try
             {
                 Connection.con.Open();
-                myCommand.ExecuteNonQuery();
+                rows = myCommand.ExecuteNonQuery();
 
             }
             catch (Exception e)
@@ -95,7 +96,7 @@ namespace jalneTix.App_Data
                 Connection.con.Close();
             }
 
-            retVal = System.Convert.ToBoolean(returnValue.Value);
+            retVal = rows > 0;
             return retVal;
         }
 
@@ -418,6 +419,7 @@ namespace jalneTix.App_Data
                             "declare partCursor CURSOR FOR \n" +
                             "select ItemCode from PartFastItem \n" +
                             "where PIndex > " + minIndexDeleted + " and GCode =  " + GCode + " \n" +
+                            "order by PIndex \n" +
                             "open partCursor \n" +
                             "Fetch Next from partCursor INTO @ItemCode \n" +
                             "while @@FETCH_STATUS = 0 \n" +
@@ -508,6 +510,7 @@ namespace jalneTix.App_Data
                         "declare partCursor CURSOR FOR \n" +
                         "select ItemCode from PartFastItem \n" +
                         "where PIndex > " + MinIndex + " and GCode =  " + GCode + " \n" +
+                        "order by PIndex \n" +
                         "open partCursor \n" +
                         "Fetch Next from partCursor INTO @ItemCode \n" +
                         "while @@FETCH_STATUS = 0 \n" +
