@@ -50,15 +50,15 @@ namespace jalneTix.App_Data
                 Connection.con.Open();
                 // ExecuteScalar reads the first column of the first row the procedure selects.
                 // That value becomes the operation record's code and is also kept in the static
-                // _operationpersonel. If the call throws, nothing is assigned, so the method
-                // returns whatever _operationpersonel held from the last successful call, or 0 if
-                // no call has succeeded yet.
+                // _operationpersonel. If the call throws, _operationpersonel is set to 0, so the
+                // method returns 0.
                 _operationpersonel = Convert.ToInt32(cmd.ExecuteScalar());
             }
             catch (Exception ex)
             {
                 // The error is written to the log and not rethrown. Callers detect failure only
                 // through the value returned.
+                _operationpersonel = 0;
                 Log.LogFile(ex, "Insert", "PayTypeCls", "hesabdariSoft.App_Data", "", ex.Message.ToString());
             }
             finally
