@@ -73,11 +73,10 @@ namespace Tests.View.DataLayer
         {
             using (var terminal = new TerminalOnLoopback(responseCode))
             {
-                // PecPosCls takes the terminal's TCP port from ComPort.
                 PosSystem pos = POSManager.FactoryMethod(Enums.PosSoftwareType.Pec);
                 pos.CommunicationType = Enums.PosCommunicationType.Lan;
                 pos.IpAddress = "127.0.0.1";
-                pos.ComPort = terminal.Port.ToString();
+                pos.LanPort = terminal.Port;
                 object response = Call(pos, "Sale", "15000");
                 var result = (Tuple<bool, string, object>)Call(pos, "GetResult", response);
                 terminal.Dispose();

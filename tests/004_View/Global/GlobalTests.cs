@@ -191,8 +191,7 @@ namespace Tests.View.Global
                     PosSoftType = Controller.Enums.PosSoftwareType.Pec,
                     CommunicationType = Controller.Enums.PosCommunicationType.Lan,
                     IpAddress = "127.0.0.1",
-                    // PecPosCls reads the terminal's TCP port from ComPort.
-                    ComPort = ((IPEndPoint)terminal.LocalEndpoint).Port.ToString()
+                    LanPort = ((IPEndPoint)terminal.LocalEndpoint).Port
                 };
                 AutenticationCls.POSDeviceIntancies = new System.Collections.Generic.List<POSDeviceIntance> { new POSDeviceIntance { POS = pos, isConnected = true, Code = 1 } };
                 string result = global::View.POS.FrmTestPOS.TestPOSs("12,000");

@@ -123,8 +123,8 @@ namespace jalneTix.App_Data
                 // GetResult reports a failure.
                 if (CommunicationType == Enums.PosCommunicationType.Lan)
                 {
-                    // The TCP port number is taken from ComPort, not from LanPort.
-                    client = new TcpClient(IpAddress, Convert.ToInt32(ComPort));                    
+                    // The TCP port number is taken from LanPort.
+                    client = new TcpClient(IpAddress, Convert.ToInt32(LanPort));                    
                     NetworkStream stream = client.GetStream();
 
                     Console.WriteLine("Sending : {0}", Encoding.ASCII.GetString(bytes));
@@ -132,9 +132,30 @@ namespace jalneTix.App_Data
 
                     bool Error = false;
                     byte[] curBytes = new byte[500];
-                    // A single Read of at most 500 bytes is done, so only the first chunk of a
-                    // longer reply is parsed.
-                    int j = stream.Read(curBytes, 0, 500);
+                    // The four-digit length header is read first, then the rest of the reply is
+                    // gathered until the whole frame is present.
+                    int j = 0;
+                    while (j < 4)
+                    {
+                        int r = stream.Read(curBytes, j, curBytes.Length - j);
+                        if (r <= 0)
+                            break;
+                        j += r;
+                    }
+                    int total;
+                    if (j >= 4 && int.TryParse(Encoding.ASCII.GetString(curBytes, 0, 4), out total))
+                    {
+                        total += 4;
+                        if (total > curBytes.Length)
+                            Array.Resize(ref curBytes, total);
+                        while (j < total)
+                        {
+                            int r = stream.Read(curBytes, j, total - j);
+                            if (r <= 0)
+                                break;
+                            j += r;
+                        }
+                    }
                     string receivedStr = Encoding.ASCII.GetString(curBytes);
                     Response = new BTLV().ParsPosResp(curBytes, j, ref Error);
                     client.Close();
