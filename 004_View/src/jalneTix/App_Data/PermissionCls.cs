@@ -209,13 +209,13 @@ namespace jalneTix.App_Data
                 SqlCommand.Parameters.AddWithValue("@Up", Up);
                 SqlCommand.Parameters.AddWithValue("@PermissionTypeCode", PermissionTypeCode);
                 SqlCommand.Parameters.AddWithValue("@UserCode", UserCode);
-                // A failed insert is only logged, so the caller cannot tell whether the row was
-                // written.
+                // A failed insert is logged and then passed on to the caller.
                 SqlCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
                 Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
@@ -263,6 +263,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
@@ -288,6 +289,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
