@@ -259,7 +259,7 @@ Where PersonnelCode = " + personnelCode + @"
             cmd.Parameters.AddWithValue("@BedBes", BedBes);
             cmd.Parameters.AddWithValue("@BankAccCode", BankAccCode);
               cmd.Parameters.AddWithValue("@IsAndroid", IsAndroid);
-              cmd.Parameters.AddWithValue("@BedBesWazn", float.Parse(BedBesWazn.ToString()));
+              cmd.Parameters.AddWithValue("@BedBesWazn", BedBesWazn == null ? (object)DBNull.Value : float.Parse(BedBesWazn.ToString()));
             cmd.Parameters.AddWithValue("@Type", 20);
             cmd.Parameters.AddWithValue("@Ayar", _Ayar);
          
@@ -745,7 +745,7 @@ Where PersonnelCode = " + personnelCode + @"
             cmd.Parameters.AddWithValue("@BedBes", BedBes);
             cmd.Parameters.AddWithValue("@BankAccCode", BankAccCode);
             cmd.Parameters.AddWithValue("@IsAndroid", IsAndroid);
-                cmd.Parameters.AddWithValue("@BedBesWazn", float.Parse(BedBesWazn.ToString()));
+                cmd.Parameters.AddWithValue("@BedBesWazn", BedBesWazn == null ? (object)DBNull.Value : float.Parse(BedBesWazn.ToString()));
             
             cmd.Parameters.AddWithValue("@Ayar", _Ayar);
             cmd.Parameters.AddWithValue("@Type", 30);
