@@ -23,12 +23,12 @@ namespace jalneTix.App_Data
 
             DataTable dt = new DataTable();
             // The left joins keep contacts with no inserting user, no updating user or no matching
-            // customer. In those rows UserIns, UserUp and Mobile2 come back as DBNull. Unprefixed
+            // customer. In those rows UserIns and UserUp come back as DBNull. Unprefixed
             // columns must stay unique across all three tables, or the query fails as ambiguous
             // and the catch leaves the table empty.
             string sql = @" SELECT[PhoneBookCode], PhoneBook.[CCode],[CCodeManual], PhoneBook.[LName] 
 , PhoneBook.[FName], PhoneBook.[Tel],[Tel1],[Tel2], PhoneBook.[Mobile] 
-,[Mobile1], Customer.[Mobile2], PhoneBook.[Address],[Address1],[ZipCode],[ZipCode1] 
+,[Mobile1], PhoneBook.[Mobile2], PhoneBook.[Address],[Address1],[ZipCode],[ZipCode1] 
 , PhoneBook.[TarafTamasName], PhoneBook.[TarafTamasTel] 
 ,[TarafTamasName1],[TarafTamasTel1],[Fax],[Fax1],[Email],[Site] 
 ,[Comment], A.Name as UserIns, B.Name as UserUp 
@@ -237,6 +237,7 @@ left join Customer on Customer.CCode = PhoneBook.CCode
             cmd.Parameters.AddWithValue("@BranchNumber3", BranchNumber3);
             cmd.Parameters.AddWithValue("@BranchName3", BranchName3);
             cmd.Parameters.AddWithValue("@BankAccNumber3", BankAccNumber3);
+            cmd.Parameters.AddWithValue("@CartNumber3", CartNumber3);
 
             // Starting at false only matters until the return value read below overwrites it.
             bool a = false;
