@@ -272,8 +272,9 @@ namespace jalneTix.App_Data
             }
             catch (Exception ex)
             {
-                  // Unlike the insert, a failed update is only logged. The user sees nothing.
+                  // A failed update is logged and passed on to the caller.
                   Log.LogFile(ex, "", "", "", "", ex.Message);
+                  throw;
             }
             finally
             {
