@@ -115,8 +115,8 @@ namespace jalneTix.App_Data
 
         public static void DeletePriFix(int PriFixCode)
         {
-            // The command is built outside the try, so only opening and executing are logged and
-            // suppressed.
+            // The command is built outside the try, so only opening and executing are logged
+            // before the error is passed on.
             var cmd = new SqlCommand("sp_PriFixBarCodeVazni", Connection.con);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@Type", 40);
@@ -130,6 +130,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
