@@ -235,6 +235,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                throw;
             }
             finally
             {
