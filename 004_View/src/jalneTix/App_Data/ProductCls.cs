@@ -1141,7 +1141,7 @@ join part p1 on f.PCode = p1.PCode
 join PUnit p2 on f.PunitCode = p2.PUnitCode 
 where f.PCode > 0 
  ) as a 
-left join 
+full outer join 
 (select p.Name + ' : ' + CONVERT(varchar(50), 
 f.[CountGs]) as Formula 
 , f.GSPartCode as GSPartCode, f.EshantionCode, f.PCode 
