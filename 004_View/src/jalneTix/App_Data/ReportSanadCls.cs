@@ -8,6 +8,7 @@ namespace jalneTix.App_Data
 {
     public class ReportSanadCls
     {
+        private static readonly object ConLock = new object();
         
 
 
@@ -18,6 +19,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowAllSanadInGrid(int KolCode)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
                 SqlCommand cmd = new SqlCommand("sp_ReportSanad", Connection.con);
@@ -50,6 +52,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowReportMoeenInGrid(int MoeenCode, int KolCode)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
                 SqlCommand cmd = new SqlCommand("sp_ReportSanad", Connection.con);
@@ -77,6 +80,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowAllTarazInGrid(int SCodeFrom, int SCodeTo, DateTime FromDate, DateTime ToDate)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
 
@@ -125,6 +129,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowTarazMoeen(int KolCode,  int SCodeFrom, int SCodeTo, DateTime FromDate, DateTime ToDate)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
 
@@ -173,6 +178,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowTarazTafsiliInGrid(int SCodeFrom, int SCodeTo, DateTime FromDate, DateTime ToDate, int KolCode, int MoeenCode)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {                
                 string DateOfSanad = "";
@@ -219,6 +225,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowDaftareRooz()
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
                 SqlCommand cmd = new SqlCommand("sp_ReportSanad", Connection.con);
@@ -243,6 +250,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowRasGiriKol(DateTime DateMabna)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
                 SqlCommand cmd = new SqlCommand("sp_ReportSanad", Connection.con);
@@ -269,6 +277,7 @@ namespace jalneTix.App_Data
         public static DataTable ShowReportSoudZian(DateTime FromDate, DateTime ToDate)
         {
             DataTable dt = new DataTable();
+            lock (ConLock)
             try
             {
                 SqlCommand cmd = new SqlCommand("sp_ReportSanad", Connection.con);
