@@ -102,7 +102,7 @@ namespace jalneTix.App_Data
 
                 // The new identity is read in the same batch, so the line inserts below can use
                 // _DocCode.
-                cmdTxt += "Select IDENT_CURRENT('ResidHavale')";
+                cmdTxt += "Select SCOPE_IDENTITY()";
                 _DocCode = Convert.ToInt64(Connection.ExecuteScalerMyQuery(cmdTxt, null, "SaveResidHavaleh"));
 
                 // Tells the later step that @PCodes has not been declared yet and must be filled
@@ -147,8 +147,8 @@ WHERE DocCode = " + _DocCode;
             List<PartModel> UnDeletedItems = _ListPartModel.Where(p => p.State != Controller.Enums.EntityState.Deleted).ToList();
             foreach (PartModel item in UnDeletedItems)
             {
-                // Numeric fields are concatenated with the current culture's ToString. Decimal
-                // values therefore depend on the machine's decimal separator.
+                // Quantity and price fields are written with the invariant culture, so decimal
+                // values do not depend on the machine's decimal separator.
                 cmdTxt += @"
 
  INSERT INTO[dbo].[ResidHavaleList] 
@@ -170,16 +170,16 @@ WHERE DocCode = " + _DocCode;
 ( 
 " + _DocCode + @" 
 , " + item.PCode + @"   
-, " + item.CountMain + @"   
+, " + Convert.ToString(item.CountMain, CultureInfo.InvariantCulture) + @"   
 , " + item.PUnitCode + @"   
 , " + item.PUnitCode1 + @"   
 , " + item.PUnitCode2 + @"   
-, " + item.Count + @"   
-, " + item.Count1 + @"   
-, " + item.Count2 + @"   
-, " + item.BuyPrice + @"   
-, " + item.UnitPrice + @"   
-, " + item.Sum + @"   
+, " + Convert.ToString(item.Count, CultureInfo.InvariantCulture) + @"   
+, " + Convert.ToString(item.Count1, CultureInfo.InvariantCulture) + @"   
+, " + Convert.ToString(item.Count2, CultureInfo.InvariantCulture) + @"   
+, " + Convert.ToString(item.BuyPrice, CultureInfo.InvariantCulture) + @"   
+, " + Convert.ToString(item.UnitPrice, CultureInfo.InvariantCulture) + @"   
+, " + Convert.ToString(item.Sum, CultureInfo.InvariantCulture) + @"   
 )
 
 
@@ -455,7 +455,7 @@ Set [UserUp] = " + AutenticationCls.usercode + @"
         }
 
         /// <summary>
-        /// Parameterized update on the shared connection. Any error is silently swallowed, and the
+        /// Parameterized update on the shared connection. Any error is shown to the user, and the
         /// connection is always closed.
         /// </summary>
         public static void UpdateFacMali(Int64 FacMaliCode, Int64 Code)
@@ -471,9 +471,9 @@ Set [UserUp] = " + AutenticationCls.usercode + @"
                 Connection.con.Open();
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                ErrorHandler.ShowError("خطا", ex, true, "UpdateFacMali");
             }
             finally
             {
