@@ -258,10 +258,10 @@ namespace jalneTix.App_Data
                                     "join sarfasl on sarfasl.SarfaslCode = SanadList.SarfaslCode \nwhere \n" + (SarfaslCode == -1 ? "parentid = '28'" : "sanadlist.sarfaslcode = " + SarfaslCode + " \n") +
                                     (Chdate ? "and (cast(Sanad.Date as DATE) < cast(" + fromd + " as Date)) \n" : "") + "Union All \n";
                 }
-                // In-range lines for the account. This part always filters on the given
-                // SarfaslCode, even when that code is -1.
+                // In-range lines for the account, or for the accounts under parentid '28' when
+                // SarfaslCode is -1.
                 query = query + "select \nisnull(SanadList.Bed,0) as Bed, \nisnull(SanadList.Bes,0) as Bes \nfrom SanadList join Sanad on Sanad.SCode = SanadList.SCode \n" +
-                                "left join FacMali on FacMali.SCode = Sanad.SCode \nwhere sarfaslcode = " + SarfaslCode + " \n" + (Chdate ? "and (cast(Sanad.Date as DATE) > = cast(" + fromd + " as Date) and CAST(Sanad.Date as DATE) <= cast(" + tod + " as Date)) \n" : "") + ") as a \n";
+                                "left join FacMali on FacMali.SCode = Sanad.SCode \nleft join sarfasl on sarfasl.SarfaslCode = SanadList.SarfaslCode \nwhere " + (SarfaslCode == -1 ? "sarfasl.parentid = '28' \n" : "sanadlist.sarfaslcode = " + SarfaslCode + " \n") + (Chdate ? "and (cast(Sanad.Date as DATE) > = cast(" + fromd + " as Date) and CAST(Sanad.Date as DATE) <= cast(" + tod + " as Date)) \n" : "") + ") as a \n";
                 DtTemp = Connection.ExecuteMyQuery(query);
                 // Detail query. cte1 is a single carried-forward row that sums everything before
                 // fromdate; cte2 holds the lines inside the range.
@@ -288,7 +288,7 @@ namespace jalneTix.App_Data
                                 "isnull(SanadList.Bes,0) as Bes, \n'' as SearchDate, \nSanad.[Date], \nSanadList.SCode, \nSanadList.Comment, \nSanadList.FacMaliCode, \nFacMali.FMTypeCode, \n" +
                                 "cast(SanadList.IsCheck as nvarchar(5)) as [select], \ncast(0 as nvarchar(max)) as remind, \n'' as bedbes \n" +
                                 "from SanadList  join Sanad on Sanad.SCode = SanadList.SCode \n" +
-                                "left \njoin FacMali on FacMali.SCode = Sanad.SCode \nwhere sarfaslcode = " + SarfaslCode + " \n" + (Chdate ? "and (cast(Sanad.Date as DATE) > = cast(" + fromd + " as Date) and CAST(Sanad.Date as DATE) <= cast(" + tod + " as Date)) \n" : "") + "ORDER BY Sanad.[Date] DESC \n) \n";
+                                "left \njoin FacMali on FacMali.SCode = Sanad.SCode \nleft \njoin sarfasl on sarfasl.SarfaslCode = SanadList.SarfaslCode \nwhere " + (SarfaslCode == -1 ? "sarfasl.parentid = '28' \n" : "sanadlist.sarfaslcode = " + SarfaslCode + " \n") + (Chdate ? "and (cast(Sanad.Date as DATE) > = cast(" + fromd + " as Date) and CAST(Sanad.Date as DATE) <= cast(" + tod + " as Date)) \n" : "") + (_TopSelect == 0 ? "" : "ORDER BY Sanad.[Date] DESC \n") + ") \n";
                 if (ismande & Chdate)
                 {
                     query += " SELECT* \n FROM cte1 \n UNION ALL \n";
