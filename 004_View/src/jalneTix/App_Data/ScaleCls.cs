@@ -201,10 +201,24 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
         {
             string Query = @"select Cast((SELECT Count(ScaleCode) 
 from ScalePart 
-where PartCode = 1 and 
-ScaleCode = 4) as bit) 
+where PartCode = @PartCode) as bit) 
 ";
-            return Convert.ToBoolean(Connection.ExecuteScalerMyQuery(Query, null, "IsPartOnScale"));
+            SqlCommand cmd = new SqlCommand(Query, Connection.con);
+            cmd.Parameters.AddWithValue("@PartCode", Convert.ToInt64(_PCode));
+            try
+            {
+                Connection.con.Open();
+                return Convert.ToBoolean(cmd.ExecuteScalar());
+            }
+            catch (Exception ex)
+            {
+                Controller.Log.LogFile(ex, message: ex.Message + "callerName : IsPartOnScale");
+                return false;
+            }
+            finally
+            {
+                Connection.con.Close();
+            }
         }
         public static DataTable GetMahakFactors(string dateStr, string ScaleCode)
         {
@@ -660,7 +674,7 @@ ScaleCode = 4) as bit)
             query = @"INSERT INTO[dbo].[ScaleGhorfehHistory]([GhorfehCode],[UserCode],[HistoryDate],[HistoryDateStr],[HistoryTime],[Type])VALUES(" + _GhorfehCode + "," + AutenticationCls.usercode + @",GETDATE(),'" + Controller.Utility.ConvertToPersianDate(Today,false) + @"',CAST(GETDATE() as time)," + 1 + @")
 
 
-select IDENT_CURRENT('[dbo].[ScaleGhorfehHistory]')";
+select SCOPE_IDENTITY()";
             var identCode = Connection.ExecuteScalerMyQuery(query, null, "AddScaleGhorfehHistory");
             if (identCode == null)
                 return;
@@ -694,7 +708,7 @@ select @PCodeManual = Part.PCodeManual from ScalePart
 join Scale on Scale.ScaleCode = ScalePart.ScaleCode 
 join Part on Part.PCode = ScalePart.PartCode 
 where Scaletype = " + (int)Type + " and Scale.ScaleCode = " + ScaleCode + " AND ScalePart.MemoryNumber = " + Memory + @" 
-if (@PCodeManual is null) 
+if (@PCodeManual is null or @PCodeManual = '') 
 begin 
     select @PCodeManual = Part.PCodeManual from ScalePart 
     join Scale on Scale.GhorfehCode = ScalePart.GhorfehCode 
@@ -719,7 +733,7 @@ select Part.PCode,M.WorC  from ScalePart
 join Scale on Scale.GhorfehCode = ScalePart.GhorfehCode or Scale.ScaleCode = ScalePart.ScaleCode 
 join Part on Part.PCode = ScalePart.PartCode 
 JOIN @Memories as M on M.Memo = ScalePart.MemoryNumber 
-where Scaletype = " + (int)Type + " and ScalePart.ScaleCode = " + ScaleCode + @" 
+where Scaletype = " + (int)Type + " and Scale.ScaleCode = " + ScaleCode + @" 
  
 {1} 
 select V_P.*,P.WorC from v_showPartForSelect as V_P 
@@ -884,7 +898,7 @@ where ScaleFactorCode = @ScaleFactorCode
 ) 
 
 ";
-                QueryFactor += @"SELECT @ScaleFactorCode = IDENT_CURRENT('ScaleFactors') 
+                QueryFactor += @"SELECT @ScaleFactorCode = SCOPE_IDENTITY() 
 
 ";
 
