@@ -78,10 +78,10 @@ namespace jalneTix.App_Data.SharedReport
                     FileInfoEvent = new FileInfo(e.FullPath);
                 else if (Directory.Exists(e.FullPath))
                     DirInfoEvent = new DirectoryInfo(e.FullPath);
-                else if (File.Exists(Path + e.Name))
-                    FileInfoEvent = new FileInfo(Path + e.Name);
-                else if (Directory.Exists(Path + e.Name))
-                    DirInfoEvent = new DirectoryInfo(Path + e.Name);
+                else if (File.Exists(Path + "\\" + e.Name))
+                    FileInfoEvent = new FileInfo(Path + "\\" + e.Name);
+                else if (Directory.Exists(Path + "\\" + e.Name))
+                    DirInfoEvent = new DirectoryInfo(Path + "\\" + e.Name);
 
                 switch (e.ChangeType)
                 {
