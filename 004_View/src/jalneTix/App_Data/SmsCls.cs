@@ -114,12 +114,13 @@ namespace jalneTix.App_Data
         public static DataTable ShowSmsInGrid()
         {
             DataTable dt = new DataTable();
+            SqlConnection oSQLConnection = new SqlConnection(Connection.ConName);
             try
             {
-                SqlCommand com = new SqlCommand("sp_Sms", Connection.con);
+                SqlCommand com = new SqlCommand("sp_Sms", oSQLConnection);
                 com.CommandType = CommandType.StoredProcedure;
                 com.Parameters.AddWithValue("@Type", 10);
-                Connection.con.Open();
+                oSQLConnection.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
                 da.Fill(dt);
             }
@@ -129,7 +130,7 @@ namespace jalneTix.App_Data
             }
             finally
             {
-                Connection.con.Close();
+                oSQLConnection.Close();
             }
             return dt;
 
