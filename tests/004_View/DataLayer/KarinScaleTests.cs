@@ -122,5 +122,24 @@ namespace Tests.View.DataLayer
                 Assert.Equal("124", factor.Items[1].ProductCode);
             }
         }
+
+        [Fact]
+        public void FormSubscribingAfterTheScaleStarted_IsToldWhenItConnects()
+        {
+            using (var scale = new KarinScaleOnLoopback(""))
+            {
+                var table = new DataTable();
+                table.Columns.Add("BufferSize", typeof(int));
+                DataRow row = table.Rows.Add(1024);
+
+                var karin = new KarinScale();
+                karin.StartNewScale("01", "127.0.0.1", scale.Port, row);
+                // a form opened while the known scale is still connecting
+                var connected = new ManualResetEvent(false);
+                karin.OnConnectKarinClientDelegate += (ip, port) => connected.Set();
+
+                Assert.True(connected.WaitOne(10000));
+            }
+        }
     }
 }

@@ -67,7 +67,9 @@ namespace jalneTix.App_Data.Tarazoo
 
                 };
                 _SCC.AddScalesControl(_sc);
-                if (isConnect) _sc.TryConnect(OnConnectKarinClientDelegate);
+                // The event is read when the scale connects, so a form that subscribes later is
+                // told too and one that unsubscribed is not.
+                if (isConnect) _sc.TryConnect((ip, port) => OnConnectKarinClientDelegate?.Invoke(ip, port));
             }
             catch (Exception ex)
             {
@@ -253,10 +255,9 @@ namespace jalneTix.App_Data.Tarazoo
                 // first code.
                 var List = PersianAlpha.Select(p => new { character = p, Code = CharNumbers[PersianAlpha.IndexOf(p)] })
                     .ToList();
-                // The buffer is sized to the full name, but only the first 14 characters are
-                // written. A 20-character name yields 20 bytes plus the terminator, and the last 6
-                // stay zero.
-                var Name = new byte[name.Length];
+                // The buffer holds at most 14 characters, the same number written below. A
+                // 20-character name yields 14 bytes plus the terminator.
+                var Name = new byte[Math.Min(name.Length, 14)];
                 int i = 0;
                 // Only the first 14 characters are encoded. A longer name is still sent, and the
                 // problem is only reported after this loop.
