@@ -118,6 +118,7 @@ namespace jalneTix.App_Data.Tarazoo
             ClientControl.Send(Handler, "@S" + scaleName + ",I254,D0,$");
             WaitSemaphor(150000);
             ClientControl.RecivedNewData -= ClientControl_RecivedMemoryOnPart_Connected;
+            ClientControl.RecivedNewData -= ClientControl_RecivedMemoryOnPart;
         }
 
         private void ClientControl_RecivedMemoryOnPart_Connected(byte[] Data, AsynchronousClientControl ClientControl, Socket Handler)
@@ -271,14 +272,19 @@ namespace jalneTix.App_Data.Tarazoo
 
                     SendSp.Release();
                 }
+                else
+                {
+                    ClientControl.Receive(Handler, Convert.ToInt32(ScaleRow["BufferSize"]));
+                    return;
+                }
             }
             catch (Exception ex)
             {
                 try { SendSp.Release(); }
                 catch { }
             }
-            // This runs on every received chunk, including the ignored I254/I252 echoes, so each
-            // echo is answered with another I252.
+            // This runs once the confirmation is handled or handling fails; I254/I252 echoes only
+            // re-arm the receive.
             ClientControl.Send(Handler, "@S" + scaleName + ",I252,D0,$");
         }
 
@@ -323,6 +329,10 @@ namespace jalneTix.App_Data.Tarazoo
                 });
 
                 SendSp.Release();
+            }
+            else
+            {
+                ClientControl.Receive(Handler, Convert.ToInt32(ScaleRow["BufferSize"]));
             }
         }
         // on get factors
@@ -690,8 +700,7 @@ namespace jalneTix.App_Data.Tarazoo
                 }
             }
             catch (Exception ex) { }
-            // Sent even if the chunk was an ignored echo, which matches the pattern in the
-            // clear-memory handler.
+            // Sent even if the chunk was an ignored echo.
             ClientControl.Send(Handler, "@S" + scaleName + ",I252,D0,$");
         }
 
@@ -700,10 +709,12 @@ namespace jalneTix.App_Data.Tarazoo
             ClientControl.RecivedNewData += ClientControl_GetLastFactor;
             ClientControl.Receive(Handler, Convert.ToInt32(ScaleRow["BufferSize"]));
             _dataTemp = data;
+            _data = "";
             ClientControl.Send(Handler, data);
             ReciveSp.WaitOne(15000);
+            ClientControl.RecivedNewData -= ClientControl_GetLastFactor;
 
-            // If the wait times out, this returns whatever _data held from an earlier operation.
+            // If the wait times out, this returns an empty string.
             return _data;
         }
 
