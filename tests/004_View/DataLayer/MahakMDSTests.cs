@@ -60,5 +60,14 @@ namespace Tests.View.DataLayer
                 Assert.Equal("1", part.MemoryNumber);
             }
         }
+
+        [Fact]
+        public void ReconnectWhileRealTimeInvoicesRun_OldSaleListenerEnds()
+        {
+            var control = new SolriVelsControl { scaleIpOrPort = "COM7", IsRealFactor = true };
+            // Reconnect disposes the old control while its sale listener still runs.
+            control.DisposeMahak();
+            typeof(SolriVelsControl).GetMethod("RecivedPacket", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null });
+        }
     }
 }

@@ -638,8 +638,8 @@ namespace jalneTix.App_Data.Tarazoo
         }
         public void RemoveScalesControl(SolriVelsControl sc)
         {
-            // DisposeMahak dereferences the scale object, which is assigned only once TryConnect's
-            // callback runs. A control that never connected throws here and is not removed.
+            // DisposeMahak closes the scale object, which is assigned only once TryConnect's
+            // callback runs. A control that never connected has nothing to close and is removed.
             sc.DisposeMahak();
             ScalesControls.Remove(sc);
         }
@@ -716,31 +716,36 @@ namespace jalneTix.App_Data.Tarazoo
 
         private void RecivedPacket(object obj)
         {
-            // This loop never exits, not even after DisposeMahak. It polls every 300 ms while
-            // real-time invoices are off and every 500 ms when no sale packet is waiting.
+            // This loop exits once DisposeMahak has dropped the scale object. It polls every 300 ms
+            // while real-time invoices are off and every 500 ms when no sale packet is waiting.
             while (true)
             {
+                var mahak = _SolriVel;
+                if (mahak == null)
+                    return;
                 if (!IsRealFactor)
                 {
                     Thread.Sleep(300);
                     continue;
                 }
-                _SolriVel.ActivateScale(true);
-                if (_SolriVel.isReceivedSalePacket)
+                mahak.ActivateScale(true);
+                if (mahak.isReceivedSalePacket)
                 {
                     List<DrabeRix.FactorModel> Factors = new List<DrabeRix.FactorModel>();
                     List<FactorItemsSet> lst = new List<FactorItemsSet>();
 
                     try
                     {
-                        var Sales = _SolriVel.SalesArray;
+                        var Sales = mahak.SalesArray;
 
                         // AppendKalaBusy is set while the shared SalesArray is parsed, and every
                         // path clears it again, including the catch.
-                        _SolriVel.AppendKalaBusy = true;
+                        mahak.AppendKalaBusy = true;
                         {
-                            for (int i = 0; i < _SolriVel.SaleNumber; i++)
+                            for (int i = 0; i < mahak.SaleNumber; i++)
                             {
+                                try
+                                {
                                 // Each sale takes seven fields: type, memory, time, date, invoice
                                 // number, unit price, amount. Sale i occupies indices i*7 to
                                 // i*7+6.
@@ -769,6 +774,12 @@ namespace jalneTix.App_Data.Tarazoo
 
 
                                 lst.Add(new FactorItemsSet { Item = factor, FactorNumber = factorNubmber, Date = date, Time = newTime });
+                                }
+                                catch (Exception)
+                                {
+                                    // A sale whose fields cannot be parsed is skipped so the rest
+                                    // of the packet is still delivered.
+                                }
                             }
 
                             // Items are grouped into invoices by invoice number. Date and time
@@ -785,14 +796,14 @@ namespace jalneTix.App_Data.Tarazoo
                                 ScaleName = scaleName
                             }));
 
-                            _SolriVel.AppendKalaBusy = false;
+                            mahak.AppendKalaBusy = false;
                             if (_OnGetMultiFactor != null)
                                 _OnGetMultiFactor(scaleName, scaleIpOrPort, Factors);
                         }
                     }
                     catch (Exception)
                     {
-                        _SolriVel.AppendKalaBusy = false;
+                        mahak.AppendKalaBusy = false;
                     }
 
                 }
@@ -850,9 +861,12 @@ namespace jalneTix.App_Data.Tarazoo
             IsStoped = true;
             // Both the IP and the serial port are closed before the reference is dropped, so a
             // later TryConnect must create a new scale object.
-            _SolriVel.DeAciveIPport();
-            _SolriVel.DeActiveSerialPort();
-            _SolriVel.isPortOpen = false;
+            if (_SolriVel != null)
+            {
+                _SolriVel.DeAciveIPport();
+                _SolriVel.DeActiveSerialPort();
+                _SolriVel.isPortOpen = false;
+            }
             _SolriVel = null;
         }
         #endregion
