@@ -210,7 +210,8 @@ namespace jalneTix.App_Data.Tarazoo.PCPOS.RadinAP
         public void tryGetRealFactor(Workstation.InvoiceReceivedDelegate radinInvoiceReceived)
         {
             _RadinInvoiceReceived = radinInvoiceReceived;
-            // Each call adds another handler, so calling this twice delivers every invoice twice.
+            // Any earlier handler is removed first, so each invoice is delivered once.
+            RadinScale.InvoiceReceived -= _RadinScale_InvoiceReceived;
             RadinScale.InvoiceReceived += _RadinScale_InvoiceReceived;
 
             StartRealFactor();
