@@ -11,6 +11,7 @@ namespace jalneTix.App_Data.Tarazoo
     {
         SerialPort _serialPort = null;
         Semaphore _Recive_Semaphore = null;
+        string _rxBuffer = "";
         public SadrGroupSimple()
         {
             try
@@ -47,6 +48,7 @@ namespace jalneTix.App_Data.Tarazoo
                 {
                     // The asterisk requests a reading; the reply arrives on the DataReceived
                     // thread.
+                    _rxBuffer = "";
                     _serialPort.Write("*");
                     // Waits at most five seconds; on timeout the list returned is empty.
                     _Recive_Semaphore.WaitOne(5000);
@@ -63,7 +65,14 @@ namespace jalneTix.App_Data.Tarazoo
             try
             {
                 SerialPort sp = sender as SerialPort;
-                string val2 = sp.ReadExisting();
+                string val2 = _rxBuffer + sp.ReadExisting();
+                // A shorter all-digit reply is kept until the rest arrives.
+                if (val2.Length < 16 && System.Text.RegularExpressions.Regex.IsMatch(val2, "^[0-9]*$"))
+                {
+                    _rxBuffer = val2;
+                    return;
+                }
+                _rxBuffer = "";
                 // Only all-digit replies of 16 characters or more are parsed; anything else is
                 // ignored but still releases the waiting call.
                 if (val2.Count() >= 16 && System.Text.RegularExpressions.Regex.IsMatch(val2, "^[0-9]*$"))
