@@ -51,8 +51,8 @@ namespace jalneTix.App_Data.Tarazoo
             if (_isRefereshStarted) return null;
             _isStopRefresh = false;
             _isRefereshStarted = true;
-            _Interval = Interval_Second;
-            Utility.CreateDealyCallBack(RefreshAsync, _Interval);
+            _Interval = Interval_Second * 1000;
+            Utility.CreateDealyCallBack(RefreshAsync, Interval_Second);
             return null;
         }
         public List<PartItem> RefreshPartItemsAsync(int Interval_MiliSecond)
@@ -61,7 +61,7 @@ namespace jalneTix.App_Data.Tarazoo
             _isStopRefresh = false;
             _isRefereshStarted = true;
             _Interval = Interval_MiliSecond;
-            Utility.CreateDealyCallBack(RefreshAsync, Interval_MiliSecond);
+            Utility.CreateDealyCallBack(RefreshAsync, Interval_MiliSecond, "");
             return null;
         }
 
@@ -86,7 +86,7 @@ namespace jalneTix.App_Data.Tarazoo
             finally
             {
                 if (!_isStopRefresh)
-                    Utility.CreateDealyCallBack(RefreshAsync, (int)_Interval);
+                    Utility.CreateDealyCallBack(RefreshAsync, (int)_Interval, "");
             }
         }
         public event NewItemAction NewItemSeted = null;
