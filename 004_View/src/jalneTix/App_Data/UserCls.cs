@@ -183,7 +183,7 @@ namespace jalneTix.App_Data
             DataTable dtuser = new DataTable();
             try
             {
-                SqlCommand cmd = new SqlCommand(@"   select[USER].LNameFName,[USER].Name as NameUr,[User].[PassWord],[User].UserCode,Personnel.CashCode, 
+                SqlCommand cmd = new SqlCommand(@"   select[USER].LNameFName,[USER].Name as NameUr,[User].UserCode,Personnel.CashCode, 
     [User].UserTypeCode, AnbarName as AnbarName,Personnel.PersonnelCode as PersonnelCode,Personel_Anbar_Cash, 
     CashName as Cash, IsActive 
     from[User] 
