@@ -65,16 +65,22 @@ namespace jalneTix.View.Backup
         private void HideLoading()
         {
             // BeginInvoke queues these changes on the UI thread that owns the controls and returns
-            // without waiting.
-            pnlLoading.BeginInvoke(new MethodInvoker(() =>
+            // without waiting. Once the form is closed there is nothing left to update.
+            if (IsDisposed || !IsHandleCreated) return;
+            try
             {
-                pnlLoading.Visible = false;
-            }));
-            picboxLoading.BeginInvoke(new MethodInvoker(() =>
-            {
-                picboxLoading.Image = null;
-                picboxLoading.BackgroundImage = Resources.Loading1;
-            }));
+                pnlLoading.BeginInvoke(new MethodInvoker(() =>
+                {
+                    pnlLoading.Visible = false;
+                }));
+                picboxLoading.BeginInvoke(new MethodInvoker(() =>
+                {
+                    picboxLoading.Image = null;
+                    picboxLoading.BackgroundImage = Resources.Loading1;
+                }));
+            }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
 
         private void FrmRapidBackup_Load(object sender, EventArgs e)
