@@ -23,7 +23,8 @@ namespace jalneTix.View.Backup
             if (Path != string.Empty)
             {
                 Restore();
-                MyMessageBox.Show("بازیابی با موفقیت انجام شد", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+                if (DialogResult == DialogResult.OK)
+                    MyMessageBox.Show("بازیابی با موفقیت انجام شد", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
             }
         }
 
@@ -43,8 +44,25 @@ namespace jalneTix.View.Backup
             string strCon = "Server=" + instanceName + @";Database=" + dbName + @";User Id=YOUR_DB_USER;Password=YOUR_DB_PASSWORD;";
 
             var con = new SqlConnection(strCon);
-            // The steps run in this order: take the database offline, dropping other sessions and
-            // rolling back their work, then drop it, then restore it.
+            var verifyCommand = new SqlCommand("restore verifyonly from disk=@backupPath", con);
+            verifyCommand.Parameters.AddWithValue("@backupPath", txtBackUpPath.Text);
+            try
+            {
+                con.Open();
+                verifyCommand.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MyMessageBox.Show(ex.Message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            finally
+            {
+                con.Close();
+            }
+            // Once the backup file is verified, the steps run in this order: take the database offline,
+            // dropping other sessions and rolling back their work, then drop it, then restore it.
             string strQuery = "ALTER DATABASE [" + Settings.Default.DbName + "] SET OFFLINE WITH ROLLBACK IMMEDIATE";
             Connection.ExecuteMyQueryMaster(strQuery, null, true, "Restore");
             strQuery = "drop database [" + Settings.Default.DbName + "]";
@@ -68,6 +86,7 @@ namespace jalneTix.View.Backup
             catch (Exception ex)
             {
                   MyMessageBox.Show(ex.Message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+                  DialogResult = DialogResult.Cancel;
             }
             finally
             {
