@@ -636,7 +636,8 @@ namespace jalneTix.View.Cheque.PrintCheque
 
                         // The designer opens only when the IsShowDesignReport setting allows it,
                         // so the layout can be checked before rendering.
-                        Report.Design(Settings.Default.IsShowDesignReport);
+                        if (Settings.Default.IsShowDesignReport)
+                            Report.Design();
                         ReportImage.File = "";
                         Report.Render(true);
 
