@@ -299,7 +299,7 @@ namespace View.Factor
 
                 long sumBazaryab = 0;
                 if (Properties.Settings.Default.chUseDarsadBazaryabPart)
-                    sumBazaryab = Convert.ToInt64(LblSumBazaryab.Text);
+                    sumBazaryab = Utility.ConvertCommaToPrice(LblSumBazaryab.Text);
 
                 // The line table is also kept in _DtParts, and the same table is used for the
                 // average buy price update after saving.
