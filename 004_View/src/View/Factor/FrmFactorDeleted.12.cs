@@ -398,6 +398,7 @@ namespace View.Factor
                         catch (Exception ex)
                         {
                             MyMessageBox.Show(ex.Message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
+                            _isCMBChange = true;
                             return;
                         }
                         dt = CustomerCls.ShowInfoByCCodeManual(CCodeMN);
