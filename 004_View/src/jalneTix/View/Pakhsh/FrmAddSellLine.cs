@@ -230,6 +230,7 @@ namespace jalneTix.View.Pakhsh
             // CountNode keeps the node count as loaded; FrmClosing compares against it to notice
             // added or deleted nodes.
             CountNode = _SellNodes.Count;
+            _Code = Math.Max(_Code, _SellNodes.Max(p => p.LineNodeCode));
             MyOrganChart.DataSource = _Root;
             // Level 3 nodes are marked as the last level so the chart offers no child under a
             // field marketer. New level 3 nodes get the same call when added.
@@ -301,7 +302,7 @@ namespace jalneTix.View.Pakhsh
             if (frm._SelectRow != null)
             {
                 DataRow Row = frm._SelectRow;
-                // New nodes get codes from ++_Code, so the first added node gets 2, the next 3.
+                // New nodes get codes from ++_Code, which starts above every code loaded in Load.
                 // Children then link to their parent through this code in ParrentLineNodeCode.
                 var sellnode = new SellNode
                                    {
@@ -328,9 +329,9 @@ namespace jalneTix.View.Pakhsh
         private void MyOrganChart_NodeDelete(object sender, NodeItemEventArge e)
         {
             var selectedItm = e.Node.SelectedItem as SellNode;
-            // A field marketer who already has orders recorded in this line cannot be removed; the
-            // check comes before the confirmation question.
-            if (selectedItm.NodeLevel == 3 && PakhshSellLineCls.IsAnyFactorForPersonnel(selectedItm))
+            // A field marketer who already has orders recorded in this line cannot be removed, nor
+            // can the supervisor above one; the check comes before the confirmation question.
+            if (_SellNodes.Where(p => p == selectedItm || p.ParrentLineNodeCode == selectedItm.LineNodeCode).Any(p => p.NodeLevel == 3 && PakhshSellLineCls.IsAnyFactorForPersonnel(p)))
             {
                 MyMessageBox.Show("به علت ثبت سفارش توسط بازاریاب در این خط فروش امکان حذف وجود ندارد", "هشدار",
                                   MyMessageBox.Icon.Warning);
@@ -344,6 +345,7 @@ namespace jalneTix.View.Pakhsh
             var s = _SellNodes.FirstOrDefault(p => p.LineNodeCode == selectedItm.ParrentLineNodeCode);
             s.ChildSellNodes.Remove(selectedItm);
             _SellNodes.Remove(selectedItm);
+            _SellNodes.RemoveAll(p => p.ParrentLineNodeCode == selectedItm.LineNodeCode);
             MyOrganChart.NodeDeleted(e.Node);
         }
 
