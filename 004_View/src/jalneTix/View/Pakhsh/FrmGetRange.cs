@@ -204,10 +204,13 @@ namespace jalneTix.View.Pakhsh
                     return;
                 // The flag stays false until the end of the method, past the catch, so that any
                 // selection changes made while loading are ignored. The early return on index -1
-                // also reaches the reset at the bottom.
+                // sets the flag back itself.
                 _IsRiseEvent = false;
                 if (CmbCity.SelectedIndex == -1)
+                {
+                    _IsRiseEvent = true;
                     return;
+                }
 
                 FindCity(CmbState.Text + (CmbCity.Text == CmbState.Text ? "" : "-" + CmbCity.Text));
 
@@ -593,13 +596,14 @@ namespace jalneTix.View.Pakhsh
                                             {
                                                 p.Marker.Overlay.Markers.Remove(p.Marker);
 
+                                                var PrevMarker = p.Marker;
                                                 GMarkerGoogle NewMarker = new GMarkerGoogle(p.Marker.Position, _MarkerCustomerIcon);
                                                 p.Marker = NewMarker;
                                                 LocationPoint GetPoint = p as LocationPoint;
                                                 NewMarker.Tag = GetPoint;
                                                 NewMarker.Position = GetPoint.Marker.Position;
                                                 _SelectedRange.MarkerOveraly.Markers.Remove(GetPoint.Marker);
-                                                GetPoint.Marker.Dispose();
+                                                PrevMarker.Dispose();
                                                 GetPoint.Marker = NewMarker;
                                                 SetTooltip(GetPoint, NewMarker);
                                                 _SelectedRange.SelectedCustomers.Remove(GetPoint);
@@ -786,9 +790,14 @@ namespace jalneTix.View.Pakhsh
             #region Set Noraml All
             if (_SelectedRange != null)
             {
-                // This throws when txtDistance cannot be parsed. TextChanged skips only an empty
-                // string, so a value such as "." still reaches this line.
-                var MinDis = AutenticationCls.IsWin10 ? Convert.ToDouble(txtDistance.Text.Trim(), CultureInfo.InvariantCulture) : Convert.ToDouble(txtDistance.Text.Trim());
+                // When txtDistance cannot be parsed, nothing is changed. TextChanged skips only an
+                // empty string, so a value such as "." still reaches this line.
+                double MinDis;
+                if (!(AutenticationCls.IsWin10 ? double.TryParse(txtDistance.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out MinDis) : double.TryParse(txtDistance.Text.Trim(), out MinDis)))
+                {
+                    _isShowCustomer = true;
+                    return;
+                }
                 var CenterPoint = SetMiddle(_SelectedRange.LocationPoints);
                 var Poly = new Polygon(_SelectedRange.ListPointF.ToArray());
                 // Customers outside the polygon that are not already chosen are hidden first. When
@@ -824,13 +833,14 @@ namespace jalneTix.View.Pakhsh
                         {
                             if (p.Marker.Type != _NotCustomer)
                             {
+                                var PrevMarker = p.Marker;
                                 GMarkerGoogle NewMarker = new GMarkerGoogle(p.Marker.Position, _NotCustomer);
                                 p.Marker = NewMarker;
                                 LocationPoint GetPoint = p as LocationPoint;
                                 NewMarker.Tag = GetPoint;
                                 NewMarker.Position = GetPoint.Marker.Position;
-                                _SelectedRange.MarkerOveraly.Markers.Remove(GetPoint.Marker);
-                                GetPoint.Marker.Dispose();
+                                _SelectedRange.MarkerOveraly.Markers.Remove(PrevMarker);
+                                PrevMarker.Dispose();
                                 GetPoint.Marker = NewMarker;
                                 SetTooltip(GetPoint, NewMarker, "انتخاب نشده");
                                 _SelectedRange.MarkerOveraly.Markers.Add(NewMarker);
@@ -865,9 +875,21 @@ namespace jalneTix.View.Pakhsh
                     SetTooltip(p, p.Marker, "انتخاب شده");
                 }
                 else
-
+                {
+                    if (p.Marker.Type != _MarkerCustomerIcon)
+                    {
+                        var PrevMarker = p.Marker;
+                        if (PrevMarker.Overlay != null)
+                            PrevMarker.Overlay.Markers.Remove(PrevMarker);
+                        PrevMarker.Dispose();
+                        p.Marker = new GMarkerGoogle(new PointLatLng(p.LPointLat, p.LPointLng), _MarkerCustomerIcon);
+                        p.Marker.Tag = p;
+                        SetTooltip(p, p.Marker, "انتخاب شده");
+                    }
                     p.Marker.IsVisible = true;
-                Range.MarkerOveraly.Markers.Add(p.Marker);
+                }
+                if (!Range.MarkerOveraly.Markers.Contains(p.Marker))
+                    Range.MarkerOveraly.Markers.Add(p.Marker);
             }
         }
 
