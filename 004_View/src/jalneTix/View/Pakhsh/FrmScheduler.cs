@@ -45,11 +45,10 @@ namespace jalneTix.View.Pakhsh
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
 
-            // F3 saves directly. Unlike the save button, it does not check for a selected week,
-            // clear the cache or reload.
+            // F3 saves in the same way as the save button.
             if (keyData == Keys.F3)
             {
-                SaveAction(Convert.ToInt32(CmbSellLine.SelectedValue));
+                BtnSave_Click(this, EventArgs.Empty);
                 return true;
             }
 
@@ -223,7 +222,7 @@ namespace jalneTix.View.Pakhsh
                         // Rows are matched on the date part only, so times stored in DayDate do
                         // not matter.
                         var RowsOfDay = RowsOfWeek.Where(p => Convert.ToDateTime(p["DayDate"]).Date == Date.Date).ToList();
-                        if (RowsOfDay != null)
+                        if (RowsOfDay.Count > 0)
                         {
                             // Any database row for the week marks the whole week as coming from
                             // the database.
@@ -409,7 +408,7 @@ namespace jalneTix.View.Pakhsh
                         {
                             query += $@" INSERT INTO [dbo].[VisitorScheduler]([RangeCode],[VisitorCode],[TimeType],[DayDate]) VALUES({(TimeType.SelectedRange != null ? TimeType.SelectedRange.RangeRow["RangeCode"].ToString() : "null") }," +
                                 $"{_SelectedVisitorCode},{((int)TimeType.TimeType)},'{VistorDay.DateOfDay.Year}-{VistorDay.DateOfDay.Month}-{VistorDay.DateOfDay.Day}')\n\n\n" +
-                                "Insert Into @IdentTable (Code) Values (IDENT_CURRENT('[dbo].[VisitorScheduler]'))\n\n\n";
+                                "Insert Into @IdentTable (Code) Values (SCOPE_IDENTITY())\n\n\n";
                         }
                     }
                     query += "select * from @IdentTable";
@@ -466,7 +465,7 @@ namespace jalneTix.View.Pakhsh
                                 if (!VS.IsFromDB || !rowCodes.Any(p => p.ToString() == TimeType.RowOfDay["VisitorPointCode"].ToString()))
                                 {
                                     queryVisit += $"INSERT INTO[dbo].[VisitorCustomer]([PointCode],[CustomerCode],[VisitLPointLat],[VisitLPointLng],[IsVisit],[VisitDate],[VisitTime],[Comment],[VisitStatus],[SellLineCode],[VisitorPointCode]) " +
-                                    $"VALUES({point.PointCode},{point.CustomerCode},{point.LPointLat},{point.LPointLng},{0},GETDATE(),CAST(GETDATE() as time),'-',{0},{SellLineCode},{code})\n\n\n";
+                                    $"VALUES({point.PointCode},{point.CustomerCode},{point.LPointLat.ToString(CultureInfo.InvariantCulture)},{point.LPointLng.ToString(CultureInfo.InvariantCulture)},{0},GETDATE(),CAST(GETDATE() as time),'-',{0},{SellLineCode},{code})\n\n\n";
                                 }
                             }
 
@@ -558,7 +557,7 @@ namespace jalneTix.View.Pakhsh
             // The cache is cleared after saving so the week reloads from the database, with the
             // new VisitorPointCode values and with IsFromDB set.
             _VisitorSchedulers.Clear();
-            ShowWeek(_SelectedWeek.WeekStart);
+            _SelectedWeek = ShowWeek(_SelectedWeek.WeekStart);
         }
 
         private void BtnCopyWeek_Click(object sender, EventArgs e)
