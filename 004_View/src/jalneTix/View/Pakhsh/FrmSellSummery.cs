@@ -257,6 +257,8 @@ namespace jalneTix.View.Pakhsh
 
                 frmAddCheckOut.ShowDialog();
             }
+            // Reload the last settlement and the totals for the selected person.
+            CmbMultiEntity_SelectedIndexChanged(CmbMultiEntity, EventArgs.Empty);
         }
 
 
