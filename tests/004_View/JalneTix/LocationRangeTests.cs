@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using GMap.NET;
+using GMap.NET.WindowsForms.Markers;
 using jalneTix.View.Pakhsh;
 using jalneTix.View.Pakhsh.Location;
 using Xunit;
@@ -45,6 +47,20 @@ namespace Tests.View.JalneTix
             var fromMarkers = new Polygon(range.LocationPoints.Select(p => new PointLatLng(p.LPointLat, p.LPointLng)).ToList());
             Assert.False(fromMarkers.PointInPolygon(35.715f, 51.395f));
             Assert.True(fromMarkers.PointInPolygon(35.705f, 51.395f));
+        }
+
+        [Fact]
+        public void RangeArea_AwayFromTheEquator_ShrinksWithTheLatitude()
+        {
+            // A square 0.01 degrees a side at 35.7 N is about 1113 m north-south by 904 m east-west.
+            var points = new List<LocationPoint>();
+            foreach (var c in new[] { new[] { 35.70, 51.38 }, new[] { 35.71, 51.38 }, new[] { 35.71, 51.39 }, new[] { 35.70, 51.39 } })
+                points.Add(new LocationPoint { Marker = new GMarkerGoogle(new PointLatLng(c[0], c[1]), GMarkerGoogleType.green) });
+            using (var frm = new FrmGetLocations())
+            {
+                typeof(FrmGetLocations).GetMethod("ComputeArea", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { points });
+                Assert.InRange(frm.AreaInM2, 1000000, 1010000);
+            }
         }
     }
 }

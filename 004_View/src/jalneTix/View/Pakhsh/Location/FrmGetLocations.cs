@@ -202,8 +202,8 @@ namespace jalneTix.View.Pakhsh.Location
 
                     _MarkersOverlay.Markers.Add(marker);
                 }
-                // The counter continues from the highest existing PointCode.
-                _IDs = _LoactionPoints.Where(p => p != null).Max(p => p.PointCode);
+                // The counter continues after the highest existing PointCode.
+                _IDs = _LoactionPoints.Where(p => p != null).Max(p => p.PointCode) + 1;
                 if (_CurrentState == FormLocationState.PolyGon)
                     CreatePolyGon();
                 else if (CurrentState == FormLocationState.Route)
@@ -442,8 +442,11 @@ namespace jalneTix.View.Pakhsh.Location
                     return;
                 this._ClickedMarker.Position = new PointLatLng(lat, lng);
                 var point = _LoactionPoints.FirstOrDefault(p => p != null && p.PointCode == (int)_ClickedMarker.Tag);
-                point.LPointLat = _ClickedMarker.Position.Lat;
-                point.LPointLng = _ClickedMarker.Position.Lng;
+                if (point != null)
+                {
+                    point.LPointLat = _ClickedMarker.Position.Lat;
+                    point.LPointLng = _ClickedMarker.Position.Lng;
+                }
                 if (CurrentState == FormLocationState.PolyGon)
                 {
                     RemovePolygon();
@@ -845,7 +848,7 @@ namespace jalneTix.View.Pakhsh.Location
             else if (CurrentState == FormLocationState.SelectPoint)
             {
                 // Single-point mode only requires that at least one location exists.
-                if (_LoactionPoints.Count == 0)
+                if (_LoactionPoints.Where(p => p != null).Count() == 0)
                 {
                     global::View.MyMessageBox.Show("مکانی انتخاب نشده است", "هشدار", global::View.MyMessageBox.Icon.Warning, global::View.MyMessageBox.MessageType.OK, false, false);
                     return;
@@ -864,14 +867,14 @@ namespace jalneTix.View.Pakhsh.Location
             double lat = MainMap.FromLocalToLatLng(0, 0).Lat;
             double lng = MainMap.FromLocalToLatLng(0, 0).Lng;
             _TopLeft = new PointLatLng(lat, lng);
-            lat = MainMap.FromLocalToLatLng(0, MainMap.Width).Lat;
-            lng = MainMap.FromLocalToLatLng(0, MainMap.Width).Lng;
+            lat = MainMap.FromLocalToLatLng(MainMap.Width, 0).Lat;
+            lng = MainMap.FromLocalToLatLng(MainMap.Width, 0).Lng;
             _TopRight = new PointLatLng(lat, lng);
-            lat = MainMap.FromLocalToLatLng(MainMap.Height, 0).Lat;
-            lng = MainMap.FromLocalToLatLng(MainMap.Height, 0).Lng;
+            lat = MainMap.FromLocalToLatLng(0, MainMap.Height).Lat;
+            lng = MainMap.FromLocalToLatLng(0, MainMap.Height).Lng;
             _BottomLeft = new PointLatLng(lat, lng);
-            lat = MainMap.FromLocalToLatLng(MainMap.Height, MainMap.Width).Lat;
-            lng = MainMap.FromLocalToLatLng(MainMap.Height, MainMap.Width).Lng;
+            lat = MainMap.FromLocalToLatLng(MainMap.Width, MainMap.Height).Lat;
+            lng = MainMap.FromLocalToLatLng(MainMap.Width, MainMap.Height).Lng;
             _BottomRight = new PointLatLng(lat, lng);
         }
 
@@ -956,8 +959,9 @@ namespace jalneTix.View.Pakhsh.Location
         /// <summary>
         /// Estimates the enclosed area from the marker positions and stores it in AreaInM2 and
         /// AreaInKM2. Degrees are turned into metres by scaling both axes by 6378137 * PI / 180,
-        /// which is about 111319.49 m per degree, and the shoelace formula is then applied. For
-        /// example, a square 0.01 degrees on each side becomes about 1113.19 m by 1113.19 m, which
+        /// which is about 111319.49 m per degree, with longitude also scaled by the cosine of the
+        /// latitude, and the shoelace formula is then applied. For example, at the equator a
+        /// square 0.01 degrees on each side becomes about 1113.19 m by 1113.19 m, which
         /// gives about 1239203 m2, or 1.239 km2.
         /// </summary>
         private void ComputeArea(List<LocationPoint> _LoactionPoint)
@@ -967,7 +971,7 @@ namespace jalneTix.View.Pakhsh.Location
             foreach (var point in list)
             {
                 PointLatLng newPoint = new PointLatLng(
-                    point.Marker.Position.Lng * (6378137.0 * Math.PI / 180),
+                    point.Marker.Position.Lng * (6378137.0 * Math.PI / 180) * Math.Cos(point.Marker.Position.Lat * Math.PI / 180),
                     point.Marker.Position.Lat * (6378137.0 * Math.PI / 180));
                 points.Add(newPoint);
             }
