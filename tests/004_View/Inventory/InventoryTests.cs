@@ -46,6 +46,17 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void ScaleInvoiceRange_ForAScalePastInvoice100000_OpensWithTheLastInvoiceAsItsEnd()
+        {
+            using (var frm = new jalneTix.View.Part.BaseTarazoo.FrmGetFactorRange("150000", "150000", jalneTix.App_Data.Tarazoo.WifiScaleType.Mahak))
+            {
+                Call(frm, "BtnGet_Click", null, EventArgs.Empty);
+                Assert.Equal(1, frm.From);
+                Assert.Equal(150000, frm.Until);
+            }
+        }
+
+        [Fact]
         public void PriceChangeBatch_OpensOnlyWhileNoOtherBatchOfTheListIsOpen()
         {
             var dt = new DataTable();

@@ -28,14 +28,12 @@ namespace jalneTix.View.Part.BaseTarazoo
         public FrmGetFactorRange(string pLastNumber, string pLastMemo, jalneTix.App_Data.Tarazoo.WifiScaleType Type = jalneTix.App_Data.Tarazoo.WifiScaleType.Karin)
         {
             this.InitializeComponent();
-            // A non-numeric string throws; a null string gives 0, which then fails on the next
-            // assignment.
-            this._LastNumber = Convert.ToInt32(pLastNumber);
+            // A non-numeric string throws; a null or empty string gives 0.
+            this._LastNumber = string.IsNullOrEmpty(pLastNumber) ? 0 : Convert.ToInt32(pLastNumber);
             this._LastMemo = Convert.ToInt32(pLastMemo);
-            // Value is set while Maximum is still 100000, so a last number outside 1..100000
-            // throws here.
-            this.NUD_Until.Value = this._LastNumber;
-            this.NUD_Until.Maximum = this.NUD_Until.Value;
+            // Maximum follows the last number, but never drops below Minimum.
+            this.NUD_Until.Maximum = Math.Max(this.NUD_Until.Minimum, this._LastNumber);
+            this.NUD_Until.Value = this.NUD_Until.Maximum;
             this._Type = Type;
         }
 
