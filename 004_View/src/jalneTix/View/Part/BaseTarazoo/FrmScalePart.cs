@@ -231,6 +231,7 @@ namespace jalneTix.View.Part.BaseTarazoo
             control.TextChanged -= Control_TextChanged;
             control.KeyDown -= Control_KeyDown;
             control.LostFocus -= Control_LostFocus;
+            control.TextChanged -= MemoryNumber_TextChanged;
         }
         protected virtual void SelectPartAll(string text, bool isCode)
         {
@@ -251,7 +252,7 @@ namespace jalneTix.View.Part.BaseTarazoo
                     dgvPart.CurrentRow.Cells["PCodeManual"].Selected = true;
                 }
             }
-            else if (e.KeyData == Keys.Enter)
+            else if (e.KeyData == Keys.Enter && dgvPart.CurrentRow != null)
             {
                 // Enter elsewhere only adds a row when the current row already has a code.
                 // Otherwise focus jumps back to the code cell.
@@ -265,7 +266,7 @@ namespace jalneTix.View.Part.BaseTarazoo
 
 
             }
-            else if (e.KeyData == (Keys.Control | Keys.N))
+            else if (e.KeyData == (Keys.Control | Keys.N) && dgvPart.CurrentRow != null)
             {
                 if (dgvPart.CurrentRow.Cells["PCodeManual"].Value == null)
                     dgvPart.CurrentRow.Cells["PCodeManual"].Selected = true;
@@ -312,7 +313,7 @@ namespace jalneTix.View.Part.BaseTarazoo
         {
             DataGridViewRow currentRow = null;
             if (!isCurrentRow)
-                currentRow = dgvPart.Rows.OfType<DataGridViewRow>().Where(p => p.Cells["MemoryNumber"].Value != null).LastOrDefault();
+                currentRow = dgvPart.Rows.OfType<DataGridViewRow>().Where(p => p.Cells["MemoryNumber"].Value != null && p.Cells["MemoryNumber"].Value.ToString() != "").LastOrDefault();
             else
                 currentRow = dgvPart.CurrentRow;
             // The next slot is one past the last numbered row, or one past the current row when
