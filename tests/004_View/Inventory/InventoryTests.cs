@@ -189,6 +189,30 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void ScalePartPicker_ARowTickedAgainAfterASearch_IsReturnedOnce()
+        {
+            using (var frm = new jalneTix.View.Part.BaseTarazoo.UCSelectPart(null, "", true))
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "UCSelectPart_Load"));
+                frm.Show();
+                var dt = new DataTable();
+                foreach (var column in new[] { "PCode", "PCodeManual", "PartName", "PUnitName", "SellPrice" })
+                    dt.Columns.Add(column);
+                dt.Rows.Add("7", "7", "نان", "عدد", "1000");
+                Set(frm, "dt", dt);
+                Get<DataGridView>(frm, "dgvPart").DataSource = dt;
+
+                Call(frm, "SelectAll");
+                // The search lists the row again without its tick.
+                Get<TextBox>(frm, "txtSearch").Text = "نان";
+                Call(frm, "SelectAll");
+                Assert.Single(frm._SelectRows);
+                frm.Hide();
+            }
+        }
+
+        [Fact]
         public void OpeningStock_OfAPartHeldOnlyInWarehouseTwo_StillOpens()
         {
             var dt = new DataTable();

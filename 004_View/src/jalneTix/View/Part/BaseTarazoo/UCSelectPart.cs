@@ -117,9 +117,10 @@ namespace jalneTix.View.Part.BaseTarazoo
                 {
                     var PCode = Convert.ToInt64(row.Cells["PCode"].Value);
                     var item = dt.Rows.OfType<DataRow>().FirstOrDefault(p => p["PCode"].ToString() == PCode.ToString());
-                    // No duplicate check here. The "✓" cell is the only guard, so a row already in
-                    // _SelectRows but shown unmarked is added again.
-                    _SelectRows.Add(item);
+                    // A row already in _SelectRows but shown unmarked is marked again without
+                    // being added twice.
+                    if (!_SelectRows.Contains(item))
+                        _SelectRows.Add(item);
                     row.Cells["Select"].Value = "✓";
                 }
             }
@@ -140,7 +141,8 @@ namespace jalneTix.View.Part.BaseTarazoo
                 {
                     var PCode = Convert.ToInt64(dgvPart.CurrentRow.Cells["PCode"].Value);
                     var item = dt.Rows.OfType<DataRow>().FirstOrDefault(p => p["PCode"].ToString() == PCode.ToString());
-                    _SelectRows.Add(item);
+                    if (!_SelectRows.Contains(item))
+                        _SelectRows.Add(item);
                     dgvPart.CurrentRow.Cells["Select"].Value = "✓";
                 }
             }
@@ -186,8 +188,8 @@ namespace jalneTix.View.Part.BaseTarazoo
             {
                 // Filters the full table dt. With isPCode false, only txtSearch counts, matched as
                 // a substring of name or manual code. With isPCode true, only an exact match of
-                // txtSearchPCode on PCodeManual counts. CopyToDataTable throws when no row
-                // matches, so a search with no hits raises an exception here.
+                // txtSearchPCode on PCodeManual counts. With no matching row, the Controller
+                // overload of CopyToDataTable returns an empty clone of dt.
                 DataTable filtered = dt.Rows.OfType<DataRow>().Where(p => (isPCode || p["PartName"].ToString().Contains(textSearch) || p["PCodeManual"].ToString().Contains(textSearch)) && (!isPCode || p["PCodeManual"].ToString() == textCode)).CopyToDataTable(dt);
                 dgvPart.AutoGenerateColumns = false;
                 dgvPart.DataSource = filtered;
