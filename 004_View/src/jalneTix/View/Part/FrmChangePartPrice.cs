@@ -42,13 +42,13 @@ namespace jalneTix.View.Part
 
 
         /// <summary>
-        /// The permission check runs before InitializeComponent. _PCode and _PName are stored for
+        /// The permission check runs after InitializeComponent. _PCode and _PName are stored for
         /// load, which uses them for the price query and the header.
         /// </summary>
         public FrmChangePartPrice(string PCode, string PName)
         {
-            Utility.CheckPermission(Enums.PermissionType.F11InShowPartChangePriceUpdate, null, btnUp_Save, null, this);
             InitializeComponent();
+            Utility.CheckPermission(Enums.PermissionType.F11InShowPartChangePriceUpdate, null, btnUp_Save, null, this);
 
             this._PCode = PCode;
             this._PName = PName;
@@ -148,7 +148,7 @@ namespace jalneTix.View.Part
             // Every field below reads row 0, so the query is expected to return a row for this
             // code. A DBNull price is shown as "0".
             dtprice = PartCls.ShowPricesInForm(_PCode);
-            txtLastBuyPrice.Text = !(dtprice.Rows[0]["lastbuyprice"].ToString() != "0" && dtprice.Rows[0]["lastbuyprice"] == DBNull.Value) ? Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["avgbuyprice"].ToString())) :
+            txtLastBuyPrice.Text = (dtprice.Rows[0]["lastbuyprice"].ToString() != "0" && dtprice.Rows[0]["lastbuyprice"] == DBNull.Value) ? Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["avgbuyprice"].ToString())) :
                 Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["lastbuyprice"].ToString()));
             txtLastSellPrice.Text = dtprice.Rows[0]["lastsellprice"] != DBNull.Value ? Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["lastsellprice"].ToString())) : "0";
             txtPrice1.Text = dtprice.Rows[0]["price1"] != DBNull.Value ? Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["price1"].ToString())) : "0";
@@ -206,7 +206,7 @@ namespace jalneTix.View.Part
             // dtprice is null until load has fetched the row. This guard covers any event fired
             // before then.
             if (dtprice != null)
-                if (txtLastBuyPrice.Text != (dtprice.Rows[0]["lastbuyprice"] != DBNull.Value ? Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["avgbuyprice"].ToString())) :
+                if (txtLastBuyPrice.Text != (dtprice.Rows[0]["lastbuyprice"] == DBNull.Value ? Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["avgbuyprice"].ToString())) :
                 Controller.Utility.ConvertToPrice(Convert.ToInt64(dtprice.Rows[0]["lastbuyprice"].ToString()))))
                 {
                     ischanged = true;
@@ -297,6 +297,8 @@ namespace jalneTix.View.Part
                         Utility.CreateDealyCallBack(obj =>
                         {
                             f.ShowDialog();
+                            if (this.IsHandleCreated)
+                                this.BeginInvoke(new Action(() => this.Enabled = true));
                         });
 
                         // Gives the delayed callback a short head start before the part row is
