@@ -496,7 +496,7 @@ namespace jalneTix.View.Part
 
         private void gridPart_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (row > -1)
+            if (row > -1 && row < gridPart.Rows.Count && e.RowIndex > -1)
             {
                 // PCode is the hidden key column. The -1 and empty-string arguments are passed to
                 // the ledger form unchanged.
@@ -510,6 +510,10 @@ namespace jalneTix.View.Part
             if (gridPart.CurrentRow != null)
             {
                 row = gridPart.CurrentRow.Index;
+            }
+            else
+            {
+                row = -1;
             }
         }
 
