@@ -231,6 +231,29 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void BoothPartReport_AHeaderDoubleClickAfterAReloadWithNoRows_OpensNothing()
+        {
+            using (var frm = new jalneTix.View.Part.FrmReportGroupPart_Ghorfeh())
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmReportGroupPart_Load"));
+                frm.Show();
+                var grid = Get<DataGridView>(frm, "gridPart");
+                var dt = new DataTable();
+                foreach (var column in new[] { "PCode", "FMTypeCode", "Radif", "PCodeManual", "PartName", "CountKharid", "SumPriceKharid", "CountForosh", "SumPriceForosh", "CountBarForosh", "SumBarForosh" })
+                    dt.Columns.Add(column);
+                dt.Rows.Add("7", "1", "1", "7", "نان", "1", "1000", "1", "1200", "0", "0");
+                dt.Rows.Add("8", "1", "2", "8", "شیر", "1", "2000", "1", "2400", "0", "0");
+                grid.DataSource = dt;
+                grid.CurrentCell = grid.Rows[1].Cells["PCodeManual"];
+
+                grid.DataSource = dt.Clone();
+                Call(frm, "gridPart_CellMouseDoubleClick", grid, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                frm.Hide();
+            }
+        }
+
+        [Fact]
         public void StockVoucher_ACountOfTwoAndAHalf_IsPricedAsSuch()
         {
             using (var frm = new global::View.Anbar.FrmResidAnbar())

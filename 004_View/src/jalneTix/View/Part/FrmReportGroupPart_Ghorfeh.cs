@@ -240,7 +240,7 @@ namespace jalneTix.View.Part
             });
 
             // CopyToDataTable needs at least one row.
-            DataTable newDt = rowList.CopyToDataTable();
+            DataTable newDt = rowList.Count > 0 ? rowList.CopyToDataTable() : dt.Clone();
             ResetReport();
             var report = new StiReport();
 
@@ -308,7 +308,7 @@ namespace jalneTix.View.Part
         {
             // row is set by SelectionChanged and stays -1 until a row is selected. The ledger
             // opens for that row, not the clicked cell.
-            if (row > -1)
+            if (row > -1 && row < gridPart.Rows.Count && e.RowIndex > -1)
             {
                 long PCode = Convert.ToInt64(gridPart.Rows[row].Cells["PCode"].Value);
                 FrmKardexPart frmKard = new FrmKardexPart(PCode, -1, -1, "", "");
@@ -321,6 +321,10 @@ namespace jalneTix.View.Part
             if (gridPart.CurrentRow != null)
             {
                 row = gridPart.CurrentRow.Index;
+            }
+            else
+            {
+                row = -1;
             }
         }
 
