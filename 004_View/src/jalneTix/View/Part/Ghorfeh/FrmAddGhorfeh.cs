@@ -521,6 +521,9 @@ namespace jalneTix.View.Part.Ghorfeh
                             MyMessageBox.Show("این کالا قبلا ثبت شده است"); return;
                         }
 
+                        var oldPart = dgvPart.CurrentRow.Tag as PartPriceModel;
+                        if (oldPart != null && _PartPriceModel.Remove(oldPart) && oldPart.EntityState != Enums.EntityState.Added)
+                            _PartPriceModelDeleted.Add(oldPart);
                         dgvPart.CurrentRow.Cells["PCodeManual"].Value = ucs._SelectRow["PCodeManual"];
                         dgvPart.CurrentRow.Cells["PCode"].Value = ucs._SelectRow["PCode"];
                         dgvPart.CurrentRow.Cells["pName"].Value = ucs._SelectRow["PartName"];
