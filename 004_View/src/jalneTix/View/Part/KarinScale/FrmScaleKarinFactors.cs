@@ -190,6 +190,8 @@ namespace jalneTix.View.Part.KarinScale
                     {
                         IsConnected();
                     }
+                    else
+                        _KarinScale.OnConnectKarinClientDelegate += Ks_OnConnectKarinClientDelegate;
                     try
                     {
                         Fsp.BeginInvoke(new MethodInvoker(() =>
@@ -277,9 +279,11 @@ namespace jalneTix.View.Part.KarinScale
                 // Each read walks one slot below the current StartMemo; the handler clears
                 // _IsSecondTry as soon as an invoice from another date comes back, which ends this
                 // loop.
-                while (_IsSecondTry)
+                while (_IsSecondTry && DFactor != null && DFactor.StartMemo > 1)
                 {
+                    int PrevStart = DFactor.StartMemo;
                     GetFactor((DFactor.StartMemo - 1).ToString());
+                    if (DFactor.StartMemo == PrevStart) break;
                 }
             }
             else
@@ -368,6 +372,7 @@ namespace jalneTix.View.Part.KarinScale
             }
 
             var DayItem = _SelectedScaleManage.ScaleFactorDates.FirstOrDefault(p => p.DateFactors.Date == _SelectedDate.Date);
+            if (DayItem == null) return;
             // Only today's range can still grow, so an already known past date is not read again.
             if (!NewDate && DayItem.DateFactors.Date == _TodayOnScale.Date)
                 GetTodayLastFactor();
@@ -548,7 +553,7 @@ namespace jalneTix.View.Part.KarinScale
                     }
                     else if (ScaleDate(factor.Date).Date != _SelectedDate.Date)
                     {
-                        // The scale's latest invoice is from another day than the one selected, so
+                        // When the scale's latest invoice is from a day before the one selected,
                         // every day between them gets an entry with StartMemo one above EndMemo,
                         // an empty range; IsAnyFactor stays false for these.
                         DateTime TempDate = _SelectedDate.Date;
@@ -556,7 +561,7 @@ namespace jalneTix.View.Part.KarinScale
 
                         // Example: selected day 3 days after the last invoice's day adds 3 empty
                         // entries, stepping back one day at a time from the selected date.
-                        int MostFile = Math.Abs((int)(RealDate.Date - _SelectedDate.Date).TotalDays);
+                        int MostFile = RealDate.Date < _SelectedDate.Date ? (int)(_SelectedDate.Date - RealDate.Date).TotalDays : 0;
                         while (MostFile != 0)
                         {
                             ScaleManage.ScaleFactorDates.Add(new ScaleFactorDate()
@@ -762,7 +767,7 @@ namespace jalneTix.View.Part.KarinScale
                 var DFactor = _SelectedScaleManage.ScaleFactorDates.FirstOrDefault(p => p.DateFactors.Date == _SelectedDate.Date);
                 // With no entry for the selected date, the scan walks backwards from the earliest
                 // known date, one day per pass.
-                if (DFactor == null)
+                if (DFactor == null && _SelectedScaleManage.ScaleFactorDates.Count > 0)
                 {
                     var OrderedFactorDates = _SelectedScaleManage.ScaleFactorDates.OrderBy(p => p.DateFactors);
                     var NearestFactorDate = OrderedFactorDates.FirstOrDefault();
@@ -773,10 +778,12 @@ namespace jalneTix.View.Part.KarinScale
                         GetFactorForNewDate(MemoTodayOnScale);
                         _IsSecondTry = true;
                         var DF = _SelectedScaleManage.ScaleFactorDates.FirstOrDefault(p => p.DateFactors.Date == _SelectedDate.Date);
-                        while (_IsSecondTry && DF.IsAnyFactor)
+                        while (_IsSecondTry && DF != null && DF.IsAnyFactor && DF.StartMemo > 1)
                         {
+                            int PrevStart = DF.StartMemo;
                             MemoTodayOnScale = (DF.StartMemo - 1).ToString();
                             GetFactorForNewDate(MemoTodayOnScale);
+                            if (DF.StartMemo == PrevStart) break;
                         }
                     }
                     else
@@ -794,11 +801,14 @@ namespace jalneTix.View.Part.KarinScale
                             GetFactorForNewDate(MemoTodayOnScale);
                             _IsSecondTry = true;
                             DF = _SelectedScaleManage.ScaleFactorDates.FirstOrDefault(p => p.DateFactors.Date == _SelectedDate.Date);
-                            while (_IsSecondTry && DF.IsAnyFactor)
+                            while (_IsSecondTry && DF != null && DF.IsAnyFactor && DF.StartMemo > 1)
                             {
+                                int PrevStart = DF.StartMemo;
                                 MemoTodayOnScale = (DF.StartMemo - 1).ToString();
                                 GetFactorForNewDate(MemoTodayOnScale);
+                                if (DF.StartMemo == PrevStart) break;
                             }
+                            if (DF == null) break;
                             MostFile--;
                         }
                     }
