@@ -24,6 +24,7 @@ namespace jalneTix.View.Part.KarinScale
         {}
         protected jalneTix.App_Data.Tarazoo.KarinScale _KarinScale = null;
         private String _CurrentIp = "";
+        private bool _userStopped = false;
         /// <summary>
         /// Subscribes to the shared scale object's progress and error events; the cast assumes the
         /// active scale object is a KarinScale.
@@ -101,10 +102,9 @@ namespace jalneTix.View.Part.KarinScale
                         {
                             uc.SetStart();
                             _KarinScale.SendProductListToScale(uc.ScaleRow["ScaleNumber"].ToString(), uc.ScaleRow["IP"].ToString(), ListParts);
-                            // The progress handler sets the stop flag when value equals total, so
-                            // a completed send can also end the loop here before later scales are
-                            // marked.
-                            if (_isStoped)
+                            // Only a stop confirmed by the user ends the loop here; a completed
+                            // send moves on to the next scale.
+                            if (_userStopped)
                             {
                                 uc.SetResult(false);
                                 break;
@@ -223,6 +223,7 @@ namespace jalneTix.View.Part.KarinScale
             if (global::View.MyMessageBox.Show("آیا " + lblHeader.Text + " متوقف شود ؟", "", global::View.MyMessageBox.Icon.Question, global::View.MyMessageBox.MessageType.YesNo) == global::View.MyMessageBox.Result.Yes)
             {
                 _KarinScale.StopParts();
+                _userStopped = true;
                 _isStoped = true;
                 return true;
             }
