@@ -140,8 +140,11 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
                 this.Enabled = false;
 
                 FrmShowProgressSimple Fsp = new FrmShowProgressSimple("تلاش برای اتصال");
-                Utility.CreateDealyCallBack(p =>
+                // The work starts once the dialog is shown, so its handle exists for the close.
+                Fsp.Shown += (s, a) => Utility.CreateDealyCallBack(p =>
                 {
+                    try
+                    {
                     if (TarazooStatic.Tarazoo == null)
                         TarazooStatic.GetByType(TarazooStatic.CurrentType);
 
@@ -149,7 +152,7 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
 
                     // The first connection for this IP registers the connect callback, and that
                     // callback starts polling. If the scale is already connected, polling starts
-                    // at once. If it is known but not connected, nothing starts here.
+                    // at once. If it is known but not connected, polling starts when it reconnects.
                     if (!_KarinScale.IsAny(_ScaleSystem.Rows[0]["IP"].ToString()))//اگر هیچ وقتی به این ترازو متصل نشده بودیم باید برای اولین بار متصل شویم
                     {
                         _KarinScale.OnConnectKarinClientDelegate += Ks_OnConnectKarinClientDelegate;
@@ -162,8 +165,15 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
                         IsConnected();
                         Utility.CreateDealyCallBack(CheckFactorCallBack);
                     }
+                    else
+                    {
+                        _KarinScale.OnConnectKarinClientDelegate += Ks_OnConnectKarinClientDelegate;
+                    }
 
 
+                    }
+                    finally
+                    {
                     try
                     {
                         // Closing the progress dialog is marshalled to the dialog's own thread. An
@@ -176,6 +186,7 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
                         }));
                     }
                     catch { }
+                    }
                 });
 
                 Fsp.ShowDialog();
@@ -256,10 +267,16 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
                 {
                     _KarinScale.OnGetFactorFromScale += _KarinScale_OnGetLastFactor;
                     _KarinScale.TogleTemperoryStop();
-                    _KarinScale.GetFactor(_ScaleSystem.Rows[0]["ScaleNumber"].ToString(), _LastMemo.ToString());
-                    Thread.Sleep(1000);
-                    _KarinScale.TogleTemperoryStop();
-                    _KarinScale.OnGetFactorFromScale -= _KarinScale_OnGetLastFactor;
+                    try
+                    {
+                        _KarinScale.GetFactor(_ScaleSystem.Rows[0]["ScaleNumber"].ToString(), _LastMemo.ToString());
+                        Thread.Sleep(1000);
+                    }
+                    finally
+                    {
+                        _KarinScale.TogleTemperoryStop();
+                        _KarinScale.OnGetFactorFromScale -= _KarinScale_OnGetLastFactor;
+                    }
 
                     if (_CheckFactorTimer.Enabled == false)
                         _CheckFactorTimer.Start();
@@ -449,6 +466,7 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
 
             if (Application.OpenForms.OfType<FrmSellFactor>().Count() == 0)
             {
+                _IsStop = false;
                 if (_CheckFactorTimer.Enabled == false)
                 {
                     _IsStop = false;
@@ -466,6 +484,8 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
         {
             _IsStop = true;
             _CheckFactorTimer.Stop();
+            if (_KarinScale != null)
+                _KarinScale.OnConnectKarinClientDelegate -= Ks_OnConnectKarinClientDelegate;
         }
 
         private void dgvFactors_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
