@@ -324,6 +324,7 @@ namespace jalneTix.View.Part.RadinScale
                         );
                 }
                 MyMessageBox.Show("لسیت ارسالی خالی است", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                this.Enabled = true;
                 return;
             }
 
@@ -685,7 +686,7 @@ namespace jalneTix.View.Part.RadinScale
         void ShowPrint(List<netPLU> ProductList)
         {
             var pnResults = ProductList.Select(p => new am<string, int, string, string>(
-                dtParts.Rows.OfType<DataRow>().FirstOrDefault(k => k["PCode"].ToString() == p.prod_id.ToString())["PCodeManual"].ToString(),
+                dtParts.Rows.OfType<DataRow>().Where(k => k["PCode"].ToString() == p.prod_id.ToString()).Select(k => k["PCodeManual"].ToString()).FirstOrDefault() ?? "",
                 p.memory,
                 p.name,
                 Utility.ConvertToPrice(p.price))).ToList();
