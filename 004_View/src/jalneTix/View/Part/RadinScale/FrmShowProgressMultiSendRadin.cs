@@ -107,6 +107,7 @@ namespace jalneTix.View.Part.RadinScale
                                                     else
                                                         UCScale.SetResult(false);
                                                 }
+                                                _isStoped = true;
                                             }
                                             catch (Exception ex)
                                             {
@@ -187,6 +188,7 @@ namespace jalneTix.View.Part.RadinScale
             if (Result != CommandResult.Success)
             {
                 _RadinScale.StopParts();
+                _isStoped = true;
                 return;
             }
             if (progressBar.InvokeRequired)
@@ -201,9 +203,8 @@ namespace jalneTix.View.Part.RadinScale
             progressBar.Maximum = total;
             progressBar.Value = value;
             lblStatus.Text = value + " of " + total;
-            // Reaching total marks the operation finished, so closing no longer asks for
-            // confirmation; a scale counted as finished this way also ends the loop in ShowScales.
-            _isStoped = (value == total);
+            // The operation is marked finished in ShowScales once every scale has been handled,
+            // so closing no longer asks for confirmation.
             txtMessage.Text = txtMessage.Text + text + "\r\n";
             // Keeps the caret at the end so the newest message stays in view.
             txtMessage.Select(txtMessage.Text.Length, 0);
