@@ -119,13 +119,16 @@ namespace jalneTix.View.Part.SolriVel
                 // blocks. The form stays disabled until the callback closes the dialog.
                 Controller.Utility.CreateDealyCallBack(new Action<object>((p) =>
                 {
+                    try
+                    {
                     if (TarazooStatic.Tarazoo == null)
                         TarazooStatic.GetByType(TarazooStatic.CurrentType);
                     _SolriVel = TarazooStatic.Tarazoo as App_Data.Tarazoo.MahakMDS;
                     // For a scale not yet known by IP, both handlers are attached and a new scale
                     // is started; real-time factors then start from the connected event. For a
                     // scale that is already connected, the factor handler is attached and
-                    // real-time factors start directly.
+                    // real-time factors start directly. A known scale that is not connected is
+                    // reconnected with both handlers attached.
                     if (!_SolriVel.IsAny(_ScaleRow["IP"].ToString()))
                     {
                         _SolriVel.OnGetMultiFactor += _SolriVel_OnGetMultiFactor;
@@ -139,6 +142,19 @@ namespace jalneTix.View.Part.SolriVel
                         _SolriVel.OnGetMultiFactor += _SolriVel_OnGetMultiFactor;
                         _SolriVel.StartRealFactor(_SelectedScale["IP"].ToString());
                     }
+                    else
+                    {
+                        _SolriVel.OnGetMultiFactor += _SolriVel_OnGetMultiFactor;
+                        _SolriVel.OnMahakConnected += _SolriVel_OnMahakConnected;
+                        _SolriVel.Reconnect(_ScaleRow["IP"].ToString());
+                    }
+                    }
+                    catch (Exception s)
+                    {
+                        MyMessageBox.Show("خطا در هنگام اتصال به ترازو\n" + s.Message + "\n FrmScalePart_Load\nFrmScalePart");
+                    }
+                    finally
+                    {
                     try
                     {
                         // Closing the dialog is marshalled to its UI thread with BeginInvoke. The
@@ -150,6 +166,7 @@ namespace jalneTix.View.Part.SolriVel
                         }));
                     }
                     catch { }
+                    }
                 }));
                 Fsp.ShowDialog();
             }
@@ -317,8 +334,8 @@ namespace jalneTix.View.Part.SolriVel
             {
                 _DateFactor = new ScaleFactorDate
                 {
-                    DateFactors = _TodayOnScale.Date,
-                    DateStr = Controller.Utility.ConvertToPersianDate(_TodayOnScale, false),
+                    DateFactors = _SelectedDate.Date,
+                    DateStr = Controller.Utility.ConvertToPersianDate(_SelectedDate, false),
                     IsAnyFactor = false
                 };
                 _SelectedScaleManage.ScaleFactorDates.Add(_DateFactor);
@@ -630,12 +647,13 @@ namespace jalneTix.View.Part.SolriVel
             // current day are rejected.
             if (txtDate.Text.Length == 10)
             {
-                _SelectedDate = Controller.Utility.ConvertPersianToDateTime(txtDate.Text);
-                if (_SelectedDate.Date > _TodayOnScale.Date)
+                var _EnteredDate = Controller.Utility.ConvertPersianToDateTime(txtDate.Text);
+                if (_EnteredDate.Date > _TodayOnScale.Date)
                 {
                     MyMessageBox.Show("تاریخ انتخابی صحیح نمی باشد.", "هشدار", MyMessageBox.Icon.Warning);
                     return;
                 }
+                _SelectedDate = _EnteredDate;
                 var _DateFactor = _SelectedScaleManage.ScaleFactorDates.FirstOrDefault(p => p.DateFactors.Date == _SelectedDate.Date);
                 if (_DateFactor == null)
                 {
@@ -657,7 +675,7 @@ namespace jalneTix.View.Part.SolriVel
                 var Str = txtSearch.Text.Trim();
                 // Search matches on status text or factor number. An empty box restores the full
                 // list.
-                var Results = _FactorModels.Where(p => p.Status.Contains(Str) || p.Factor.Number.Contains(Str)).ToList();
+                var Results = _FactorModels.Where(p => (p.Status != null && p.Status.Contains(Str)) || p.Factor.Number.Contains(Str)).ToList();
                 ShowMahakFactors(Results);
             }
             else ShowFactors();
@@ -669,9 +687,10 @@ namespace jalneTix.View.Part.SolriVel
             {
                 if (_SolriVel != null)
                 {
-                    // On close, the factor handler is detached and real-time receiving is stopped
+                    // On close, both handlers are detached and real-time receiving is stopped
                     // for the selected scale's IP.
                     _SolriVel.OnGetMultiFactor -= _SolriVel_OnGetMultiFactor;
+                    _SolriVel.OnMahakConnected -= _SolriVel_OnMahakConnected;
                     _SolriVel.StopRealFactor(_SelectedScale["IP"].ToString());
                 }
 
