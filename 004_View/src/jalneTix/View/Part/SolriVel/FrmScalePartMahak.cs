@@ -270,7 +270,7 @@ namespace jalneTix.View.Part.SolriVel
             {
                 // In toman mode, prices are divided by 10 using integer division. For example,
                 // 12345 becomes 1234. Prices must be whole-number strings here, or Convert throws.
-                listParts.ForEach(p => { p.Price = (Convert.ToInt64(p.Price) / 10).ToString(); });
+                listParts = listParts.Select(p => new MahakPart() { Code = p.Code, MemoryNumber = p.MemoryNumber, Name = p.Name, Price = (Convert.ToInt64(p.Price) / 10).ToString(), BarCode = p.BarCode, Type = p.Type }).ToList();
             }
             Utility.CreateDealyCallBack(
             (x =>
@@ -311,6 +311,7 @@ namespace jalneTix.View.Part.SolriVel
             {
                 _SolriVel.StopChecking(_ScaleRow["IP"].ToString());
                 _SolriVel.OnMahakConnected -= _SolriVel_OnMahakConnected;
+                _SolriVel.OnMahakDisConnected -= _SolriVel_OnMahakDisConnected;
             }
             catch (Exception)
             {
@@ -463,6 +464,8 @@ namespace jalneTix.View.Part.SolriVel
         private void _RadinScale_onRadinGetProductFromScale(string scaleName, string scaleIp, List<MahakPart> ReceivedProductList, bool isOk, string Msg)
         {
             _IsOk = true;
+            this.BeginInvoke((Action)(() =>
+            {
             var scaleButtons = FLMain.Controls.OfType<ScaleButtonMahak>().ToList();
             if (ReceivedProductList.Count > 0 && !isOk)
                 MyMessageBox.Show("کالا ها ناقص دریافت شد", "هشدار");
@@ -493,6 +496,7 @@ namespace jalneTix.View.Part.SolriVel
                 }
 
             }
+            }));
         }
 
         /// <summary>
@@ -604,7 +608,7 @@ namespace jalneTix.View.Part.SolriVel
                     ShowPart(OnGetProductsForPrint, Convert.ToInt32(_ScaleRow["MaxMemoryNumber"].ToString()));
             }
             else
-                ShowPrint(_ProductList.Where(p => p.Name != "").ToList());
+                ShowPrint((_ProductList ?? dgvPart.Rows.OfType<DataGridViewRow>().Where(p => p.Tag != null).Select(p => p.Tag as MahakPart).ToList()).Where(p => p.Name != "").ToList());
         }
         private void ShowPrint(List<MahakPart> ProductList)
         {
