@@ -152,13 +152,16 @@ namespace jalneTix.View.Part.SolriVel.RealTimeFactor
                 var Fsp = new BaseTarazoo.FrmShowProgressSimple("تلاش برای اتصال", null);
                 Utility.CreateDealyCallBack(p =>
                 {
+                    try
+                    {
                     if (TarazooStatic.Tarazoo == null)
                         TarazooStatic.GetByType(TarazooStatic.CurrentType);
                     _SolriVel = TarazooStatic.Tarazoo as MahakMDS;
-                    // If this IP is already registered, only the invoice handler is attached and
-                    // real-time reading is restarted. The connected handler is attached only when
-                    // the scale is first started, so a reopened form does not subscribe to it
-                    // twice.
+                    // If this IP is already registered, both handlers are attached and real-time
+                    // reading is restarted when the scale is already connected; otherwise the
+                    // scale is reconnected, which hands it the handlers attached now. The handlers
+                    // are removed when the form closes, so a reopened form does not subscribe to
+                    // them twice.
                     if (!_SolriVel.IsAny(_ScaleSystem.Rows[0]["IP"].ToString()))
                     {
                         _SolriVel.OnMahakConnected += _SolriVel_OnMahakConnected;
@@ -167,12 +170,23 @@ namespace jalneTix.View.Part.SolriVel.RealTimeFactor
                     }
                     else
                     {
+                        _SolriVel.OnMahakConnected += _SolriVel_OnMahakConnected;
+                        _SolriVel.OnGetMultiFactor += _SolriVel_OnGetMultiFactor;
                         if (_SolriVel.IsConnected(_ScaleSystem.Rows[0]["IP"].ToString()))
                         {
-                            _SolriVel.OnGetMultiFactor += _SolriVel_OnGetMultiFactor;
                             IsConnected();
                         }
+                        else
+                            _SolriVel.Reconnect(_ScaleSystem.Rows[0]["IP"].ToString());
                     }
+                    }
+                    catch (Exception exception)
+                    {
+                        ErrorHandler.ShowError("خطا در هتگام شروع کار ترازو", exception, true,
+                            "StartGetFactors");
+                    }
+                    finally
+                    {
 
                     try
                     {
@@ -188,6 +202,7 @@ namespace jalneTix.View.Part.SolriVel.RealTimeFactor
                     catch
                     {
                         //ignored
+                    }
                     }
                 });
                 Fsp.ShowDialog();
@@ -388,6 +403,11 @@ namespace jalneTix.View.Part.SolriVel.RealTimeFactor
 
         private void FrmRadinFactors_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (_SolriVel != null)
+            {
+                _SolriVel.OnMahakConnected -= _SolriVel_OnMahakConnected;
+                _SolriVel.OnGetMultiFactor -= _SolriVel_OnGetMultiFactor;
+            }
         }
 
         private void dgvFactors_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
