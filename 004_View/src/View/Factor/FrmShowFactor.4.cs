@@ -221,13 +221,13 @@ namespace View.Factor
         {
             // Reads Rows[0], so it throws when the grid has no rows.
             var gridHeight = (gridFactor.Rows[0].Height * gridFactor.RowCount);
-            if (gridHeight - gridFactor.Height < gridFactor.VerticalScrollingOffset
+            if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && gridHeight - gridFactor.Height < gridFactor.VerticalScrollingOffset
                && _isReload)
             {
                 _SelectTop = _SelectTop + 550;
-                // The index is taken before the reload. If the reload returns fewer than three
-                // rows, the index goes negative.
-                var row = gridFactor.RowCount - 3;
+                // The index is taken before the reload; with fewer than three rows the first row
+                // is used.
+                var row = Math.Max(gridFactor.RowCount - 3, 0);
                 ResetDataSource();
                 gridFactor.Rows[row].Selected = true;
                 // The current cell is set to the first visible cell; a hidden column can't be the
