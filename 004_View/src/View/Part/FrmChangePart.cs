@@ -1296,11 +1296,11 @@ left join pprice on pprice.pcode=part.pcode where part.isupdate=1", null, true);
                 // Assumes every row has the height of row 0. An empty grid throws here, and the
                 // catch shows the error text.
                 long Height = DgvChangePrice.Rows[0].Height * DgvChangePrice.RowCount;
-                if (Height - DgvChangePrice.Height < DgvChangePrice.VerticalScrollingOffset && _isReload)
+                if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && Height - DgvChangePrice.Height < DgvChangePrice.VerticalScrollingOffset && _isReload)
                 {
                     _TopSelect = _TopSelect + 50;
-                    // Fifth row from the bottom. This assumes at least five rows are loaded.
-                    int All = DgvChangePrice.RowCount - 5;
+                    // Fifth row from the bottom, or the first row when fewer are loaded.
+                    int All = Math.Max(DgvChangePrice.RowCount - 5, 0);
                     string PCode = DgvChangePrice.Rows[All].Cells["PCode"].Value.ToString();
                     _isShow = false;
                     ShowParts();
