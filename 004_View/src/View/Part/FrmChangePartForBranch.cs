@@ -626,13 +626,13 @@ namespace View.Part
                 // Fetches more only once the scroll offset passes the content height minus the
                 // grid height, that is, near the bottom, and only while the last fetch still added
                 // rows.
-                if ((TotalRowHeight - this.DgvChangePrice.Height) < this.DgvChangePrice.VerticalScrollingOffset && _isReload)
+                if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && (TotalRowHeight - this.DgvChangePrice.Height) < this.DgvChangePrice.VerticalScrollingOffset && _isReload)
                 {
                     _TopSelect += 50;
                     // Remembers the goods five rows above the end, so that after the full rebind
-                    // the selection can be put back near where the user was scrolling. This needs
-                    // at least five rows.
-                    int Ind = DgvChangePrice.RowCount - 5;
+                    // the selection can be put back near where the user was scrolling; with fewer
+                    // than five rows the first row is used.
+                    int Ind = Math.Max(DgvChangePrice.RowCount - 5, 0);
                     string PCode = DgvChangePrice.Rows[Ind].Cells["PCode"].Value.ToString();
                     // _isShow is cleared so that ShowParts rebinds only when the row count
                     // actually grew. SetDisable sets it back to true for every new filter.
