@@ -62,6 +62,7 @@ namespace View.Factor
                         catch (Exception ex)
                         {
                             MyMessageBox.Show(ex.Message, "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+                            _isCMBChange = true;
                             return;
                         }
 
