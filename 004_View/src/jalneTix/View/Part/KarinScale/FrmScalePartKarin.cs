@@ -192,6 +192,8 @@ namespace jalneTix.View.Part.KarinScale
                     {
                         IsConnected();
                     }
+                    else
+                        _KarinScale.OnConnectKarinClientDelegate += Ks_OnConnectKarinClientDelegate;
                 }
                 catch (Exception ex) { MyMessageBox.Show("خطا در هنگام اتصال به ترازو\n" + ex.Message + "\n FrmScalePart_Load\nFrmScalePart"); }
             });
@@ -356,8 +358,8 @@ namespace jalneTix.View.Part.KarinScale
         }
         /// <summary>
         /// isKey true sends both slots of every hotkey button; false sends the tagged grid rows.
-        /// The form stays disabled until the background send finishes, or stays so when the list is
-        /// empty.
+        /// The form stays disabled until the background send finishes, and is enabled again at once
+        /// when the list is empty.
         /// </summary>
         protected override void SendPart(bool isKey)
         {
@@ -398,6 +400,7 @@ namespace jalneTix.View.Part.KarinScale
                     }));
                 }
                 MyMessageBox.Show(@"لسیت ارسالی خالی است");
+                this.Enabled = true;
             }
             else
                 Utility.CreateDealyCallBack(_ =>
@@ -409,10 +412,9 @@ namespace jalneTix.View.Part.KarinScale
                     // Raises the stored maximum to the highest sent memory plus 20. For example, a
                     // send reaching memory 250 against a stored 200 stores 270. This value is the
                     // upper bound that the full fetch in ShowPart asks for.
-                    int MaxMemeory2 = listParts.Count > 0 ? listParts.Max(p => Convert.ToInt32(p.MemoryNumber)) : 0;
+                    int MaxMemeory2 = listParts.Count > 0 ? listParts.Max(p => { int m; return int.TryParse(p.MemoryNumber, out m) ? m : 0; }) : 0;
                     if (MaxMemeory2 > MaxMemeory1)
                     {
-                        // Convert.ToInt32 throws for any MemoryNumber that is not numeric.
                         ScaleCls.UpdateScaleMaxMemory(Convert.ToInt32(_ScaleRow["ScaleCode"].ToString()), MaxMemeory2 + 20);
                         _ScaleRow["MaxMemoryNumber"] = MaxMemeory2 + 20;
                     }
@@ -433,7 +435,8 @@ namespace jalneTix.View.Part.KarinScale
         }
         protected override void FrmScalePart_FormClosing(object sender, FormClosingEventArgs e)
         {
-
+            if (_KarinScale != null)
+                _KarinScale.OnConnectKarinClientDelegate -= Ks_OnConnectKarinClientDelegate;
         }
 
         #endregion
