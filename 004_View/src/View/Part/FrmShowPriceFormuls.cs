@@ -360,27 +360,12 @@ WHERE FormulCode = " + FCode + @"
         }
         private static void SwapOrder(Int64 FCode, Int64 OtherCode)
         {
-            SqlCommand comm = new SqlCommand(@" UPDATE[dbo].[PriceFormul] 
+            View.Global.ParamQuery.Execute(@" UPDATE[dbo].[PriceFormul] 
 SET[HIndex] = CASE WHEN FormulCode = @FCode 
 THEN (SELECT HIndex from PriceFormul where FormulCode = @OtherCode) 
 ELSE (SELECT HIndex from PriceFormul where FormulCode = @FCode) END 
 WHERE FormulCode IN (@FCode, @OtherCode) 
-", Connection.con);
-            comm.Parameters.AddWithValue("@FCode", FCode);
-            comm.Parameters.AddWithValue("@OtherCode", OtherCode);
-            try
-            {
-                Connection.con.Open();
-                comm.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                Log.LogFile(ex, "", "", "", "", ex.Message);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
+", new SqlParameter("@FCode", FCode), new SqlParameter("@OtherCode", OtherCode));
         }
         private void BtnBranch_Click(object sender, EventArgs e)
         {

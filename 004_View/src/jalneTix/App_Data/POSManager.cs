@@ -186,10 +186,9 @@ namespace jalneTix.App_Data
                                 {
                                     index = Poses.IndexOf(PosRow);
 
-                                    SentToPOS(amount, pleaseWait, index);
                                     // Blocks this background callback until the sale result or the
                                     // timeout releases the semaphore.
-                                    if (CanSendToPOS(index))
+                                    if (SentToPOS(amount, pleaseWait, index))
                                         Semaphore_Result.WaitOne();
                                 }
                                 else
@@ -208,10 +207,7 @@ namespace jalneTix.App_Data
                         // the first Release, not after all of them.
                         var sent = false;
                         for (var i = 0; i < AutenticationCls.SystemPoS.Rows.Count; i++)
-                        {
-                            SentToPOS(amount, pleaseWait, i);
-                            sent |= CanSendToPOS(i);
-                        }
+                            sent |= SentToPOS(amount, pleaseWait, i);
                         if (sent)
                             Semaphore_Result.WaitOne();
                     }
@@ -252,19 +248,6 @@ namespace jalneTix.App_Data
             }
         }
 
-        private static bool CanSendToPOS(int i)
-        {
-            try
-            {
-                var POSDevice = AutenticationCls.POSDeviceIntancies.FirstOrDefault(p => (p.Code == Convert.ToInt32(AutenticationCls.SystemPoS.Rows[i]["PosCode"])));
-                return POSDevice != null && POSDevice.isConnected;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
         private static void ClosePleaseWait(PleaseWait pleaseWait, string message = null)
         {
             var done = 0;
@@ -290,9 +273,9 @@ namespace jalneTix.App_Data
 
         /// <summary>
         /// i is a row index into SystemPoS. A device that is missing or not connected is skipped
-        /// silently, so no Release comes from it.
+        /// silently, so no Release comes from it; the result says whether the sale was sent.
         /// </summary>
-        private void SentToPOS(string amount, PleaseWait pleaseWait, int i)
+        private bool SentToPOS(string amount, PleaseWait pleaseWait, int i)
         {
             var POS = (PosSystem)null;
             try
@@ -300,7 +283,7 @@ namespace jalneTix.App_Data
                 var POSDevice = AutenticationCls.POSDeviceIntancies.FirstOrDefault(p => (p.Code == Convert.ToInt32(AutenticationCls.SystemPoS.Rows[i]["PosCode"])));
                 if (POSDevice == null || !POSDevice.isConnected)
                 {
-                    return;
+                    return false;
                 }
                 POS = POSDevice.POS;
 
@@ -385,10 +368,12 @@ namespace jalneTix.App_Data
                         catch (Exception) { }
                     }
                 });
+                return true;
             }
             catch (Exception e)
             {
                 Log.LogFile(e, "SendPriceToPosPcByAccBankCode", "", "PosSystem", "Controller", e.Message);
+                return false;
             }
         }
 

@@ -222,7 +222,7 @@ OUTER APPLY
 where Sln_L1.NodeLevel = 1 AND Sln_L1.PersonnelCode = " + PersonnelCode + @" 
 ";
 
-            return ExecuteSinceCheckout(Query, DtForShow, "ShowTotalSellForCEO");
+            return global::View.Global.ParamQuery.Execute(Query, new SqlParameter("@CheckoutDate", DtForShow));
         }
         public static DataTable ShowTotalSellForSarparast(DataTable LastCheckout, long PersonnelCode)
         {
@@ -253,29 +253,7 @@ OUTER APPLY
 where Sln_L2.NodeLevel = 2 And Sln_L2.PersonnelCode = " + PersonnelCode + @"
 ";
 
-            return ExecuteSinceCheckout(Query, DtForShow, "ShowTotalSellForSarparast");
-        }
-
-        // Runs a total whose last checkout date is sent as @CheckoutDate.
-        static DataTable ExecuteSinceCheckout(string Query, DateTime CheckoutDate, string callerName)
-        {
-            DataTable dt = new DataTable();
-            SqlCommand cmd = new SqlCommand(Query, Connection.con);
-            cmd.Parameters.AddWithValue("@CheckoutDate", CheckoutDate);
-            try
-            {
-                Connection.con.Open();
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            catch (Exception ex)
-            {
-                Controller.Log.LogFile(ex, message: ex.Message + "callerName : " + callerName);
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
-            return dt;
+            return global::View.Global.ParamQuery.Execute(Query, new SqlParameter("@CheckoutDate", DtForShow));
         }
 
         public static DataTable GetLastCheckout(long PersonnelCode)

@@ -203,22 +203,8 @@ where Scaletype = " + (int)currentType + @" and IsActive = 1
 from ScalePart 
 where PartCode = @PartCode) as bit) 
 ";
-            SqlCommand cmd = new SqlCommand(Query, Connection.con);
-            cmd.Parameters.AddWithValue("@PartCode", Convert.ToInt64(_PCode));
-            try
-            {
-                Connection.con.Open();
-                return Convert.ToBoolean(cmd.ExecuteScalar());
-            }
-            catch (Exception ex)
-            {
-                Controller.Log.LogFile(ex, message: ex.Message + "callerName : IsPartOnScale");
-                return false;
-            }
-            finally
-            {
-                Connection.con.Close();
-            }
+            DataTable dt = global::View.Global.ParamQuery.Execute(Query, new SqlParameter("@PartCode", Convert.ToInt64(_PCode)));
+            return dt.Rows.Count > 0 && Convert.ToBoolean(dt.Rows[0][0]);
         }
         public static DataTable GetMahakFactors(string dateStr, string ScaleCode)
         {
