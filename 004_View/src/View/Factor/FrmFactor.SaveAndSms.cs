@@ -194,21 +194,21 @@ namespace View.Factor
                     {
                         e.PaintBackground(e.ClipBounds, true);
                         Rectangle r = gridFactor.GetColumnDisplayRectangle(e.ColumnIndex, true);
-                        Size irviSize = TextRenderer.MeasureText(e.Value.ToString(), e.CellStyle.Font);
+                        Size stringSize = TextRenderer.MeasureText(e.Value.ToString(), e.CellStyle.Font);
                         // The header height only grows, to the width of the longest rotated
                         // caption, so it never clips text already drawn.
-                        if (gridFactor.ColumnHeadersHeight < irviSize.Width)
+                        if (gridFactor.ColumnHeadersHeight < stringSize.Width)
                         {
-                            gridFactor.ColumnHeadersHeight = irviSize.Width;
+                            gridFactor.ColumnHeadersHeight = stringSize.Width;
                         }
                         // Shift then rotate, and undo both in reverse order afterwards. The same
                         // Graphics object paints the other cells, so the transforms must not leak
                         // into them.
-                        e.Graphics.TranslateTransform(0.0F, (float)irviSize.Width);
+                        e.Graphics.TranslateTransform(0.0F, (float)stringSize.Width);
                         e.Graphics.RotateTransform(-90.0F);
-                        e.Graphics.DrawString(e.Value.ToString(), new Font("B Titr", 10.5f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178))), Brushes.Black, new PointF((float)(r.Y - (gridFactor.ColumnHeadersHeight - irviSize.Width)), (float)r.X));
+                        e.Graphics.DrawString(e.Value.ToString(), new Font("B Titr", 10.5f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178))), Brushes.Black, new PointF((float)(r.Y - (gridFactor.ColumnHeadersHeight - stringSize.Width)), (float)r.X));
                         e.Graphics.RotateTransform(90.0F);
-                        e.Graphics.TranslateTransform(0.0F, -(float)irviSize.Width);
+                        e.Graphics.TranslateTransform(0.0F, -(float)stringSize.Width);
                         // Handled stops the grid from drawing the unrotated caption on top.
                         e.Handled = true;
                     }
