@@ -160,7 +160,7 @@ namespace View.Factor
 
                             Zarib = Convert.ToDouble(val / Zarib);
 
-                            if (!string.IsNullOrEmpty((string)gridFactor.Rows[SelectedRow].Cells["Zarib2"].Value.ToString()))
+                            if (!string.IsNullOrEmpty(gridFactor.Rows[SelectedRow].Cells["Zarib2"].Value.ToString()))
                             {
                                 // The large unit holds Zarib2 medium units and each medium unit
                                 // holds Zarib1 small units, so the large-unit factor in small

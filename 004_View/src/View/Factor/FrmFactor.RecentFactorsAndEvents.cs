@@ -50,7 +50,7 @@ namespace View.Factor
                    // Drops the invoice currently open on this form, so the list shows only the
                    // customer's other invoices. An empty result becomes a null DataSource rather
                    // than an empty table.
-                   var list  = ((DataTable)dt).Rows.OfType<DataRow>().Where(
+                   var list  = dt.Rows.OfType<DataRow>().Where(
                         p=>p["FacMaliCodeManual"].ToString() != _FacMaliCodeManual.ToString() );
                     if (list.Any())
                         dt = list.CopyToDataTable();
@@ -84,10 +84,10 @@ namespace View.Factor
                int balance= ChequeCls.GetCustomerBargashti(CCode);
                if (balance > 0)
                {
-                   ((Label)this.lblWarningBargashti).Visible = true;
+                   this.lblWarningBargashti.Visible = true;
                }
                else
-                   ((Label)this.lblWarningBargashti).Visible = false;
+                   this.lblWarningBargashti.Visible = false;
             }
         }
         void ChangePrices()
@@ -262,7 +262,7 @@ namespace View.Factor
                     int ccode = f.dtSelectedCustomer["CCode"] != null ? Convert.ToInt32(f.dtSelectedCustomer["CCode"]) : 0;
                     ComboCustomerDataSource();
 
-                    ((ComboBox)this.cmbCustomer).SelectedValue = ccode;
+                    this.cmbCustomer.SelectedValue = ccode;
 
                     // The pricing-scheme list is bound with the field _CCode, not with the local
                     // ccode chosen just above.
@@ -481,7 +481,7 @@ namespace View.Factor
                                 " WHERE(dbo.FacList.FacMaliCode = " + _facmalicode100 + ") and(FacList.FaclistCode=" + barlist[i] + ") AND(dbo.FacList.IsDel = 0) \n" +
                                 " ORDER BY dbo.FacList.PIndex \n";
                         DataTable dt = Connection.ExecuteMyQuery(query,null,true, "btnBargashtazf_Click");
-                        foreach (DataRow dr in ((DataTable)dt).Rows)
+                        foreach (DataRow dr in dt.Rows)
                         {
                             ShowPartInGrid(dr, true);
                             ShowOtherInfo(dr, true);
