@@ -751,7 +751,7 @@ namespace View.Factor
 				// Converted last, after all the controls are set up. A takhfiffac that cannot
 				// become a long throws into the catch, which leaves TakhfifeMaliFac1 at 0 while
 				// the rest of the form is already built.
-				TakhfifeMaliFac1 = Convert.ToInt64(Utility.ConvertCommaToPrice(takhfiffac));
+				TakhfifeMaliFac1 = Utility.ConvertCommaToPrice(takhfiffac);
 			}
 			catch (Exception ex)
 			{

@@ -258,7 +258,7 @@ namespace View.Factor
             // between them.
             for (int i = 0; i < count; i++)
             {
-                var UPrice = Convert.ToInt64(Utility.ConvertCommaToPrice(gridFactor.Rows[i].Cells["UnitPrice"].Value.ToString()));
+                var UPrice = Utility.ConvertCommaToPrice(gridFactor.Rows[i].Cells["UnitPrice"].Value.ToString());
                 gridFactor.Rows[i].Cells["FinalPrice"].Value = Convert.ToInt64((_perCountKeraye) + UPrice);
             }
             lblFinalPrice.Visible = true;
