@@ -12,9 +12,8 @@ using View.Global;
 namespace View.Factor
 {
     /// <summary>
-    /// The members of the invoice form that its other pieces call and none of them holds: the
-    /// form's own events, the card and credit settlements, the customer dialog, the reset and
-    /// close of the form, written as FrmFactorDeleted (its copy for deleted invoices) has them.
+    /// The form's own events, the card and credit settlements, the customer dialog, and the
+    /// reset and close of the form, as FrmFactorDeleted (its copy for deleted invoices) has them.
     /// </summary>
     public partial class FrmFactor : Form
     {
