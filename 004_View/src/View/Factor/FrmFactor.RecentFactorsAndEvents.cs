@@ -333,7 +333,7 @@ namespace View.Factor
                 {
                     // The main form's button for this invoice is matched by reference on its Tag
                     // and disposed, so the closed invoice's button leaves the main window.
-                    var myButton = factorBtn.FirstOrDefault(p => p.Tag!=null && p.Tag==(object)this);
+                    var myButton = factorBtn.FirstOrDefault(p => p.Tag!=null && p.Tag==this);
                     if (myButton!=null)
                         myButton.Dispose();
                 }
@@ -548,7 +548,7 @@ namespace View.Factor
                         // Rows without a PCode value, such as the new-entry row, are skipped.
                         if (gridFactor.Rows[i].Cells[this.PCode.Index].Value == null || gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString() == string.Empty)
                             continue;
-                        string pCode = Convert.ToString(gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString());
+                        string pCode = gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString();
                         // The same value is written to both SellPrice and UnitPrice; the date text
                         // is passed so the price formula can depend on it.
                         PIndex = PartCls.Change_PriceFormul(pCode, tipPrice, 1, this.txtDate.Text);
@@ -563,7 +563,7 @@ namespace View.Factor
                     for (Int32 i = 0; i < gridFactor.Rows.Count - 1; i++)
                     {
 
-                        string pCode = Convert.ToString(gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString());
+                        string pCode = gridFactor.Rows[i].Cells[this.PCode.Index].Value.ToString();
                         PIndex = PartCls.Change_PriceFormul(pCode, tipPrice, 1, this.txtDate.Text);
                         gridFactor.Rows[i].Cells["SellPrice"].Value = PIndex;
                         gridFactor.Rows[i].Cells["UnitPrice"].Value = PIndex;
