@@ -74,8 +74,7 @@ namespace View.Factor
                         tipPrice = 0;
 
                     string pCode = Convert.ToString(gridFactor.Rows[SelectedRow].Cells["Pcode"].Value);
-                    float kol = val;
-                    long changePriceFormul = PartCls.Change_PriceFormul(pCode, tipPrice, kol, txtDate.Text.Trim());
+                    long changePriceFormul = PartCls.Change_PriceFormul(pCode, tipPrice, val, txtDate.Text.Trim());
                     gridFactor.Rows[SelectedRow].Cells["UnitPrice"].Value = changePriceFormul;
                 }
 

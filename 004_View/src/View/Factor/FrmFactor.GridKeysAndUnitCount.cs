@@ -419,17 +419,15 @@ namespace View.Factor
                         int baghimondeh = Convert.ToInt32(Convert.ToInt32(tedad_kol % mokhlot) % Convert.ToInt32(gridFactor.Rows[SelectedRow].Cells["Zarib1"].Value));
                         var Name = string.Format("{0} {1} {2} {3} {4} {5} {6} {7}", zarbegh, PUnitName2, "و", baghimondegh, PUnitName1, "و", baghimondeh, PUnitName);
 
-                        var _temp = Name;
                         // The label is split on the same " و " that was placed between the
                         // parts, so each piece holds one number and its unit name. Only pieces
                         // whose digits are non-zero are kept, which drops parts such as "0 <unit>"
                         // from the text.
-                        var array = _temp.Split(new[] { " و " }, StringSplitOptions.None);
+                        var array = Name.Split(new[] { " و " }, StringSplitOptions.None);
                         var charToRemove = "";
                         foreach (var itemstring in array)
                         {
-                            var eachItem = itemstring;
-                            var numbers = eachItem.Where(char.IsDigit).ToList();
+                            var numbers = itemstring.Where(char.IsDigit).ToList();
                             var numberToString = String.Join("", numbers);
                             bool result = Convert.ToInt32(numberToString) != 0;
                             if (result)
@@ -440,8 +438,7 @@ namespace View.Factor
                         // This cuts the text at the last joining letter, which removes the
                         // trailing " و " added after the final kept piece. When every piece is
                         // zero, the label becomes empty.
-                        var trimed = !charToRemove.Any() ? "" : charToRemove.Substring(0, charToRemove.LastIndexOf("و"));
-                        charToRemove = trimed;
+                        charToRemove = !charToRemove.Any() ? "" : charToRemove.Substring(0, charToRemove.LastIndexOf("و"));
 
                         gridFactor.Rows[SelectedRow].Cells["Kol"].Value = (charToRemove);
                     }
