@@ -338,8 +338,7 @@ WHERE(dbo.FacList.FacMaliCode = "
 + _FacMaliCode + @") AND(dbo.FacList.IsDel = 0) 
 ORDER BY dbo.FacList.PIndex 
 ";
-			DataTable dt = Connection.ExecuteMyQuery(query, null, true, "ShowFacList");
-			return dt;
+			return Connection.ExecuteMyQuery(query, null, true, "ShowFacList");
 		}
 
 		/// <summary>
