@@ -61,11 +61,10 @@ namespace View.Factor
                     {
                         _PCode = Convert.ToInt64(diList[i].Value.ToString());
 
-                        // Despite its name, this is the quantity of the free line, not a price. On
-                        // Windows 10 it is parsed with the invariant culture, and otherwise with
-                        // the current culture. The same split is used for every quantity parse
-                        // here.
-                        double FinalPrice = (AutenticationCls.IsWin10 == true) ? Convert.ToDouble(diList1[i].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDouble(diList1[i].Value.ToString());
+                        // The quantity of the free line. On Windows 10 it is parsed with the
+                        // invariant culture, and otherwise with the current culture. The same
+                        // split is used for every quantity parse here.
+                        double freeCount = (AutenticationCls.IsWin10 == true) ? Convert.ToDouble(diList1[i].Value.ToString(), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDouble(diList1[i].Value.ToString());
 
                         DtMain = new DataTable();
                         DataTable DtSzeAsli = Connection.ExecuteMyQuery("select EshantionCode,[Count] from Eshantion where PCode=" + _PCode + "", null, true, "calcEshantion");
@@ -98,7 +97,7 @@ namespace View.Factor
                                 // line needing 3 units now needs 6 of that product. If _count is
                                 // 0, a positive free quantity gives infinity, and the required
                                 // quantity then cannot be met.
-                                Zarib = FinalPrice / _count;
+                                Zarib = freeCount / _count;
                                 if (Zarib > 0)
                                 {
                                     double zaribsahih = Zarib * _Count;
