@@ -706,12 +706,12 @@ namespace SolriVel
                     else if (Convert.ToChar(ch2) == (char)242) { c = 242; }
                     else if (Convert.ToChar(ch2) == (char)241) { c = 241; }
                     else if (Convert.ToChar(ch2) == (char)138) { c = 138; }
-                    else if (Convert.ToChar(ch2) == (char)'*') { c =42; }
+                    else if (Convert.ToChar(ch2) == '*') { c =42; }
                     else if (Convert.ToChar(ch2) == (char)229) { c = 229; }
                     else if (Convert.ToChar(ch2) == (char)224) { c = 224; }
                     else if (Convert.ToChar(ch2) == (char)228) { c = 228; }
-                    else if (Convert.ToChar(ch2) == (char)'[') { c = 91; }
-                    else if (Convert.ToChar(ch2) == (char)']') { c = 93; }
+                    else if (Convert.ToChar(ch2) == '[') { c = 91; }
+                    else if (Convert.ToChar(ch2) == ']') { c = 93; }
                     else if (Convert.ToChar(ch2) == (char)221) { }
                     else if (Convert.ToChar(ch2) == (char)210) { c = 210; }
                     else if (Convert.ToChar(ch2) == (char)220) { c = 220; }

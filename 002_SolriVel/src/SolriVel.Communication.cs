@@ -144,12 +144,12 @@ namespace SolriVel
                 buffer[1] = 00;
                 buffer[2] = 0x13;
                 buffer[3] = 01;
-                buffer[4] = (byte)CRC(buffer[0], buffer[1], buffer[2], buffer[3]);
+                buffer[4] = CRC(buffer[0], buffer[1], buffer[2], buffer[3]);
                 buffer[5] = activationCommandWithOutSale;// 0 or 170
                 buffer[6] = 0x00;
                 buffer[7] = 0x00;
                 buffer[8] = 0x00;
-                buffer[9] = (byte)CRC(buffer[5], buffer[6], buffer[7], buffer[8]);
+                buffer[9] = CRC(buffer[5], buffer[6], buffer[7], buffer[8]);
                 // Code page 1256 maps every byte to one char, so sendTOcom gets exactly 10 chars.
                 char[] buffer2 = Encoding.GetEncoding(1256).GetChars(buffer);
                 result = sendTOcom(10, buffer2);

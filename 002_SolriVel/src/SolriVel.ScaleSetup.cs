@@ -250,12 +250,12 @@ namespace SolriVel
                 RenameShopNameAcc = (byte)(RenameShopNameAcc * 8);
                 ChangeClockDateAcc = (byte)(ChangeClockDateAcc * 16);
                 ChangeDivisionAcc = (byte)(ChangeDivisionAcc * 32);
-                inByte2 |= (byte)IDAcc;
-                inByte2 |= (byte)BoudRate;
-                inByte2 |= (byte)RenameMemoryAcc;
-                inByte2 |= (byte)RenameShopNameAcc;
-                inByte2 |= (byte)ChangeClockDateAcc;
-                inByte2 |= (byte)ChangeDivisionAcc;
+                inByte2 |= IDAcc;
+                inByte2 |= BoudRate;
+                inByte2 |= RenameMemoryAcc;
+                inByte2 |= RenameShopNameAcc;
+                inByte2 |= ChangeClockDateAcc;
+                inByte2 |= ChangeDivisionAcc;
                 //********
                 byte x = 10;
                 byte[] sendArray = new byte[10];

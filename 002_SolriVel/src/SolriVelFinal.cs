@@ -377,7 +377,7 @@ namespace SolriVel
                                                                 bool saleValid=true;
                                                                 while (repeater1)
                                                                 {
-                                                                    byte hp = (byte)((byte)i * saleSize);
+                                                                    byte hp = (byte)(i * saleSize);
                                                                     Sale tempSale = new Sale();
                                                                     tempSale.vazni = (byte)((dataPacket[hp + 4] & 128) / 128);
                                                                     tempSale.memory = (UInt16)(((UInt16)(dataPacket[hp + 1] & 3) * 256) + ((UInt16)(dataPacket[hp])));
