@@ -259,7 +259,7 @@ namespace SolriVel
                 //********
                 byte x = 10;
                 byte[] sendArray = new byte[10];
-                byte command = 27;//_CommandWriteAccessCode;
+                byte command = _CommandWriteAccessCode;
                 sendArray[0] = 0;
                 sendArray[1] = 0;
                 sendArray[2] = command;
@@ -332,7 +332,7 @@ namespace SolriVel
                 else return b;
             byte x = 5;
             byte[] sendArray = new byte[5];
-            byte command = 13;//_CommandManagerLockOn;
+            byte command = _CommandManagerLockOn;
             sendArray[0] = 0;
             sendArray[1] = 0;
             sendArray[2] = command;
@@ -352,7 +352,7 @@ namespace SolriVel
             else return b;
             byte x = 5;
             byte[] sendArray = new byte[5];
-            byte command=14;//_CommandManagerLockOff;
+            byte command = _CommandManagerLockOff;
             sendArray[0] = 0;
             sendArray[1] = 0;
             sendArray[2] = command;
@@ -591,7 +591,7 @@ namespace SolriVel
             bool b = false;
             byte x = 5;
             byte[] sendArray = new byte[5];
-            byte command = 13;//_CommandManagerLockOn;
+            byte command = _CommandManagerLockOn;
             sendArray[0] = 0;
             sendArray[1] = 0;
             sendArray[2] = command;
@@ -607,7 +607,7 @@ namespace SolriVel
             bool b = false;
             byte x = 5;
             byte[] sendArray = new byte[5];
-            byte command = 14;//_CommandManagerLockOff;
+            byte command = _CommandManagerLockOff;
             sendArray[0] = 0;
             sendArray[1] = 0;
             sendArray[2] = command;
@@ -633,7 +633,7 @@ namespace SolriVel
                 UInt16 Year2Scale = (UInt16)(CurrentYear - 1300);
                 byte x = 15;             
                 byte[] sendArray = new byte[15];
-                byte command = 18;//_CommandWriteClockDate;
+                byte command = _CommandWriteClockDate;
                 sendArray[0] = 0;
                 sendArray[1] = 0;
                 sendArray[2] = command;
@@ -677,7 +677,7 @@ namespace SolriVel
                     else return b;
                 byte x = 10;                
                 byte[] sendArray = new byte[10];
-                byte command = 26;//_CommandWritePavilionNumber;
+                byte command = _CommandWritePavilionNumber;
                 sendArray[0] = 0;
                 sendArray[1] = 0;
                 sendArray[2] = command;
@@ -724,7 +724,7 @@ namespace SolriVel
                     InitializForSendCommand(_CommandWriteDescription);
                     else return b;
                 byte[] sendArray = new byte[125];
-                byte command = 7;//_CommandWriteDescription;
+                byte command = _CommandWriteDescription;
                 sendArray[0] = 0;
                 sendArray[1] = 0;
                 sendArray[2] = command;
