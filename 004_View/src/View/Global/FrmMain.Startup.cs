@@ -111,7 +111,7 @@ namespace View.Global
                 else if (keyData == (Keys.B | Keys.Control))
                 {
                     var f = new View.Mali.FrmGardeshKol();
-                    (f as Form).Show();
+                    f.Show();
                     return true;
                 }
                 else if (keyData == (Keys.S))
