@@ -390,7 +390,7 @@ namespace View.Part
                 GridDataSourceKhadamat(true);
             // Every warehouse change, including the one caused by binding, is saved as the default
             // warehouse and reselected the next time the form opens.
-            Properties.Settings.Default.DefaultAnbarCode = Convert.ToInt32((cmbAnbar as ComboBox).SelectedValue);
+            Properties.Settings.Default.DefaultAnbarCode = Convert.ToInt32(cmbAnbar.SelectedValue);
         }
         private void BindAnbar()
         {
