@@ -770,15 +770,13 @@ namespace SolriVel
                     sendArray[69 + (i * 5)] = CRC(sendArray[65 + (i * 5)], sendArray[66 + (i * 5)], sendArray[67 + (i * 5)], sendArray[68 + (i * 5)]);
                 }
                 char[] bytesSentBuff = Encoding.GetEncoding(1256).GetChars(sendArray);
-                bool done = sendTOcom(x, bytesSentBuff);
-                b = done;
+                b = sendTOcom(x, bytesSentBuff);
             }
             else
             {
                 SetErrComment("WriteDescription" , 5);
             }
-            bool result3 = TeminatingSendCommand(b);
-            return result3;
+            return TeminatingSendCommand(b);
         }//WriteDescription
         //**************************************************
         public void SetErrComment(string comment, byte err)
