@@ -19,7 +19,7 @@ namespace View.Mali
             {
                 // The child form gets the same refresh callback, so the grid can be refreshed both
                 // by the child and again here after it closes.
-                FrmMali mali = new FrmMali(8, 1, "", this._PersonnelCode, this.Tahvildar, this._RefreshGrid);
+                FrmMali mali = new FrmMali((int)Controller.Enums.MaliType.Daryaft, 1, "", this._PersonnelCode, this.Tahvildar, this._RefreshGrid);
                 mali.ShowDialog();
                 mali.BringToFront();
                 // _RefreshGrid is optional, so it is checked for null before it is invoked.
