@@ -776,7 +776,7 @@ namespace SolriVel
                                                                 string recInfoBarCode = "-1";
                                                                 recPacket1 += strTemp.Substring(0, testStrTempRDM);
 
-                                                                answerStr = strTemp.Substring(0, (int)(strTemp.Length));
+                                                                answerStr = strTemp.Substring(0, strTemp.Length);
                                                                 tmpStr = convertPByteToString(dataPacket) + convertPByteToString(System.Text.Encoding.GetEncoding(1256).GetBytes(answerStr)) + recReadVersion;
                                                                 dataPacket = System.Text.Encoding.GetEncoding(1256).GetBytes(answerStr);
                                                                 recInfo = dataPacket[0];
@@ -824,14 +824,14 @@ namespace SolriVel
                                                                 crrectingPrice = 0;
                                                                 crrectingPrice = dataPacket[23];
                                                                 crrectingPrice = crrectingPrice * 0x100 * 0x100 * 0x100;
-                                                                crrectingPrice = (int)(crrectingPrice + (dataPacket[25] * 0x100 * 0x100));
+                                                                crrectingPrice = crrectingPrice + (dataPacket[25] * 0x100 * 0x100);
                                                                 price1 = (UInt32)(crrectingPrice + (dataPacket[26] * 0X100) + dataPacket[27]);
                                                                 crrectingPrice = 0;
                                                                 UInt32 weight = 0;
                                                                 crrectingPrice = 0;
                                                                 crrectingPrice = dataPacket[28];
                                                                 crrectingPrice = crrectingPrice * 0x100 * 0x100 * 0x100;
-                                                                crrectingPrice = (int)(crrectingPrice + (dataPacket[30] * 0x100 * 0x100));
+                                                                crrectingPrice = crrectingPrice + (dataPacket[30] * 0x100 * 0x100);
                                                                 weight = (UInt32)(crrectingPrice + (dataPacket[31] * 0X100) + dataPacket[32]);
                                                                 if (recDirMemSizeValid == false)
                                                                 {
