@@ -32,7 +32,7 @@ namespace View.Global
         {
             // The active control's name is passed so the shared shortcut handler can decide per
             // control; keys it consumes skip every branch below and go straight to the base class.
-            if (!System.Interfaces.DefaultShortCuts(keyData, (base.ActiveControl as Control).Name))
+            if (!System.Interfaces.DefaultShortCuts(keyData, base.ActiveControl.Name))
             {
                 // F3 saves through the button's click so the same permission state and save path
                 // apply as a mouse click; returning true stops the key from reaching the focused
