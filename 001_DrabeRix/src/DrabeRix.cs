@@ -40,7 +40,7 @@ namespace DrabeRix
         public string ThisPort = null;
         private bool Delivered = false;
         public int BalanceCode = -1;
-        private Thread _thread1 = null;
+        private Thread _watchdogThread = null;
         private string temp;
         private string logFilePath;
 
@@ -55,7 +55,7 @@ namespace DrabeRix
         /// stops the read loop only through Flag, which that loop sees only after its blocking Read
         /// returns.
         /// </summary>
-        private void timer1_Tick()
+        private void WatchConnection()
         {
             while (this.Flag)
             {
@@ -121,8 +121,8 @@ namespace DrabeRix
 
             // The watchdog is started only after a client exists, so its first check runs against
             // a live socket.
-            _thread1 = new Thread(timer1_Tick);
-            _thread1.Start();
+            _watchdogThread = new Thread(WatchConnection);
+            _watchdogThread.Start();
 
             while (this.Flag)
             {
