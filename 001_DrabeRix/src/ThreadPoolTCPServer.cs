@@ -13,7 +13,7 @@ namespace DrabeRix
     /// </summary>
     public class Karin
     {
-        TcpListener _client;
+        TcpListener _listener;
         public bool Flag = true;
 
         #region Delegates
@@ -100,12 +100,12 @@ namespace DrabeRix
         /// </summary>
         public void Start()
         {
-            _client = new TcpListener(PortNumber);
-            _client.Start();
+            _listener = new TcpListener(PortNumber);
+            _listener.Start();
 
             while (Flag)
             {
-                while (!_client.Pending() && Flag) // nothing pending
+                while (!_listener.Pending() && Flag) // nothing pending
                 {
                     Thread.Sleep(100); // wait 1/10 second
                 }
@@ -120,7 +120,7 @@ namespace DrabeRix
 
                 // Each handler receives the shared listener and does its own accept on a pool
                 // thread, so this loop does not own the accepted socket.
-                newconnection.ThreadListener = _client;
+                newconnection.ThreadListener = _listener;
                 ThreadPool.QueueUserWorkItem(new WaitCallback(newconnection.HandleConnection));
                 // The connection stays pending until this handler has accepted it, so the loop
                 // waits for that; else it would queue a new handler on every pass.
