@@ -206,7 +206,7 @@ namespace DrabeRix
             Socket remote = (Socket)iar.AsyncState;
             try
             {
-                int sent = remote.EndSend(iar);
+                remote.EndSend(iar);
             }
             catch (Exception)
             {
