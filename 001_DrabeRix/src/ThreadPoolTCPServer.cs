@@ -634,7 +634,7 @@ namespace DrabeRix
                     Type = type,
                     Code = datas[i + 3],
                     BarCode = datas[i + 4],
-                    MemoryNumber = (Convert.ToInt32((i + 5) / 5)).ToString(),
+                    MemoryNumber = ((i + 5) / 5).ToString(),
                     ScaleName = scaleName
                 });
                 i += 5;
