@@ -292,12 +292,12 @@ namespace DrabeRix
                     // The display reply carries three bracketed values after "D". "][" is replaced
                     // with '-', so a value that itself contains '-' will shift the fields after
                     // it.
-                    string p = Between(data, "D[", "],$");
-                    if (p == null)
+                    string display = Between(data, "D[", "],$");
+                    if (display == null)
                         break;
-                    p = p.Replace("][", "-");
+                    display = display.Replace("][", "-");
 
-                    string[] datas = p.Split(new char[] { '-' });
+                    string[] datas = display.Split(new char[] { '-' });
                     if (datas.Length < 3)
                         break;
                     if (OnGetDisplayFromScale != null)
