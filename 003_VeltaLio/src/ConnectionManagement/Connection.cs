@@ -19,12 +19,12 @@ namespace ConnectionManagement
                 if (list.Count == 6)
                 {
                     int index = list.IndexOf("[DataSource]");
-                    string str = list[index + 1];
+                    string dataSource = list[index + 1];
                     index = list.IndexOf("[InitialCatalog]");
-                    string str2 = list[index + 1];
+                    string initialCatalog = list[index + 1];
                     index = list.IndexOf("[UserID]");
-                    string str3 = list[index + 1];
-                    _ConName = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password=<db-password>", str, str2, str3);
+                    string userId = list[index + 1];
+                    _ConName = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password=<db-password>", dataSource, initialCatalog, userId);
                 }
             }
         }
