@@ -211,7 +211,7 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                DataTable dt = VisitCls.GetVisits(Convert.ToInt32(PersonnelCode), Day);
+                DataTable dt = VisitCls.GetVisits(PersonnelCode, Day);
                 CheckDataTable(dt);
                 if (CheckUserActivation(ServicePass) == false)
                     dt.Rows[0]["ResultCode"] = 2;
@@ -247,7 +247,7 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                DataTable dt = FactorCls.GetFacList(Convert.ToInt32(FacMaliCode));
+                DataTable dt = FactorCls.GetFacList(FacMaliCode);
                 CheckDataTable(dt);
                 if (CheckUserActivation(ServicePass) == false)
                     dt.Rows[0]["ResultCode"] = 2;
@@ -261,7 +261,7 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                DataTable dt = FactorCls.GetFactors(Convert.ToInt32(PersonnelCode));
+                DataTable dt = FactorCls.GetFactors(PersonnelCode);
                 CheckDataTable(dt);
                 if (CheckUserActivation(ServicePass) == false)
                     dt.Rows[0]["ResultCode"] = 2;
