@@ -275,9 +275,8 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                var dt = new DataTable();
                 var request = JsonConvert.DeserializeObject<FactorInfo>(Request);
-                dt = this.FaclistToDataTable(request.Products);
+                var dt = this.FaclistToDataTable(request.Products);
                 var dtDataBase = FactorCls.InsertFac(true, dt, request.LNameFName, request.Tel, request.CCode, request.CreationDate, request.Price, request.Comment, request.UserCode
                     , request.PersonnelCode, request.Lat, request.Lng);
                 CheckDataTable(dtDataBase);
@@ -294,9 +293,8 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                var dt = new DataTable();
                 var request = JsonConvert.DeserializeObject<FactorInfo>(Request);
-                dt = this.FaclistToDataTable(request.Products);
+                var dt = this.FaclistToDataTable(request.Products);
                 var dtDataBase = FactorCls.InsertFac(false, dt, request.LNameFName, request.Tel, request.CCode, request.CreationDate, request.Price, request.Comment, request.UserCode
                     , request.PersonnelCode, request.Lat, request.Lng);
                 CheckDataTable(dtDataBase);
@@ -315,9 +313,8 @@ namespace VeltaLio
                 if (CheckUserActivation(ServicePass))
                     try
                     {
-                        var dt = new DataTable();
                         var request = JsonConvert.DeserializeObject<FactorInfo>(Request);
-                        dt = this.FaclistToDataTable(request.Products);
+                        var dt = this.FaclistToDataTable(request.Products);
                         return FactorCls.UpdateFac(request.FacMaliCode, dt, request.LNameFName, request.Tel, request.CCode, request.CreationDate, request.Price,
                             request.Comment, request.UserCode, request.PersonnelCode);
                     }
@@ -350,7 +347,6 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                var dt = new DataTable();
                 var request = JsonConvert.DeserializeObject<Mali>(Request);
                 var dtcheques = this.ChequeToDataTable(request.MaliCheques, true);
                 var dtcarts = this.CartToDataTable(request.MaliCarts);
@@ -370,7 +366,6 @@ namespace VeltaLio
         {
             if (CheckUserPass(ServiceUser, ServicePass))
             {
-                var dt = new DataTable();
                 var request = JsonConvert.DeserializeObject<Mali>(Request);
                 var dtcheques = this.ChequeToDataTable(request.MaliCheques, false);
                 var dtcarts = this.CartToDataTable(request.MaliCarts);
