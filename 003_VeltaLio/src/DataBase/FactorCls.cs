@@ -61,9 +61,9 @@ namespace DataBase
         }
 
         /// <summary>
-        /// Invoices for the personnel code v, mode 10.
+        /// Invoices for the personnel code, mode 10.
         /// </summary>
-        static public DataTable GetFactors(int v)
+        static public DataTable GetFactors(int personnelCode)
         {
             DataTable dt = new DataTable();
             try
@@ -71,7 +71,7 @@ namespace DataBase
                 SqlCommand command = new SqlCommand("sp_FactorAndroid", Connection.con);
                 command.CommandType = CommandType.StoredProcedure;
                 command.Parameters.AddWithValue("@Type", 10);
-                command.Parameters.AddWithValue("@PersonnelCode", v);
+                command.Parameters.AddWithValue("@PersonnelCode", personnelCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(command);
                 da.Fill(dt);
