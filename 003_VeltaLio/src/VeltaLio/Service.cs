@@ -19,9 +19,9 @@ namespace VeltaLio
             if (CheckUserPass(ServiceUser, ServicePass))
             {
                 Password = UserCls.Hash(new MD5CryptoServiceProvider(), Password);
-                DataTable dttest = UserCls.Login(User, Password);
-                CheckDataTable(dttest);
-                return JsonConvert.SerializeObject(dttest);
+                DataTable dt = UserCls.Login(User, Password);
+                CheckDataTable(dt);
+                return JsonConvert.SerializeObject(dt);
             }
             else
                 return ("NOT VALID USER OR PASS");
@@ -567,7 +567,7 @@ namespace VeltaLio
         {
             return UserCls.IsUserActive(servicePass);
         }
-        private static string CheckNull(object dt) => (dt == null || dt == System.DBNull.Value) ? "" : dt.ToString();
+        private static string CheckNull(object value) => (value == null || value == System.DBNull.Value) ? "" : value.ToString();
 
         private static void CheckDataTable(DataTable dt)
         {
