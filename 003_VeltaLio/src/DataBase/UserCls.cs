@@ -20,12 +20,11 @@ namespace DataBase
             try
             {
                 SqlCommand command;
-                SqlDataAdapter adapter;
                 ConnectionManagement.Connection.con.Open();
                 (command = new SqlCommand("sp_UserAndroid", ConnectionManagement.Connection.con)).CommandType = CommandType.StoredProcedure;
                 command.Parameters.AddWithValue("@UserCode", UserCode);
                 command.Parameters.AddWithValue("@Type", 11);
-                flag = Convert.ToBoolean((adapter = new SqlDataAdapter(command)).SelectCommand.ExecuteScalar());
+                flag = Convert.ToBoolean(command.ExecuteScalar());
             }
             catch (Exception)
             {
