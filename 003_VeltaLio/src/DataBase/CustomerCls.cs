@@ -126,7 +126,6 @@ namespace DataBase
             command.Parameters.AddWithValue("@FirstBedBesWazn", 0);
             // The return value is read from this parameter after the command runs.
             SqlParameter returnParameter1 = command.Parameters.Add("RetVal", SqlDbType.Int);
-            int result = 0;
             returnParameter1.Direction = ParameterDirection.ReturnValue;
             // The try covers only opening and executing; the parameters are built before it,
             // outside the catch.
@@ -142,8 +141,7 @@ namespace DataBase
             }
             // If execution failed the value stays null, and Convert.ToInt32(null) gives 0, so 0
             // also stands for failure.
-            result = System.Convert.ToInt32(returnParameter1.Value);
-            return result;
+            return System.Convert.ToInt32(returnParameter1.Value);
         }
 
         /// <summary>

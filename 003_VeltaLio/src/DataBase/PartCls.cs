@@ -233,7 +233,6 @@ namespace DataBase
         /// </summary>
         static public int Update(Part p)
         {
-            int result = 0;
             SqlCommand command = new SqlCommand("sp_Part", Connection.con);
             command.CommandType = CommandType.StoredProcedure;
             command.Parameters.AddWithValue("@Type", 30);
@@ -251,14 +250,12 @@ namespace DataBase
             }
             // Convert.ToInt16 turns a null value into 0 and throws on values outside the short
             // range, outside the try.
-            result = System.Convert.ToInt16(returnParameter1.Value);
-            return result;
+            return System.Convert.ToInt16(returnParameter1.Value);
         }
 
 
         static public int Update100(Part p)
         {
-            int result = 0;
             SqlCommand command = new SqlCommand("sp_Part", Connection.con);
             command.Parameters.AddWithValue("@Type", 4242);
             command.Parameters.AddWithValue("@PCode", p.PCode);
@@ -279,8 +276,7 @@ namespace DataBase
                 Connection.con.Close();
             }
             // A null or DBNull output gives 0 through Convert, so 0 also stands for failure.
-            result = System.Convert.ToInt16(returnParameter1.Value);
-            return result;
+            return System.Convert.ToInt16(returnParameter1.Value);
         }
 
 
@@ -290,7 +286,6 @@ namespace DataBase
         /// </summary>
         static public int Insert(Part p)
         {
-            int result = 0;
             SqlCommand command = new SqlCommand("sp_Part", Connection.con);
             command.CommandType = CommandType.StoredProcedure;
             command.Parameters.AddWithValue("@Type", 20);
@@ -307,8 +302,7 @@ namespace DataBase
                 Connection.con.Close();
             }
             // The same Int16 conversion rules apply here as in Update.
-            result = System.Convert.ToInt16(returnParameter1.Value);
-            return result;
+            return System.Convert.ToInt16(returnParameter1.Value);
         }
     }
 }
