@@ -12,7 +12,7 @@ namespace Tests.View.DataLayer
 {
     /// <summary>
     /// Goods sent to a Mahak scale and read back through MahakMDS, with the scale played on
-    /// loopback (tests/002_SolriVel). MahakMDS opens the scale on a serial port, which under Mono
+    /// loopback (tests/MahakScale). MahakMDS opens the scale on a serial port, which under Mono
     /// carries no answer (README); the test hands its scale control SolriVel's network link to the
     /// played scale in its place.
     /// </summary>
