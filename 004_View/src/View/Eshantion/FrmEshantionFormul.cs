@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using jalneTix.App_Data;
 using System.Globalization;
-using View.Eshantion;
 
-namespace View.Eshation
+namespace View.Eshantion
 {
     /// <summary>
     /// Screen for defining a free-gift formula. The top panel (FlowLP) holds the source goods or

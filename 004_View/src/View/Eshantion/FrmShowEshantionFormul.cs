@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using jalneTix.App_Data;
-using View.Eshation;
 
 namespace View.Eshantion
 {
