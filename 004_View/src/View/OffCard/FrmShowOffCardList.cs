@@ -460,7 +460,7 @@ namespace View.OffCard
             long OffCard_Code = Convert.ToInt64(dgvOffCard.CurrentRow.Cells["OffCardCode"].Value);
             DataTable dtOffCard = OffCardCls.GetOffCardListGrid(OffCard_Code);
 
-            List<ab<string>> aa = _SelectedItems.Select(p => new ab<string>(p.BarCode)).ToList();
+            List<BarcodeItem<string>> barcodes = _SelectedItems.Select(p => new BarcodeItem<string>(p.BarCode)).ToList();
 
             Stimulsoft.Report.StiReport ReportBarCode = new Stimulsoft.Report.StiReport();
             ReportBarCode.Load(Utility.GetExecutingAssemblyPath() + @"\Report\OffCardBon\ReportBarCodeOff.mrt");
@@ -474,7 +474,7 @@ namespace View.OffCard
             ReportBarCode.Dictionary.Variables["DarsadName"].Value = "کارت تخفیف " + dtOffCard.Rows[0]["OffPercent"] + " درصدی \n" + dtOffCard.Rows[0]["NameOffCard"];
             ReportBarCode.Dictionary.Variables["CompanyName"].Value = Settings.Default.CompanyName;
             // Each marked barcode becomes one item of the report's "Barcodes" data source.
-            ReportBarCode.RegBusinessObject("Barcodes", aa);
+            ReportBarCode.RegBusinessObject("Barcodes", barcodes);
             ReportBarCode.Show();
         }
 

@@ -3,9 +3,9 @@ namespace View.OffCard
     /// <summary>
     /// One item of a label report's data: the card's barcode.
     /// </summary>
-    public class ab<T>
+    public class BarcodeItem<T>
     {
-        public ab(T barcode)
+        public BarcodeItem(T barcode)
         {
             this.barcode = barcode;
         }
