@@ -71,7 +71,7 @@ namespace View.Factor
             this.gridBazyabiFac.DataSource = FacDeletedCls.ShowFacMaliDeletedIngrid();
             if (this.gridBazyabiFac.Rows.Count >= -1)
                 return;
-            int num = (int)MyMessageBox.Show("فاکتوری جهت بازگردانی موجود نیست", "خطا", MyMessageBox.Icon.Warning);
+            MyMessageBox.Show("فاکتوری جهت بازگردانی موجود نیست", "خطا", MyMessageBox.Icon.Warning);
             this.Close();
         }
 
@@ -79,7 +79,7 @@ namespace View.Factor
         {
             // The Select cell is toggled. A null or DBNull value converts to false, so an unset
             // cell becomes ticked.
-            this.gridBazyabiFac.Rows[this.SelectedRow].Cells["Select"].Value = (object)!Convert.ToBoolean(this.gridBazyabiFac.Rows[this.SelectedRow].Cells["Select"].Value);
+            this.gridBazyabiFac.Rows[this.SelectedRow].Cells["Select"].Value = !Convert.ToBoolean(this.gridBazyabiFac.Rows[this.SelectedRow].Cells["Select"].Value);
         }
 
         private void UISetting()
@@ -110,7 +110,7 @@ namespace View.Factor
                 return;
             // The stored date value is kept, and only its display text becomes a Persian calendar
             // date.
-            e.Value = (object)Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
+            e.Value = Utility.ConvertToPersianDate(Convert.ToDateTime(e.Value), false);
         }
 
         private void gridBazyabiFac_SelectionChanged(object sender, EventArgs e)
@@ -143,11 +143,10 @@ namespace View.Factor
         {
             if (e.RowIndex != -1)
             {
-                int rowIndex = e.RowIndex;
                 // FacMaliCode is a hidden column that keeps the invoice key for opening its
                 // details.
-                int num = Convert.ToInt32(this.gridBazyabiFac.Rows[rowIndex].Cells["FacMaliCode"].Value);
-                Controller.ShowForms.FactorDeletedFolder.FrmFactorDeletedDialog(num, null);
+                int facMaliCode = Convert.ToInt32(this.gridBazyabiFac.Rows[e.RowIndex].Cells["FacMaliCode"].Value);
+                Controller.ShowForms.FactorDeletedFolder.FrmFactorDeletedDialog(facMaliCode, null);
             }
             this.OpenFacDeleted();
         }
@@ -212,9 +211,9 @@ namespace View.Factor
                 return;
             // The restore acts on the highlighted row (SelectedRow), not on rows ticked in the
             // Select column.
-            int num1 = Convert.ToInt32(this.gridBazyabiFac.Rows[this.SelectedRow].Cells["FacMaliCode"].Value);
-            DataTable dtflist = FacDeletedCls.ShowFacListDT(num1);
-            DataTable dataTable = FacDeletedCls.ShowFacMali(num1);
+            int facMaliCode = Convert.ToInt32(this.gridBazyabiFac.Rows[this.SelectedRow].Cells["FacMaliCode"].Value);
+            DataTable dtflist = FacDeletedCls.ShowFacListDT(facMaliCode);
+            DataTable dataTable = FacDeletedCls.ShowFacMali(facMaliCode);
             // The card and cheque tables are rebuilt on every restore, so each insert gets fresh,
             // empty tables with the column layout the insert methods receive.
             this.CreadteCartDt();
@@ -222,26 +221,26 @@ namespace View.Factor
             // If no stored invoice header is found for the code, nothing is inserted.
             if (dataTable.Rows.Count <= 0)
                 return;
-            int int32_1 = Convert.ToInt32(dataTable.Rows[0]["FMTypeCode"]);
+            int fmTypeCode = Convert.ToInt32(dataTable.Rows[0]["FMTypeCode"]);
             // FMTypeCode 16 and 17 are restored through the sales insert. Every other type code is
             // restored through the purchase insert.
-            if (int32_1 == 16 || int32_1 == 17)
+            if (fmTypeCode == 16 || fmTypeCode == 17)
             {
                 // Both totals arguments are filled from TakhfifSatri, and the payment tables go in
                 // as the empty tables built above, so the restored invoice carries no card or
                 // cheque payments.
-                FacCls.InsertForosh(Convert.ToInt64(dataTable.Rows[0]["FacMaliCodeManual"]), Utility.CheckTxtLong(dataTable.Rows[0]["FMNumber"].ToString()), false, false, int32_1, -1, Convert.ToInt32(dataTable.Rows[0]["CCode"]), Convert.ToDateTime(dataTable.Rows[0]["CreationDate"]), Convert.ToInt64(dataTable.Rows[0]["Price"]), "", new long?(0L), new int?(), new long?(0L), new DateTime?(), 0L, 0L, Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), new long?(0L), Convert.ToInt64(dataTable.Rows[0]["SumMaliat"]), Convert.ToInt64(dataTable.Rows[0]["SumAvarez"]), 0.0f, new long?(0L), Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), this.chandDt, this.dtch, dtflist, AutenticationCls.usercode, new int?(0), dataTable.Rows[0]["LNameFName"].ToString(), "", new int?(), new long?(0L), new int?(), false, 1, 0.0f, 0.0f, false, false, false, "", 0, new DateTime?(), 0, 0L, 0L, false, 0L, -1L, new long?(), 0L, false, false, 0, 0.0f, 0L, 0, 0.0f, true, 0);
-                int num3 = (int)MyMessageBox.Show("بازیابی با موفقیت انجام شد", "", MyMessageBox.Icon.Info);
+                FacCls.InsertForosh(Convert.ToInt64(dataTable.Rows[0]["FacMaliCodeManual"]), Utility.CheckTxtLong(dataTable.Rows[0]["FMNumber"].ToString()), false, false, fmTypeCode, -1, Convert.ToInt32(dataTable.Rows[0]["CCode"]), Convert.ToDateTime(dataTable.Rows[0]["CreationDate"]), Convert.ToInt64(dataTable.Rows[0]["Price"]), "", 0L, null, 0L, null, 0L, 0L, Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), 0L, Convert.ToInt64(dataTable.Rows[0]["SumMaliat"]), Convert.ToInt64(dataTable.Rows[0]["SumAvarez"]), 0.0f, 0L, Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), this.chandDt, this.dtch, dtflist, AutenticationCls.usercode, 0, dataTable.Rows[0]["LNameFName"].ToString(), "", null, 0L, null, false, 1, 0.0f, 0.0f, false, false, false, "", 0, null, 0, 0L, 0L, false, 0L, -1L, null, 0L, false, false, 0, 0.0f, 0L, 0, 0.0f, true, 0);
+                MyMessageBox.Show("بازیابی با موفقیت انجام شد", "", MyMessageBox.Icon.Info);
                 // The deleted-list entry is removed only after the sales invoice has been
                 // inserted. If the insert throws, this line is never reached and the entry stays
                 // in the list.
-                FacDeletedCls.RemoveFacMaliDeleted(num1);
+                FacDeletedCls.RemoveFacMaliDeleted(facMaliCode);
             }
             else
             {
                 // The purchase branch leaves the deleted-list entry in place, so a restored
                 // purchase invoice still shows on this screen afterwards.
-                FacCls.InsertKharid(Convert.ToInt64(dataTable.Rows[0]["FacMaliCodeManual"]), Utility.CheckTxtLong(dataTable.Rows[0]["FMNumber"].ToString()), int32_1, Convert.ToInt32(dataTable.Rows[0]["CCode"]), false, Convert.ToDateTime(dataTable.Rows[0]["CreationDate"]), new long?(Convert.ToInt64(dataTable.Rows[0]["Price"])), "", new long?(0L), new int?(), new long?(0L), new DateTime?(), 0L, 0L, Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), new long?(0L), Convert.ToInt64(dataTable.Rows[0]["SumMaliat"]), Convert.ToInt64(dataTable.Rows[0]["SumAvarez"]), 0.0f, new long?(0L), Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), this.chandDt, this.dtch, this.dtkharji, dtflist, AutenticationCls.usercode, new int?(0), dataTable.Rows[0]["LNameFName"].ToString(), "", new int?(), new long?(0L), 0L, 0.0f, 0.0f, false, false, false, new DateTime?(), new long?(), 0L, 0.0f, 0L, 0, 0.0f, true, 0);
+                FacCls.InsertKharid(Convert.ToInt64(dataTable.Rows[0]["FacMaliCodeManual"]), Utility.CheckTxtLong(dataTable.Rows[0]["FMNumber"].ToString()), fmTypeCode, Convert.ToInt32(dataTable.Rows[0]["CCode"]), false, Convert.ToDateTime(dataTable.Rows[0]["CreationDate"]), Convert.ToInt64(dataTable.Rows[0]["Price"]), "", 0L, null, 0L, null, 0L, 0L, Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), 0L, Convert.ToInt64(dataTable.Rows[0]["SumMaliat"]), Convert.ToInt64(dataTable.Rows[0]["SumAvarez"]), 0.0f, 0L, Convert.ToInt64(dataTable.Rows[0]["TakhfifSatri"]), this.chandDt, this.dtch, this.dtkharji, dtflist, AutenticationCls.usercode, 0, dataTable.Rows[0]["LNameFName"].ToString(), "", null, 0L, 0L, 0.0f, 0.0f, false, false, false, null, null, 0L, 0.0f, 0L, 0, 0.0f, true, 0);
             }
         }
 
@@ -256,15 +255,15 @@ namespace View.Factor
                 // next toggle.
                 this.select1 = Convert.ToBoolean(this.gridBazyabiFac.Rows[this.gridBazyabiFac.CurrentRow.Index].Cells["Select"].Value);
                 if (!this.select1)
-                    this.gridBazyabiFac.Rows[this.gridBazyabiFac.CurrentRow.Index].Cells["Select"].Value = (object)"True";
+                    this.gridBazyabiFac.Rows[this.gridBazyabiFac.CurrentRow.Index].Cells["Select"].Value = "True";
                 else
-                    this.gridBazyabiFac.Rows[this.gridBazyabiFac.CurrentRow.Index].Cells["Select"].Value = (object)"False";
+                    this.gridBazyabiFac.Rows[this.gridBazyabiFac.CurrentRow.Index].Cells["Select"].Value = "False";
             }
             catch (Exception ex)
             {
                 // Any failure while toggling is shown to the user instead of being raised, and the
                 // method name is included in the message.
-                int num = (int)MyMessageBox.Show("خطا در هنگام انتخاب فاکتور\n" + ex.Message + "\n SelectFacdeleted\nFrmBazyabiFac", "", MyMessageBox.Icon.Info);
+                MyMessageBox.Show("خطا در هنگام انتخاب فاکتور\n" + ex.Message + "\n SelectFacdeleted\nFrmBazyabiFac", "", MyMessageBox.Icon.Info);
             }
         }
 
