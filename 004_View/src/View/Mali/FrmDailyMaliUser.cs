@@ -140,14 +140,14 @@ namespace View.Mali
                 Factor.FrmDetailFactor factor;
                 if (this.chShift.Checked)
                 {
-                    int num = Convert.ToInt32(this.HourFromTime.Value);
-                    int num2 = Convert.ToInt32(this.MinFromTime.Value);
-                    int num3 = Convert.ToInt32(this.HourToTime.Value);
-                    int num4 = Convert.ToInt32(this.MinToTime.Value);
+                    int fromHour = Convert.ToInt32(this.HourFromTime.Value);
+                    int fromMinute = Convert.ToInt32(this.MinFromTime.Value);
+                    int toHour = Convert.ToInt32(this.HourToTime.Value);
+                    int toMinute = Convert.ToInt32(this.MinToTime.Value);
                     // The "h:m" text parses as hours and minutes. For example, "8:5" becomes
                     // 08:05.
-                    this.FromTime = System.TimeSpan.Parse(num + ":" + num2);
-                    this.ToTime = System.TimeSpan.Parse(num3 + ":" + num4);
+                    this.FromTime = System.TimeSpan.Parse(fromHour + ":" + fromMinute);
+                    this.ToTime = System.TimeSpan.Parse(toHour + ":" + toMinute);
                 }
                 factor = new Factor.FrmDetailFactor(Convert.ToInt32(this.cmbUser.SelectedValue), Utility.ConvertPersianToDateTime(this.txtDate.Text), this.chShift.Checked, this.FromTime, this.ToTime);
                 factor.ShowDialog();
@@ -319,11 +319,11 @@ namespace View.Mali
                         // Both amounts are parsed back from the formatted label text. The labels
                         // must be filled first, and their formatting must round-trip through
                         // ConvertCommaToPrice.
-                        long num = Utility.ConvertCommaToPrice(this.lblInBankAcc.Text) - Utility.ConvertCommaToPrice(this.lblOutBankAcc.Text);
+                        long balance = Utility.ConvertCommaToPrice(this.lblInBankAcc.Text) - Utility.ConvertCommaToPrice(this.lblOutBankAcc.Text);
                         // The balance is in minus out, shown as an absolute value with a side
                         // word. For example, in 500 and out 800 gives -300, shown as "300" with
                         // the negative-case suffix. Zero or positive values take the other suffix.
-                        this.lblRemaindBankAcc.Text = Utility.ConvertToPrice((num < 0L) ? (num * ((long)-1L)) : num) + ((num < 0L) ? "  بستانکار  " : "  بدهکار  ");
+                        this.lblRemaindBankAcc.Text = Utility.ConvertToPrice((balance < 0L) ? (balance * -1L) : balance) + ((balance < 0L) ? "  بستانکار  " : "  بدهکار  ");
                     }
                 }
             }
@@ -345,10 +345,10 @@ namespace View.Mali
                     {
                         this.lblOutCash.Text = Utility.ConvertToPrice(this.dtBankCash.Rows[0]["CashOut"].ToString());
                         this.lblInCash.Text = Utility.ConvertToPrice(this.dtBankCash.Rows[0]["CashIn"].ToString());
-                        long num = Utility.ConvertCommaToPrice(this.lblInCash.Text) - Utility.ConvertCommaToPrice(this.lblOutCash.Text);
+                        long balance = Utility.ConvertCommaToPrice(this.lblInCash.Text) - Utility.ConvertCommaToPrice(this.lblOutCash.Text);
                         // Same sign rule as the bank balance: the absolute value plus a suffix
                         // chosen by whether in minus out is negative.
-                        this.lblRemaindCash.Text = Utility.ConvertToPrice((num < 0L) ? (num * ((long)-1L)) : num) + ((num < 0L) ? "  بستانکار  " : "  بدهکار  ");
+                        this.lblRemaindCash.Text = Utility.ConvertToPrice((balance < 0L) ? (balance * -1L) : balance) + ((balance < 0L) ? "  بستانکار  " : "  بدهکار  ");
                     }
                 }
             }
@@ -365,17 +365,17 @@ namespace View.Mali
                 if (this.cmbUser.SelectedIndex > -1)
                 {
                     DataTable table = new DataTable();
-                    int num = Convert.ToInt32(this.HourFromTime.Value);
-                    int num2 = Convert.ToInt32(this.MinFromTime.Value);
-                    int num3 = Convert.ToInt32(this.HourToTime.Value);
-                    int num4 = Convert.ToInt32(this.MinToTime.Value);
+                    int fromHour = Convert.ToInt32(this.HourFromTime.Value);
+                    int fromMinute = Convert.ToInt32(this.MinFromTime.Value);
+                    int toHour = Convert.ToInt32(this.HourToTime.Value);
+                    int toMinute = Convert.ToInt32(this.MinToTime.Value);
                     // The range is rebuilt only when the shift filter is on and the spinners hold
                     // plausible hour and minute values. Otherwise FromTime and ToTime keep their
                     // previous values.
-                    if (((this.chShift.Checked && (num <= 0x18)) && ((num2 <= 0x3b) && (num3 <= 0x18))) && (num4 <= 0x3b))
+                    if (((this.chShift.Checked && (fromHour <= 24)) && ((fromMinute <= 59) && (toHour <= 24))) && (toMinute <= 59))
                     {
-                        this.FromTime = System.TimeSpan.Parse(num + ":" + num2);
-                        this.ToTime = System.TimeSpan.Parse(num3 + ":" + num4);
+                        this.FromTime = System.TimeSpan.Parse(fromHour + ":" + fromMinute);
+                        this.ToTime = System.TimeSpan.Parse(toHour + ":" + toMinute);
                     }
                     // -1 is the placeholder "all users" row. That report takes no time range, so
                     // the shift controls are disabled.
