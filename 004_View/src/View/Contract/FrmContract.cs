@@ -235,7 +235,7 @@ namespace View.Contract
             dt = PayTypeCls.ShowContractByCode(_contractCode);
             if (dt.Rows.Count != 0)
             {
-                if (dt.Rows[0]["year"] != null && dt.Rows[0]["year"] != (object)DBNull.Value)
+                if (dt.Rows[0]["year"] != null && dt.Rows[0]["year"] != DBNull.Value)
                     cmbYear.SelectedValue =Convert.ToInt32( dt.Rows[0]["year"].ToString());
                 txtPCManual.Text = dt.Rows[0]["PersonnelCodeManual"].ToString();
                 // Zero amounts are left blank instead of showing "0", and the same applies to the

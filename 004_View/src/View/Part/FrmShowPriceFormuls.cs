@@ -25,13 +25,13 @@ namespace View.Part
             InitializeComponent();
             _PCode = PCode;
             _part = true;
-            Utility.CheckPermission(Enums.PermissionType.PriceFormul, (Control)btn, (Control)btnUp, (object)btnDel, (Control)this, false);
+            Utility.CheckPermission(Enums.PermissionType.PriceFormul, btn, btnUp, btnDel, this, false);
         }
 
         public FrmShowPriceFormuls()
         {
             InitializeComponent();
-            Utility.CheckPermission(Enums.PermissionType.PriceFormul, (Control)btn, (Control)btnUp, (object)btnDel, (Control)this, false);
+            Utility.CheckPermission(Enums.PermissionType.PriceFormul, btn, btnUp, btnDel, this, false);
         }	
 
         /// <summary>
