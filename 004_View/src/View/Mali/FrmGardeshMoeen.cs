@@ -232,8 +232,8 @@ namespace View.Mali
             {
                 dtRas = CreateDtRas(dtRas);
                 dtRasBes = CreateDtRas(dtRasBes);
-                int num = 0;
-                int num1 = 0;
+                int rasRow = 0;
+                int rasBesRow = 0;
                 if (dgvGardesh.DataSource != null)
                 {
                     if (dgvGardesh.Rows.Count > 0)
@@ -255,13 +255,13 @@ namespace View.Mali
                                         DataTable dtinfo = GetInfoCheque((dgvGardesh.Rows[i].Cells["ChequeCode"].Value != DBNull.Value ? Convert.ToInt32(dgvGardesh.Rows[i].Cells["ChequeCode"].Value) : 0));
                                         if (dtinfo != null && dtinfo.Rows.Count > 0)
                                         {
-                                            dtRas.Rows[num]["Date"] = dtinfo.Rows[0]["SarresidDate"];
-                                            dtRas.Rows[num++]["Price"] = dtinfo.Rows[0]["Value"];
+                                            dtRas.Rows[rasRow]["Date"] = dtinfo.Rows[0]["SarresidDate"];
+                                            dtRas.Rows[rasRow++]["Price"] = dtinfo.Rows[0]["Value"];
                                         }
                                         else
                                         {
-                                            dtRas.Rows[num]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
-                                            dtRas.Rows[num++]["Price"] = Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bed"].Value);
+                                            dtRas.Rows[rasRow]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
+                                            dtRas.Rows[rasRow++]["Price"] = Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bed"].Value);
                                         }
                                     }
                                     else if (Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bes"].Value) > 0)
@@ -270,15 +270,15 @@ namespace View.Mali
                                         DataTable dtinfo = GetInfoCheque((dgvGardesh.Rows[i].Cells["ChequeCode"].Value != DBNull.Value ? Convert.ToInt32(dgvGardesh.Rows[i].Cells["ChequeCode"].Value) : 0));
                                         if (dtinfo != null && dtinfo.Rows.Count > 0)
                                         {
-                                            dtRasBes.Rows[num1]["Date"] = dtinfo.Rows[0]["SarresidDate"];
+                                            dtRasBes.Rows[rasBesRow]["Date"] = dtinfo.Rows[0]["SarresidDate"];
                                             // Credit amounts are stored as negative values so that
                                             // both results can be added into one net figure.
-                                            dtRasBes.Rows[num1++]["Price"] = -1 * Convert.ToInt64(dtinfo.Rows[0]["Value"]);
+                                            dtRasBes.Rows[rasBesRow++]["Price"] = -1 * Convert.ToInt64(dtinfo.Rows[0]["Value"]);
                                         }
                                         else
                                         {
-                                            dtRasBes.Rows[num1]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
-                                            dtRasBes.Rows[num1++]["Price"] = -1 * Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bes"].Value);
+                                            dtRasBes.Rows[rasBesRow]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
+                                            dtRasBes.Rows[rasBesRow++]["Price"] = -1 * Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bes"].Value);
                                         }
                                     }
                                 }
@@ -377,8 +377,8 @@ namespace View.Mali
         {
             dtRas = CreateDtRas(dtRas);
             dtRasBes = CreateDtRas(dtRasBes);
-            int num = 0;
-            int num1 = 0;
+            int rasRow = 0;
+            int rasBesRow = 0;
             int numRow = dgvGardesh.Rows.Count;
             int count1 = 0;
             int count2 = 0;
@@ -390,13 +390,13 @@ namespace View.Mali
                     DataTable dtinfo = GetInfoCheque((dgvGardesh.Rows[i].Cells["ChequeCode"].Value != DBNull.Value ? Convert.ToInt32(dgvGardesh.Rows[i].Cells["ChequeCode"].Value) : 0));
                     if (dtinfo != null && dtinfo.Rows.Count > 0)
                     {
-                        dtRas.Rows[num]["Date"] = dtinfo.Rows[0]["SarresidDate"];
-                        dtRas.Rows[num++]["Price"] = dtinfo.Rows[0]["Value"];
+                        dtRas.Rows[rasRow]["Date"] = dtinfo.Rows[0]["SarresidDate"];
+                        dtRas.Rows[rasRow++]["Price"] = dtinfo.Rows[0]["Value"];
                     }
                     else
                     {
-                        dtRas.Rows[num]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
-                        dtRas.Rows[num++]["Price"] = Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bed"].Value);
+                        dtRas.Rows[rasRow]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
+                        dtRas.Rows[rasRow++]["Price"] = Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bed"].Value);
 
                     }
                 }
@@ -406,13 +406,13 @@ namespace View.Mali
                     DataTable dtinfo = GetInfoCheque((dgvGardesh.Rows[i].Cells["ChequeCode"].Value != DBNull.Value ? Convert.ToInt32(dgvGardesh.Rows[i].Cells["ChequeCode"].Value) : 0));
                     if (dtinfo != null && dtinfo.Rows.Count > 0)
                     {
-                        dtRasBes.Rows[num1]["Date"] = dtinfo.Rows[0]["SarresidDate"];
-                        dtRasBes.Rows[num1++]["Price"] = -1 * Convert.ToInt64(dtinfo.Rows[0]["Value"]);
+                        dtRasBes.Rows[rasBesRow]["Date"] = dtinfo.Rows[0]["SarresidDate"];
+                        dtRasBes.Rows[rasBesRow++]["Price"] = -1 * Convert.ToInt64(dtinfo.Rows[0]["Value"]);
                     }
                     else
                     {
-                        dtRasBes.Rows[num1]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
-                        dtRasBes.Rows[num1++]["Price"] = -1 * Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bes"].Value);
+                        dtRasBes.Rows[rasBesRow]["Date"] = dgvGardesh.Rows[i].Cells["DateStr"].Value;
+                        dtRasBes.Rows[rasBesRow++]["Price"] = -1 * Utility.ConvertCommaToPrice(dgvGardesh.Rows[i].Cells["Bes"].Value);
                     }
                 }
             }
