@@ -117,7 +117,7 @@ namespace View.Personnel
                 {
                     if (keyData == Keys.Enter)
                     {
-                        if (_isOwner || _FlagSelect) SelectPerosonel();
+                        if (_isOwner || _FlagSelect) SelectPersonnelCode();
                         else SelectPersonnel();
                         return true;
                     }
@@ -248,13 +248,13 @@ namespace View.Personnel
             {
                 // Enter on the grid only closes with a code when the form was opened as an owner
                 // picker or with flagselect.
-                if (_isOwner || _FlagSelect) SelectPerosonel();
+                if (_isOwner || _FlagSelect) SelectPersonnelCode();
             }
         }
         /// <summary>
         /// بستن این فرم بابت انتخاب پرسنل خاص
         /// </summary>
-        private void SelectPerosonel()
+        private void SelectPersonnelCode()
         {
             // row is the last CurrentRow index seen by SelectionChanged. It stays -1 until a row
             // has been current, and then nothing is returned.
