@@ -749,7 +749,7 @@ namespace View.Anbar
 
                 // Picks the printed title from the voucher type.
                 int voucherType = Convert.ToInt32(cmbType.SelectedValue);
-                if (1 == voucherType)
+                if ((int)ReceipType.ResidOutput == voucherType)
                     Dic.Variables["Type"].Value = "حواله خروج کالا از انبار";
                 else if (3 == voucherType)
                     Dic.Variables["Type"].Value = "مرجوعی کالا به انبار";
