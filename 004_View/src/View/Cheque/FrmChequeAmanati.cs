@@ -157,11 +157,11 @@ namespace View.Cheque
                     label3.Text = "دسته چک";
                     cmbCash.Enabled = false;
                     ShowChDastes();
-                    _ChType = 2;
+                    _ChType = (int)Enums.ChequeType.Pardakhti;
                 }
                 else
                 {
-                    _ChType = 1;
+                    _ChType = (int)Enums.ChequeType.Daryafti;
                     _ChTypeName = "چک امانتی دریافتی ";
                     lblType.Text = "چک امانتی دریافتی ";
                     lblDP.Text = "پرداخت کننده";
@@ -227,7 +227,7 @@ namespace View.Cheque
             try
             {
                 {
-                    if (_ChType == 2 && cmbChBank.SelectedIndex != -1)
+                    if (_ChType == (int)Enums.ChequeType.Pardakhti && cmbChBank.SelectedIndex != -1)
                     {
                         // Only issued chequebooks have a serial range; for received cheques (type
                         // 1) start and end stay 0, so the range check in CheckSerial is skipped
@@ -661,7 +661,7 @@ namespace View.Cheque
                         dtch.Columns.Add("IndexCh", typeof(int));
                     }
                 }
-                if (_ChType == 1 || _ChType == 2)
+                if (_ChType == (int)Enums.ChequeType.Daryafti || _ChType == (int)Enums.ChequeType.Pardakhti)
                 {
                     // Each table is loaded at most once, so repeated calls reuse the data they
                     // already have.
@@ -726,7 +726,7 @@ namespace View.Cheque
                     {
                         // The type is set again from the mode at save time, so the value stored
                         // matches the dialog's mode.
-                        if (_Pardakhti) _ChType = 2; else _ChType = 1;
+                        if (_Pardakhti) _ChType = (int)Enums.ChequeType.Pardakhti; else _ChType = (int)Enums.ChequeType.Daryafti;
 
                         jalneTix.App_Data.ChequeCls.InsertChAmanati(jalneTix.App_Data.AutenticationCls.usercode, Controller.Utility.ConvertCommaToPrice(txtValue.Text.Trim()),
                             0, Convert.ToInt32(cmbCash.SelectedValue),
@@ -895,7 +895,7 @@ namespace View.Cheque
                 // Detached so that filling in the customer below does not open the search dialog;
                 // the load handler attaches it again afterwards.
                 cmbCustomer.TextChanged -= cmbCustomer_TextChanged;
-                if (_ChType == 1)
+                if (_ChType == (int)Enums.ChequeType.Daryafti)
                     ShowBanks();
                 else
                     ShowChDastes();
@@ -936,7 +936,7 @@ namespace View.Cheque
                     txtBankAccOther.Text = dt.Rows[0]["BankAccOther"].ToString();
                     txtIndexCh.Text = dt.Rows[0]["indexCh"].ToString();
                     txtIndexCh.ReadOnly = true;
-                    if (_ChType == 2)
+                    if (_ChType == (int)Enums.ChequeType.Pardakhti)
                         txtIndexCh.Visible = lblIndexCh.Visible = false;
                 }
             }

@@ -198,11 +198,11 @@ namespace View.Cheque
                     label3.Text = "دسته چک";
                     cmbCash.Enabled = false;
                     ShowChDastes();
-                    _ChType = 2;
+                    _ChType = (int)Enums.ChequeType.Pardakhti;
                 }
                 else
                 {
-                    _ChType = 1;
+                    _ChType = (int)Enums.ChequeType.Daryafti;
                     _ChTypeName = "چک ضمانتی دریافتی ";
                     lblType.Text = _ChTypeName;
                     lblDP.Text = "پرداخت کننده";
@@ -265,7 +265,7 @@ namespace View.Cheque
         {
             try
             {
-                if (_ChType == 2 && cmbChBank.SelectedIndex != -1)
+                if (_ChType == (int)Enums.ChequeType.Pardakhti && cmbChBank.SelectedIndex != -1)
                 {
                     // FirstOrDefault returns null when no chequebook row matches the selected
                     // value. Indexing that null throws, and the catch below reports it.
@@ -691,7 +691,7 @@ namespace View.Cheque
                         dtch.Columns.Add("IndexCh", typeof(int));
                     }
                 }
-                if (_ChType == 1 || _ChType == 2)
+                if (_ChType == (int)Enums.ChequeType.Daryafti || _ChType == (int)Enums.ChequeType.Pardakhti)
                 {
                     // Both lookup tables are loaded only while they are empty, so their contents
                     // stay as they were when the form opened.
@@ -748,9 +748,9 @@ namespace View.Cheque
                     if (chs)
                     {
                         if (_Pardakhti)
-                            _ChType = 2;
+                            _ChType = (int)Enums.ChequeType.Pardakhti;
                         else
-                            _ChType = 1;
+                            _ChType = (int)Enums.ChequeType.Daryafti;
 
                         // The received/paid type is set again here from _Pardakhti just before the
                         // insert, whatever _ChType held before.
@@ -914,7 +914,7 @@ namespace View.Cheque
 
 
                 cmbCustomer.TextChanged -= new EventHandler(cmbCustomer_TextChanged);
-                if (_ChType == 1)
+                if (_ChType == (int)Enums.ChequeType.Daryafti)
                     ShowBanks();
                 else
                     ShowChDastes();
@@ -951,7 +951,7 @@ namespace View.Cheque
                     txtBankAccOther.Text = dt.Rows[0]["BankAccOther"].ToString();
                     txtIndexCh.Text = dt.Rows[0]["indexCh"].ToString();
                     txtIndexCh.ReadOnly = true;
-                    if (_ChType == 2)
+                    if (_ChType == (int)Enums.ChequeType.Pardakhti)
                         txtIndexCh.Visible = lblIndexCh.Visible = false;
                 }
             }
