@@ -106,7 +106,7 @@ namespace View.SMS
                     string NetFolderNameFolder = dt.Rows[0]["NetFolderNameFolder"].ToString();
                     string NetFolderUserName = dt.Rows[0]["NetFolderUserName"].ToString();
                     string NetFolderPassWord = dt.Rows[0]["NetFolderPassWord"].ToString();
-                    Company.Security.ImpersonateUser dddd = new Company.Security.ImpersonateUser(NetFolderUserName, NetFolderPassWord, NetFolderServerName);
+                    Company.Security.ImpersonateUser impersonation = new Company.Security.ImpersonateUser(NetFolderUserName, NetFolderPassWord, NetFolderServerName);
                     // This throws if the share cannot be listed, so _ServerPath below is set only
                     // after the share answered.
                     string[] dir = System.IO.Directory.GetDirectories(@"\\" + NetFolderServerName + @"\" + NetFolderNameFolder);
