@@ -628,12 +628,12 @@ namespace View.Anbar.ResidHavaleh
 
                     if (residhavale != null && residhavale.Rows.Count > 0)
                     {
-                        int _DocType = residhavale.Rows[0]["DocType"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["DocType"]) : 0;
+                        int docType = residhavale.Rows[0]["DocType"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["DocType"]) : 0;
 
-                        if (_DocType == 10)
-                            _DocType = 11;
-                        if (_DocType == 11)
-                            _DocType = 10;
+                        if (docType == (int)Enums.DocType.ResidBranch)
+                            docType = (int)Enums.DocType.ExitBranch;
+                        if (docType == (int)Enums.DocType.ExitBranch)
+                            docType = (int)Enums.DocType.ResidBranch;
                         // Missing codes are sent as 0. An empty DocNumber, Description or
                         // BarnameNumber is sent as "-". A missing branch code is sent as -1. The
                         // slip's lines are sent with it.
@@ -644,7 +644,7 @@ namespace View.Anbar.ResidHavaleh
                            , Utility.CheckTxtString(residhavale.Rows[0]["RegisterDatePersian"].ToString()), (DateTime?)Convert.ToDateTime(residhavale.Rows[0]["CreationDate"].ToString())
                            , Utility.CheckTxtString(residhavale.Rows[0]["CreationDatePersian"].ToString()), residhavale.Rows[0]["DocNumber"] == string.Empty ? "-" : Utility.CheckTxtString(residhavale.Rows[0]["DocNumber"].ToString() ), residhavale.Rows[0]["Description"] == string.Empty ? "-" :  Utility.CheckTxtString(residhavale.Rows[0]["Description"].ToString()), residhavale.Rows[0]["BarnameNumber"] == string.Empty ? "-" :  Utility.CheckTxtString(residhavale.Rows[0]["BarnameNumber"].ToString())
                            , Utility.CheckTxtString(residhavale.Rows[0]["Address"].ToString()), (int?)(residhavale.Rows[0]["StatusType"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["StatusType"].ToString()) : 0)
-                           , (int?)_DocType
+                           , (int?)docType
                            , residhavale.Rows[0]["IsDel"] != null && residhavale.Rows[0]["IsDel"] != DBNull.Value ? Convert.ToBoolean(residhavale.Rows[0]["IsDel"].ToString()) : false
                            , residhavale.Rows[0]["IsSys"] != null && residhavale.Rows[0]["IsSys"] != DBNull.Value ? Convert.ToBoolean(residhavale.Rows[0]["IsSys"].ToString()) : false
                            , (int?)(residhavale.Rows[0]["UserIns"] != DBNull.Value ? Convert.ToInt32(residhavale.Rows[0]["UserIns"].ToString()) : 0)
