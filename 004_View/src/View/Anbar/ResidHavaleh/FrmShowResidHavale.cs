@@ -467,7 +467,7 @@ namespace View.Anbar.ResidHavaleh
                 {
                     if (_BranchCode != 0)
                     {
-                        Controller.GPart _GPart = new Controller.GPart(Convert.ToInt16(dt.Rows[i]["gPartCode"]), dt.Rows[i]["name"].ToString(), (float)float.Parse(dt.Rows[i]["darsadTakhfif"].ToString()), Convert.ToDateTime(dt.Rows[i]["creationDate"]), dt.Rows[i]["sarfaslCode"].ToString(), Convert.ToInt16(dt.Rows[i]["userCodeIns"]), Convert.ToInt16(dt.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt.Rows[i]["isDel"]), Convert.ToBoolean(dt.Rows[i]["isSys"]), Convert.ToBoolean(dt.Rows[i]["isActive"]));
+                        Controller.GPart _GPart = new Controller.GPart(Convert.ToInt16(dt.Rows[i]["gPartCode"]), dt.Rows[i]["name"].ToString(), float.Parse(dt.Rows[i]["darsadTakhfif"].ToString()), Convert.ToDateTime(dt.Rows[i]["creationDate"]), dt.Rows[i]["sarfaslCode"].ToString(), Convert.ToInt16(dt.Rows[i]["userCodeIns"]), Convert.ToInt16(dt.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt.Rows[i]["isDel"]), Convert.ToBoolean(dt.Rows[i]["isSys"]), Convert.ToBoolean(dt.Rows[i]["isActive"]));
                         Controller.PpartBranch.StartUpdateGPart(_GPart, _BranchCode);
                     }
                 }
@@ -486,7 +486,7 @@ namespace View.Anbar.ResidHavaleh
                 {
                     if (_BranchCode != 0)
                     {
-                        Controller.GSPart _GSPart = new Controller.GSPart(dt1.Rows[i]["gSPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gSPartCode"]) : 0, dt1.Rows[i]["gPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gPartCode"]) : 0, dt1.Rows[i]["name"].ToString(), dt1.Rows[i]["darsadTakhfif"] != DBNull.Value ? (float)float.Parse(dt1.Rows[i]["darsadTakhfif"].ToString()) : 0, Convert.ToDateTime(dt1.Rows[i]["creationDate"]), Convert.ToInt16(dt1.Rows[i]["userCodeIns"]), Convert.ToInt16(dt1.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt1.Rows[i]["isDel"]), Convert.ToBoolean(dt1.Rows[i]["isSys"]), Convert.ToBoolean(dt1.Rows[i]["isActive"]));
+                        Controller.GSPart _GSPart = new Controller.GSPart(dt1.Rows[i]["gSPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gSPartCode"]) : 0, dt1.Rows[i]["gPartCode"] != DBNull.Value ? Convert.ToInt16(dt1.Rows[i]["gPartCode"]) : 0, dt1.Rows[i]["name"].ToString(), dt1.Rows[i]["darsadTakhfif"] != DBNull.Value ? float.Parse(dt1.Rows[i]["darsadTakhfif"].ToString()) : 0, Convert.ToDateTime(dt1.Rows[i]["creationDate"]), Convert.ToInt16(dt1.Rows[i]["userCodeIns"]), Convert.ToInt16(dt1.Rows[i]["userCodeUp"]), Convert.ToBoolean(dt1.Rows[i]["isDel"]), Convert.ToBoolean(dt1.Rows[i]["isSys"]), Convert.ToBoolean(dt1.Rows[i]["isActive"]));
                         Controller.PpartBranch.StartUpdateGSPart(_GSPart, _BranchCode);
                     }
                 }
