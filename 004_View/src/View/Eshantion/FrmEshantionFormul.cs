@@ -54,7 +54,7 @@ namespace View.Eshantion
             DataTable dt = Connection.ExecuteMyQuery(query2, null, true, "ShowInfo");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                Eshantion.UCEshantionFormul my = new Eshantion.UCEshantionFormul();
+                UCEshantionFormul my = new UCEshantionFormul();
                 FlowLP.Controls.Add(my);
                 my.cmbPrimProduct.SelectedValue = Convert.ToInt64(dt.Rows[i]["PCode"]);
                 my.txtCountProduct.Text = dt.Rows[i]["Count"].ToString();
@@ -80,7 +80,7 @@ namespace View.Eshantion
             // also detached before the product is selected.
             for (int i = 0; i < dtFinal.Rows.Count; i++)
             {
-                Eshantion.UCEshantionFormul my = new Eshantion.UCEshantionFormul();
+                UCEshantionFormul my = new UCEshantionFormul();
                 flp_Final.Controls.Add(my);
                 my.cmbPrimProduct.KeyDown -= new KeyEventHandler(my.cmbPrimProduct_KeyDown);
                 my.cmbPrimProduct.SelectedValue = Convert.ToInt64(dtFinal.Rows[i]["PCode"]);
@@ -100,7 +100,7 @@ namespace View.Eshantion
         }
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            Eshantion.UCEshantionFormul my = new Eshantion.UCEshantionFormul();
+            UCEshantionFormul my = new UCEshantionFormul();
             FlowLP.Controls.Add(my);
         }
 
@@ -356,7 +356,7 @@ namespace View.Eshantion
 
         private void myButton1_Click(object sender, EventArgs e)
         {
-            Eshantion.UCEshantionFormul my = new Eshantion.UCEshantionFormul();
+            UCEshantionFormul my = new UCEshantionFormul();
             flp_Final.Controls.Add(my);
         }
 
