@@ -404,7 +404,7 @@ namespace Controller
 					p["CountPUnit"] = p["Count"];
 			});
 			var Units = PUnitCls.ShowPUnitInGrid_Combo();
-			var TopPUnit = ListRows.Select(p => new aa<int, string>(Convert.ToInt32(p[GetColName(p)]), Units.Rows.OfType<DataRow>().FirstOrDefault(k => k["PUnitCode"].ToString() == p[GetColName(p)].ToString())["PUnitName"].ToString())).Distinct().ToList();
+			var TopPUnit = ListRows.Select(p => new UnitAndName<int, string>(Convert.ToInt32(p[GetColName(p)]), Units.Rows.OfType<DataRow>().FirstOrDefault(k => k["PUnitCode"].ToString() == p[GetColName(p)].ToString())["PUnitName"].ToString())).Distinct().ToList();
 			string Text = "مقدار : ";
 			TopPUnit.ForEach(p =>
 			{

@@ -4,12 +4,12 @@ namespace Controller
     /// A unit code and its name, as Utility totals a list's counts per unit; two equal pairs are
     /// one unit to Distinct.
     /// </summary>
-    public class aa<TPUnit, TUName>
+    public class UnitAndName<TPUnit, TUName>
     {
         public TPUnit TopPUnit { get; set; }
         public TUName TopUName { get; set; }
 
-        public aa(TPUnit topPUnit, TUName topUName)
+        public UnitAndName(TPUnit topPUnit, TUName topUName)
         {
             TopPUnit = topPUnit;
             TopUName = topUName;
@@ -17,7 +17,7 @@ namespace Controller
 
         public override bool Equals(object obj)
         {
-            var other = obj as aa<TPUnit, TUName>;
+            var other = obj as UnitAndName<TPUnit, TUName>;
             return other != null && Equals(TopPUnit, other.TopPUnit) && Equals(TopUName, other.TopUName);
         }
 
