@@ -572,7 +572,7 @@ namespace jalneTix.App_Data.Tarazoo
                     ClientControl.RecivedNewData -= ClientControl_Headers;
                     Thread.Sleep(500);
 
-                    List<v<char, byte>> List = KarinScale.PersianAlpha.Select(p => new v<char, byte>(p, (byte)KarinScale.CharNumbers[KarinScale.PersianAlpha.IndexOf(p)])).ToList();
+                    List<CharacterCode<char, byte>> List = KarinScale.PersianAlpha.Select(p => new CharacterCode<char, byte>(p, (byte)KarinScale.CharNumbers[KarinScale.PersianAlpha.IndexOf(p)])).ToList();
 
                     // Keeps only bytes above 128 and spaces, and maps each one to its Persian
                     // character through the scale's code table. A byte with no entry in the table

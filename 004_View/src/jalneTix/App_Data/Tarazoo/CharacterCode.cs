@@ -4,9 +4,9 @@ namespace jalneTix.App_Data.Tarazoo
     /// A character of the scale's text beside its code in the scale's code table (KarinScale's
     /// PersianAlpha and CharNumbers).
     /// </summary>
-    public class v<TCharacter, TCode>
+    public class CharacterCode<TCharacter, TCode>
     {
-        public v(TCharacter character, TCode Code)
+        public CharacterCode(TCharacter character, TCode Code)
         {
             this.character = character;
             this.Code = Code;
