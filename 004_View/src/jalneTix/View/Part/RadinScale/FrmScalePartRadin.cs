@@ -685,7 +685,7 @@ namespace jalneTix.View.Part.RadinScale
         /// </summary>
         void ShowPrint(List<netPLU> ProductList)
         {
-            var pnResults = ProductList.Select(p => new am<string, int, string, string>(
+            var pnResults = ProductList.Select(p => new ScalePrintRow<string, int, string, string>(
                 dtParts.Rows.OfType<DataRow>().Where(k => k["PCode"].ToString() == p.prod_id.ToString()).Select(k => k["PCodeManual"].ToString()).FirstOrDefault() ?? "",
                 p.memory,
                 p.name,

@@ -4,9 +4,9 @@ namespace jalneTix.View.Part.RadinScale
     /// One product of the scale's printed list: the fields the scale report reads (Code,
     /// MemoryNumber, Name, Price).
     /// </summary>
-    public class am<TCode, TMemoryNumber, TName, TPrice>
+    public class ScalePrintRow<TCode, TMemoryNumber, TName, TPrice>
     {
-        public am(TCode Code, TMemoryNumber MemoryNumber, TName Name, TPrice Price)
+        public ScalePrintRow(TCode Code, TMemoryNumber MemoryNumber, TName Name, TPrice Price)
         {
             this.Code = Code;
             this.MemoryNumber = MemoryNumber;
