@@ -23,7 +23,7 @@ namespace jalneTix.App_Data
                 // inserts, 40 deletes.
                 SqlCommand cmd = new SqlCommand("sp_CGroup", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)10);
+                cmd.Parameters.AddWithValue("@Type", 10);
 
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
@@ -97,7 +97,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand cmd = new SqlCommand("sp_CGroup", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)40);
+                cmd.Parameters.AddWithValue("@Type", 40);
                 cmd.Parameters.AddWithValue("@CGroupCode", CGroupCode);
                 Connection.con.Open();
                 cmd.ExecuteNonQuery();
@@ -119,7 +119,7 @@ namespace jalneTix.App_Data
 
             SqlCommand cmd = new SqlCommand("sp_CGroup", Connection.con);
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.AddWithValue("@Type", (int)20);
+            cmd.Parameters.AddWithValue("@Type", 20);
             cmd.Parameters.AddWithValue("@Name", GroupName);
             cmd.Parameters.AddWithValue("@User", UserCode);
             // The procedure's RETURN value is read back as a bit and becomes the method's result.
@@ -158,7 +158,7 @@ namespace jalneTix.App_Data
                 DataTable dt = new DataTable();
                 SqlCommand cmd = new SqlCommand("sp_CGroup", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)11);
+                cmd.Parameters.AddWithValue("@Type", 11);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dt);

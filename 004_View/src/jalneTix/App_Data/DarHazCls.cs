@@ -33,7 +33,7 @@ namespace jalneTix.App_Data
                 // 40 deletes.
                 SqlCommand cmd = new SqlCommand("sp_DarHazType", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)20);
+                cmd.Parameters.AddWithValue("@Type", 20);
                 cmd.Parameters.AddWithValue("@Name", Name);
                 
                     cmd.Parameters.AddWithValue("@IsHaz", IsHaz);
@@ -63,7 +63,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand cmd = new SqlCommand("sp_DarHazType", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)11);
+                cmd.Parameters.AddWithValue("@Type", 11);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dt);
             }
@@ -83,7 +83,7 @@ namespace jalneTix.App_Data
                 // The connection is opened before the parameters are added; order does not matter,
                 // because the command runs only at Fill.
                 Connection.con.Open();
-                cmd.Parameters.AddWithValue("@Type", (int)10);
+                cmd.Parameters.AddWithValue("@Type", 10);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dt);
             }
@@ -108,7 +108,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand cmd = new SqlCommand("sp_DarHazType", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)12);
+                cmd.Parameters.AddWithValue("@Type", 12);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dt);
@@ -133,7 +133,7 @@ namespace jalneTix.App_Data
             bool RetVal = true;
             SqlCommand cmd = new SqlCommand("sp_DarHazType", Connection.con);
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.AddWithValue("@Type", (int)40);
+            cmd.Parameters.AddWithValue("@Type", 40);
             cmd.Parameters.AddWithValue("@DarHazCode", DarHazCode);
             SqlParameter param = cmd.Parameters.Add("RetVal", SqlDbType.Bit);
             param.Direction = ParameterDirection.ReturnValue;
@@ -166,7 +166,7 @@ namespace jalneTix.App_Data
 
                 SqlCommand cmd = new SqlCommand("sp_DarHazType", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)30);
+                cmd.Parameters.AddWithValue("@Type", 30);
                 cmd.Parameters.AddWithValue("@DarHazCode", DarHazCode);
                 cmd.Parameters.AddWithValue("@Name", Name);
 

@@ -47,7 +47,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand cmd = new SqlCommand("sp_GetDate", con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)10);
+                cmd.Parameters.AddWithValue("@Type", 10);
                 if (con.State == ConnectionState.Closed)
                     con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
@@ -77,7 +77,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand cmd = new SqlCommand("sp_GetDate", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)10);
+                cmd.Parameters.AddWithValue("@Type", 10);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dt);

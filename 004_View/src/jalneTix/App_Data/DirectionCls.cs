@@ -19,7 +19,7 @@ namespace jalneTix.App_Data
 
                 SqlCommand cmd = new SqlCommand("sp_Direction", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)20);
+                cmd.Parameters.AddWithValue("@Type", 20);
                 cmd.Parameters.AddWithValue("@CityId", CityId);
                 cmd.Parameters.AddWithValue("@Area", Area);
                 cmd.Parameters.AddWithValue("@User", UserCode);
@@ -53,7 +53,7 @@ namespace jalneTix.App_Data
             {
 
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)10);
+                cmd.Parameters.AddWithValue("@Type", 10);
 
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
@@ -84,7 +84,7 @@ namespace jalneTix.App_Data
             {
 
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)13);
+                cmd.Parameters.AddWithValue("@Type", 13);
                 cmd.Parameters.AddWithValue("@Date", date);
                 cmd.Parameters.AddWithValue("@PersonnelCode", PersonnelCode);
                 cmd.Parameters.AddWithValue("@PersonnelCode_Tahvildar", TahvildarCode);
@@ -114,7 +114,7 @@ namespace jalneTix.App_Data
 
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@PersonnelCode", PersonnelCode);
-                cmd.Parameters.AddWithValue("@Type", (int)13);
+                cmd.Parameters.AddWithValue("@Type", 13);
                 // The parameter is named @date here but @Date in the visitor report; SQL Server
                 // matches parameter names without regard to case under the usual collations.
                 cmd.Parameters.AddWithValue("@date", date);
@@ -146,7 +146,7 @@ namespace jalneTix.App_Data
             {
 
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)11);
+                cmd.Parameters.AddWithValue("@Type", 11);
                 cmd.Parameters.AddWithValue("@DirectionCode", Code);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
@@ -174,7 +174,7 @@ namespace jalneTix.App_Data
 
                 SqlCommand cmd = new SqlCommand("sp_Direction", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)40);
+                cmd.Parameters.AddWithValue("@Type", 40);
                 cmd.Parameters.AddWithValue("@DirectionCode", Code);
                 cmd.Parameters.AddWithValue("@User", UserCode);
                 Connection.con.Open();
@@ -203,7 +203,7 @@ namespace jalneTix.App_Data
 
                 SqlCommand cmd = new SqlCommand("sp_Direction", Connection.con);
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddWithValue("@Type", (int)30);
+                cmd.Parameters.AddWithValue("@Type", 30);
                 cmd.Parameters.AddWithValue("@DirectionCode", DirectionCode);
                 cmd.Parameters.AddWithValue("@CityId", CityId);
                 cmd.Parameters.AddWithValue("@Area", Area);

@@ -19,7 +19,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand com = new SqlCommand(@"sp_PUnit", Connection.con);
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)20);
+                com.Parameters.AddWithValue("@Type", 20);
                 com.Parameters.AddWithValue("@Name", Name);
                 com.Parameters.AddWithValue("@User", UserCode);
                 com.Parameters.AddWithValue("@IsDecimal", IsDecimal);
@@ -71,7 +71,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand com = new SqlCommand(@"sp_PUnit", Connection.con);
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)30);
+                com.Parameters.AddWithValue("@Type", 30);
                 com.Parameters.AddWithValue("@PUnitCode", PUnitCode);
                 com.Parameters.AddWithValue("@Name", Name);
                 com.Parameters.AddWithValue("@User", UserCode);
@@ -149,7 +149,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand com = new SqlCommand(@"sp_PUnit", Connection.con);
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)10);
+                com.Parameters.AddWithValue("@Type", 10);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
                 da.Fill(dt);
@@ -201,7 +201,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand com = new SqlCommand(@"sp_PUnit", Connection.con);
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)11);
+                com.Parameters.AddWithValue("@Type", 11);
                 com.Parameters.AddWithValue("@PCode", PCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -225,7 +225,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand com = new SqlCommand(@"sp_PUnit", Connection.con);
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)12);
+                com.Parameters.AddWithValue("@Type", 12);
                 com.Parameters.AddWithValue("@PUnitCode", PUnitCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -293,7 +293,7 @@ namespace jalneTix.App_Data
             {
                 SqlCommand com = new SqlCommand(@"sp_PUnit", Connection.con);
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)40);
+                com.Parameters.AddWithValue("@Type", 40);
                 com.Parameters.AddWithValue("@PUnitCode", PUnitCode);
                 Connection.con.Open();
                 com.ExecuteNonQuery();

@@ -25,7 +25,7 @@ namespace jalneTix.App_Data
                 // sp_PreFactor chooses its action from @Type. In this class 1x and 1xx read, 20
                 // inserts, 30 and 31 update, and 40 and 41 delete. Changing a number sends the
                 // call to a different branch of the procedure.
-                com.Parameters.AddWithValue("@Type", (int)20);
+                com.Parameters.AddWithValue("@Type", 20);
                 com.Parameters.AddWithValue("@IsBirunBar", IsBirunBar);
                 com.Parameters.AddWithValue("@User", UserCode);
                 com.Parameters.AddWithValue("@DarsadMailatKol", maliatkol);
@@ -79,7 +79,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)17);
+                com.Parameters.AddWithValue("@Type", 17);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -102,7 +102,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)15);
+                com.Parameters.AddWithValue("@Type", 15);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
                 da.Fill(dt);
@@ -124,7 +124,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)10);
+                com.Parameters.AddWithValue("@Type", 10);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
                 da.Fill(dt);
@@ -190,7 +190,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)110);
+                com.Parameters.AddWithValue("@Type", 110);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -213,7 +213,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)11);
+                com.Parameters.AddWithValue("@Type", 11);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -239,7 +239,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)30);
+                com.Parameters.AddWithValue("@Type", 30);
                 com.Parameters.AddWithValue("@IsBirunBar", IsBirunbar);
                 com.Parameters.AddWithValue("@DarsadMailatKol", maliatkol);
                 com.Parameters.AddWithValue("@DarsadAvarezKol", Avarezkol);
@@ -288,7 +288,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)13);
+                com.Parameters.AddWithValue("@Type", 13);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -313,7 +313,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)130);
+                com.Parameters.AddWithValue("@Type", 130);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -336,7 +336,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)31);
+                com.Parameters.AddWithValue("@Type", 31);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 com.ExecuteNonQuery();
@@ -361,7 +361,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)41);
+                com.Parameters.AddWithValue("@Type", 41);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacCode);
                 Connection.con.Open();
                 com.ExecuteNonQuery();
@@ -382,7 +382,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)40);
+                com.Parameters.AddWithValue("@Type", 40);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacCode);
                 Connection.con.Open();
                 com.ExecuteNonQuery();
@@ -404,7 +404,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)14);
+                com.Parameters.AddWithValue("@Type", 14);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
@@ -429,7 +429,7 @@ namespace jalneTix.App_Data
             try
             {
                 com.CommandType = CommandType.StoredProcedure;
-                com.Parameters.AddWithValue("@Type", (int)140);
+                com.Parameters.AddWithValue("@Type", 140);
                 com.Parameters.AddWithValue("@PreFacMaliCode", FacMaliCode);
                 Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(com);
