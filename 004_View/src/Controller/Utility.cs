@@ -373,7 +373,7 @@ namespace Controller
 			BinaryFormatter binForm = new BinaryFormatter();
 			memStream.Write(arrBytes, 0, arrBytes.Length);
 			memStream.Seek(0, SeekOrigin.Begin);
-			object obj = (object)binForm.Deserialize(memStream);
+			object obj = binForm.Deserialize(memStream);
 			memStream.Close();
 			return obj;
 
