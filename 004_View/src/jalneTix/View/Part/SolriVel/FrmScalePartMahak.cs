@@ -481,7 +481,7 @@ namespace jalneTix.View.Part.SolriVel
                 {
                     // When the product exists locally, its price is replaced with the local sell
                     // price.
-                    var doesPartExistInDb = dtParts.Rows.OfType<DataRow>().FirstOrDefault(p => ((string)p["PCode"].ToString()) == Part.Code);
+                    var doesPartExistInDb = dtParts.Rows.OfType<DataRow>().FirstOrDefault(p => p["PCode"].ToString() == Part.Code);
                     if (doesPartExistInDb != null)
                         Part.Price = doesPartExistInDb["SellPrice"].ToString();
                     Sb.Part1 = Part;
@@ -489,7 +489,7 @@ namespace jalneTix.View.Part.SolriVel
                 Part = ReceivedProductList.FirstOrDefault(p => p.MemoryNumber.ToString() == Sb.TextSecond);
                 if (Part != null && Part.Name != "")
                 {
-                    var doesPartExistInDb = dtParts.Rows.OfType<DataRow>().FirstOrDefault(p => ((string)p["PCode"].ToString()) == Part.Code);
+                    var doesPartExistInDb = dtParts.Rows.OfType<DataRow>().FirstOrDefault(p => p["PCode"].ToString() == Part.Code);
                     if (doesPartExistInDb != null)
                         Part.Price = doesPartExistInDb["SellPrice"].ToString();
                     Sb.Part2 = Part;
