@@ -53,7 +53,7 @@ namespace jalneTix.App_Data
                 cmd.CommandType = CommandType.Text;
                 // A null parameter value would leave @SadrSimpleCOM unsent and the batch would
                 // fail. An absent port name is stored as an empty string instead.
-                cmd.Parameters.AddWithValue("@SadrSimpleCOM", (object)txtSadrSimpleCOM ?? "");
+                cmd.Parameters.AddWithValue("@SadrSimpleCOM", txtSadrSimpleCOM ?? "");
                 cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
