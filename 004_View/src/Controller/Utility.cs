@@ -724,8 +724,7 @@ namespace Controller
 			{
 				TimerCallback tcb = new TimerCallback(target);
 				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
-				var ss = 100;
-				stateTimer.Change(ss, -1);
+				stateTimer.Change(100, -1);
 			});
 			t.SetApartmentState(ApartmentState.STA);
 			t.Start();
@@ -740,8 +739,7 @@ namespace Controller
 				{
 					TimerCallback tcb = new TimerCallback(target);
 					System.Threading.Timer stateTimer = NewDelayTimer(tcb);
-					var ss = 100;
-					stateTimer.Change(ss, -1);
+					stateTimer.Change(100, -1);
 				});
 				t.SetApartmentState(ApartmentState.STA);
 				t.Start();
@@ -753,8 +751,7 @@ namespace Controller
 			{
 				TimerCallback tcb = new TimerCallback(target);
 				System.Threading.Timer stateTimer = NewDelayTimer(tcb);
-				var ss = MiliSecond;
-				stateTimer.Change(ss, -1);
+				stateTimer.Change(MiliSecond, -1);
 			});
 			t.SetApartmentState(ApartmentState.STA);
 			t.Start();
