@@ -302,9 +302,9 @@ namespace jalneTix.App_Data
         {
             return await Task.Factory.StartNew(() => this.GetResult(xml));
         }
-        private static object kk = new object();
+        private static object RcvLock = new object();
         /// <summary>
-        /// Serial reader loop: it waits to be woken through Monitor on kk, reads a four-digit ASCII
+        /// Serial reader loop: it waits to be woken through Monitor on RcvLock, reads a four-digit ASCII
         /// length header and then exactly that many bytes.
         /// </summary>
         private void checkRcv(object C)
@@ -312,9 +312,9 @@ namespace jalneTix.App_Data
             string com = (string)C;
             while (true)
             {
-                lock (kk)
+                lock (RcvLock)
                 {
-                    Monitor.Wait(kk);
+                    Monitor.Wait(RcvLock);
                 }
                 byte[] ReadHeader = new byte[4];
                 byte[] ReadBytes = new byte[500];
