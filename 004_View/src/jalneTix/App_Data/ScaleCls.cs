@@ -737,7 +737,7 @@ and V_P.AnbarCode = 1
                 if (m > 11000)
                     m = m - 11000;
                 memory += "insert @Memories Values(" + m + ",'" + SqlText(Convert.ToString(item.WeightOrCount)) + "') " + "\n";
-                if ((int)Type == 0 || (Type == WifiScaleType.Mahak && item.ProductCode == "0"))
+                if (Type == WifiScaleType.Karin || (Type == WifiScaleType.Mahak && item.ProductCode == "0"))
                     PCode += "insert @PCodes Values('" + SqlText(item.ProductCode) + "','" + SqlText(Convert.ToString(item.WeightOrCount)) + "') " + "\n";
             }
             Query = string.Format(Query, memory, PCode);
