@@ -127,7 +127,7 @@ namespace jalneTix.App_Data
                 {
                     // The value 0 is left out of the English list, while the Persian list keeps
                     // every field that has a description.
-                    if ((int)enu != 0)
+                    if (enu != PermissionType.NoPermission)
                         Result.Add(enu.ToString(), (int)enu);
                 }
             }
