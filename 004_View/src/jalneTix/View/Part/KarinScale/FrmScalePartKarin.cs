@@ -317,7 +317,7 @@ namespace jalneTix.View.Part.KarinScale
                 .Select(p => p.Tag as ProductModel)
                 .ToList();
 
-                string Pcode = Convert.ToString(row["PCode"].ToString());
+                string Pcode = row["PCode"].ToString();
                 // Duplicates are only checked against the grid rows' Tags, not against parts
                 // already on the hotkey buttons.
                 if (Pro.Any(p => p.Code == Pcode.ToString()))
@@ -770,7 +770,7 @@ namespace jalneTix.View.Part.KarinScale
                     string strMemory = Convert.ToInt32(dgvPart.CurrentRow.Cells["MemoryNumber"].Value).ToString();
                     var row = frm._SelectRow;
                     #region CheckSelect
-                    string Pcode = Convert.ToString(row["PCode"].ToString());
+                    string Pcode = row["PCode"].ToString();
                     if (groups.Any(p => p.Code == Pcode.ToString()))
                     {
                         MyMessageBox.Show("این کالا قبلا ثبت شده است");

@@ -235,7 +235,7 @@ namespace jalneTix.View.Part.RadinScale
                 List<netPLU> productModels = FLMain.Controls.OfType<ScaleButtonRadin>().Where(p => p.Part1 != null).Select(p => p.Part1).ToList();
                 productModels.AddRange(FLMain.Controls.OfType<ScaleButtonRadin>().Where(p => p.Part2 != null).Select(p => p.Part2).ToList());
 
-                var Pcode = Convert.ToString(drow["PCode"].ToString());
+                var Pcode = drow["PCode"].ToString();
                 if (productModels.Any(p => p.prod_id.ToString() == Pcode))
                 {
                     MyMessageBox.Show("این کالا قبلا ثبت شده است", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);

@@ -196,7 +196,7 @@ namespace jalneTix.View.Part.SolriVel
                 List<MahakPart> Parts = FLMain.Controls.OfType<ScaleButtonMahak>().Where(p => p.Part1 != null).Select(p => p.Part1).ToList();
                 Parts.AddRange(FLMain.Controls.OfType<ScaleButtonMahak>().Where(p => p.Part2 != null).Select(p => p.Part2).ToList());
 
-                string Pcode = Convert.ToString(sr["PCode"].ToString());
+                string Pcode = sr["PCode"].ToString();
 
                 // The duplicate check looks at both halves of every key, so a product code can sit
                 // in only one slot.
