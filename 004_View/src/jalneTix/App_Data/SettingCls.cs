@@ -1036,7 +1036,7 @@ namespace jalneTix.App_Data
                 // When PublishDate is missing, a fixed date parsed from text is used instead, so
                 // the result depends on the date format of the current culture.
                 setting.PublishDate = dtApp.Rows.Count == 0 ? Convert.ToDateTime("01/01/2017") : dtApp.Rows[0]["PublishDate"] != DBNull.Value ? Convert.ToDateTime(dtApp.Rows[0]["PublishDate"]) : Convert.ToDateTime("01/01/2017");
-                setting.UsePunit = dt.Rows.Count == 0 ? Convert.ToInt32(0) : dt.Rows[0]["UsePunit"] != DBNull.Value ? Convert.ToInt32(dt.Rows[0]["UsePunit"]) : Convert.ToInt32(0);
+                setting.UsePunit = dt.Rows.Count == 0 ? 0 : dt.Rows[0]["UsePunit"] != DBNull.Value ? Convert.ToInt32(dt.Rows[0]["UsePunit"]) : 0;
                 setting.SelectDefaultCustomerFactor = dt.Rows.Count == 0 ? false : dt.Rows[0]["SelectDefaultCustomerFactor"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["SelectDefaultCustomerFactor"]) : false;
                 setting.BranchCode = dt.Rows.Count == 0 ? 0 : dt.Rows[0]["BranchCode"] != DBNull.Value ? Convert.ToInt32(dt.Rows[0]["BranchCode"]) : 0;
                 setting.ShowAnbarKolFactor = dt.Rows.Count == 0 ? false : dt.Rows[0]["ShowAnbarKolFactor"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["ShowAnbarKolFactor"]) : false;
