@@ -403,7 +403,7 @@ namespace jalneTix.App_Data
                             "DELETE FROM [dbo].[PartFastItem] \n" +
                             "WHERE ItemCode = " + item["ItemCode"] + "\n";
 
-                int itemIndex = Convert.ToInt32(Convert.ToInt32(item["PIndex"]));
+                int itemIndex = Convert.ToInt32(item["PIndex"]);
                 if (itemIndex < minIndexDeleted)
                     minIndexDeleted = itemIndex;
             }
