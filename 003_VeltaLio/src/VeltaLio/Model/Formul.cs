@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace VeltaLio.Model
 {
     /// <summary>
-    /// A price formula as the center sends it (jalneTix.Controller.FormulBranch); CountOff holds
+    /// A price formula as the center sends it (Controller.FormulBranch); CountOff holds
     /// its quantity bands.
     /// </summary>
     public class Formul
@@ -35,7 +35,7 @@ namespace VeltaLio.Model
         public List<CountOff> CountOff;
     }
     /// <summary>
-    /// One quantity band of the formula in FormulCode (jalneTix.Controller.CountOff100).
+    /// One quantity band of the formula in FormulCode (Controller.CountOff100).
     /// </summary>
     public class CountOff
     {

@@ -3,7 +3,7 @@ using System;
 namespace VeltaLio.Model
 {
     /// <summary>
-    /// A product group as the center sends it (jalneTix.Controller.GPart); its code stays the
+    /// A product group as the center sends it (Controller.GPart); its code stays the
     /// center's.
     /// </summary>
     public class GPart
@@ -20,7 +20,7 @@ namespace VeltaLio.Model
         public bool IsActive;
     }
     /// <summary>
-    /// A product subgroup of the group in GPartCode (jalneTix.Controller.GSPart).
+    /// A product subgroup of the group in GPartCode (Controller.GSPart).
     /// </summary>
     public class GSPart
     {
@@ -36,7 +36,7 @@ namespace VeltaLio.Model
         public bool IsActive;
     }
     /// <summary>
-    /// A unit of measure (jalneTix.Controller.PunitBranch).
+    /// A unit of measure (Controller.PunitBranch).
     /// </summary>
     public class PUnit
     {

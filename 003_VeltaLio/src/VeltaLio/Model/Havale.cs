@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace VeltaLio.Model
 {
     /// <summary>
-    /// A stock document as the center sends it (jalneTix.Controller.HavaleBranch); DocCode is the
+    /// A stock document as the center sends it (Controller.HavaleBranch); DocCode is the
     /// center's code and BranchList holds the document's lines.
     /// </summary>
     public class Havale
@@ -33,7 +33,7 @@ namespace VeltaLio.Model
         public int? BranchCode;
     }
     /// <summary>
-    /// One line of a stock document (jalneTix.Controller.HavaleListBranch, or a row of the
+    /// One line of a stock document (Controller.HavaleListBranch, or a row of the
     /// document's lines); UnitPrice and Sum come only with the rows.
     /// </summary>
     public class HavaleList
