@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace View.Factor
-{
-    public partial class FrmFactorDeleted : Form
-    {
-    }
-}
