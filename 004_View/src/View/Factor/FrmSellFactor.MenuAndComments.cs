@@ -526,7 +526,7 @@ namespace View.Factor
 
                 if (btns != null)
                 {
-                    var btn = btns.FirstOrDefault(p => p.Tag != null && p.Tag == (object)this);
+                    var btn = btns.FirstOrDefault(p => p.Tag != null && p.Tag == this);
                     if (btn != null) btn.Dispose();
                 }
             }

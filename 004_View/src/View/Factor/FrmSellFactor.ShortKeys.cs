@@ -376,7 +376,7 @@ namespace View.Factor
                             string text = EnterdCode.Substring(7).Substring(0, 5);
                             if (dataRow["IsVazni"].ToString() == "True")
                             {
-                                weight = (float)Convert.ToInt32(text) / 1000f;
+                                weight = Convert.ToInt32(text) / 1000f;
                             }
                             else
                             {

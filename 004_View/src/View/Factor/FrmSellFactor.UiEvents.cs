@@ -106,7 +106,7 @@ namespace View.Factor
 
             //Prevent action when new chars typed befor prevous showing
             string remainedText = textControl.Text;
-            if (gridFactor.Rows[(int)SelectedRow].Cells["PCode"].Value != null)
+            if (gridFactor.Rows[SelectedRow].Cells["PCode"].Value != null)
                 textControl.Text = string.Empty;
             //Add Event again
             textControl.TextChanged += new EventHandler(Control_TextChanged);
@@ -156,7 +156,7 @@ namespace View.Factor
             {
                 if (CheckUnitPriceCell())
                 {
-                    gridFactor.CurrentCell = gridFactor.Rows[(int)SelectedRow].Cells["NewSellPrice"];
+                    gridFactor.CurrentCell = gridFactor.Rows[SelectedRow].Cells["NewSellPrice"];
                 }
                 else
                 {
@@ -330,7 +330,7 @@ namespace View.Factor
                 else
                 {
 
-                    DataGridViewRow row = gridFactor.Rows[(int)SelectedRow];
+                    DataGridViewRow row = gridFactor.Rows[SelectedRow];
                     bool wrongCount = false;
                     // For units other than PUnitCode 2 and 3, a '/' in the amount means a
                     // fraction, allowed only when the part's IsDecimal is set. Units 2 and 3
@@ -535,20 +535,20 @@ namespace View.Factor
         {
             try
             {
-                gridFactor.Rows[(int)SelectedRow].Cells[Count.Name].Value = item["Count"];
+                gridFactor.Rows[SelectedRow].Cells[Count.Name].Value = item["Count"];
                 this.ShowCountPUnit(Convert.ToDouble(item["Count"], CultureInfo.InvariantCulture));
-                gridFactor.Rows[(int)SelectedRow].Cells[UnitPrice.Name].Value = item["Price"];
-                gridFactor.Rows[(int)SelectedRow].Cells[Zarib.Name].Value = item["Zarib"];
-                gridFactor.Rows[(int)SelectedRow].Cells[AnbarCode.Name].Value = item["AnbarCode"];
-                gridFactor.Rows[(int)SelectedRow].Cells[Sum.Name].Value = item["TotalPrice"];
-                gridFactor.Rows[(int)SelectedRow].Cells[Description.Name].Value = item["Comment"];
+                gridFactor.Rows[SelectedRow].Cells[UnitPrice.Name].Value = item["Price"];
+                gridFactor.Rows[SelectedRow].Cells[Zarib.Name].Value = item["Zarib"];
+                gridFactor.Rows[SelectedRow].Cells[AnbarCode.Name].Value = item["AnbarCode"];
+                gridFactor.Rows[SelectedRow].Cells[Sum.Name].Value = item["TotalPrice"];
+                gridFactor.Rows[SelectedRow].Cells[Description.Name].Value = item["Comment"];
                 // NewSellPrice is filled only when a sell price or, on purchase invoices, a last
                 // sell price is present.
-                if ((FType == Enums.FacType.Kharid && gridFactor.Rows[(int)SelectedRow].Cells["LastSellPrice"].Value != null) || gridFactor.Rows[(int)SelectedRow].Cells["SellPrice"].Value != null)
-                    if (jalneTix.Properties.Settings.Default.UseLastSellPriceFactor && gridFactor.Rows[(int)SelectedRow].Cells["LastSellPrice"].Value != null)
-                        gridFactor.Rows[(int)SelectedRow].Cells["NewSellPrice"].Value = gridFactor.Rows[(int)SelectedRow].Cells["LastSellPrice"].Value.ToString().ConvertToPrice();
+                if ((FType == Enums.FacType.Kharid && gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value != null) || gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value != null)
+                    if (jalneTix.Properties.Settings.Default.UseLastSellPriceFactor && gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value != null)
+                        gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = gridFactor.Rows[SelectedRow].Cells["LastSellPrice"].Value.ToString().ConvertToPrice();
                     else
-                        gridFactor.Rows[(int)SelectedRow].Cells["NewSellPrice"].Value = gridFactor.Rows[(int)SelectedRow].Cells["SellPrice"].Value.ToString().ConvertToPrice();
+                        gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = gridFactor.Rows[SelectedRow].Cells["SellPrice"].Value.ToString().ConvertToPrice();
 
             }
 
@@ -576,9 +576,9 @@ namespace View.Factor
             try
             {
                 // The unit picker opens only for a row that has a part.
-                if (gridFactor.Rows[(int)SelectedRow].Cells["PCode"].Value != null)
+                if (gridFactor.Rows[SelectedRow].Cells["PCode"].Value != null)
                 {
-                    FrmSelectPUnit frm = new FrmSelectPUnit(Convert.ToInt64(gridFactor.Rows[(int)SelectedRow].Cells["PCode"].Value), FType);
+                    FrmSelectPUnit frm = new FrmSelectPUnit(Convert.ToInt64(gridFactor.Rows[SelectedRow].Cells["PCode"].Value), FType);
                     frm.ShowDialog(this);
                     // The row's unit, factor, count, Kol and sum change only when the picker
                     // returns a row.
