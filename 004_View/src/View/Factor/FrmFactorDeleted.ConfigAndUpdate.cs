@@ -290,7 +290,7 @@ namespace View.Factor
                         var dt = new DataTable();
 
                         //گرفتن فاکتور هایی که در حال حاضر در گرید فاکتور نمایش داده نمی شوند
-                        dt = FacCls.ShowInMiniGrid((int)FType, (int)ccode);
+                        dt = FacCls.ShowInMiniGrid((int)FType, ccode);
                         // The invoice currently open is left out of the list; when nothing remains
                         // the grid is given null and shows empty.
                         var NotInThis = from p in dt.Rows.OfType<DataRow>() where p["FacMaliCodeManual"].ToString() != _FacMaliCodeManual.ToString() select p;
@@ -572,11 +572,11 @@ namespace View.Factor
                 Controller.Utility.ConvertCommaToPrice(txtAvarezSum.Text), 0, 0, 0, chandDt, dtch,
                 dtkharji, dt, AutenticationCls.usercode,
 
-                Utility.CheckTxtCombo((int)cmbVisitor.SelectedIndex, Convert.ToInt32(cmbVisitor.SelectedValue)),
+                Utility.CheckTxtCombo(cmbVisitor.SelectedIndex, Convert.ToInt32(cmbVisitor.SelectedValue)),
                 txtMotafareghe.Text == string.Empty ? cmbCustomer.Text : txtMotafareghe.Text, txtCustomerTel.Text,
 
-                Utility.CheckTxtCombo((int)cmbRanande.SelectedIndex, Convert.ToInt32(cmbRanande.SelectedValue)),
-                Utility.CheckTxtCombo((int)cmbTahvildar.SelectedIndex, Convert.ToInt32(cmbTahvildar.SelectedValue)),
+                Utility.CheckTxtCombo(cmbRanande.SelectedIndex, Convert.ToInt32(cmbRanande.SelectedValue)),
+                Utility.CheckTxtCombo(cmbTahvildar.SelectedIndex, Convert.ToInt32(cmbTahvildar.SelectedValue)),
                 Controller.Utility.ConvertCommaToPrice(_Keraye), Properties.Settings.Default.chProduce, 0, 0, 0, "", 0
                 , null, false, false, false, 0, 0, 0, false, 0, false, 0, 0, 0, 0,0, true, 0);
             // From here on the invoice counts as saved, so later saves update rather than insert.

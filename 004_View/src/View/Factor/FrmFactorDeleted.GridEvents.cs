@@ -196,7 +196,7 @@ namespace View.Factor
                     // at 15% gives 1,500 and a new price of 11,500. A base of 999 at 12.5% gives
                     // 124.875, which becomes 124, for a new price of 1,123.
                     long price = (long)((pSellprice * pureSellPrice) / 100.0);
-                    NewSellPrice =(long)( pureSellPrice + price);
+                    NewSellPrice = pureSellPrice + price;
                     gridFactor.Rows[SelectedRow].Cells["NewSellPrice"].Value = Utility.ConvertToPrice(NewSellPrice);
 
                 }
@@ -301,7 +301,7 @@ namespace View.Factor
                     }
                     // The amount is computed in float and truncated. Example: 12.5% of 40,000
                     // gives 5,000.
-                    gridFactor.Rows[SelectedRow].Cells["SabetTakhfif"].Value = Utility.ConvertToPrice((long)(((float)total) * Darsad / 100));
+                    gridFactor.Rows[SelectedRow].Cells["SabetTakhfif"].Value = Utility.ConvertToPrice((long)(total * Darsad / 100));
                     ShowPurePrice(SelectedRow, null);                        
                 }
 
