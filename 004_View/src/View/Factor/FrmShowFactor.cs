@@ -556,7 +556,7 @@ namespace View.Factor
             // empty result it keeps the previous values.
             if (dt.Rows.Count > 0 && Properties.Settings.Default.chShowSumFactors)
             {
-                lblCountFactor.Text = Utility.ConvertToPrice((long)dt.AsEnumerable().Count());
+                lblCountFactor.Text = Utility.ConvertToPrice(dt.AsEnumerable().Count());
                 lblSumFactor.Text = Utility.ConvertToPrice(dt.AsEnumerable().Sum(p => Utility.ConvertCommaToPrice(p["Price"])));
 
                 plSum.Visible = true;
