@@ -302,9 +302,6 @@ namespace View.Factor
             gridFactor.Columns["NewSellPrice"].Visible = false;
             gridFactor.Columns["Difference"].Visible = false;
             gridFactor.Columns["AnbarName"].Visible = Settings.Default.ShowAnbarNameFactor;
-            var btnNaghd = this.btnNaghd;
-            var btnCart = this.btnCart;
-            var btnSave = this.btnSave;
             btnNesie.Visible = btnSave.Visible = btnCart.Visible = btnNaghd.Visible = true;
             gridGlobalVisible();
             cmbCustomer.Visible = txtCCode.Visible = true;

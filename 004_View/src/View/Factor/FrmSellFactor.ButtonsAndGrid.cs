@@ -137,11 +137,9 @@ namespace View.Factor
                     PCode = Convert.ToInt64(dt.Rows[0]["PCode"]);
                 }
 
-                var colName = "PCode";
-                var comparetext = PCode.ToString();
                 // In multi mode repeats are not merged. Otherwise a product already in the grid is
                 // handled by CheckExistance, and nothing new is added when that returns true.
-                if (!isMulti && CheckExistance(isWightBarCode, Weight, colName, comparetext)) return;
+                if (!isMulti && CheckExistance(isWightBarCode, Weight, "PCode", PCode.ToString())) return;
                 string PUnitCode = "PUnitCode";
                 if (dt != null && dt.Rows.Count != 0)
                 {

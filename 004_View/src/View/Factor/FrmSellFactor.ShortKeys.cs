@@ -564,11 +564,9 @@ namespace View.Factor
                         return;
                     }
 
-                    string fildName = "EnteredCode";
-                    string filedValue = EnterdCode;
                     // CheckExistance returns true when the code was already handled, and then no
                     // new row is added.
-                    if (CheckExistance(flag2, weight,  fildName, filedValue))
+                    if (CheckExistance(flag2, weight, "EnteredCode", EnterdCode))
                     {
                         txtPCodeManual.Text = "";
                         return;

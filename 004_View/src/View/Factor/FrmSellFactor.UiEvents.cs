@@ -309,8 +309,7 @@ namespace View.Factor
             // Am stays 0 here when the box has text; the "Am != 1" checks below then read the
             // amount from the box.
             pcode1 = pcode1 ?? "";
-            string pCode = pcode1;
-            DataTable dt = jalneTix.App_Data.Connection.ExecuteMyQuery(pCode);
+            DataTable dt = jalneTix.App_Data.Connection.ExecuteMyQuery(pcode1);
             float Am = 0;
 
             // An empty box means a step of one unit.

@@ -395,8 +395,7 @@ namespace View.Factor
                     var st = (x["PartNameFac"]!=null)?x["PartNameFac"].ToString():x["PName"].ToString();
                     if (st.Length > 30)
                     {
-                        var me = max;
-                        max = me + 1;
+                        max = max + 1;
                     }
                     x["CustomerPrice"] = Utility.ConvertToPrice(Convert.ToInt64(x["CustomerPrice"]));
                     if (x["Unit"]!=null)
