@@ -649,9 +649,9 @@ namespace View.Factor
                     }
                     if (!_AndComment) _LastErtebatCode++;
                     long _click = 1;
-                    var aa = _RowComments.Where(p => p.PCode == _pCode && p.CodeErtebat == _LastErtebatCode).ToList();
+                    var groupComments = _RowComments.Where(p => p.PCode == _pCode && p.CodeErtebat == _LastErtebatCode).ToList();
                     // A note joining an existing group takes that group's unit count.
-                    if (aa.Count > 0) _click = aa.Max(p => p.Click);
+                    if (groupComments.Count > 0) _click = groupComments.Max(p => p.Click);
                     _RowComments.Add(new RowComment() { CommentName = CommentName, CommentShefCode = CommentCode, PCode = _pCode, CodeErtebat = _LastErtebatCode, Click = _click });
                 }
                 UcComment.ShowInCombo(ShowCommentString(_pCode));

@@ -268,7 +268,7 @@ namespace View.Factor
         {
         }
 
-        private void ShowPartWithCode(bool flag = true)
+        private void ShowPartWithCode(bool fromCodeBox = true)
         {
             try
             {
@@ -283,7 +283,7 @@ namespace View.Factor
                     txtPCodeManual.Text = txtPCodeManual.Text.Substring(1, 13);
                 }
 
-                if (flag)
+                if (fromCodeBox)
                 {
                     if (txtPCodeManual.Text != "0")
                     {
@@ -301,7 +301,7 @@ namespace View.Factor
                     EnterdCode = SliderSelected;
                 }
 
-                if (txtPCodeManual.Text.Trim() == string.Empty && flag)
+                if (txtPCodeManual.Text.Trim() == string.Empty && fromCodeBox)
                 {
                     ShowSelectPart("");
                     return;
@@ -315,7 +315,7 @@ namespace View.Factor
                 }
                 //finde part wihit add value
                 if ((Properties.Settings.Default.AddOrMinusInSellFactor && EnterdCode.Contains('.') && EnterdCode.Length < 7) || (!Properties.Settings.Default.AddOrMinusInSellFactor && (
-                    (EnterdCode.Length <= 5 && flag) || (EnterdCode.Contains('.') && EnterdCode.Length < 7))))
+                    (EnterdCode.Length <= 5 && fromCodeBox) || (EnterdCode.Contains('.') && EnterdCode.Length < 7))))
                 {
                     if (SelectedRow == -1)
                     {
@@ -358,9 +358,9 @@ namespace View.Factor
                 // Past this point the code is a full item, weighed, card or scale-invoice code.
                 // The weight step runs first, so a weighed barcode reaches the card and existence
                 // checks already rewritten.
-                if (Properties.Settings.Default.AddOrMinusInSellFactor || EnterdCode.Length > 5 || !flag)
+                if (Properties.Settings.Default.AddOrMinusInSellFactor || EnterdCode.Length > 5 || !fromCodeBox)
                 {
-                    bool flag2 = false;
+                    bool isWeightBarCode = false;
                     float weight = 0f;
 
                     //finde bu weight
@@ -369,7 +369,7 @@ namespace View.Factor
                         DataRow dataRow = AutenticationCls.PriFixies.Rows.OfType<DataRow>().Where(p => EnterdCode.StartsWith(p["Prefix"].ToString())).FirstOrDefault();
                         if (dataRow != null)
                         {
-                            flag2 = true;
+                            isWeightBarCode = true;
                             // Weighed-item barcode layout: characters 7-11 hold the weight or
                             // count. For "2112345012506" the slice is "01250", which gives 1.25
                             // when the prefix row is IsVazni and 1250 otherwise.
@@ -432,40 +432,40 @@ namespace View.Factor
                                     // unknown barcode leaves no card applied and goes on to the
                                     // item lookup.
                                     _OffCard = null;
-                                    DataRow dataRow2 = OffCardCls.GetByBarCode(EnterdCode).Rows.OfType<DataRow>().FirstOrDefault();
-                                    if (dataRow2 != null)
+                                    DataRow offCard = OffCardCls.GetByBarCode(EnterdCode).Rows.OfType<DataRow>().FirstOrDefault();
+                                    if (offCard != null)
                                     {
-                                        if (!Convert.ToBoolean(dataRow2["IsActive"]))
+                                        if (!Convert.ToBoolean(offCard["IsActive"]))
                                         {
                                             ShowMessage("کارت تخفیف غیر فعال شده است", 25, 1000);
                                             return;
                                         }
-                                        if (Convert.ToBoolean(dataRow2["IsUse"]))
+                                        if (Convert.ToBoolean(offCard["IsUse"]))
                                         {
                                             ShowMessage("کارت تخفیف استفاده شده است", 25, 1000);
                                             return;
                                         }
                                         DateTime dateNow = DateCls.GetDateNow();
-                                        DateTime dateTime = Convert.ToDateTime(dataRow2["StartDate"]);
+                                        DateTime dateTime = Convert.ToDateTime(offCard["StartDate"]);
                                         // Only the date part is compared, so a card is valid for
                                         // the whole of its start day and its expiry day.
                                         if (dateNow.Date < dateTime.Date)
                                         {
                                             MyMessageBox.Show(
-                                                "این کارت تخفیف از تاریخ '" + dataRow2["StartDatePersian"] + "' قابل استفاده است.", "",
+                                                "این کارت تخفیف از تاریخ '" + offCard["StartDatePersian"] + "' قابل استفاده است.", "",
                                                 MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                                             return;
                                         }
-                                        dateTime = Convert.ToDateTime(dataRow2["ExpirationDate"]);
+                                        dateTime = Convert.ToDateTime(offCard["ExpirationDate"]);
                                         if (dateNow.Date > dateTime.Date)
                                         {
-                                            MyMessageBox.Show("این کارت تخفیف در تاریخ '" + dataRow2["ExpirationDatePersian"] + "' منقضی شده است",
+                                            MyMessageBox.Show("این کارت تخفیف در تاریخ '" + offCard["ExpirationDatePersian"] + "' منقضی شده است",
                                                 "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false, "");
                                             return;
                                         }
-                                        LblOffCard.Text = "کارت تخفیف " + dataRow2["OffPercent"] + " درصدی ";
+                                        LblOffCard.Text = "کارت تخفیف " + offCard["OffPercent"] + " درصدی ";
                                         PanelOffCard.Visible = true;
-                                        _OffCard = dataRow2;
+                                        _OffCard = offCard;
                                         CalcTotal();
                                         return;
                                     }
@@ -566,12 +566,12 @@ namespace View.Factor
 
                     // CheckExistance returns true when the code was already handled, and then no
                     // new row is added.
-                    if (CheckExistance(flag2, weight, "EnteredCode", EnterdCode))
+                    if (CheckExistance(isWeightBarCode, weight, "EnteredCode", EnterdCode))
                     {
                         txtPCodeManual.Text = "";
                         return;
                     }
-                    ShowPartEnterdCode(EnterdCode, flag2, weight,false);
+                    ShowPartEnterdCode(EnterdCode, isWeightBarCode, weight,false);
 
 
 

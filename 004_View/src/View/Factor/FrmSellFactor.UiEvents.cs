@@ -304,12 +304,12 @@ namespace View.Factor
             if (SelectedRow == -1)
                 return;
             long.TryParse(Convert.ToString(gridFactor.Rows[SelectedRow].Cells[PCode.Index].Value, CultureInfo.InvariantCulture), out partCode);
-            string pcode1 = "select Exist from Part where PCode=" + partCode;
+            string existQuery = "select Exist from Part where PCode=" + partCode;
 
             // Am stays 0 here when the box has text; the "Am != 1" checks below then read the
             // amount from the box.
-            pcode1 = pcode1 ?? "";
-            DataTable dt = jalneTix.App_Data.Connection.ExecuteMyQuery(pcode1);
+            existQuery = existQuery ?? "";
+            DataTable dt = jalneTix.App_Data.Connection.ExecuteMyQuery(existQuery);
             float Am = 0;
 
             // An empty box means a step of one unit.
