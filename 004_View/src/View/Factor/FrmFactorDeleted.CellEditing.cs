@@ -125,8 +125,8 @@ namespace View.Factor
                                 // digits here.
                                 var pr3 = item.Where(x => Char.IsDigit(x)).ToList();
                                 string pr4 = String.Join("", pr3);
-                                var sss = Convert.ToInt32(pr4) != 0;
-                                if (sss)
+                                var nonZero = Convert.ToInt32(pr4) != 0;
+                                if (nonZero)
                                 {
                                     pr2 += item + " و ";
                                 }
@@ -320,8 +320,8 @@ namespace View.Factor
                                     {
                                         var pr3 = item.Where(x => Char.IsDigit(x)).ToList();
                                         string pr4 = String.Join("", pr3);
-                                        var sss = Convert.ToInt32(pr4) != 0;
-                                        if (sss)
+                                        var nonZero = Convert.ToInt32(pr4) != 0;
+                                        if (nonZero)
                                         {
                                             pr2 += item + " و ";
                                         }
