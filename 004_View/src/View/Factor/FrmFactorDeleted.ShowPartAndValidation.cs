@@ -181,7 +181,7 @@ namespace View.Factor
 
                     // Units with code 2 or 3 take their quantity from the scale when a scale is
                     // enabled. The weight then sets Count, and the price is not computed here.
-                    if ((Convert.ToInt32(dr.Cells[pUnitColumnName].Value) == 2 || Convert.ToInt32(dr.Cells[pUnitColumnName].Value) == 3) && Properties.Settings.Default.IsUseTarazoo)
+                    if ((Convert.ToInt32(dr.Cells[pUnitColumnName].Value) == (int)Controller.Enums.PUnitType.eSadeh || Convert.ToInt32(dr.Cells[pUnitColumnName].Value) == (int)Controller.Enums.PUnitType.eShenavar) && Properties.Settings.Default.IsUseTarazoo)
                         SetWeightFromScale(dr);
                     else
                     {
