@@ -302,7 +302,6 @@ namespace View.Factor
                 // whenever the grid has rows.
                 if (gridFactor.Rows[gridFactor.CurrentRow.Index].Cells[PCode.Index].Value != null)
                 {
-                    int Selec = Convert.ToInt32(ChSchemeSellPrice.SelectedIndex);
                     if (MyMessageBox.Show("با تغییر الگوی فروش فی تمام سطرهای فاکتور تغییر خواهد کرد.", "هشدار",
                         MyMessageBox.Icon.Warning, MyMessageBox.MessageType.OK, false, false, "") == MyMessageBox.Result.OK)
                     {
