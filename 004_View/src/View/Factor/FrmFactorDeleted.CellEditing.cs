@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using System;
-using System.Data;
-using System.Windows.Forms;
 using jalneTix.App_Data;
 
 namespace View.Factor

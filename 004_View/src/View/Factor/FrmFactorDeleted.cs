@@ -14,7 +14,6 @@ using System.Threading;
 using jalneTix.App_Data.Tarazoo;
 using Stimulsoft.Report;
 using jalneTix.App_Data.BarCodecChecker;
-using System.Windows.Forms;
 
 namespace View.Factor
 {
