@@ -671,7 +671,7 @@ namespace View.Factor
         private List<object> ShowCommentString(long Pcode)
         {
             string txt = "";
-            List<ag<long, string>> Comments = new List<ag<long, string>>();
+            List<IdAndName<long, string>> Comments = new List<IdAndName<long, string>>();
              _RowComments.Where(p => p.PCode == Pcode).GroupBy(p => p.CodeErtebat).ToList().ForEach(p =>
                 {
                     string Ss = "";
@@ -692,7 +692,7 @@ namespace View.Factor
                         Ss += Rw[0].Click + " عدد " + Rw[0].CommentName + "|";
                     }
 
-                    Comments.Add(new ag<long, string>(Rw[0].CodeErtebat, Ss.Trim('|')));
+                    Comments.Add(new IdAndName<long, string>(Rw[0].CodeErtebat, Ss.Trim('|')));
                     txt += Ss;
                 }
              );
