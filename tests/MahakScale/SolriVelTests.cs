@@ -11,7 +11,7 @@ using Scale = SolriVel.SolriVel;
 namespace Tests.MahakScale
 {
     /// <summary>
-    /// The exchanges MahakMDS (004_View jalneTix/App_Data/Tarazoo) drives, called as it calls them,
+    /// The exchanges MahakMDS (View jalneTix/App_Data/Tarazoo) drives, called as it calls them,
     /// with the scale played on loopback. MahakMDS opens the scale on a serial port; Mono's
     /// SerialPort neither opens a pseudo-terminal nor raises DataReceived, so the answering scale
     /// is reached through SolriVel's network link (README).

@@ -1,4 +1,4 @@
-// The host program of the service (003_VeltaLio): it serves VeltaLio.Service with BasicHttpBinding
+// The host program of the service (VeltaLio): it serves VeltaLio.Service with BasicHttpBinding
 // on this machine, where the desktop program's clients (App.config) call it. ConnectionManagement
 // reads Settings.txt from the folder it is started in.
 using System;
