@@ -816,7 +816,7 @@ namespace View.Factor
                 report.Load(Environment.CurrentDirectory + "\\Report\\Factor\\FrmReportFactor\\Reportkoli.mrt");
 
             // The designer opens only when the setting is on and the logged-in user type is 1.
-            if (Settings.Default.IsShowDesignReport && AutenticationCls.userTypeCode == 1)
+            if (Settings.Default.IsShowDesignReport && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 report.Design();
             report.CheckReport();
             var v = report.Dictionary;

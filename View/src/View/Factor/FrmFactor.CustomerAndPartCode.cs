@@ -34,7 +34,7 @@ namespace View.Factor
             {
                 // Users of type 2 can never remove a row. Other users need the Del access right
                 // only while updating is enabled; otherwise the right is not checked.
-                if (_EnableUpdate && AutenticationCls.userTypeCode != 2)
+                if (_EnableUpdate && (Enums.UserType)AutenticationCls.userTypeCode != Enums.UserType.User)
                 {
                     if (AccessObj != null && Convert.ToBoolean(AccessObj["Del"]))
                     {
@@ -72,7 +72,7 @@ namespace View.Factor
                 {
                     // This branch runs when updating is off. Deleting here needs no Del access
                     // right.
-                    if (AutenticationCls.userTypeCode != 2)
+                    if ((Enums.UserType)AutenticationCls.userTypeCode != Enums.UserType.User)
                     {
                         if (SelectedRow != -1 &&
                             ((SelectedRow == gridFactor.RowCount - 1 && gridFactor.Rows[SelectedRow].Cells["PName"].Value != null) ||

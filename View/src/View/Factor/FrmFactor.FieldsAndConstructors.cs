@@ -683,7 +683,7 @@ namespace View.Factor
 				// For user type 2, every grid column becomes read-only only when editing is
 				// enabled. With editing disabled, the columns keep their designer settings, and
 				// the disabled buttons below carry the restriction instead.
-				if (AutenticationCls.userTypeCode == 2 && EnableUpdate)
+				if ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.User && EnableUpdate)
 				{
 					for (int i = 0; i < gridFactor.Columns.Count; i++)
 					{
@@ -734,7 +734,7 @@ namespace View.Factor
 				{
 					btnPrint.Visible = true;
 				}
-				if (AutenticationCls.userTypeCode == 2 && EnableUpdate)
+				if ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.User && EnableUpdate)
 				{
 					for (int i = 0; i < gridFactor.Columns.Count; i++)
 					{

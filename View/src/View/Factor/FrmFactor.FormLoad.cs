@@ -158,7 +158,7 @@ namespace View.Factor
                     txtFacKharidCode.Text = FacCls.GetMaxFacNumber((int)FType);
                 }
                 // Users of type 2 cannot change the invoice type or edit unit prices.
-                if (AutenticationCls.userTypeCode == 2)
+                if ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.User)
                 {
                     cmbFacType.Enabled = false;
                     gridFactor.Columns["UnitPrice"].ReadOnly = true;

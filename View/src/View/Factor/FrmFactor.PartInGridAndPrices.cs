@@ -300,8 +300,8 @@ namespace View.Factor
                     }
                     else
                     {
-                        lblSoudFactor.Visible = AutenticationCls.userTypeCode != 2;
-                        Sod.Visible = AutenticationCls.userTypeCode != 2;
+                        lblSoudFactor.Visible = (Enums.UserType)AutenticationCls.userTypeCode != Enums.UserType.User;
+                        Sod.Visible = (Enums.UserType)AutenticationCls.userTypeCode != Enums.UserType.User;
 
                     }
                     double PA = 0; double nPrice = 0; double mPrice = 0; double pure = 0;

@@ -245,7 +245,7 @@ namespace View.Factor
                  // Data is registered first so the designer shows real fields, and printing still
                  // continues after it closes.
                  if (Properties.Settings.Default.IsShowDesignReport &&
-                     AutenticationCls.userTypeCode == 1 && !Properties.Settings.Default.IsUseMultiPrint)
+                     (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin && !Properties.Settings.Default.IsUseMultiPrint)
                  {
                      report1.BusinessObjectsStore.Clear();
                      report1.RegBusinessObject("FacList", dt1);

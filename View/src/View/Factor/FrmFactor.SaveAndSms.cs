@@ -155,8 +155,8 @@ namespace View.Factor
                 }
                 else
                 {
-                    lblSoudFactor.Visible = AutenticationCls.userTypeCode != 2;
-                    Sod.Visible = AutenticationCls.userTypeCode != 2;
+                    lblSoudFactor.Visible = (Enums.UserType)AutenticationCls.userTypeCode != Enums.UserType.User;
+                    Sod.Visible = (Enums.UserType)AutenticationCls.userTypeCode != Enums.UserType.User;
                 }
             }
         }

@@ -621,8 +621,8 @@ namespace View.Factor
         #region RowsRemoved
         private void gridFactor_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
-            // The totals are recalculated after row removal only for user type code 1.
-            if (jalneTix.App_Data.AutenticationCls.userTypeCode == 1)
+            // The totals are recalculated after row removal only for an admin.
+            if ((Enums.UserType)jalneTix.App_Data.AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 CalcTotal();
         }
         #endregion

@@ -179,7 +179,7 @@ namespace View.Factor
                     StiDictionary dic = report.Dictionary;
                     // Admin users with design mode on open the designer first, with data
                     // registered so fields resolve; printing continues after the designer closes.
-                    if (jalneTix.Properties.Settings.Default.IsShowDesignReport && jalneTix.App_Data.AutenticationCls.userTypeCode == 1 && !jalneTix.Properties.Settings.Default.IsUseMultiPrint)
+                    if (jalneTix.Properties.Settings.Default.IsShowDesignReport && (Enums.UserType)jalneTix.App_Data.AutenticationCls.userTypeCode == Enums.UserType.Admin && !jalneTix.Properties.Settings.Default.IsUseMultiPrint)
                     {
                         report.BusinessObjectsStore.Clear();
                         report.RegBusinessObject("FacList", dtFac);

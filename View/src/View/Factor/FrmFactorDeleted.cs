@@ -720,7 +720,7 @@ namespace View.Factor
                     // User type 1 can only delete rows from the grid. All other users can only
                     // move rows up or down. Each branch checks the bounds so the first row is
                     // never moved up and the last row is never moved down.
-                    if (jalneTix.App_Data.AutenticationCls.userTypeCode == 1)
+                    if ((Controller.Enums.UserType)jalneTix.App_Data.AutenticationCls.userTypeCode == Controller.Enums.UserType.Admin)
                     {
                         if (e.ColumnIndex == gridFactor.Rows[SelectedRow].Cells["RemoveRow"].ColumnIndex)
                         {

@@ -735,8 +735,8 @@ namespace View.Factor
             Report.GlobalReport();
             Report.Load(Environment.CurrentDirectory + @"\Report\Factor\FrmReportFactor\Report.mrt");
 
-            // The designer opens only when the setting is on and userTypeCode is 1.
-            if (Settings.Default.IsShowDesignReport && AutenticationCls.userTypeCode == 1)
+            // The designer opens only when the setting is on and the user is an admin.
+            if (Settings.Default.IsShowDesignReport && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 Report.Design();
             Report.CheckReport();
 

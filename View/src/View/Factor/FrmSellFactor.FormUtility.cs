@@ -410,7 +410,7 @@ namespace View.Factor
                 if (Settings.Default.SelectDefaultCustomerFactor && _FacMaliCode == -1 && FType == Enums.FacType.Forosh)
                     cmbCustomer.SelectedValue = 0;
                 // User type 2 is locked to customer 1 unless the setting allows a change.
-                if (AutenticationCls.userTypeCode == 2 && !Settings.Default.ChangeCustomerInSellFactor)
+                if ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.User && !Settings.Default.ChangeCustomerInSellFactor)
                 {
                     cmbCustomer.SelectedValue = 1;
                     cmbCustomer.Enabled = false;

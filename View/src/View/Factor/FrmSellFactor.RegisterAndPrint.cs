@@ -401,7 +401,7 @@ namespace View.Factor
                     Controller.ExtentionFunctions.ResetReportMrt(report);
 
                 // The designer opens only for a user of type 1, and only when multi-print is off.
-                if (Properties.Settings.Default.IsShowDesignReport && App_Data.AutenticationCls.userTypeCode == 1 &&
+                if (Properties.Settings.Default.IsShowDesignReport && (Enums.UserType)App_Data.AutenticationCls.userTypeCode == Enums.UserType.Admin &&
                     !Properties.Settings.Default.IsUseMultiPrint)
                 {
                     report.BusinessObjectsStore.Clear();

@@ -445,7 +445,7 @@ namespace View.Factor
             try
             {
                 // Users of type 2 cannot edit the unit price.
-                if (jalneTix.App_Data.AutenticationCls.userTypeCode == 2)
+                if ((Enums.UserType)jalneTix.App_Data.AutenticationCls.userTypeCode == Enums.UserType.User)
                 {
                     gridFactor.Columns["UnitPrice"].ReadOnly = true;
                 }

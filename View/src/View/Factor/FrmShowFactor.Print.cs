@@ -491,7 +491,7 @@ namespace View.Factor
                 Report.EndRender += Report_EndRender;
                 // The design view gets a freshly cleared store holding the same three tables,
                 // including the external cheques.
-                if (jalneTix.Properties.Settings.Default.IsShowDesignReport && jalneTix.App_Data.AutenticationCls.userTypeCode == 1 && !jalneTix.Properties.Settings.Default.IsUseMultiPrint)
+                if (jalneTix.Properties.Settings.Default.IsShowDesignReport && (Enums.UserType)jalneTix.App_Data.AutenticationCls.userTypeCode == Enums.UserType.Admin && !jalneTix.Properties.Settings.Default.IsUseMultiPrint)
                 {
                     Report.BusinessObjectsStore.Clear();
                     Report.RegBusinessObject("FacList", dtFac);

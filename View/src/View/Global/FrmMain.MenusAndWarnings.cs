@@ -453,9 +453,9 @@ namespace View.Global
         {
             ClearPanel();
         
-            if (Settings.Default.ChequeWarningOnStartup && AutenticationCls.userTypeCode == 1)
+            if (Settings.Default.ChequeWarningOnStartup && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 ThreadChequeWarnings();
-            if (Settings.Default.ChequeBarWarningOnStartup && AutenticationCls.userTypeCode == 1)
+            if (Settings.Default.ChequeBarWarningOnStartup && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 ThreadChequeBarWarnings();
             if (Settings.Default.Alarm)
                 ThreadAlarmrWarnings();

@@ -51,7 +51,7 @@ namespace View.Global
             lblSaleMali.Text = "سال مالی " + SaleMali;
             // Show SaleMali
 
-            TsmEditAnbarGardani.Visible = AutenticationCls.userTypeCode == 1; // Only Admin
+            TsmEditAnbarGardani.Visible = (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin; // Only Admin
         }
 
         /// <summary>

@@ -1430,7 +1430,7 @@ namespace View.Mali
                 report.ResetReportMrt();
                 // The designer opens only when the setting is on and the user type code is 1. It
                 // gets an empty business object.
-                if (Settings.Default.IsShowDesignReport && (AutenticationCls.userTypeCode == 1))
+                if (Settings.Default.IsShowDesignReport && ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin))
                 {
                     report.BusinessObjectsStore.Clear();
                     report.RegBusinessObject("DailyMali", businessObject);

@@ -475,7 +475,7 @@ namespace View.Mali
 
                 // The designer opens only for user type 1 with the setting enabled. After it
                 // closes, the same report is still filled and shown.
-                if (jalneTix.Properties.Settings.Default.IsShowDesignReport && jalneTix.App_Data.AutenticationCls.userTypeCode == 1)
+                if (jalneTix.Properties.Settings.Default.IsShowDesignReport && (Enums.UserType)jalneTix.App_Data.AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 {
                     report.BusinessObjectsStore.Clear();
                     report.RegBusinessObject("DailyMali", dt);

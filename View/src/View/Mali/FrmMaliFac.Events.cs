@@ -153,7 +153,7 @@ namespace View.Mali
 
             // Only user type 1 can change the cash box, and only with the CashTasviye Show
             // permission.
-            if (AutenticationCls.userTypeCode == 1)
+            if ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
             {
                 this.cmbTo.Enabled = Utility.CheckPermission(PermissionType.CashTasviye, "Show");
             }

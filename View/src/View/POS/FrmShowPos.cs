@@ -40,7 +40,7 @@ namespace View.POS
             UISetting();
             RefreshGrid();
             // تمهیدات امنیتی
-            if (AutenticationCls.userTypeCode == 2)
+            if ((Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.User)
             {
                 btnAdd.Enabled = false;
                 btnUp.Enabled = false;

@@ -728,7 +728,7 @@ namespace View.Part
         }
 
         /// <summary>
-        /// Users with userTypeCode 1, when IsShowDesignReport is on, get the report designer with
+        /// Admins, when IsShowDesignReport is on, get the report designer with
         /// the current grid data before the preview.
         /// </summary>
         private void ShowReport()
@@ -741,7 +741,7 @@ namespace View.Part
             StiReport report = new StiReport();
             report.Load(PathReportA4);
            report.ResetReportMrt();
-            if (Settings.Default.IsShowDesignReport && AutenticationCls.userTypeCode == 1)
+            if (Settings.Default.IsShowDesignReport && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
             {
                 report.BusinessObjectsStore.Clear();
                 report.RegBusinessObject("PartList", gridPart.DataSource);

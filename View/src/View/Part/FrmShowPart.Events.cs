@@ -224,7 +224,7 @@ namespace View.Part
                     }
                     else
                     {
-                        myButton1.Enabled = AutenticationCls.userTypeCode != 2;
+                        myButton1.Enabled = (Controller.Enums.UserType)AutenticationCls.userTypeCode != Controller.Enums.UserType.User;
                         if (!myButton1.Enabled)
                             return;
                     }

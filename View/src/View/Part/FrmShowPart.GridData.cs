@@ -99,7 +99,7 @@ namespace View.Part
             
             Utility.CheckPermission(PermissionType.Part, btnAdd, btnUp, btnDel, this);
 
-            IsActive.Visible = AutenticationCls.userTypeCode == 1;
+            IsActive.Visible = (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin;
 
             Interfaces.GlobalInterface(this);
 
@@ -444,7 +444,7 @@ namespace View.Part
                     report.Dictionary.Variables["CompanyName"].Value = Properties.Settings.Default.CompanyName;
                     // The designer opens only for user type 1 with design mode on. The preview is
                     // still shown after the designer closes.
-                    if (Properties.Settings.Default.IsShowDesignReport&&AutenticationCls.userTypeCode==1)
+                    if (Properties.Settings.Default.IsShowDesignReport&&(Enums.UserType)AutenticationCls.userTypeCode==Enums.UserType.Admin)
                     {
                         report.BusinessObjectsStore.Clear();
                         report.RegBusinessObject("Barcodes", lstBarCode);

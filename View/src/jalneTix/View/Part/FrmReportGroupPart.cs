@@ -457,7 +457,7 @@ namespace jalneTix.View.Part
             rp.RegBusinessObject("PartList", table);
             // The designer opens only when the setting is on and the user type code is 1. The
             // preview is shown in every case.
-            if (Settings.Default.IsShowDesignReport && AutenticationCls.userTypeCode == 1)
+            if (Settings.Default.IsShowDesignReport && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 rp.Design();
             rp.Show();
         }

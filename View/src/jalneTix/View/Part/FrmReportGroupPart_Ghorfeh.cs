@@ -272,9 +272,9 @@ namespace jalneTix.View.Part
             (report.GetComponentByName("CompanyImage") as Stimulsoft.Report.Components.StiImage).Image = Controller.Utility.ShowLogoPic();
             // "PartList" must match the business object name used inside Report.mrt.
             report.RegBusinessObject("PartList", newDt);
-            // The designer opens only when the setting is on and userTypeCode is 1. The report is
+            // The designer opens only when the setting is on and the user is an admin. The report is
             // still shown afterwards.
-            if (Settings.Default.IsShowDesignReport && AutenticationCls.userTypeCode == 1)
+            if (Settings.Default.IsShowDesignReport && (Enums.UserType)AutenticationCls.userTypeCode == Enums.UserType.Admin)
                 report.Design();
             report.Show();
         }
