@@ -229,13 +229,15 @@ namespace DataBase
         }
 
         /// <summary>
-        /// Calls sp_Part mode 30 and returns its return value.
+        /// Sends the part's code and sell price to sp_Part mode 30 and returns its return value.
         /// </summary>
         static public int Update(Part p)
         {
             SqlCommand command = new SqlCommand("sp_Part", Connection.con);
             command.CommandType = CommandType.StoredProcedure;
             command.Parameters.AddWithValue("@Type", 30);
+            command.Parameters.AddWithValue("@PCode", p.PCode);
+            command.Parameters.AddWithValue("@SellPrice", p.SellPrice);
             SqlParameter returnParameter1 = command.Parameters.Add("RetVal", SqlDbType.Int);
             returnParameter1.Direction = ParameterDirection.ReturnValue;
             try
@@ -282,13 +284,15 @@ namespace DataBase
 
 
         /// <summary>
-        /// Calls sp_Part mode 20 and returns its return value.
+        /// Sends the part's code and sell price to sp_Part mode 20 and returns its return value.
         /// </summary>
         static public int Insert(Part p)
         {
             SqlCommand command = new SqlCommand("sp_Part", Connection.con);
             command.CommandType = CommandType.StoredProcedure;
             command.Parameters.AddWithValue("@Type", 20);
+            command.Parameters.AddWithValue("@PCode", p.PCode);
+            command.Parameters.AddWithValue("@SellPrice", p.SellPrice);
             SqlParameter returnParameter1 = command.Parameters.Add("RetVal", SqlDbType.Int);
             returnParameter1.Direction = ParameterDirection.ReturnValue;
             try
