@@ -375,7 +375,7 @@ namespace SolriVel
         }
         private string CorrectString(String Str)
         {
-            String[] Word = new String[5];
+            String[] Word = new String[48];
             for (int k = 1; k < 48; k++)
             {
                 Word[k] = " "; 
