@@ -458,12 +458,12 @@ namespace View.Factor {
 					// Stock is rounded to two decimals before comparison with the entered count.
 					existSum = Math.Round(existSum, 2);
 
-					// When editing a saved invoice the row's own count is added back, since it is
-					// already deducted from stock.
+					// When editing a saved invoice the saved invoice's count of this part is added
+					// back, since it is already deducted from stock.
 					if (_EnableUpdate
 					    && (gridFactor.Rows[SelectedRow].Cells["Count"].Value
 					        != null && gridFactor.Rows[SelectedRow].Cells["Count"].Value.ToString() != string.Empty)) {
-						existSum = existSum + Convert.ToDouble(gridFactor.Rows[SelectedRow].Cells["Count"].Value);
+						existSum = existSum + dtList.Rows.OfType<DataRow>().Where(p => p["PCode"].ToString() == Convert.ToString(gridFactor.Rows[SelectedRow].Cells["PCode"].Value)).Sum(p => Convert.ToDouble(p["Count"]));
 					}
 
 					gridFactor.CellLeave -= gridFactor_CellLeave;

@@ -90,11 +90,11 @@ namespace View.Factor
                             float exist = AutenticationCls.IsWin10 ? float.Parse(gridFactor.Rows[SelectedRow].Cells[Exist.Index].Value.ToString().Replace('/', '.'), System.Globalization.CultureInfo.InvariantCulture) : float.Parse(gridFactor.Rows[SelectedRow].Cells[Exist.Index].Value.ToString());
                             double Sum = PartCls.FindSumExist(Convert.ToString(gridFactor.Rows[SelectedRow].Cells["PCode"].Value));
                             Sum = System.Math.Round(Sum, 2);
-                            // When an existing invoice is being edited, the row's previously saved
-                            // Count is added back to the stock sum, because stock already reflects
-                            // that saved quantity; without this, re-saving an unchanged line would
-                            // look like overselling.
-                            if (_EnableUpdate) Sum = Sum + Convert.ToDouble(gridFactor.Rows[SelectedRow].Cells["Count"].Value);
+                            // When an existing invoice is being edited, the saved invoice's Count
+                            // of this part is added back to the stock sum, because stock already
+                            // reflects that saved quantity; without this, re-saving an unchanged
+                            // line would look like overselling.
+                            if (_EnableUpdate) Sum = Sum + dtList.Rows.OfType<DataRow>().Where(p => p["PCode"].ToString() == Convert.ToString(gridFactor.Rows[SelectedRow].Cells["PCode"].Value)).Sum(p => Convert.ToDouble(p["Count"]));
                             // The typed count is a long from the comma-formatted text, compared
                             // against stock rounded to two decimals. For example, a count of 10
                             // against a stock of 9.996 rounded to 10.00 does not warn.

@@ -100,11 +100,11 @@ namespace View.Factor
                                 mojodi_kol = Math.Round(mojodi_kol, MidpointRounding.AwayFromZero);
                                 double mojodi_be_tedad = PartCls.FindSumExist(Convert.ToString(gridFactor.Rows[SelectedRow].Cells["PCode"].Value));
                                 mojodi_be_tedad = Math.Round(mojodi_be_tedad, 2);
-                                // When an already-saved invoice is being edited, the quantity on
-                                // this line has already left stock. It is added back, so the line
-                                // is not compared against its own deduction.
+                                // When an already-saved invoice is being edited, the quantity the
+                                // saved invoice holds of this part has already left stock. It is
+                                // added back, so the line is not compared against its own deduction.
                                 if (_EnableUpdate)
-                                    mojodi_be_tedad = mojodi_be_tedad + Mtedad_kala;
+                                    mojodi_be_tedad = mojodi_be_tedad + dtList.Rows.OfType<DataRow>().Where(p => p["PCode"].ToString() == Convert.ToString(gridFactor.Rows[SelectedRow].Cells["PCode"].Value)).Sum(p => Convert.ToDouble(p["Count"]));
 
                                 // Answering No returns the cursor to Count and skips the move to
                                 // the next field. Yes continues as if no warning had been shown.
