@@ -411,6 +411,27 @@ namespace Tests.View.Invoices
         }
 
         [Fact]
+        public void SaleScreen_WeighedPartRepeatedWithTheScale_TakesTheReadingOnItsOwnRow()
+        {
+            Settings.Default.IsUseTarazoo = true;
+            try
+            {
+                using (var frm = NewSellFactor())
+                {
+                    var cheese = AddRow(Get<DataGridView>(frm, "gridFactor"), ("PCode", 5L), ("PName", "پنیر"), ("Count", "1.5"), ("PUnitCode", 2), ("SellPrice", "320000"));
+                    Set(frm, "_CurrentPart", new jalneTix.App_Data.Tarazoo.PartItem { Weight = 0.75f });
+                    // True tells the caller the scan is handled, so no second row is added.
+                    Assert.True((bool)Call(frm, "CheckExistance", false, 0f, "PCode", "5"));
+                    Assert.Equal("0.75", cheese.Cells["Count"].Value);
+                }
+            }
+            finally
+            {
+                Settings.Default.IsUseTarazoo = false;
+            }
+        }
+
+        [Fact]
         public void Invoice_CardFailureAfterASuccessWithoutTerminal_DoesNotSettleTheInvoice()
         {
             using (var frm = NewFactor(Enums.FacType.Forosh))

@@ -249,8 +249,13 @@ namespace View.Factor
                     }
                 }
                 //چک شود وزنی باشد
+                // The scale's reading goes onto the existing row, and true is returned so no
+                // duplicate row is made.
                 else if ((punitCode == 2 || punitCode == 3) && jalneTix.Properties.Settings.Default.IsUseTarazoo)
+                {
                     SetWeightFromScale(dr);
+                    flag = true;
+                }
                 else
                 {
                     // Weighed units with scales turned off cannot be counted up by one. The user
