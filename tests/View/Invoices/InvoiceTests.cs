@@ -432,6 +432,27 @@ namespace Tests.View.Invoices
         }
 
         [Fact]
+        public void InvoiceList_DeleteInATextBoxEditsTheText_ElsewhereDeletesTheInvoice()
+        {
+            using (var frm = new global::View.Factor.FrmShowFactor(Enums.FacType.Forosh))
+            {
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmShowFactor_Load"));
+                frm.Show();
+                var deletes = 0;
+                Get<Button>(frm, "btnDel").Click += (s, e) => deletes++;
+                foreach (var box in new[] { "txtSearch", "txtFacMaliCode" })
+                {
+                    frm.ActiveControl = Get<TextBox>(frm, box);
+                    Assert.False((bool)Call(frm, "ProcessCmdKey", new Message(), Keys.Delete));
+                }
+                Assert.Equal(0, deletes);
+                frm.ActiveControl = Get<DataGridView>(frm, "gridFactor");
+                Assert.True((bool)Call(frm, "ProcessCmdKey", new Message(), Keys.Delete));
+                Assert.Equal(1, deletes);
+            }
+        }
+
+        [Fact]
         public void Invoice_CardFailureAfterASuccessWithoutTerminal_DoesNotSettleTheInvoice()
         {
             using (var frm = NewFactor(Enums.FacType.Forosh))

@@ -214,7 +214,8 @@ namespace View.Factor
                 btnUp.PerformClick();
                 return true;
             }
-            else if (keyData == Keys.Delete)
+            // In a text box Delete edits the text; elsewhere it deletes the invoice.
+            else if (keyData == Keys.Delete && !(ActiveControl is TextBox))
             {
                 btnDel.PerformClick();
                 return true;
