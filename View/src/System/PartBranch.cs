@@ -207,11 +207,16 @@ namespace System
         public static bool InsertHavale(Controller.HavaleBranch pb)
         {
             bool _issend = false;
+            // A send already running skips this one, so it reports false at once; otherwise the
+            // result is awaited.
+            var _done = new System.Threading.ManualResetEvent(Controller.Utility.isShobehSending);
             Controller.Utility.CreateDealyCallBackShobeh((obj) =>
             {
                 _issend = SendResid(pb);
                 Controller.Utility.isShobehSending = false;
+                _done.Set();
             });
+            _done.WaitOne();
             return _issend;
         }
 

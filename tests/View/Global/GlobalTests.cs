@@ -154,6 +154,46 @@ namespace Tests.View.Global
         }
 
         [Fact]
+        public void BranchSlips_EachIsSentBeforeInsertHavaleReturns_SoEverySlipGoes()
+        {
+            // The service played on loopback refuses each slip (id 0), so no row is marked sent.
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:8737/");
+            listener.Start();
+            int received = 0;
+            var service = Task.Run(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    System.Threading.Interlocked.Increment(ref received);
+                    byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
+                        "<InsertResidBranchResponse xmlns=\"Sib\"><InsertResidBranchResult>0</InsertResidBranchResult></InsertResidBranchResponse></s:Body></s:Envelope>");
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            try
+            {
+                // As FrmShowResidHavale sends the unsent slips one after another.
+                for (int doc = 1; doc <= 2; doc++)
+                {
+                    var slip = new Controller.HavaleBranch(doc, 0, 1, 0, DateTime.Today, "1403/01/01", DateTime.Today, "1403/01/01", "-", "-", "-", "",
+                        0, (int)Controller.Enums.DocType.ExitBranch, false, false, 1, 1, false, false, new DataTable("list"), 2);
+                    Assert.False(global::System.PartBranch1.InsertHavale(slip));
+                    Assert.Equal(doc, received);
+                }
+                Assert.True(service.Wait(5000));
+            }
+            finally
+            {
+                listener.Stop();
+                Controller.Utility.isShobehSending = false;
+            }
+        }
+
+        [Fact]
         public void SaleScreenNewPart_TheNewPartTakesTheCodeTheCashierTyped()
         {
             // As the sale screen's "new part" button opens it (FrmSellFactor.AddNewPart), with the
