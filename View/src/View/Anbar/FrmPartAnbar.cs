@@ -56,8 +56,8 @@ namespace View.Anbar
                                 .Where(p => frm._SelectRows.Any(k => p.PCode.ToString() == k["PCode"].ToString()))
                                 .ToList();
                             _listPartModelDelete.ForEach(p => p.State = Controller.Enums.EntityState.Unchanged);
-                            // Revived entries are already in _ListPartModel, so adding _list to it
-                            // later can put them in twice.
+                            // Revived entries are already in _ListPartModel; they join _list only
+                            // to be shown in the grid.
                             _list.AddRange(_listPartModelDelete);
 
                             // Each item fills the current last row, which is empty, and then adds
@@ -76,8 +76,9 @@ namespace View.Anbar
                             dgvPart.Rows[dgvPart.RowCount - 1].Cells[PCodeManual.Name].Selected = true;
                             dgvPart.CurrentCell = dgvPart.Rows[dgvPart.RowCount - 1].Cells[PCodeManual.Name];
                             // The list is updated only after the grid, so the skip check above saw
-                            // only entries loaded or added before this pick.
-                            _ListPartModel.AddRange(_list);
+                            // only entries loaded or added before this pick. Only the new entries
+                            // are added; the revived ones are in it already.
+                            _ListPartModel.AddRange(_list.Where(p => p.State == Controller.Enums.EntityState.Added));
                         }
                         else if (frm._SelectRow != null)
                         {
