@@ -324,10 +324,8 @@ namespace View.Bons
 
             foreach (DataGridViewRow row in dgvBon.Rows)
             {
-                // The tick is the text "✓", not a boolean, so this test depends on how
-                // Convert.ToBoolean handles that string. The blank value "" also passes through
-                // the same conversion.
-                if (Convert.ToBoolean(row.Cells["SelectRow"].Value) == true)
+                // The tick is the text "✓", not a boolean; an unticked row holds "" or nothing.
+                if (row.Cells["SelectRow"].Value != null && row.Cells["SelectRow"].Value.ToString() == "✓")
                 {
                     IsSelectRow = true;
                     long id = MyConvert.toInt64(row.Cells["BonList_Code"].Value);
