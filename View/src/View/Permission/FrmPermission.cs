@@ -85,8 +85,8 @@ namespace View.Permission
         {
             if(Interfaces.Checkrequirements(this.Controls))
             {
-                // Only a new grant (code -1) is inserted. For an opened grant this branch just
-                // reads the checkboxes and closes, so nothing is stored.
+                // A new grant (code -1) is inserted. An opened grant is stored by deleting its row
+                // and inserting the edited one, the same way a new grant is inserted.
                 if (PermissionCode == -1)
                 {
                     // A missing user or page leaves the dialog open with no message, and nothing
@@ -104,6 +104,8 @@ namespace View.Permission
                 else
                 {
                     CheckChBox();
+                    PermissionCls.Delete(PermissionCode);
+                    PermissionCls.Insert(Convert.ToInt32(cmbUser.SelectedValue), Convert.ToInt32(cmbForm.SelectedValue), Del, Ins, Up);
                     this.Dispose();
                 }
             }
