@@ -165,8 +165,8 @@ namespace View.Setting
                 jalneTix.Properties.Settings.Default.RegisterRanandeFactor = chRegisterRanandeFactor.Checked;
                 jalneTix.Properties.Settings.Default.RegisterTahvildarFactor = chRegisterTahvildarFactor.Checked;
                 jalneTix.Properties.Settings.Default.RegisterVisitorFactor = chRegisterVisitorFactor.Checked;
-                jalneTix.Properties.Settings.Default.IsAvarezKol = chAvarezFactor.Checked;
-                jalneTix.Properties.Settings.Default.IsMaliatKol = chMaliatFactor.Checked;
+                jalneTix.Properties.Settings.Default.IsAvarezKol = chIsAvarezKol.Checked;
+                jalneTix.Properties.Settings.Default.IsMaliatKol = chIsMaliatKol.Checked;
                 jalneTix.Properties.Settings.Default.IsShowDesignReport = chShowDesign.Checked;
                 jalneTix.Properties.Settings.Default.AlarmSellPriceInBuyFactor = ChAlarmSellPriceInBuyFactor.Checked;
                 jalneTix.Properties.Settings.Default.BarCodeFactor = chBarCodeFactor.Checked;
@@ -384,8 +384,8 @@ namespace View.Setting
 
                 chMaliatFactor.Checked = jalneTix.Properties.Settings.Default.MaliatFactor = Convert.ToBoolean(dt.Rows[0]["MaliatFactor"]);
                 chAvarezFactor.Checked = jalneTix.Properties.Settings.Default.AvarezFactor = Convert.ToBoolean(dt.Rows[0]["AvarezFactor"]);
-                chAvarezFactor.Checked = jalneTix.Properties.Settings.Default.IsAvarezKol = Convert.ToBoolean(dt.Rows[0]["IsAvarezKol"]);
-                chMaliatFactor.Checked = jalneTix.Properties.Settings.Default.IsMaliatKol = Convert.ToBoolean(dt.Rows[0]["IsMaliatKol"]);
+                chIsAvarezKol.Checked = jalneTix.Properties.Settings.Default.IsAvarezKol = Convert.ToBoolean(dt.Rows[0]["IsAvarezKol"]);
+                chIsMaliatKol.Checked = jalneTix.Properties.Settings.Default.IsMaliatKol = Convert.ToBoolean(dt.Rows[0]["IsMaliatKol"]);
                 chShowDesign.Checked = jalneTix.Properties.Settings.Default.IsShowDesignReport = Convert.ToBoolean(dt.Rows[0]["IsShowDesignReport"]);
                 chBarCodeFactor.Checked = jalneTix.Properties.Settings.Default.BarCodeFactor = Convert.ToBoolean(dt.Rows[0]["BarCodeFactor"]);
                 chPrintFactorAfterForosh.Checked = jalneTix.Properties.Settings.Default.PrintFactorAfterForosh = Convert.ToBoolean(dt.Rows[0]["PrintFactorAfterForosh"]);
