@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
+using Arvin.Model;
 using DrabeRix;
 using jalneTix.App_Data.Tarazoo;
+using jalneTix.App_Data.Tarazoo.PCPOS.RadinAP;
 using jalneTix.View.Part.SolriVel;
 using Tests.MahakScale;
 using Xunit;
@@ -68,6 +70,23 @@ namespace Tests.View.DataLayer
             // Reconnect disposes the old control while its sale listener still runs.
             control.DisposeMahak();
             typeof(SolriVelsControl).GetMethod("RecivedPacket", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null });
+        }
+
+        [Fact]
+        public void RadinSendStoppedByTheUser_ScaleMayReadInvoicesAgain()
+        {
+            // The Radin scale's sibling of the send above; its maker's library answers nothing
+            // here, so the test marks the scale control connected itself.
+            var radin = new RadinScale();
+            radin.StartNewScale("1", "10.0.0.5", 5001, null, false);
+            RadinScalesControl control = radin.SCC["10.0.0.5"];
+            control.RadinScale = new Arvin.Net.Workstation();
+            control.isConnected = true;
+
+            radin.StopParts();
+            radin.SendProductListToScaleOneByOne("1", "10.0.0.5", new List<netPLU> { new netPLU { prod_id = 1, memory = 1, name = "نان", price = 12000 } });
+            // StartRealFactor reads invoices only while no send is running.
+            Assert.False(control.isSendPart);
         }
     }
 }

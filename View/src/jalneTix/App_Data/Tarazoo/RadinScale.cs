@@ -142,10 +142,11 @@ namespace jalneTix.App_Data.Tarazoo
                     int all = productList.Count;
                     foreach (netPLU p in productList)
                     {
-                        // The stop flag stays set until StartParts runs. isSendPart is not reset
-                        // on this return.
+                        // The stop flag stays set until StartParts runs. isSendPart is reset on
+                        // this return too, so invoice reading can start again.
                         if (_isStopPart)
                         {
+                            sc.isSendPart = false;
                             if (onSendProductProgress != null)
                                 onSendProductProgress(count, all, "توقف ارسال توسط کاربر", Color.Red, CommandResult.Fail);
                             return;
