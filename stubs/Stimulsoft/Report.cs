@@ -71,6 +71,7 @@ namespace Stimulsoft.Report
         public void Show(bool dialog = false) { }
         public void Design(bool dialog = false) { }
         public void Print(bool showPrintDialog) { }
+        public void Print(bool showPrintDialog, System.Drawing.Printing.PrinterSettings printerSettings) { }
         public void ExportDocument(StiExportFormat format, string file, StiPdfExportSettings settings = null) { }
     }
 

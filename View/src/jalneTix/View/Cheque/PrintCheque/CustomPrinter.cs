@@ -7,19 +7,9 @@ namespace jalneTix.View.Cheque.PrintCheque
     /// </summary>
     public class CustomPrinter
     {
-        public DEVMODE GetPrinterSettings(string PrinterName)
+        public PrinterSettings GetPrinterSettings(string PrinterName)
         {
-            var Settings = new PrinterSettings { PrinterName = PrinterName };
-            return new DEVMODE { dmDeviceName = PrinterName, dmSize = (short)Settings.DefaultPageSettings.PaperSize.RawKind };
+            return new PrinterSettings { PrinterName = PrinterName };
         }
-    }
-
-    /// <summary>
-    /// The page settings of a printer as CustomPrinter reads them.
-    /// </summary>
-    public class DEVMODE
-    {
-        public string dmDeviceName;
-        public short dmSize;
     }
 }

@@ -653,10 +653,11 @@ namespace jalneTix.View.Cheque.PrintCheque
                             var prtPaperSize = pk.GetPrinterSettings(Utility.GetDefaultPrinter());
 
                             // The paper kind from the template is placed in the default printer's
-                            // settings before printing.
-                            prtPaperSize.dmSize = PrintTemplate.RawKind;
+                            // page settings, which the cheque is printed with; a paper the printer
+                            // lacks leaves the printer's own.
+                            prtPaperSize.DefaultPageSettings.PaperSize = prtPaperSize.PaperSizes.Cast<System.Drawing.Printing.PaperSize>().FirstOrDefault(p => p.RawKind == PrintTemplate.RawKind) ?? prtPaperSize.DefaultPageSettings.PaperSize;
 
-                            Report.Print(true);
+                            Report.Print(true, prtPaperSize);
                         }
 
 
