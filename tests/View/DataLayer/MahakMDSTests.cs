@@ -78,13 +78,13 @@ namespace Tests.View.DataLayer
             // The Radin scale's sibling of the send above; its maker's library answers nothing
             // here, so the test marks the scale control connected itself.
             var radin = new RadinScale();
-            radin.StartNewScale("1", "10.0.0.5", 5001, null, false);
-            RadinScalesControl control = radin.SCC["10.0.0.5"];
+            radin.StartNewScale("1", "127.0.0.1", 5001, null, false);
+            RadinScalesControl control = radin.SCC["127.0.0.1"];
             control.RadinScale = new Arvin.Net.Workstation();
             control.isConnected = true;
 
             radin.StopParts();
-            radin.SendProductListToScaleOneByOne("1", "10.0.0.5", new List<netPLU> { new netPLU { prod_id = 1, memory = 1, name = "نان", price = 12000 } });
+            radin.SendProductListToScaleOneByOne("1", "127.0.0.1", new List<netPLU> { new netPLU { prod_id = 1, memory = 1, name = "نان", price = 12000 } });
             // StartRealFactor reads invoices only while no send is running.
             Assert.False(control.isSendPart);
         }
