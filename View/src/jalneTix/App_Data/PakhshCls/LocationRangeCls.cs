@@ -50,9 +50,7 @@ namespace jalneTix.App_Data.PakhshCls
             isError = false;
             SqlCommand cmd = new SqlCommand("sp_LocationRange", Connection.con);
             cmd.CommandType = CommandType.StoredProcedure;
-            // Type 12 here means this check and the name check are the same operation at the
-            // database end.
-            cmd.Parameters.AddWithValue("@Type", 12);       
+            cmd.Parameters.AddWithValue("@Type", 13);       
             cmd.Parameters.AddWithValue("@RangeCode", RangeCode);
             var parameter = cmd.Parameters.Add("RetVal", SqlDbType.Bit);
             parameter.Direction = ParameterDirection.ReturnValue;
