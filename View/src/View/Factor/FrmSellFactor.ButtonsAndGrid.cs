@@ -671,6 +671,7 @@ namespace View.Factor
             }
             catch (Exception ex)
             {
+                _isCellValue = true;
                 ErrorHandler.ShowError("خطا", ex);
             }
         }
