@@ -160,7 +160,7 @@ namespace View.Factor
 
         private void cmbPCodeManual_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Setting check to 1 makes FillInGrid build the empty table described in that method.
+            // Setting check to 1 makes FillInGrid load only the invoices that hold the selected part.
             check = 1;
             FillInGrid();
             RefreshGrid();
@@ -512,8 +512,8 @@ namespace View.Factor
         }
 
         /// <summary>
-        /// Rebuilds dt. When check is 0, every invoice is loaded from FacCls. Otherwise dt becomes
-        /// an empty table with only a PersianDate column, so the row loop below does nothing.
+        /// Rebuilds dt. When check is 0, every invoice is loaded from FacCls. Otherwise only the
+        /// invoices that hold the part selected in cmbPart are loaded.
         /// </summary>
         void FillInGrid()
         {
@@ -522,7 +522,11 @@ namespace View.Factor
             if (check == 0)
                 dt = FacCls.ShowForReport();
             else
+            {
+                // The other filters are passed as 0 (none); RefreshGrid applies them in memory.
+                dt = FacCls.ShowForReportWithPCode(Convert.ToInt64(cmbPart.SelectedValue), 0, 0, 0, 0, 0, 0, 0, null, null);
                 dt.Columns.Add("PersianDate");
+            }
 
             // Row and PriceKol are added here rather than by the query. ShowReport writes Row, and
             // RefreshGrid reads PriceKol.
