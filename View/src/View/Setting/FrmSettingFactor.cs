@@ -167,6 +167,8 @@ namespace View.Setting
                 jalneTix.Properties.Settings.Default.RegisterVisitorFactor = chRegisterVisitorFactor.Checked;
                 jalneTix.Properties.Settings.Default.IsAvarezKol = chIsAvarezKol.Checked;
                 jalneTix.Properties.Settings.Default.IsMaliatKol = chIsMaliatKol.Checked;
+                jalneTix.Properties.Settings.Default.AvarezFactor = chAvarezFactor.Checked;
+                jalneTix.Properties.Settings.Default.MaliatFactor = chMaliatFactor.Checked;
                 jalneTix.Properties.Settings.Default.IsShowDesignReport = chShowDesign.Checked;
                 jalneTix.Properties.Settings.Default.AlarmSellPriceInBuyFactor = ChAlarmSellPriceInBuyFactor.Checked;
                 jalneTix.Properties.Settings.Default.BarCodeFactor = chBarCodeFactor.Checked;
