@@ -90,11 +90,11 @@ namespace System
             catch { }
         }
         /// <summary>
-        /// Returns a free connection without marking it taken and without taking a semaphore slot.
+        /// Takes a free connection as GetActiveConnection does; give it back with ReleaseConnection.
         /// </summary>
         public static SqlConnection GetConnection()
         {
-            return ConnetionModels.FirstOrDefault(p => p.IsOpen == false).con;
+            return GetActiveConnection();
         }
     }
     /// <summary>

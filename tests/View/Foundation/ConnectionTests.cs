@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.SqlClient;
 using jalneTix.App_Data;
@@ -29,6 +30,16 @@ namespace Tests.View.Foundation
             // Neither a listed word nor a boolean.
             Assert.True("1".ToBooleanOrDefault(true));
             Assert.True(((object)null).ToBooleanOrDefault(true));
+        }
+
+        [Fact]
+        public void GetConnection_HandsOutAPooledConnectionToOneCallerAtATime()
+        {
+            CommonProps.CreateConnection();
+            var first = CommonProps.GetConnection();
+            var second = CommonProps.GetConnection();
+            try { Assert.NotSame(first, second); }
+            finally { CommonProps.ReleaseConnection(first); CommonProps.ReleaseConnection(second); }
         }
     }
 }
