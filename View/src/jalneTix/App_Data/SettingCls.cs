@@ -1032,7 +1032,7 @@ namespace jalneTix.App_Data
                 setting.PrintPreviewMali = dt.Rows.Count == 0 ? false : dt.Rows[0]["PrintPreviewMali"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["PrintPreviewMali"]) : false;
                 setting.PrintOnA4MaliMoeen = dt.Rows.Count == 0 ? false : dt.Rows[0]["PrintOnA4MaliMoeen"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["PrintOnA4MaliMoeen"]) : false;
                 setting.chMarkedFactor = dt.Rows.Count == 0 ? false : dt.Rows[0]["chMarkedFactor"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["chMarkedFactor"]) : false;
-                setting.ShowAnbarNameFactor = dtApp.Rows.Count == 0 ? true : dt.Rows[0]["ShowAnbarNameFactor"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["ShowAnbarNameFactor"]) : true;
+                setting.ShowAnbarNameFactor = dt.Rows.Count == 0 ? true : dt.Rows[0]["ShowAnbarNameFactor"] != DBNull.Value ? Convert.ToBoolean(dt.Rows[0]["ShowAnbarNameFactor"]) : true;
                 // When PublishDate is missing, a fixed date parsed from text is used instead, so
                 // the result depends on the date format of the current culture.
                 setting.PublishDate = dtApp.Rows.Count == 0 ? Convert.ToDateTime("01/01/2017") : dtApp.Rows[0]["PublishDate"] != DBNull.Value ? Convert.ToDateTime(dtApp.Rows[0]["PublishDate"]) : Convert.ToDateTime("01/01/2017");
