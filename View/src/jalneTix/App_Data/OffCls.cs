@@ -16,8 +16,8 @@ namespace jalneTix.App_Data
                 SqlCommand Cmd = new SqlCommand("sp_OFF", Connection.con);
                 Cmd.CommandType = CommandType.StoredProcedure;
                 Cmd.Parameters.AddWithValue("@Type", 10);
-                Connection.con.Open();
                 dt = new DataTable();
+                Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(Cmd);
                 da.Fill(dt);
             }
@@ -64,8 +64,8 @@ namespace jalneTix.App_Data
                 SqlCommand Cmd = new SqlCommand("sp_OFF", Connection.con);
                 Cmd.CommandType = CommandType.StoredProcedure;
                 Cmd.Parameters.AddWithValue("@Type", 12);
-                Connection.con.Open();
                 dt = new DataTable();
+                Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(Cmd);
                 da.Fill(dt);
             }
@@ -118,8 +118,8 @@ namespace jalneTix.App_Data
                 Cmd.CommandType = CommandType.StoredProcedure;
                 Cmd.Parameters.AddWithValue("@Type", 12);
                 Cmd.Parameters.AddWithValue("@OffCardCode", OffCardCode);
-                Connection.con.Open();
                 dt = new DataTable();
+                Connection.con.Open();
                 SqlDataAdapter da = new SqlDataAdapter(Cmd);
                 da.Fill(dt);
             }
