@@ -100,6 +100,20 @@ namespace Tests.View.Accounting
             }
         }
 
+        [Fact]
+        public void Document_AnEditedVoucherSendsItsRowsChequeCodes()
+        {
+            using (var frm = new global::View.Sanad.FrmSanad(5, ""))
+            {
+                var grid = Get<DataGridView>(frm, "gridSanad");
+                Set(frm, "IsFillingFromRecent", true);
+                AddRow(grid, "11", "صندوق", "1,000,000", "");
+                grid.Rows[0].Cells["ChCode"].Value = "7";
+                Call(frm, "FillSanalLsit");
+                Assert.Equal("7", Get<DataTable>(frm, "dtSanadList").Rows[0]["ChCode"]);
+            }
+        }
+
         static void AddRow(DataGridView grid, string kol, string name, string bed, string bes)
         {
             int i = grid.Rows.Add();

@@ -1034,6 +1034,9 @@ namespace View.Sanad
                     else
                         dtSanadList.Rows[j]["Bes"] = Utility.ConvertCommaToPrice(gridSanad.Rows[i].Cells["Bes"].Value.ToString());
                     dtSanadList.Rows[j]["Comment"] = gridSanad.Rows[i].Cells["Comment"].Value;
+                    // An existing voucher's rows keep the cheque codes they were loaded with.
+                    if (_SCode != -1 && Convert.ToString(gridSanad.Rows[i].Cells["ChCode"].Value) != string.Empty)
+                        dtSanadList.Rows[j]["ChCode"] = gridSanad.Rows[i].Cells["ChCode"].Value;
                     dtSanadList.Rows[j++]["SCode"] = txtSCode.Text;
                 }
             }
@@ -1094,7 +1097,8 @@ namespace View.Sanad
             if (_SCode == -1)
             {
                 // A new voucher is inserted together with its cheques (chTemp) and index. For an
-                // existing one (the else branch) only the rows and header are updated.
+                // existing one (the else branch) the rows and header are updated and the cheques
+                // added since it was opened are inserted for it.
                 int Index = SanadCls.Insert(Utility.ConvertPersianToDateTime(txtDate.Text), Convert.ToInt32(txtSCode.Text), Controller.Utility.CheckTxtString(txtDes.Text), Convert.ToInt32(cmbType.SelectedValue), AutenticationCls.usercode, dtSanadList, chTemp, txtDes.Text, _SIndex);
                 // Unless the setting says to close, a fresh blank voucher form is opened on the
                 // main thread before this one closes.
@@ -1111,6 +1115,9 @@ namespace View.Sanad
             else
             {
                 SanadCls.Update(Convert.ToInt32(txtSCode.Text), Utility.ConvertPersianToDateTime(txtDate.Text), Convert.ToInt32(cmbType.SelectedValue), dtSanadList, txtDes.Text);
+                DataRow[] newCheques = chTemp == null ? new DataRow[0] : chTemp.Select("", "", DataViewRowState.Added);
+                if (newCheques.Length > 0)
+                    ChequeCls.InsertAndSelectForSanad(newCheques.CopyToDataTable(), Convert.ToInt32(txtSCode.Text), Convert.ToInt32(cmbType.SelectedValue), Utility.ConvertPersianToDateTime(txtDate.Text));
                 this.Close();
             }
         }
