@@ -322,9 +322,9 @@ namespace View.Sanad
 
 
 
-            // The date boxes are always passed. When chDate is unchecked, they still hold their
-            // current text.
-            dt = ReportSanadCls.ShowTarazTafsiliInGrid(FromSCode, ToSCode, Utility.ConvertPersianToDateTime(txtFromDate.Text), Utility.ConvertPersianToDateTime(txtToDate.Text), _KolCode, _MoeenCode);
+            // When chDate is unchecked the end date is passed as both bounds, which the query
+            // reads as no date filter.
+            dt = ReportSanadCls.ShowTarazTafsiliInGrid(FromSCode, ToSCode, Utility.ConvertPersianToDateTime(chDate.Checked ? txtFromDate.Text : txtToDate.Text), Utility.ConvertPersianToDateTime(txtToDate.Text), _KolCode, _MoeenCode);
 
             SumBedBes();
 
@@ -571,12 +571,13 @@ namespace View.Sanad
         }
 
         /// <summary>
-        /// Queries with the account filters and the number range at -1, but keeps the date boxes.
+        /// Queries with the account filters and the number range at -1, but keeps the date range
+        /// while chDate is checked.
         /// The stored _KolCode and _MoeenCode are left unchanged.
         /// </summary>
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            dt = ReportSanadCls.ShowTarazTafsiliInGrid(-1, -1, Utility.ConvertPersianToDateTime(txtFromDate.Text), Utility.ConvertPersianToDateTime(txtToDate.Text), -1, -1);
+            dt = ReportSanadCls.ShowTarazTafsiliInGrid(-1, -1, Utility.ConvertPersianToDateTime(chDate.Checked ? txtFromDate.Text : txtToDate.Text), Utility.ConvertPersianToDateTime(txtToDate.Text), -1, -1);
             SumBedBes();
         }
 
