@@ -387,6 +387,7 @@ namespace SolriVel
             while (temp.Length > 0)
             {
                 Word[j] = temp.Substring(0, 1);
+                j++;
                 if (temp.Length == 1)
                     temp = "";
                 else
@@ -397,11 +398,10 @@ namespace SolriVel
             while (j < 48)
             {
 
-                if (int.Parse(Word[j]) >= 0 & int.Parse(Word[j]) <= 9)
+                if (char.IsDigit(Word[j], 0))
                 {
                     f = j;
-                    while ((int.Parse((Word[j])) >= 0 & int.Parse((Word[j]))
-                        <= 9 & j < 47))
+                    while (char.IsDigit(Word[j], 0) & j < 47)
                     {
                         s = j;
                         j++;
@@ -456,7 +456,7 @@ namespace SolriVel
             String a = "";
             String b = "";
             String t = "";
-            if (int.Parse(str1.Substring(0, 1)) >= 0 & int.Parse(str1.Substring(0, 1)) <= 9)
+            if (char.IsDigit(str1, 0))
             {
                 while (str1.Length > 0)
                 {

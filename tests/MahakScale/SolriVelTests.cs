@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 using Scale = SolriVel.SolriVel;
@@ -188,6 +189,19 @@ namespace Tests.MahakScale
                 File.Delete(port);
                 File.Delete(port + "b");
             }
+        }
+
+        /// <summary>SendPrintToScale's first step on a print line.</summary>
+        static string CorrectString(string line)
+        {
+            return (string)typeof(Scale).GetMethod("CorrectString", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(new Scale(false, "", "", new TcpClient()), new object[] { line });
+        }
+
+        [Fact]
+        public void PrintLine_KeepsItsTextAndTurnsItsNumberAround()
+        {
+            Assert.Equal("نان 00021 ریال".PadRight(48), CorrectString("نان 12000 ریال"));
         }
     }
 }
