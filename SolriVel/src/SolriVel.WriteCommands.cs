@@ -420,7 +420,7 @@ namespace SolriVel
                         }
                         else
                         {
-                            a = ((byte)Math.Floor((double)(s - f + 1) / 2));
+                            a = ((byte)Math.Floor((double)(s - f) / 2));
                         }
                         i = 0;
                         while (i <= a)

@@ -203,5 +203,11 @@ namespace Tests.MahakScale
         {
             Assert.Equal("نان 00021 ریال".PadRight(48), CorrectString("نان 12000 ریال"));
         }
+
+        [Fact]
+        public void PrintLine_TurnsASixDigitNumberFullyAround()
+        {
+            Assert.Equal("قیمت 654321".PadRight(48), CorrectString("قیمت 123456"));
+        }
     }
 }
