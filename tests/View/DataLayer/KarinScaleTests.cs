@@ -4,8 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using DrabeRix;
 using jalneTix.App_Data.Tarazoo;
 using Xunit;
@@ -140,6 +142,42 @@ namespace Tests.View.DataLayer
 
                 Assert.True(connected.WaitOne(10000));
             }
+        }
+
+        /// <summary>
+        /// Whether the grid's one editor refuses a typed letter in each column in turn. The
+        /// form's designer part builds the grid, then stops at report sources its missing .resx
+        /// would give, so the form is built from that part only.
+        /// </summary>
+        static bool[] LetterRefused<T>(params string[] columns) where T : jalneTix.View.Part.BaseTarazoo.FrmScalePart
+        {
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+            var frm = (T)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
+            using (frm)
+            {
+                try { typeof(jalneTix.View.Part.BaseTarazoo.FrmScalePart).GetMethod("InitializeComponent", any).Invoke(frm, null); }
+                catch (TargetInvocationException e) when (e.InnerException is System.Resources.MissingManifestResourceException) { }
+                var grid = (DataGridView)typeof(jalneTix.View.Part.BaseTarazoo.FrmScalePart).GetField("dgvPart", any).GetValue(frm);
+                grid.Rows.Add();
+                // The grid hands the same editing control to every cell.
+                var editor = new DataGridViewTextBoxEditingControl();
+                return columns.Select(column =>
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells[column];
+                    typeof(T).GetMethod("dgvPart_EditingControlShowing", any).Invoke(frm, new object[] { grid, new DataGridViewEditingControlShowingEventArgs(editor, new DataGridViewCellStyle()) });
+                    var key = new KeyPressEventArgs('a');
+                    typeof(Control).GetMethod("OnKeyPress", any).Invoke(editor, new object[] { key });
+                    return key.Handled;
+                }).ToArray();
+            }
+        }
+
+        [Fact]
+        public void ScalePartGrid_NameTakesLettersAndMemoryAndCodeRefuseThem_InAnyOrder()
+        {
+            Assert.Equal(new[] { false, true, false, true },
+                LetterRefused<jalneTix.View.Part.BaseTarazoo.FrmScalePart>("pName", "MemoryNumber", "pName", "PCodeManual"));
         }
     }
 }

@@ -140,15 +140,14 @@ namespace jalneTix.View.Part.BaseTarazoo
         private void dgvPart_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // The grid reuses one editing control across cells and columns. Handlers are removed
-            // first so they do not pile up each time editing starts.
+            // first so they do not pile up each time editing starts, and the digits-only filter
+            // does not stay from a numeric column.
             RemoveEvents(e.Control);
+            e.Control.KeyPress -= Control_Numeric_KeyPress;
 
             if (dgvPart.CurrentCell == dgvPart.CurrentRow.Cells["PCodeManual"])
             {
-                // An empty Name marks an editor not yet given a name by this method. That way
-                // TxtNumeric is applied at most once, even though the same control is reused.
-                if (e.Control.Name == "") (e.Control as TextBox).TxtNumeric();
-
+                e.Control.KeyPress += new KeyPressEventHandler(Control_Numeric_KeyPress);
                 e.Control.Name = "PCodeManual";
                 e.Control.TextChanged += new System.EventHandler(Control_TextChanged);
                 e.Control.KeyDown += new KeyEventHandler(Control_KeyDown);
@@ -164,7 +163,7 @@ namespace jalneTix.View.Part.BaseTarazoo
                 // The row index is stored in Tag so Control_LostFocus can skip this row when it
                 // checks for a duplicate memory number.
                 e.Control.Tag = dgvPart.CurrentRow.Index;
-                if (e.Control.Name == "") (e.Control as TextBox).TxtNumeric();
+                e.Control.KeyPress += new KeyPressEventHandler(Control_Numeric_KeyPress);
                 e.Control.Name = "MemoryNumber";
                 e.Control.KeyDown += new KeyEventHandler(Control_KeyDown);
                 e.Control.TextChanged += new System.EventHandler(MemoryNumber_TextChanged);
@@ -190,8 +189,8 @@ namespace jalneTix.View.Part.BaseTarazoo
             TextBox txt = sender as TextBox;
             if (txt.Text != "")
             {
-                // A non-numeric entry throws here. TxtNumeric is applied to this editor at 141,
-                // before this handler is attached.
+                // A non-numeric entry throws here. Control_Numeric_KeyPress is attached to this
+                // editor before this handler, so only digits are typed.
                 int temp = Convert.ToInt32(txt.Text.Trim());
                 // Any value outside 1.._MaxMemory is replaced by the maximum, not rejected. With
                 // the default 6000, entering 7000 or 0 both become 6000.
@@ -204,6 +203,10 @@ namespace jalneTix.View.Part.BaseTarazoo
                     txt.TextChanged += MemoryNumber_TextChanged;
                 }
             }
+        }
+        private void Control_Numeric_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
         }
         private void Control_KeyDown(object sender, KeyEventArgs e)
         {
