@@ -179,5 +179,12 @@ namespace Tests.View.DataLayer
             Assert.Equal(new[] { false, true, false, true },
                 LetterRefused<jalneTix.View.Part.BaseTarazoo.FrmScalePart>("pName", "MemoryNumber", "pName", "PCodeManual"));
         }
+
+        [Fact]
+        public void KarinScalePartGrid_NameTakesLettersAndMemoryAndCodeRefuseThem_InAnyOrder()
+        {
+            Assert.Equal(new[] { false, true, false, true },
+                LetterRefused<jalneTix.View.Part.KarinScale.FrmScalePartKarin>("pName", "MemoryNumber", "pName", "PCodeManual"));
+        }
     }
 }

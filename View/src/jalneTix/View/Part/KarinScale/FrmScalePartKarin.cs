@@ -618,17 +618,17 @@ namespace jalneTix.View.Part.KarinScale
 
         #region Grid Part Edit
         /// <summary>
-        /// The grid reuses one editing TextBox for every cell, so old handlers are removed first.
-        /// Name tells the handlers which column is being edited. TxtNumeric is applied only while
-        /// Name is still "", so it is applied once per control.
+        /// The grid reuses one editing TextBox for every cell, so old handlers, the digits-only
+        /// filter among them, are removed first. Name tells the handlers which column is being
+        /// edited.
         /// </summary>
         private void dgvPart_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             RemoveEvents(e.Control);
+            e.Control.KeyPress -= Control_Numeric_KeyPress;
             if (dgvPart.CurrentCell == dgvPart.CurrentRow.Cells["PCodeManual"])
             {
-                if (e.Control.Name == "")
-                    (e.Control as TextBox).TxtNumeric();
+                e.Control.KeyPress += Control_Numeric_KeyPress;
                 e.Control.Name = "PCodeManual";
                 e.Control.TextChanged += Control_TextChanged;
                 e.Control.KeyDown += Control_KeyDown;
@@ -645,8 +645,7 @@ namespace jalneTix.View.Part.KarinScale
                 // Stores the row index so Control_LostFocus can skip the row itself when checking
                 // for duplicates.
                 e.Control.Tag = dgvPart.CurrentRow.Index;
-                if (e.Control.Name == "")
-                    (e.Control as TextBox).TxtNumeric();
+                e.Control.KeyPress += Control_Numeric_KeyPress;
                 e.Control.Name = "MemoryNumber";
                 e.Control.KeyDown += Control_KeyDown;
                 e.Control.TextChanged += MemoryNumber_TextChanged;
@@ -690,6 +689,10 @@ namespace jalneTix.View.Part.KarinScale
                     txt.TextChanged += MemoryNumber_TextChanged;
                 }
             }
+        }
+        private void Control_Numeric_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
         }
         private void Control_KeyDown(object sender, KeyEventArgs e)
         {
