@@ -144,20 +144,12 @@ namespace Tests.View.DataLayer
             }
         }
 
-        /// <summary>
-        /// Whether the grid's one editor refuses a typed letter in each column in turn. The
-        /// form's designer part builds the grid, then stops at report sources its missing .resx
-        /// would give, so the form is built from that part only.
-        /// </summary>
-        static bool[] LetterRefused<T>(params string[] columns) where T : jalneTix.View.Part.BaseTarazoo.FrmScalePart
+        /// <summary>Whether the grid's one editor refuses a typed letter in each column in turn.</summary>
+        static bool[] LetterRefused<T>(params string[] columns) where T : jalneTix.View.Part.BaseTarazoo.FrmScalePart, new()
         {
             const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
-            var frm = (T)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
-            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(frm, null);
-            using (frm)
+            using (var frm = new T())
             {
-                try { typeof(jalneTix.View.Part.BaseTarazoo.FrmScalePart).GetMethod("InitializeComponent", any).Invoke(frm, null); }
-                catch (TargetInvocationException e) when (e.InnerException is System.Resources.MissingManifestResourceException) { }
                 var grid = (DataGridView)typeof(jalneTix.View.Part.BaseTarazoo.FrmScalePart).GetField("dgvPart", any).GetValue(frm);
                 grid.Rows.Add();
                 // The grid hands the same editing control to every cell.
