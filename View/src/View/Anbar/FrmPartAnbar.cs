@@ -294,8 +294,7 @@ namespace View.Anbar
             else
             {
                 // All inserts, deletes and updates are joined into one batch and sent in a single
-                // call. States are not reset afterwards, so a second save sends the same
-                // statements again.
+                // call.
                 List<PartModel> _list = _ListPartModel.Where(p => p.State == EntityState.Added).ToList();
                 string _query = "";
                 foreach (PartModel _part in _list)
@@ -335,7 +334,22 @@ SET [ExistFirst] = "+_paretModel.Count1+@"
 WHERE PCode = "+_paretModel.PCode+" and AnbarCode = "+_AnbarCode+" \n";
                 }
                 if(!string.IsNullOrEmpty(_query))
-                    jalneTix.App_Data.Connection.ExecuteMyQuery(_query, null, true, "btnSave_Click");
+                {
+                    // A failed batch is shown and keeps the states, so saving again sends it again.
+                    try
+                    {
+                        jalneTix.App_Data.Connection.ExecuteMyQuery(_query, null, false, "btnSave_Click");
+                    }
+                    catch (Exception es)
+                    {
+                        Log.LogFile(es, "", "", "", "", es.Message + "callerName : btnSave_Click");
+                        return;
+                    }
+                }
+                // Once saved, deleted entries leave the list and the rest count as stored, so the
+                // next save sends only later changes.
+                _ListPartModel.RemoveAll(p => p.State == EntityState.Deleted);
+                _ListPartModel.ForEach(p => p.State = EntityState.Unchanged);
 
             }
            
