@@ -308,8 +308,8 @@ PCode
 values 
 (" + _part.PCode + @" 
 ," + _AnbarCode + @" 
-," + _part.Count + @" 
-," + _part.Count1 + @" 
+," + _part.Count.ToString(System.Globalization.CultureInfo.InvariantCulture) + @" 
+," + _part.Count1.ToString(System.Globalization.CultureInfo.InvariantCulture) + @" 
 ) 
 
 
@@ -330,7 +330,7 @@ and AnbarCode ="+ _AnbarCode + @"
                 foreach (var _paretModel in _listUpdate)
                 {
                     _query += @"UPDATE [dbo].[AnbarDari] 
-SET [ExistFirst] = "+_paretModel.Count1+@" 
+SET [ExistFirst] = "+_paretModel.Count1.ToString(System.Globalization.CultureInfo.InvariantCulture)+@" 
 WHERE PCode = "+_paretModel.PCode+" and AnbarCode = "+_AnbarCode+" \n";
                 }
                 if(!string.IsNullOrEmpty(_query))
