@@ -200,7 +200,8 @@ namespace View.Bons
         {
             SelectedRow = -1;
             var bon = new PocoClass.BonList();
-            bon.Bon_Code = _Bon_Code;
+            // The bon chosen in CmbBon is listed; the form's code stands while the combo has none.
+            bon.Bon_Code = CmbBon.SelectedValue != null ? MyConvert.toInt64(CmbBon.SelectedValue) : _Bon_Code;
             bon.Bon = new PocoClass.Bon();
 
             // parentFilter is derived from both combos, and the later checks override the earlier
