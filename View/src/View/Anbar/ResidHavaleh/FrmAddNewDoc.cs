@@ -825,12 +825,29 @@ namespace View.Anbar.ResidHavaleh
                     // put into the query text.
                     string sqlquery = "select * from Part where PCodeManual = " + PCodeManualValue.ToString(CultureInfo.InvariantCulture);
                     DataTable dt = Connection.ExecuteMyQuery(sqlquery, null, true, "Txt_PreviewKeyDown_PCodeManual");
-                    if (dt.Rows.Count > 0)
+                    // The units and multipliers are read from the same view as a picked part's.
+                    DataTable dtPart = dt.Rows.Count > 0 ? PartCls.ShowPartByPCodeView(dt.Rows[0]["PCode"].ToString()) : dt;
+                    if (dtPart.Rows.Count > 0)
                     {
+                        DataRow row = dtPart.Rows[0];
+                        // As for a picked part, the row is filled with events off.
+                        _IsRiseEvent = false;
                         dgvPart.Rows[selectedRow].Cells[PartName.Index].Value = dt.Rows[0]["Name"].ToString();
                         dgvPart.Rows[selectedRow].Cells[PCode.Index].Value = dt.Rows[0]["PCode"] != DBNull.Value
                                                                                  ? Convert.ToInt64(dt.Rows[0]["PCode"])
                                                                                  : 0;
+                        dgvPart.Rows[selectedRow].Cells[PUnitCode.Name].Value = row["PUnitCode"];
+                        dgvPart.Rows[selectedRow].Cells[PUnitCode1.Name].Value = row["PUnitCode1"];
+                        dgvPart.Rows[selectedRow].Cells[PUnitCode2.Name].Value = row["PUnitCode2"];
+                        dgvPart.Rows[selectedRow].Cells[PUnitName.Name].Value = row["PUnitName"];
+                        dgvPart.Rows[selectedRow].Cells[PUnitName1.Name].Value = row["PUnitName1"];
+                        dgvPart.Rows[selectedRow].Cells[PUnitName2.Name].Value = row["PUnitName2"];
+                        dgvPart.Rows[selectedRow].Cells[Zarib.Name].Value = row["Zarib"];
+                        dgvPart.Rows[selectedRow].Cells[Zarib1.Name].Value = row["Zarib1"] != DBNull.Value ? Convert.ToInt32(row["Zarib1"].ToString()) : 1;
+                        dgvPart.Rows[selectedRow].Cells[Zarib2.Name].Value = row["Zarib2"] != DBNull.Value ? Convert.ToInt32(row["Zarib2"].ToString()) : 1;
+                        dgvPart.Rows[selectedRow].Cells[UnitPrice.Name].Value = 0;
+                        dgvPart.Rows[selectedRow].Cells[Sum.Name].Value = 0;
+                        _IsRiseEvent = true;
 
                         dgvPart.CurrentRow.Cells[PUnitCount1.Name].Selected = true;
                         dgvPart.CurrentCell = dgvPart.CurrentRow.Cells[PUnitCount1.Name];
