@@ -288,6 +288,29 @@ namespace Tests.View.Inventory
         }
 
         [Fact]
+        public void StockDocument_ACountTypedForAPart_PricesItsRow()
+        {
+            using (var frm = new global::View.Anbar.ResidHavaleh.FrmAddNewDoc(global::Controller.Enums.DocType.EnterPart))
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmAddNewDoc_Load"));
+                Set(frm, "_ListPartModel", new System.Collections.Generic.List<global::View.Anbar.PartModel>());
+                frm.Show();
+                var grid = Get<DataGridView>(frm, "dgvPart");
+                Set(frm, "_IsRiseEvent", false);
+                var row = grid.Rows[grid.Rows.Add()];
+                foreach (var cell in new[] { "PCode=5", "PartName=قند", "PCodeManual=5", "UnitPrice=1,000", "Sum=0" })
+                    row.Cells[cell.Split('=')[0]].Value = cell.Split('=')[1];
+                Set(frm, "_IsRiseEvent", true);
+
+                grid.CurrentCell = row.Cells["PUnitCount"];
+                row.Cells["PUnitCount"].Value = "3";
+                Assert.Equal(3000L, row.Cells["Sum"].Value);
+                frm.Hide();
+            }
+        }
+
+        [Fact]
         public void InvoiceColumnSettings_ARowStoredWithNoPlace_TakesAClickInItsRow()
         {
             using (var frm = new global::View.Factor.FrmConfigGrid_FrmShowFactor())

@@ -656,7 +656,11 @@ namespace View.Anbar.ResidHavaleh
                 v1 = dgvPart.Rows[e.RowIndex].Cells[Sum.Index].Value != null
                            ? Utility.ConvertCommaToPrice(dgvPart.Rows[e.RowIndex].Cells[UnitPrice.Index].Value.ToString())
                            : 0;
+                // Writing Sum raises this handler again (Mono raises it even for an equal value),
+                // so events are off for the write, or it would repeat without end.
+                _IsRiseEvent = false;
                 dgvPart.Rows[e.RowIndex].Cells["Sum"].Value = Convert.ToInt64(val) * v1;
+                _IsRiseEvent = true;
             }
         }
 
