@@ -222,7 +222,8 @@ namespace View.Part
 
         /// <summary>
         /// Handlers are detached before the data sources are cleared, so clearing does not trigger
-        /// a reload against empty combos.
+        /// a reload against empty combos. The warehouse and item lists are then bound again as on
+        /// load, with their handlers.
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
@@ -232,6 +233,8 @@ namespace View.Part
             cmbGPart.SelectedIndex = -1;
             gridPart.DataSource = null;
             txtSumSadere.Text = txtSumVarede.Text = string.Empty;
+            ShowAnbar();
+            ShowPart();
         }
 
         private void chShow_CheckedChanged(object sender, EventArgs e)
