@@ -306,8 +306,8 @@ namespace View.Bons
         }
         private void dgvBon_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // The row and column are recorded for btnUp_Save and CellEndEdit. Both filter combos
-            // are also set back to "all".
+            // The row and column are recorded for btnUp_Save. Both filter combos are also set
+            // back to "all".
             SelectedRow = e.RowIndex;
             SelectedColumn = e.ColumnIndex;
             cmbIsActive.SelectedIndex = 0;
@@ -452,9 +452,7 @@ namespace View.Bons
                 return;
 
             PocoClass.BonList obj = new PocoClass.BonList();
-            // The row edited is taken from SelectedRow, which the last mouse click set, not from
-            // e.RowIndex. It is -1 until a cell has been clicked.
-            DataGridViewRow r = this.dgvBon.Rows[SelectedRow];
+            DataGridViewRow r = this.dgvBon.Rows[e.RowIndex];
             obj.BonList_Code = MyConvert.toInt64(r.Cells["BonList_Code"].Value);
             obj.IsActive = MyConvert.toBoolean(r.Cells["IsActive"].Value);
             jalneTix.App_Data.BonCls.UpdateBonList(obj);
