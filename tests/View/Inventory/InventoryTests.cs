@@ -159,6 +159,21 @@ namespace Tests.View.Inventory
             }
         }
 
+        [Fact]
+        public void Vouchers_ARowClickedUnderAFilter_KeepsTheFilterAndTheRow()
+        {
+            using (var frm = new global::View.Bons.FrmShowBonList())
+            {
+                // NoChange, as while Load sets the combos, keeps them from listing from the database.
+                Set(frm, "NoChange", true);
+                var cmbIsActive = Get<ComboBox>(frm, "cmbIsActive");
+                cmbIsActive.SelectedIndex = 1;
+                Call(frm, "dgvBon_CellMouseClick", Get<DataGridView>(frm, "dgvBon"), new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Assert.Equal(1, cmbIsActive.SelectedIndex);
+                Assert.Equal(1, Get<int>(frm, "SelectedRow"));
+            }
+        }
+
         static string[] Barcodes(object frm)
         {
             return Get<IEnumerable>(frm, "_SelectedItems").Cast<object>()

@@ -306,12 +306,9 @@ namespace View.Bons
         }
         private void dgvBon_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // The row and column are recorded for btnUp_Save. Both filter combos are also set
-            // back to "all".
+            // The row and column are recorded for btnUp_Save; the filters stay as the user set them.
             SelectedRow = e.RowIndex;
             SelectedColumn = e.ColumnIndex;
-            cmbIsActive.SelectedIndex = 0;
-            cmbIsUse.SelectedIndex = 0;
         }
         private void btnDel_Click(object sender, EventArgs e)
         {

@@ -325,12 +325,9 @@ namespace View.OffCard
 
         private void dgvOffCard_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            // The filters stay as the user set them, so the grid is not reloaded under the click.
             SelectedRow = e.RowIndex;
             SelectedColumn = e.ColumnIndex;
-            // Resetting the filters raises their change handlers, which reload the grid when the
-            // index actually changes.
-            cmbIsActive.SelectedIndex = 0;
-            cmbIsUse.SelectedIndex = 0;
         }
         private void btnDel_Click(object sender, System.EventArgs e)
         {
