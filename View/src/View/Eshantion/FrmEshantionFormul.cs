@@ -154,12 +154,20 @@ namespace View.Eshantion
                     {
                         // On Windows 10 a '/' typed as the decimal separator is turned into '.'
                         // before the invariant parse, so "2/5" becomes 2.5. Text that is not a
-                        // number makes float.Parse throw.
-                        PCount = AutenticationCls.IsWin10 ? float.Parse(my.txtCountProduct.Text.Trim().Replace('/', '.'), CultureInfo.InvariantCulture) : float.Parse(my.txtCountProduct.Text.Trim(), CultureInfo.InvariantCulture);
+                        // number stops the save as an incomplete row does.
+                        if (!float.TryParse(AutenticationCls.IsWin10 ? my.txtCountProduct.Text.Trim().Replace('/', '.') : my.txtCountProduct.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out PCount))
+                        {
+                            MyMessageBox.Show("لطفا اطلاعات را کامل کنید!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false);
+                            return;
+                        }
                     }
                     if (my.txtCountGspart.Text.Trim() != "" || my.txtCountGspart.Text.Trim() != string.Empty)
                     {
-                        GsCount = AutenticationCls.IsWin10 ? float.Parse(my.txtCountGspart.Text.Trim().Replace('/', '.'), CultureInfo.InvariantCulture) : float.Parse(my.txtCountGspart.Text.Trim(), CultureInfo.InvariantCulture);
+                        if (!float.TryParse(AutenticationCls.IsWin10 ? my.txtCountGspart.Text.Trim().Replace('/', '.') : my.txtCountGspart.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out GsCount))
+                        {
+                            MyMessageBox.Show("لطفا اطلاعات را کامل کنید!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false);
+                            return;
+                        }
                     }
                     // Values are positional and must follow the column order declared above:
                     // Eshcode fills the first column (EshantionFormulId) and EshFCode, always 0
@@ -206,14 +214,20 @@ namespace View.Eshantion
                         float GsCount = 0;
                         long OrderIndex = 0;
                         if (my.txtCountProduct.Text.Trim() != "" || my.txtCountProduct.Text.Trim() != string.Empty)
-                        
-
-                            PCount = AutenticationCls.IsWin10 ? float.Parse(my.txtCountProduct.Text.Trim().Replace('/', '.'), CultureInfo.InvariantCulture)
-                                    : float.Parse(my.txtCountProduct.Text.Trim(), CultureInfo.InvariantCulture);
+                        {
+                            if (!float.TryParse(AutenticationCls.IsWin10 ? my.txtCountProduct.Text.Trim().Replace('/', '.') : my.txtCountProduct.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out PCount))
+                            {
+                                MyMessageBox.Show("لطفا اطلاعات را کامل کنید!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false);
+                                return;
+                            }
+                        }
                         if (my.txtCountGspart.Text.Trim() != "" || my.txtCountGspart.Text.Trim() != string.Empty)
                         {
-                            GsCount =  AutenticationCls.IsWin10 ? float.Parse(my.txtCountGspart.Text.Trim().Replace('/', '.'), CultureInfo.InvariantCulture) :
-                            float.Parse(my.txtCountGspart.Text.Trim(), CultureInfo.InvariantCulture);
+                            if (!float.TryParse(AutenticationCls.IsWin10 ? my.txtCountGspart.Text.Trim().Replace('/', '.') : my.txtCountGspart.Text.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out GsCount))
+                            {
+                                MyMessageBox.Show("لطفا اطلاعات را کامل کنید!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false);
+                                return;
+                            }
                         }
                         dtfinal.Rows.Add(new object[] { 
                         PCode,
