@@ -28,11 +28,14 @@ namespace Tests.View.DataLayer
             readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             readonly Thread thread;
             readonly string factor;
+            readonly Func<string, string> other;
             public readonly List<byte[]> Received = new List<byte[]>();
 
-            public KarinScaleOnLoopback(string factor)
+            /// <param name="other">The answer to any other command, or null for none.</param>
+            public KarinScaleOnLoopback(string factor, Func<string, string> other = null)
             {
                 this.factor = factor;
+                this.other = other;
                 listener.Start();
                 thread = new Thread(Serve) { IsBackground = true };
                 thread.Start();
@@ -60,7 +63,7 @@ namespace Tests.View.DataLayer
                             string answer = text.Contains("I254") ? "@S01,I254,D0,$"
                                 : text.Contains("I252") ? "@S01,I252,D0,$"
                                 : text.Contains("I200") ? factor
-                                : null;
+                                : other?.Invoke(text);
                             if (answer == null) continue;
                             byte[] bytes = Encoding.UTF8.GetBytes(answer);
                             ns.Write(bytes, 0, bytes.Length);
@@ -141,6 +144,37 @@ namespace Tests.View.DataLayer
                 karin.OnConnectKarinClientDelegate += (ip, port) => connected.Set();
 
                 Assert.True(connected.WaitOne(10000));
+            }
+        }
+
+        [Fact]
+        public void DateSetWhoseReplyComesAfterTheWait_NextDateReadStillWaitsForItsOwnReply()
+        {
+            // The scale answers the date it is set to only after the program's 15 s wait is over.
+            using (var scale = new KarinScaleOnLoopback("", text =>
+            {
+                if (text.Contains("I99")) Thread.Sleep(16000);
+                return text.Contains("I99") ? "@S01,I99,A0,D0,$" : text.Contains("I101") ? "@S01,I101,A0,D030105_12:30:00,$" : null;
+            }))
+            {
+                var table = new DataTable();
+                table.Columns.Add("BufferSize", typeof(int));
+                var karin = new KarinScale();
+                var connected = new ManualResetEvent(false);
+                karin.OnConnectKarinClientDelegate += (ip, port) => connected.Set();
+                string date = null;
+                karin.OnGetDateTime += (name, ip, dt) => date = dt;
+
+                karin.StartNewScale("01", "127.0.0.1", scale.Port, table.Rows.Add(1024));
+                Assert.True(connected.WaitOne(10000));
+                Thread.Sleep(500); // the scale's answer to the connection's I252
+                // SetDateTime and GetDateTime are internal, called by the Karin parts form.
+                Action<string, object[]> call = (method, args) => typeof(KarinScale).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(karin, args);
+                call("SetDateTime", new object[] { "01", "127.0.0.1", "14030105_12:30" });
+                Thread.Sleep(2500); // the late answer arrives
+                call("GetDateTime", new object[] { "01", "127.0.0.1" });
+
+                Assert.Equal("030105 12:30:00", date);
             }
         }
 

@@ -239,6 +239,7 @@ namespace jalneTix.App_Data.Tarazoo
             ClientControl.Send(Handler, "@S" + scaleName + ",I254,D0,$");
             WaitSemaphor(150000);
             ClientControl.RecivedNewData -= ClientControl_RecivedClearAllMemory_Connected;
+            ClientControl.RecivedNewData -= ClientControl_RecivedClearAllMemory;
         }
 
         private void ClientControl_RecivedClearAllMemory_Connected(byte[] Data, AsynchronousClientControl ClientControl, Socket Handler)
@@ -349,6 +350,9 @@ namespace jalneTix.App_Data.Tarazoo
             // This wait is much longer than the single-receipt wait because the whole receipt set
             // streams in before ClientControl_Connected_252 releases ReciveSp.
             ReciveSp.WaitOne(1500000);
+            ClientControl.RecivedNewData -= ClientControl_GetMultiFactor_Connected;
+            ClientControl.RecivedNewData -= ClientControl_MultiFactor;
+            ClientControl.RecivedNewData -= ClientControl_Connected_252;
         }
 
         private void ClientControl_GetMultiFactor_Connected(byte[] Data, AsynchronousClientControl ClientControl, Socket Handler)
@@ -425,6 +429,9 @@ namespace jalneTix.App_Data.Tarazoo
             ClientControl.Receive(Handler, Convert.ToInt32(ScaleRow["BufferSize"]));
             ClientControl.Send(Handler, "@S" + scaleName + ",I254,D0,$");
             ReciveSp.WaitOne(107000);
+            ClientControl.RecivedNewData -= ClientControl_GetFactorConnected;
+            ClientControl.RecivedNewData -= ClientControl_Factor;
+            ClientControl.RecivedNewData -= ClientControl_Connected_252;
         }
 
         private void ClientControl_GetFactorConnected(byte[] Data, AsynchronousClientControl ClientControl, Socket Handler)
@@ -670,6 +677,7 @@ namespace jalneTix.App_Data.Tarazoo
             ClientControl.Receive(Handler, Convert.ToInt32(ScaleRow["BufferSize"]));
             WaitSemaphor(15000);
             ClientControl.RecivedNewData -= ClientControl_SetDateTime_Connected;
+            ClientControl.RecivedNewData -= ClientControl_SetDateTime;
         }
 
         private void ClientControl_SetDateTime_Connected(byte[] Data, AsynchronousClientControl ClientControl, Socket Handler)
