@@ -178,6 +178,19 @@ namespace Tests.View.DataLayer
             }
         }
 
+        [Fact]
+        public void RadinScaleStoppedThenStartedAgain_StartsANewWorkstationInsteadOfTheStoppedOne()
+        {
+            var radin = new RadinScale();
+            radin.StartNewScale("01", "127.0.0.1", 5002, null);
+            var stopped = radin.GetWorkstation("127.0.0.1");
+            radin.StopScale("127.0.0.1");
+            Assert.False(radin.IsAny("127.0.0.1"));
+
+            radin.StartNewScale("01", "127.0.0.1", 5002, null);
+            Assert.NotSame(stopped, radin.GetWorkstation("127.0.0.1"));
+        }
+
         /// <summary>Whether the grid's one editor refuses a typed letter in each column in turn.</summary>
         static bool[] LetterRefused<T>(params string[] columns) where T : jalneTix.View.Part.BaseTarazoo.FrmScalePart, new()
         {

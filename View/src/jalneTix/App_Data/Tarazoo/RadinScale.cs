@@ -205,8 +205,11 @@ namespace jalneTix.App_Data.Tarazoo
             try
             {
                 // An unknown IP gives null, and the exception is swallowed, so stopping an
-                // unregistered scale does nothing.
-                _SCC[IP].tryStop();
+                // unregistered scale does nothing. A stopped scale leaves the list, so the next
+                // start for this IP connects a new workstation.
+                jalneTix.App_Data.Tarazoo.PCPOS.RadinAP.RadinScalesControl sc = _SCC[IP];
+                sc.tryStop();
+                _SCC.ScalesControls.Remove(sc);
             }
             catch (Exception)
             {
