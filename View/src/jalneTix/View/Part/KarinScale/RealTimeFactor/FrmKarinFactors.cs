@@ -513,10 +513,11 @@ namespace jalneTix.View.Part.KarinScale.RealTimeFactor
                     var f = _KarinFactorModels.FirstOrDefault(p => p.ID == ID);
 
                     // A ProductCode of "0" is a miscellaneous sale and cannot be settled from
-                    // here. This return leaves the timer stopped.
+                    // here. The timer is started again before this return, as after a payment.
                     if (f.Items.Any(p => p.ProductCode == "0"))
                     {
                         MyMessageBox.Show("در اقلام فاکتور ، فروش متفرقه موجود است\nلطفا با ارسال فاکتور به منو فروشگاهی ، فاکتور را اصلاح کنید", "");
+                        _CheckFactorTimer.Start();
                         return;
                     }
 
