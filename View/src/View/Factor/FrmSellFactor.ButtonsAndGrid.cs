@@ -105,7 +105,7 @@ namespace View.Factor
             {
                 // A product already in the grid is not added again. The scale's weight for it is
                 // dropped rather than added to the existing row.
-                if (!gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value.ToString() == dt.Rows[i]["PCode"].ToString()))
+                if (!gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == dt.Rows[i]["PCode"].ToString()))
                 {
                     ShowPartInGrid(dt.Rows[i]);
                     // SelectedRow points at the row that ShowPartInGrid has just filled, so the

@@ -72,7 +72,7 @@ namespace View.Factor
                         // by one instead.
                         if (gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == SelectedPart["PCode"].ToString()))
                         {
-                            var sRow = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p =>p.Cells["PCode"].Value.ToString() == SelectedPart["PCode"].ToString());
+                            var sRow = gridFactor.Rows.OfType<DataGridViewRow>().FirstOrDefault(p =>p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == SelectedPart["PCode"].ToString());
                             DataGridViewCell Cell1 = sRow.Cells["Count"];
                             // A null IsDecimal counts as a whole-number unit.
                             bool DecimalCheck = SelectedPart["IsDecimal"] != DBNull.Value ? Convert.ToBoolean(SelectedPart["IsDecimal"]) : false;

@@ -673,7 +673,7 @@ namespace View.Factor
                 {
                     // Parts already in the grid are skipped, so a scale invoice never adds a
                     // second row for the same PCode.
-                    if (!gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value.ToString() == dt.Rows[i]["PCode"].ToString()))
+                    if (!gridFactor.Rows.OfType<DataGridViewRow>().Any(p => p.Cells["PCode"].Value != null && p.Cells["PCode"].Value.ToString() == dt.Rows[i]["PCode"].ToString()))
                     {
 
                         // The scale sends a two-digit Persian year, widened by its first digit as
