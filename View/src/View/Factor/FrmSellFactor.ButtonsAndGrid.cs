@@ -522,10 +522,9 @@ namespace View.Factor
         {
             if (cmbCustomer.SelectedIndex != -1)
             {
-                // The customer is looked up by the manual code in the text box, not by the
-                // selected index. If no row matches, FirstOrDefault returns null and the indexer
-                // throws.
-                int CCode = Convert.ToInt32(((DataTable)cmbCustomer.DataSource).Rows.OfType<DataRow>().Where(p => p["CCodeManual"].ToString() == txtCCode.Text.Trim()).FirstOrDefault()["CCode"]);
+                // The history is that of the customer selected in the combo, whatever the code
+                // text box holds.
+                int CCode = Convert.ToInt32(((DataRowView)cmbCustomer.SelectedItem)["CCode"]);
                 FrmSabegheCustomer frm = new FrmSabegheCustomer(CCode);
                 frm.ShowDialog();
             }
