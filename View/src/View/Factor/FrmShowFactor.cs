@@ -163,8 +163,6 @@ namespace View.Factor
             _Rtype = RType;
 
 
-            KarmozdPrice.Visible = Properties.Settings.Default.IsKarmozd;
-
             if (RType)
             {
                 // In warehouse mode, dispatch or receipt permission replaces the normal invoice
@@ -268,7 +266,7 @@ namespace View.Factor
             int _Width = gridFactor.Columns[_ColumnIndex].Width;
             var _Name = gridFactor.Columns[_ColumnIndex].Name;
             // Each width change writes straight to ConfigGrid_FrmShowFactor. CreateGrid reads it
-            // back when the form loads and after the config dialog closes.
+            // back when EnterFrm opens the form and after the config dialog closes.
             string _strQ = "update ConfigGrid_FrmShowFactor set Width=" + _Width.ToString() + " where Name = '" + _Name.Replace("'", "''") + "'";
             Connection.ExecuteMyQuery(_strQ, null, true, "ChangeGrid");
         }
@@ -291,9 +289,8 @@ namespace View.Factor
             {
                 Visitor.Visible = false;
             }
-            // The layout is applied before the visibility settings below, so those settings
-            // override the stored Visible flags.
-            CreateGrid();
+            // EnterFrm has applied the stored layout, so the visibility settings here override
+            // its Visible flags.
             keraye.Visible = Properties.Settings.Default.KerayeInPishrafte;
 
             tooltip.SetToolTip(btnUnSave, "فاکتورهای ذخیره نشده");
@@ -413,6 +410,9 @@ namespace View.Factor
 
             DateTime datenow = DateCls.GetDateNow();
 
+            // The stored layout is applied before the visibility settings below and in Load, so
+            // those settings override its Visible flags.
+            CreateGrid();
             UISetting();
 
             // The SellFactor and Factor tabs split sales by ForoshType, so they are shown only for
@@ -445,6 +445,7 @@ namespace View.Factor
 
             AvarezKol.Visible = Properties.Settings.Default.IsAvarezKol;
             MaliatKol.Visible = Properties.Settings.Default.IsMaliatKol;
+            KarmozdPrice.Visible = Properties.Settings.Default.IsKarmozd;
             Show();
         }
 
