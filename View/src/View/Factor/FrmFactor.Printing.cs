@@ -175,12 +175,13 @@ namespace View.Factor
                  List<DataRow> rows1 = dt1.AsEnumerable().ToList();
                  Stimulsoft.Report.StiReport report1 = new Stimulsoft.Report.StiReport();
                  // Pre-invoices use their own template folder. 8Cm is honoured only for sales
-                 // types, and any size not matched falls back to the A4 template.
+                 // types (the sale pre-invoice here), and any size not matched falls back to the
+                 // A4 template.
                  if (FType == Controller.Enums.FacType.PreFac || FType == Controller.Enums.FacType.PreFackharid)
                  {
                      if (_PrintOnFactor == "A5")
                          report1.Load(Utility.GetExecutingAssemblyPath() + @"\Report\Factor\FrmFactor\PreFac\ReportA5.mrt");
-                     else if (_PrintOnFactor == "8Cm" && (FType == Controller.Enums.FacType.Forosh || FType == Controller.Enums.FacType.UnSaveForosh))
+                     else if (_PrintOnFactor == "8Cm" && FType == Controller.Enums.FacType.PreFac)
                      {
                          if (_isPeik)
                              report1.Load(Utility.GetExecutingAssemblyPath() + @"\Report\Factor\FrmFactor\PreFac\Report8CmPeik.mrt");
