@@ -30,12 +30,12 @@ namespace SolriVel
         public const int _CommandWriteAccessCode = 27;
 
         /// <summary>
-        /// Scratch slots for one 48-character print line. PutWord and Convert_Words fill them, and
-        /// SendPrintToScale reads each slot back with byte.Parse, so each slot must end up holding
-        /// a number from 0 to 255.
+        /// Scratch slots for one 48-character print line, numbered 1 to 48 (slot 0 is unused).
+        /// PutWord and Convert_Words fill them, and SendPrintToScale reads slots 1 to 48 back with
+        /// byte.Parse, so each must end up holding a number from 0 to 255.
         /// </summary>
-        private string[] _Words = new string[48];
-        private string[] _TrueWords = new string[48];
+        private string[] _Words = new string[49];
+        private string[] _TrueWords = new string[49];
 
         //****************
         // for decode the _TrueWord
@@ -147,7 +147,7 @@ namespace SolriVel
             // on up to 64.
             for (byte i = 0; i < 48; i++)
             {
-                sendArray[index] = byte.Parse(_TrueWords[i]);
+                sendArray[index] = byte.Parse(_TrueWords[i + 1]);
                 index++;
                 if ((index + 1) % 5 == 0)
                 {

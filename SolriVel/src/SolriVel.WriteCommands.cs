@@ -376,7 +376,7 @@ namespace SolriVel
         private string CorrectString(String Str)
         {
             String[] Word = new String[48];
-            for (int k = 1; k < 48; k++)
+            for (int k = 0; k < 48; k++)
             {
                 Word[k] = " "; 
             }
@@ -505,7 +505,7 @@ namespace SolriVel
         /// <summary>
         /// Runs two passes over the 1-based cells 1 to 48. Each cell is converted with its
         /// neighbours, and at the ends the cell itself stands in for the missing neighbour. Cells
-        /// whose text parses to -1 are left unconverted.
+        /// whose text is -1 are left unconverted.
         /// </summary>
         private void Convert_Words()
         {
@@ -521,7 +521,7 @@ namespace SolriVel
                 while (L <= 48)
                 {
                     FullWord = _Words[L];
-                    if (!(int.Parse(_Words[L]) == -1))
+                    if (!(_Words[L] == "-1"))
                     {
                         if ((L + 1) <= 48)
                             next = (byte)(L + 1);

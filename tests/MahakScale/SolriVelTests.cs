@@ -209,5 +209,23 @@ namespace Tests.MahakScale
         {
             Assert.Equal("قیمت 654321".PadRight(48), CorrectString("قیمت 123456"));
         }
+
+        [Fact]
+        public void PrintLine_GoesToTheScaleAsFortyEightCodesFromTheRight()
+        {
+            using (var sim = new MahakScaleOnLoopback())
+            {
+                Scale scale = sim.Connect();
+
+                Assert.True(scale.SendPrintToScale("Price 12000"));
+                byte[] codes = sim.Received.Last();
+                Assert.Equal(Enumerable.Repeat((byte)32, 37).Concat(new byte[] { 129, 130, 128, 128, 128, 32 })
+                    .Concat(new byte[] { (byte)'e', (byte)'c', (byte)'i', (byte)'r', (byte)'P' }), codes);
+                // an empty line blanks it
+                Assert.True(scale.SendPrintToScale(""));
+                Assert.Equal(Enumerable.Repeat((byte)32, 48), sim.Received.Last());
+                Assert.True(sim.AllCrcValid);
+            }
+        }
     }
 }
