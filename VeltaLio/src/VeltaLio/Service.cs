@@ -120,7 +120,7 @@ namespace VeltaLio
                             Address = CheckNull(dt.Rows[i]["Address"]),
                             BedBes = CheckNull(dt.Rows[i]["BedBes"]),
                             BedBesComment = CheckNull(dt.Rows[i]["BedBesComment"]),
-                            CCode = dt.Rows[i]["CCode"] == null ? 0 : Convert.ToInt64(dt.Rows[i]["CCode"].ToString()),
+                            CCode = dt.Rows[i]["CCode"] == null || dt.Rows[i]["CCode"] == System.DBNull.Value ? 0 : Convert.ToInt64(dt.Rows[i]["CCode"].ToString()),
                             CCodeManual = CheckNull(dt.Rows[i]["CCodeManual"]),
                             FName = CheckNull(dt.Rows[i]["FName"]),
                             LName = CheckNull(dt.Rows[i]["LName"]),
