@@ -201,7 +201,7 @@ namespace View.Setting
                 jalneTix.Properties.Settings.Default.chSettingPrint = chSettingPrint.Checked;
                 jalneTix.Properties.Settings.Default.ShowAnbarKolFactor = chShowAnbarkolFactor.Checked;
                 jalneTix.Properties.Settings.Default.ShowAnbarNameFactor = chShowAnbarNameFactor.Checked;
-                jalneTix.Properties.Settings.Default.BarCodeFactor = ChShowBarcodeInFactor.Checked;
+                jalneTix.Properties.Settings.Default.BarCodeFactor = chBarCodeFactor.Checked;
                 jalneTix.Properties.Settings.Default.ShowDescriptionFactor = chShowDescriptionFactor.Checked;
                 jalneTix.Properties.Settings.Default.IsShowDesignReport = chShowDesign.Checked;
                 jalneTix.Properties.Settings.Default.ShowGPartFactor = chShowGPartFactor.Checked;
@@ -218,7 +218,7 @@ namespace View.Setting
                 jalneTix.Properties.Settings.Default.WarningNesieFactor = chWarningNesieFactor.Checked;
                 jalneTix.Properties.Settings.Default.WarningPartCountFactor = chWarningPartCountFactor.Checked;
                 jalneTix.Properties.Settings.Default.WarningPartScopePriceFactor = chWarningPartScopePriceFactor.Checked;
-                jalneTix.Properties.Settings.Default.BarCodeFactor = ChShowBarcodeInPartForm.Checked;
+                jalneTix.Properties.Settings.Default.BarCodeFactor = chBarCodeFactor.Checked;
          // The local settings are changed above but not saved here with Save(). Only this call
          // makes the change outlast the session, through the database row that ShowSetting mirrors
          // on the next load.
@@ -287,7 +287,7 @@ namespace View.Setting
                         ",SelectDefaultCustomerFactor=" + (chSelectDefaulCustomerFactor.Checked == true ? 1 : 0) +
                         ",ShowAnbarkolFactor=" + (chShowAnbarkolFactor.Checked == true ? 1 : 0) +
                         ",ShowAnbarNameFactor=" + (chShowAnbarNameFactor.Checked == true ? 1 : 0) +
-                        ",BarCodeFactor=" + (ChShowBarcodeInFactor.Checked == true ? 1 : 0) +
+                        ",BarCodeFactor=" + (chBarCodeFactor.Checked == true ? 1 : 0) +
                         ",ShowDescriptionFactor=" + (chShowDescriptionFactor.Checked == true ? 1 : 0) +
                         ",ShowGPartFactor=" + (chShowGPartFactor.Checked == true ? 1 : 0) +
                         ",chShowHistoryPrint=" + (chShowHistoryPrint.Checked == true ? 1 : 0) +
