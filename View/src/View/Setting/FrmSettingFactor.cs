@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Configuration;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -219,6 +220,10 @@ namespace View.Setting
                 jalneTix.Properties.Settings.Default.WarningPartCountFactor = chWarningPartCountFactor.Checked;
                 jalneTix.Properties.Settings.Default.WarningPartScopePriceFactor = chWarningPartScopePriceFactor.Checked;
                 jalneTix.Properties.Settings.Default.BarCodeFactor = chBarCodeFactor.Checked;
+                jalneTix.Properties.Settings.Default.IsComputeSumFactor = CbIsComputeSumFactor.Checked;
+                jalneTix.Properties.Settings.Default.IsKarmozd = CbIsKarmozd.Checked;
+                jalneTix.Properties.Settings.Default.UseLastSellPriceFactor = rbUseLastSellPriceFactor.Checked;
+                jalneTix.Properties.Settings.Default.UseLastBuyPriceFactor = rbUseLastBuyPriceFactor.Checked;
          // The local settings are changed above but not saved here with Save(). Only this call
          // makes the change outlast the session, through the database row that ShowSetting mirrors
          // on the next load.
@@ -243,9 +248,10 @@ namespace View.Setting
         private void Update(int usercode)
         {
             // Each checkbox is written as 1 or 0. For example, a checked chSettingPrint adds
-            // ",chSettingPrint=1". Values are concatenated into the text, so usercode must be the
-            // integer code. The print count follows the same empty-means-0 rule as UpdateSetting
-            // and throws on non-numeric text.
+            // ",chSettingPrint=1". Values up to chShowLastPriceForCustomer are concatenated into the
+            // text, so usercode must be the integer code; the boxes after it go as parameters. The
+            // print count follows the same empty-means-0 rule as UpdateSetting and throws on
+            // non-numeric text.
             string query = "update usersettings set " +
                         "  PrintCountFactor=" + (txtPrintCountFactor.Text == "" ? 0 : Convert.ToInt32(txtPrintCountFactor.Text)) +
                         ", chDateInPrintFactor=" + (chDateInPrintFactor.Checked == true ? 1 : 0) +
@@ -292,11 +298,20 @@ namespace View.Setting
                         ",ShowGPartFactor=" + (chShowGPartFactor.Checked == true ? 1 : 0) +
                         ",chShowHistoryPrint=" + (chShowHistoryPrint.Checked == true ? 1 : 0) +
                         ",chShowLastPriceForCustomer=" + (chShowLastPriceForCustomer.Checked == true ? 1 : 0) +
+                        ",WarningPartScopePriceFactor=@WarningPartScopePriceFactor,ShowZaribFactor=@ShowZaribFactor,WarningPartCountFactor=@WarningPartCountFactor" +
+                        ",UpdateSellPriceFactor=@UpdateSellPriceFactor,WarningChequeBargashtiFactor=@WarningChequeBargashtiFactor,ShowPriceDifferenceFactor=@ShowPriceDifferenceFactor" +
+                        ",WarningNesieFactor=@WarningNesieFactor,SwapRowsFactor=@SwapRowsFactor,ShowSelectPUnitFactor=@ShowSelectPUnitFactor,IsComputeSumFactor=@IsComputeSumFactor" +
+                        ",IsKarmozd=@IsKarmozd,UseLastSellPriceFactor=@UseLastSellPriceFactor,UseLastBuyPriceFactor=@UseLastBuyPriceFactor" +
                         "   where usercode=" + usercode;
                         
-            // The trailing argument is passed as "Update", while Show passes "Show". The shown
-            // code does not say what either value does inside Connection.ExecuteMyQuery.
-            Connection.ExecuteMyQuery(query,null,true,"Update");
+            // ParamQuery logs a failure as Connection.ExecuteMyQuery does.
+            View.Global.ParamQuery.Execute(query, new SqlParameter("@WarningPartScopePriceFactor", chWarningPartScopePriceFactor.Checked),
+                new SqlParameter("@ShowZaribFactor", chShowZaribFactor.Checked), new SqlParameter("@WarningPartCountFactor", chWarningPartCountFactor.Checked),
+                new SqlParameter("@UpdateSellPriceFactor", chUpdateSellPriceFactor.Checked), new SqlParameter("@WarningChequeBargashtiFactor", chWarningChequeBargashtiFactor.Checked),
+                new SqlParameter("@ShowPriceDifferenceFactor", chShowPriceDifferenceFactor.Checked), new SqlParameter("@WarningNesieFactor", chWarningNesieFactor.Checked),
+                new SqlParameter("@SwapRowsFactor", chSwapRowsFactor.Checked), new SqlParameter("@ShowSelectPUnitFactor", chShowSelectPUnitFactor.Checked),
+                new SqlParameter("@IsComputeSumFactor", CbIsComputeSumFactor.Checked), new SqlParameter("@IsKarmozd", CbIsKarmozd.Checked),
+                new SqlParameter("@UseLastSellPriceFactor", rbUseLastSellPriceFactor.Checked), new SqlParameter("@UseLastBuyPriceFactor", rbUseLastBuyPriceFactor.Checked));
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
