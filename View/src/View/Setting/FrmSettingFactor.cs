@@ -224,6 +224,8 @@ namespace View.Setting
                 jalneTix.Properties.Settings.Default.IsKarmozd = CbIsKarmozd.Checked;
                 jalneTix.Properties.Settings.Default.UseLastSellPriceFactor = rbUseLastSellPriceFactor.Checked;
                 jalneTix.Properties.Settings.Default.UseLastBuyPriceFactor = rbUseLastBuyPriceFactor.Checked;
+                jalneTix.Properties.Settings.Default.KerayeInPishrafte = ChKerayeInPishrafte.Checked;
+                jalneTix.Properties.Settings.Default.ChDarsadBazaryabINFactor = ChDarsadBazaryabINFactor.Checked;
          // The local settings are changed above but not saved here with Save(). Only this call
          // makes the change outlast the session, through the database row that ShowSetting mirrors
          // on the next load.
@@ -438,6 +440,25 @@ namespace View.Setting
                 chSwapRowsFactor.Checked = jalneTix.Properties.Settings.Default.SwapRowsFactor = Convert.ToBoolean(dt.Rows[0]["SwapRowsFactor"]);
                 chPCodeFactor.Checked = jalneTix.Properties.Settings.Default.PCodeFactor = Convert.ToBoolean(dt.Rows[0]["PCodeFactor"]);
                 chSabetTakhfif.Checked = jalneTix.Properties.Settings.Default.SabetTakhfifFactor = Convert.ToBoolean(dt.Rows[0]["SabetTakhfifFactor"]);
+                chAlarmDontKharidByCustomer.Checked = jalneTix.Properties.Settings.Default.chAlarmDontKharidByCustomer = Convert.ToBoolean(dt.Rows[0]["chAlarmDontKharidByCustomer"]);
+                ChAlarmSellPriceInBuyFactor.Checked = jalneTix.Properties.Settings.Default.AlarmSellPriceInBuyFactor = Convert.ToBoolean(dt.Rows[0]["AlarmSellPriceInBuyFactor"]);
+                ChDarsadBazaryabINFactor.Checked = jalneTix.Properties.Settings.Default.ChDarsadBazaryabINFactor = Convert.ToBoolean(dt.Rows[0]["ChDarsadBazaryabINFactor"]);
+                chDefaultPriceCode.Checked = jalneTix.Properties.Settings.Default.chDefaultPriceCode = Convert.ToBoolean(dt.Rows[0]["chDefaultPriceCode"]);
+                chDetialMotafareghe.Checked = jalneTix.Properties.Settings.Default.ChDetialMotafareghe = Convert.ToBoolean(dt.Rows[0]["ChDetialMotafareghe"]);
+                chDontShowNegativeExist.Checked = jalneTix.Properties.Settings.Default.chDontShowNegativeExist = Convert.ToBoolean(dt.Rows[0]["ChDontShowNegativeExist"]);
+                chDontShowZeroExist.Checked = jalneTix.Properties.Settings.Default.chDontShowZeroExist = Convert.ToBoolean(dt.Rows[0]["chDontShowZeroExist"]);
+                chEtebarCheque.Checked = jalneTix.Properties.Settings.Default.EtebarCheque = Convert.ToBoolean(dt.Rows[0]["EtebarCheque"]);
+                chEtebarNasiye.Checked = jalneTix.Properties.Settings.Default.EtebarNasiye = Convert.ToBoolean(dt.Rows[0]["EtebarNasiye"]);
+                chSodFactor.Checked = jalneTix.Properties.Settings.Default.SodFactorSatri = Convert.ToBoolean(dt.Rows[0]["SodFactorSatri"]);
+                ChKerayeInPishrafte.Checked = jalneTix.Properties.Settings.Default.KerayeInPishrafte = Convert.ToBoolean(dt.Rows[0]["KerayeInPishrafte"]);
+                chMorePriceInFactor.Checked = jalneTix.Properties.Settings.Default.chMorePriceInFactor = Convert.ToBoolean(dt.Rows[0]["chMorePriceInFactor"]);
+                chNoInsertfactorMojodimanf.Checked = jalneTix.Properties.Settings.Default.NoInsertfactorMojodimanf = Convert.ToBoolean(dt.Rows[0]["NoInsertfactorMojodimanf"]);
+                chSelectDefaulCustomerFactor.Checked = jalneTix.Properties.Settings.Default.SelectDefaultCustomerFactor = Convert.ToBoolean(dt.Rows[0]["SelectDefaultCustomerFactor"]);
+                chShowHistoryPrint.Checked = jalneTix.Properties.Settings.Default.chShowHistoryPrint = Convert.ToBoolean(dt.Rows[0]["chShowHistoryPrint"]);
+                chShowLastPriceForCustomer.Checked = jalneTix.Properties.Settings.Default.chShowLastPriceForCustomer = Convert.ToBoolean(dt.Rows[0]["chShowLastPriceForCustomer"]);
+                // TasviyeWarning is not in the user's row; the box shows the session's value, which
+                // UpdateSetting writes back.
+                ChTasviyeWarning.Checked = jalneTix.Properties.Settings.Default.TasviyeWarning;
                 // Both settings stores are saved only on a successful load. A column missing from
                 // the select, or a null value in one, throws before this point.
                 jalneTix.Properties.Settings.Default.Save();
@@ -459,6 +480,13 @@ namespace View.Setting
             // dt.Rows[0][name] throws an ArgumentException at load time.
             string query = "select GarantyFactor, DarsadTakhfifFactor,  WarningPartScopePriceFactor, ShowGPartFactor, ShowZaribFactor, UseLastSellPriceFactor,UseLastBuyPriceFactor, MaliatFactor, AvarezFactor, BarCodeFactor, PrintFactorAfterForosh, PrintFactorAfterKharid, WarningPartCountFactor,RegisterVisitorFactor, UpdateSellPriceFactor, PrintPreviewFactor,  WarningChequeBargashtiFactor, CloseAfterInsertFactor, ShowPriceDifferenceFactor, ShowDescriptionFactor, RegisterTahvildarFactor, PrintCountFactor,RegisterRanandeFactor, WarningNesieFactor, SabetTakhfifFactor, PCodeFactor, SwapRowsFactor, ShowSelectPUnitFactor, ShowAnbarNameFactor, ShowAnbarKolFactor,  chHorofFactor, chSettingPrint, chCustomerInPrintFactor, chDateInPrintFactor, chRestoreFactor, chGetPriceMoreInFactor, IsMaliatKol, IsAvarezKol, AvarezKol, MaliatKol, PrintPrefactorToFactor,  IsComputeSumFactor, IsKarmozd " +
                 "  ,IsShowDesignReport " +
+                "  ,isnull(chAlarmDontKharidByCustomer,0) as chAlarmDontKharidByCustomer,isnull(AlarmSellPriceInBuyFactor,0) as AlarmSellPriceInBuyFactor" +
+                "  ,isnull(ChDarsadBazaryabINFactor,0) as ChDarsadBazaryabINFactor,isnull(chDefaultPriceCode,0) as chDefaultPriceCode" +
+                "  ,isnull(ChDetialMotafareghe,0) as ChDetialMotafareghe,isnull(ChDontShowNegativeExist,0) as ChDontShowNegativeExist" +
+                "  ,isnull(chDontShowZeroExist,0) as chDontShowZeroExist,isnull(EtebarCheque,0) as EtebarCheque,isnull(EtebarNasiye,0) as EtebarNasiye" +
+                "  ,isnull(SodFactorSatri,0) as SodFactorSatri,isnull(KerayeInPishrafte,0) as KerayeInPishrafte,isnull(chMorePriceInFactor,0) as chMorePriceInFactor" +
+                "  ,isnull(NoInsertfactorMojodimanf,0) as NoInsertfactorMojodimanf,isnull(SelectDefaultCustomerFactor,0) as SelectDefaultCustomerFactor" +
+                "  ,isnull(chShowHistoryPrint,0) as chShowHistoryPrint,isnull(chShowLastPriceForCustomer,0) as chShowLastPriceForCustomer " +
    "   from usersettings where usercode=" + usercode;
             DataTable dt = Connection.ExecuteMyQuery(query,null,true,"Show");
             return dt;
