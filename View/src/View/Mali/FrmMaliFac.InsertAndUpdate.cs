@@ -227,7 +227,7 @@ namespace View
                         // empty txtDarsad into "0". That is why float.Parse below gets a number
                         // when the box is left blank. Moving this call ahead of the validation
                         // would make an empty box throw.
-                        FacCls.Update(FacMaliCodeMaliFac, _FacMaliCodeManual, _FMNumber,
+                        if (!FacCls.Update(FacMaliCodeMaliFac, _FacMaliCodeManual, _FMNumber,
                             (int)FType, _IsMarked, _IsOfficial, _CCode, _CreationDate,
                             PriceFirst + _KarmozdPrice,
                             txtDes.Text,
@@ -269,7 +269,8 @@ namespace View
                             _KarmozdPrice,
                             _KarmozdRooz,
                             _KarmozdRoozPercent,
-                            _IsHazine);
+                            _IsHazine))
+                            return;
 
                         end = true;
                         // Same rule as on insert, but the existing route link is updated through
@@ -280,8 +281,9 @@ namespace View
                             if (dtSellLine.Rows.Count > 0)
                                 PakhshSellLineCls.UpdateVisitorFactor(FacMaliCodeMaliFac, dtSellLine);
                         }
-                        // As on insert, the form closes only when the update and the route step
-                        // finished without an exception.
+                        // As on insert, the form closes only when the update was saved and the
+                        // route step finished without an exception; a failed update returns above
+                        // and leaves the form open with the user's input.
                         Dispose();
                     }
                 }

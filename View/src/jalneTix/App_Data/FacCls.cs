@@ -1981,7 +1981,7 @@ JOIN FMType
             }
             return dt;
         }
-        public static void Update(int FacMaliCode,
+        public static bool Update(int FacMaliCode,
             long FacMaliCodeManual, long? FMNumber, int FMTypeCode, bool IsMarked, bool IsOfficial, int CCode, DateTime CreationDate,
             long Price, string Comment, long Naghd, int? CashCodeNaghd, long Nesie, DateTime? NesieDate, long Cheque, long Cart, long Takhfif, long Hazineh,
             long SumMaliat, long SumAvarez, float DarsadTakhfif, long SabetTakhfif, long TakhfifSatri, DataTable chandDt, DataTable dtCh, DataTable dtkharji, DataTable dtFacList,
@@ -2030,10 +2030,12 @@ JOIN FMType
                     SabetTakhfif, TakhfifSatri, chandDt, dtCh, dtFacList, PersonnelCode, com, LNameFName, Tel, IsMarked);
                 Connection.con.Open();
                 com.ExecuteNonQuery();
+                return true;
             }
             catch (Exception ex)
             {
                 Log.LogFile(ex, "", "", "", "", ex.Message);
+                return false;
             }
             finally
             {
