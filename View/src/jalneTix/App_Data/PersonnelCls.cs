@@ -250,6 +250,7 @@ Where PersonnelCode = " + personnelCode + @"
             cmd.Parameters.AddWithValue("@Address", Address);
             cmd.Parameters.AddWithValue("@Darsad", Darsad);
             cmd.Parameters.AddWithValue("@User", UserCode);
+            cmd.Parameters.AddWithValue("@Salary", Salry);
             cmd.Parameters.AddWithValue("@BankCode", BankCode);
             cmd.Parameters.AddWithValue("@BankName", BankName);
             cmd.Parameters.AddWithValue("@AccNumber", AccNumber);
