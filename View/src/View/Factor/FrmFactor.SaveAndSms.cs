@@ -304,7 +304,7 @@ namespace View.Factor
                 // The line table is also kept in _DtParts, and the same table is used for the
                 // average buy price update after saving.
                 DataTable dtParts = _DtParts = FillDataTable();
-                FacCls.Update(
+                if (!FacCls.Update(
                     _FacMaliCode,
                     Convert.ToInt64(txtCode.Text.Trim()),
                     GetFactorKharidCode(),
@@ -352,7 +352,8 @@ namespace View.Factor
                      sumBazaryab, 0, false,
                      Utility.ConvertCommaToPrice(_FrmSendByPeik.PeikPrice),
                      rbtnBirunbar.Checked,
-                       txtTableNumber.Text != "" ? Convert.ToInt32(txtTableNumber.Text) : 0, 0f,0,0,0,_IsHazine,ChSchemeSellPrice.SelectedValue!=null? Convert.ToInt32(ChSchemeSellPrice.SelectedValue):0);
+                       txtTableNumber.Text != "" ? Convert.ToInt32(txtTableNumber.Text) : 0, 0f,0,0,0,_IsHazine,ChSchemeSellPrice.SelectedValue!=null? Convert.ToInt32(ChSchemeSellPrice.SelectedValue):0))
+                    return;
                 // The sales-line link is refreshed only when a visitor is selected and the invoice
                 // has a valid code (-1 means none).
                 if (cmbVisitor.SelectedValue != null)

@@ -562,7 +562,7 @@ namespace View.Factor
             // now.
             DataTable dt = FillDataTable();
 
-            FacCls.Update(_FacMaliCode, Convert.ToInt64(txtCode.Text.Trim()), GetFactorKharidCode(),
+            if (!FacCls.Update(_FacMaliCode, Convert.ToInt64(txtCode.Text.Trim()), GetFactorKharidCode(),
                 (int)FType, false, false, CustomerCode,
                 Utility.MakeMyTime(Utility.ConvertPersianToDateTime(txtDate.Text), FacTime),
                 Utility.ConvertCommaToPrice(txtSumKoli.Text), string.Empty,
@@ -578,7 +578,8 @@ namespace View.Factor
                 Utility.CheckTxtCombo(cmbRanande.SelectedIndex, Convert.ToInt32(cmbRanande.SelectedValue)),
                 Utility.CheckTxtCombo(cmbTahvildar.SelectedIndex, Convert.ToInt32(cmbTahvildar.SelectedValue)),
                 Controller.Utility.ConvertCommaToPrice(_Keraye), Properties.Settings.Default.chProduce, 0, 0, 0, "", 0
-                , null, false, false, false, 0, 0, 0, false, 0, false, 0, 0, 0, 0,0, true, 0);
+                , null, false, false, false, 0, 0, 0, false, 0, false, 0, 0, 0, 0,0, true, 0))
+                return;
             // From here on the invoice counts as saved, so later saves update rather than insert.
             IsInsert = false;
 
