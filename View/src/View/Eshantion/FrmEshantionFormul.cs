@@ -250,7 +250,9 @@ namespace View.Eshantion
                     {
                         ProductCls.DeleteEshantionFormul(_EshantionCode);
                     }
-                    ProductCls.SaveEshantionFormul(dt, dtfinal);
+                    // A failed save keeps the form open with its rows, so it can be saved again.
+                    if (!ProductCls.SaveEshantionFormul(dt, dtfinal))
+                        return;
                     if(!FlagUpdate)
                     MyMessageBox.Show("ثبت با موفقیت انجام شد!", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK, false, false);
                     else

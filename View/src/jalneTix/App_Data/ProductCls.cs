@@ -103,7 +103,7 @@ namespace jalneTix.App_Data
 
         }
 
-        public static void SaveEshantionFormul(DataTable dtProductFormul, DataTable dtEshant)
+        public static bool SaveEshantionFormul(DataTable dtProductFormul, DataTable dtEshant)
         {
             SqlCommand objProduct = new SqlCommand("sp_ProductFormul", Connection.con);
             objProduct.CommandType = CommandType.StoredProcedure;
@@ -116,10 +116,12 @@ namespace jalneTix.App_Data
             {
                 Connection.con.Open();
                 objProduct.ExecuteNonQuery();
+                return true;
             }
             catch (Exception exp)
             {
                 Controller.Log.LogFile(exp, "", "", "", "", exp.Message);
+                return false;
             }
             finally
             {
