@@ -11,7 +11,7 @@ namespace Tests.View.Inventory
     /// <summary>
     /// Goods, stock and vouchers on the program's side of the database: the rules the forms
     /// compute from what they hold, through the forms' own members (none of these paths reaches
-    /// SQL Server or opens a dialog). Production keeps no rule of its own on this side: its
+    /// SQL Server, and the one message box met is closed by its test). Production keeps no rule of its own on this side: its
     /// formulas are read and applied by the database.
     /// </summary>
     public class InventoryTests
@@ -171,6 +171,36 @@ namespace Tests.View.Inventory
                 Call(frm, "dgvBon_CellMouseClick", Get<DataGridView>(frm, "dgvBon"), new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 Assert.Equal(1, cmbIsActive.SelectedIndex);
                 Assert.Equal(1, Get<int>(frm, "SelectedRow"));
+            }
+        }
+
+        [Fact]
+        public void Vouchers_TickedThenFilteredAway_PrintAsksForARow()
+        {
+            using (var frm = new global::View.Bons.FrmShowBonList())
+            {
+                // Shown without its Load handler, which reads the database.
+                typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "FrmShowBon_Load"));
+                frm.Show();
+                var grid = Get<DataGridView>(frm, "dgvBon");
+                var dt = new DataTable();
+                dt.Columns.Add("BonList_Code");
+                dt.Columns.Add("Barcode");
+                dt.Rows.Add("11", "9100011");
+                grid.DataSource = dt;
+                Call(frm, "SelectAllRow");
+                // A filter that leaves no row.
+                grid.DataSource = dt.Clone();
+
+                int boxes = 0;
+                using (var close = new Timer { Interval = 200 })
+                {
+                    close.Tick += (s, e) => Application.OpenForms.OfType<global::View.FormMessageBox>().ToList().ForEach(p => { boxes++; p.Close(); });
+                    close.Start();
+                    Call(frm, "btnPrint_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(1, boxes);
+                frm.Hide();
             }
         }
 

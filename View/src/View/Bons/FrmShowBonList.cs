@@ -411,15 +411,15 @@ namespace View.Bons
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if (_SelectedItems.Count == 0)
+            if (_SelectedItems.Count == 0 || dgvBon.CurrentRow == null)
             {
                 MyMessageBox.ShowSelectionError();
                 return;
             }
 
             // The amount and name printed on the label are taken from the bon of the current row,
-            // not from each selected item. This needs a current row, and GetBonListGrid must
-            // return at least one row.
+            // not from each selected item, so a filter that leaves no row stops above, and
+            // GetBonListGrid must return at least one row.
             long currentBon_Code = Convert.ToInt64(dgvBon.CurrentRow.Cells[Bon_Code.Name].Value);
 
             var dt = jalneTix.App_Data.BonCls.GetBonListGrid(currentBon_Code);
