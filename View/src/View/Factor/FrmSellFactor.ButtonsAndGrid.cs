@@ -46,9 +46,10 @@ namespace View.Factor
             // as unmatched goods; they are later folded into a single row instead of one row each.
             var lstWreong = factor.Items.Where(p => Convert.ToInt32(p.MemoryNumber) > 1015 || p.ProductCode == "0" ).ToList();
 
-            // The items are reset to code "0" only when none of them already carries code "0". The
-            // weight text also has '/' turned into '.' so it parses as a decimal further down.
-            if (lstWreong.Count > 0 && !lstWreong.Any(p => p.ProductCode == "0"))
+            // The items are reset to code "0" when any of them does not carry it yet, so each is
+            // looked up as the one code "0" row. The weight text also has '/' turned into '.' so
+            // it parses as a decimal further down.
+            if (lstWreong.Count > 0 && lstWreong.Any(p => p.ProductCode != "0"))
             {
                 lstWreong.ForEach(p =>
                 {
