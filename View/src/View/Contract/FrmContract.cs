@@ -968,9 +968,9 @@ namespace View.Contract
                 decimal price;
                 if (decimal.TryParse(txtTemp.Text, out price))
                 {
-                    txtTemp.SelectionStart = txtTemp.Text.Length;
                     formatedValue = price.ToString("#,###");
                     txtTemp.Text = formatedValue;
+                    txtTemp.SelectionStart = txtTemp.Text.Length;
                 }
             }
         }
