@@ -154,6 +154,25 @@ namespace Tests.View.People
         }
 
         [Fact]
+        public void MonthPay_TransferClearedAfterEntry_LeavesTheTotals()
+        {
+            using (var frm = new global::View.Contract.FrmOperationPersonnel())
+            {
+                var contract = new DataTable();
+                contract.Columns.Add("DayInMonth");
+                contract.Rows.Add("30");
+                Set(frm, "dtContract", contract);
+                Text(frm, "txtSalaryBase", "3000000");
+                Text(frm, "txtTransfor", "200,000");
+                Assert.Equal("200,000", Text(frm, "txtSumAdd"));
+
+                Text(frm, "txtTransfor", "");
+                Assert.Equal("0", Text(frm, "txtSumAdd"));
+                Assert.Equal("3,000,000", Text(frm, "LblSalaryTotal"));
+            }
+        }
+
+        [Fact]
         public void MonthPay_EnterOnEmptyHoursOrDays_MovesOnWithoutThrowing()
         {
             using (var frm = new global::View.Contract.FrmOperationPersonnel())

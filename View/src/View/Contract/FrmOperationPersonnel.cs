@@ -695,13 +695,8 @@ namespace View.Contract
 
         private void txtTransfor_TextChanged(object sender, EventArgs e)
         {
-            // Clearing the transfer box does not trigger a recalculation, so the totals keep their
-            // last value until another field changes.
-            if (txtTransfor.Text != System.String.Empty)
-            {
-                Calculation();
-            }
-
+            // A cleared box counts as no transfer, so the totals drop it at once.
+            Calculation();
         }
 
         private void txtKarkard_TextChanged(object sender, EventArgs e)
