@@ -23,7 +23,7 @@ namespace jalneTix.App_Data.Tarazoo
         private Semaphore _Send_Semaphore = null;
         private MahakControlCollection _SCC = null;
         private bool _isStopPart = false;
-        private bool _IsAlreadyChecking = false;
+        private readonly HashSet<String> _IsAlreadyChecking = new HashSet<String>();
         #endregion
 
         #region Public Events
@@ -117,12 +117,11 @@ namespace jalneTix.App_Data.Tarazoo
 
         public void CheckStatus(String IpOrPort)
         {
-            // This flag is shared across all scales, so only one status poll loop runs per
-            // instance no matter which IpOrPort asked. A second call is ignored until the running
-            // loop sees IsStoped.
-            if (_IsAlreadyChecking)
-                return;
-            _IsAlreadyChecking = true;
+            // One status poll loop runs for each IpOrPort. A second call for the same scale is
+            // ignored until its running loop sees IsStoped.
+            lock (_IsAlreadyChecking)
+                if (!_IsAlreadyChecking.Add(IpOrPort))
+                    return;
             SolriVelsControl sc = _SCC[IpOrPort];
             try
             {
@@ -133,7 +132,8 @@ namespace jalneTix.App_Data.Tarazoo
                     {
                         if (sc.IsStoped)
                         {
-                            _IsAlreadyChecking = false;
+                            lock (_IsAlreadyChecking)
+                                _IsAlreadyChecking.Remove(IpOrPort);
                             return;
                         }
 
