@@ -163,13 +163,14 @@ namespace SocketControl
 
             // Create a TCP/IP socket.
             listener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            // Bind and Listen throw to the caller, so a port already in use is reported instead of
+            // leaving a server that does not listen.
+            listener.Bind(localEndPoint);
+            listener.Listen(100);
             try
             {
-                listener.Bind(localEndPoint);
-                listener.Listen(100);
-
                 // Accept loop runs forever on the calling thread, so StartListening never returns
-                // unless Bind, Listen or BeginAccept throws.
+                // unless BeginAccept throws.
                 while (true)
                 {
                     // Set the event to nonsignaled state.
