@@ -11,8 +11,8 @@ namespace Tests.View.Inventory
     /// <summary>
     /// Goods, stock and vouchers on the program's side of the database: the rules the forms
     /// compute from what they hold, through the forms' own members (none of these paths reaches
-    /// SQL Server, and the one message box met is closed by its test). Production keeps no rule of its own on this side: its
-    /// formulas are read and applied by the database.
+    /// SQL Server, and the one message box met is closed by its test). Production keeps no rule
+    /// of its own on this side: its formulas are read and applied by the database.
     /// </summary>
     public class InventoryTests
     {

@@ -154,7 +154,7 @@ namespace Tests.View.People
         }
 
         [Fact]
-        public void MonthPay_TransferClearedAfterEntry_LeavesTheTotals()
+        public void MonthPay_TransferClearedAfterEntry_DropsOutOfTheTotals()
         {
             using (var frm = new global::View.Contract.FrmOperationPersonnel())
             {
